@@ -1,0 +1,55 @@
+using DorraBex.Core.Utils.Functional;
+using DorraBex.Networking.Nodes;
+using DorraBex.Networking.Smax;
+
+namespace DorraBex.Smax.Generated.Bot.Incoming
+{
+	/// <summary>
+	/// Styles the AI attribution text and png icon
+	/// </summary>
+	public sealed class BotListResponseSuccessV2BotSectionBotThemePrimaryText
+	{
+		public string ElementValue { get; }
+
+		public ProtocolTreeNode Node { get; }
+
+		private BotListResponseSuccessV2BotSectionBotThemePrimaryText(
+			ProtocolTreeNode node,
+			string elementValue)
+		{
+			this.Node = node;
+			this.ElementValue = elementValue;
+		}
+
+		/// <summary>
+		/// Reads the node's element text as the primary text color string.
+		/// </summary>
+		public static Either<BotListResponseSuccessV2BotSectionBotThemePrimaryText, SmaxError> Create(
+			ProtocolTreeNode node)
+		{
+			try
+			{
+				var smaxLibrary = new SmaxStandardLibrary();
+				// The text must be 1 to 10 characters long, so an empty value is rejected.
+				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
+					node: node,
+					keys: new[] { "#elementValue" },
+					checkTags: false,
+					value: out string elementValueVal,
+					minLength: 1,
+					maxLength: 10,
+					fixedValue: null))
+				{
+					return new SmaxError(smaxLibrary.ParseError);
+				}
+				return new BotListResponseSuccessV2BotSectionBotThemePrimaryText(
+					node: node,
+					elementValue: elementValueVal);
+			}
+			catch (CorruptStreamException ex)
+			{
+				return new SmaxError(ex.Message);
+			}
+		}
+	}
+}

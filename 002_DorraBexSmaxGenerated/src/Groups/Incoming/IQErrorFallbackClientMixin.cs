@@ -1,0 +1,62 @@
+using System.CodeDom.Compiler;
+using DorraBex.Core.Utils;
+using DorraBex.Core.Utils.Functional;
+using DorraBex.Networking.Nodes;
+using DorraBex.Networking.Smax;
+
+namespace DorraBex.Smax.Generated.Groups.Incoming
+{
+	[GeneratedCode("WA_SMAX_TO_CSHARP_TRANSPILER", "1.0.0.0")]
+	public sealed class IQErrorFallbackClientMixin : CancelGroupMembershipRequestsIQError1MixinGroup, GetGroupInfoIQErrorMixinGroup, GetMembershipApprovalRequestsIQErrorMixinGroup, GetParticipatingGroupsIQErrorMixinGroup, JoinInviteLinkIQErrorMixinGroup, MembershipRequestsActionIQErrorMixinGroup, SetPropertyIQErrorMixinGroup
+	{
+		private IQErrorFallbackClientMixin(ProtocolTreeNode node, string textAttr, long codeAttr)
+		{
+			this.Node = node;
+			this.TextAttr = textAttr;
+			this.CodeAttr = codeAttr;
+		}
+
+		public static Either<IQErrorFallbackClientMixin, SmaxError> Create(ProtocolTreeNode node)
+		{
+			Either<IQErrorFallbackClientMixin, SmaxError> result;
+			try
+			{
+				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
+				string textAttr;
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[]
+				{
+					"text"
+				}, false, null, new long?(1L), new long?(40L), out textAttr))
+				{
+					result = new SmaxError(smaxStandardLibrary.ParseError);
+				}
+				else
+				{
+					long codeAttr;
+					if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[]
+					{
+						"code"
+					}, false, null, new long?(400L), new long?(499L), out codeAttr))
+					{
+						result = new SmaxError(smaxStandardLibrary.ParseError);
+					}
+					else
+					{
+						result = new IQErrorFallbackClientMixin(node, textAttr, codeAttr);
+					}
+				}
+			}
+			catch (CorruptStreamException ex)
+			{
+				result = new SmaxError(ex.Message);
+			}
+			return result;
+		}
+
+		public string TextAttr { get; }
+
+		public long CodeAttr { get; }
+
+		public ProtocolTreeNode Node { get; }
+	}
+}

@@ -1,0 +1,41 @@
+using DorraBex.Core.Utils.Functional;
+using DorraBex.Networking.Smax;
+
+namespace DorraBex.Smax.Generated.Groups.Incoming
+{
+    // Begin of boilerplate
+    public sealed class SetPropertyResponseSuccessNotAllowNonAdminSubGroupCreation
+    {
+
+        /// <summary>
+        /// The raw reply node is kept because this response type carries no parsed fields to
+        /// expose.
+        /// </summary>
+        public DorraBex.Networking.Nodes.ProtocolTreeNode Node { get; }
+
+        private SetPropertyResponseSuccessNotAllowNonAdminSubGroupCreation(
+            DorraBex.Networking.Nodes.ProtocolTreeNode node)
+        {
+            this.Node = node;
+        }
+
+        /// <summary>
+        /// No tag, attribute or child is checked, so every node passed in produces a success value.
+        /// </summary>
+        public static Either<SetPropertyResponseSuccessNotAllowNonAdminSubGroupCreation, SmaxError> Create(DorraBex.Networking.Nodes.ProtocolTreeNode node)
+        {
+            try
+            {
+                var stdLib = new SmaxStandardLibrary();
+                return new SetPropertyResponseSuccessNotAllowNonAdminSubGroupCreation(
+                    node);
+            }
+            catch (CorruptStreamException e)
+            {
+                return new SmaxError(e.Message);
+            }
+        }
+    }
+    // End of boilerplate
+
+}

@@ -1,0 +1,6 @@
+using SimpleJSON;
+using DorraBex.Networking.Nodes;
+using DorraBex.Networking.Smax;
+
+namespace DorraBex.Smax.Generated.Groups.Outgoing {
+}

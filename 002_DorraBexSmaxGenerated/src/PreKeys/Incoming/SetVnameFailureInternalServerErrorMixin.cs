@@ -1,0 +1,35 @@
+using DorraBex.Core.Utils.Functional;
+using DorraBex.Networking.Nodes;
+using DorraBex.Networking.Smax;
+
+namespace DorraBex.Smax.Generated.PreKeys.Incoming
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Waffle", "wa_jitter_version:2")]
+    public sealed class SetVnameFailureInternalServerErrorMixin : VnameFailureMixinGroup
+    {
+        public string TextAttr { get; }
+        public ProtocolTreeNode Node { get; }
+        private SetVnameFailureInternalServerErrorMixin(ProtocolTreeNode node, string textAttr)
+        {
+            Node = node;
+            TextAttr = textAttr;
+        }
+
+        public static Either<SetVnameFailureInternalServerErrorMixin, SmaxError> Create(ProtocolTreeNode node)
+        {
+            try
+            {
+                SmaxStandardLibrary p = new SmaxStandardLibrary();
+                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, textEqualsOptional: false, "internal-server-error", null, null, out var textAttr))
+                {
+                    return new SmaxError(p.ParseError);
+                }
+                return new SetVnameFailureInternalServerErrorMixin(node, textAttr);
+            }
+            catch (CorruptStreamException ex)
+            {
+                return new SmaxError(ex.Message);
+            }
+        }
+    }
+}

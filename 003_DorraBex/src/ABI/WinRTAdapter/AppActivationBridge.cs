@@ -1,0 +1,89 @@
+#nullable enable
+namespace ABI.WinRTAdapter
+{
+    /// <summary>
+    /// ABI marshalling helpers for the AppActivationBridge runtime class, passed over its
+    /// IAppActivationBridgeToNative interface.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct AppActivationBridge
+    {
+        /// <summary>
+        /// Null gives a null reference so native code receives a null pointer.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::WinRT.IObjectReference CreateMarshaler(global::WinRTAdapter.AppActivationBridge obj) => obj is not null ? global::WinRT.MarshalInterface<global::WinRTAdapter.IAppActivationBridgeToNative>.CreateMarshaler((global::WinRTAdapter.IAppActivationBridgeToNative)obj) : default;
+        
+        /// <summary>
+        /// This has no null check, so callers must rule out null first as FromManaged does.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.AppActivationBridge obj) => global::WinRT.MarshalInterface<global::WinRTAdapter.IAppActivationBridgeToNative>.CreateMarshaler2((global::WinRTAdapter.IAppActivationBridgeToNative)obj, IAppActivationBridgeToNativeMethods.IID);
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        
+        /// <summary>
+        /// Delegates to the projected class, which wraps the native pointer.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::WinRTAdapter.AppActivationBridge FromAbi(nint thisPtr) => global::WinRTAdapter.AppActivationBridge.FromAbi(thisPtr);
+        
+        /// <summary>
+        /// Detach hands the reference to the caller, which must release it, for example through
+        /// DisposeAbi.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static nint FromManaged(global::WinRTAdapter.AppActivationBridge obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+        
+        /// <summary>
+        /// Each element is marshalled the same way as a single object.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.MarshalerArray CreateMarshalerArray(global::WinRTAdapter.AppActivationBridge[] array) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.GetAbiArray(box);
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::WinRTAdapter.AppActivationBridge[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.FromAbiArray(box, FromAbi);
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void CopyAbiArray(global::WinRTAdapter.AppActivationBridge[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.CopyAbiArray(array, box, FromAbi);
+        
+        /// <summary>
+        /// Every non-null element contributes one owned reference, and a null element stays a null
+        /// pointer.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static (int length, nint data) FromManagedArray(global::WinRTAdapter.AppActivationBridge[] array) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.FromManagedArray(array, (o) => FromManaged(o));
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.AppActivationBridge>.DisposeMarshalerArray(array);
+        
+        /// <summary>
+        /// Releases a reference obtained from FromManaged.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}
+#nullable disable
+namespace ABI.WinRTAdapter
+{
+    /// <summary>
+    /// Lets the runtime build the projected AppActivationBridge around an existing native object
+    /// reference instead of making a generic wrapper.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class AppActivationBridgeRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::WinRTAdapter.AppActivationBridge(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Channels;
+using System.Threading.Tasks;
+
+namespace DorraBex
+{
+  public static class ChannelExtensions
+  {
+    /// <summary>
+    /// Waits until an item is available and the interval has passed, whichever is later, then
+    /// drains everything buffered. Returns an empty list if the channel completes with nothing
+    /// left.
+    /// </summary>
+    public static async Task<IReadOnlyList<T>> ReadBuffer<T>(
+      this ChannelReader<T> reader,
+      TimeSpan interval)
+    {
+      await Task.WhenAll(new Task[2]
+      {
+        reader.WaitToReadAsync().AsTask(),
+        Task.Delay(interval)
+      });
+      List<T> oneSecCallInfoEvents = new List<T>();
+      T obj;
+      while (reader.TryRead(out obj))
+        oneSecCallInfoEvents.Add(obj);
+      return oneSecCallInfoEvents;
+    }
+
+    /// <summary>
+    /// Never waits; returns only what is buffered right now, possibly empty.
+    /// </summary>
+    public static List<T> ReadEverythingBuffered<T>(this ChannelReader<T> reader)
+    {
+      List<T> objList = new List<T>();
+      T obj;
+      while (reader.TryRead(out obj))
+        objList.Add(obj);
+      return objList;
+    }
+  }
+}

@@ -1,0 +1,64 @@
+using Wam;
+using Wam.Enum;
+using Wam.Event;
+
+namespace DorraBex.SystemIntegrations;
+
+/// <summary>
+/// Each method records one share analytics event that differs only in its ShareEventType. The other
+/// arguments are the same in every call.
+/// </summary>
+internal class ShareEventWamLogger
+{
+    public static void ReportShareToEvent()
+    {
+        var windowsShareEvent = new WindowsShareEvent
+        {
+            ShareEvent = ShareEventType.WINDOWS_SHARE_TO_STARTED
+        };
+
+        // The same trailing arguments are passed in every method here; keep them consistent when
+        // adding events.
+        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+    }
+
+    public static void ReportShareWithContact()
+    {
+        var windowsShareEvent = new WindowsShareEvent
+        {
+            ShareEvent = ShareEventType.WINDOWS_SHARE_WITH_CONTACT_STARTED
+        };
+
+        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+    }
+
+    public static void ReportShareFromEvent()
+    {
+        var windowsShareEvent = new WindowsShareEvent
+        {
+            ShareEvent = ShareEventType.WINDOWS_SHARE_FROM_STARTED
+        };
+
+        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+    }
+
+    public static void ReportShareToFailure()
+    {
+        var windowsShareEvent = new WindowsShareEvent
+        {
+            ShareEvent = ShareEventType.WINDOWS_SHARE_TO_FAILED
+        };
+
+        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+    }
+
+    public static void ReportShareFromFailure()
+    {
+        var windowsShareEvent = new WindowsShareEvent
+        {
+            ShareEvent = ShareEventType.WINDOWS_SHARE_FROM_FAILED
+        };
+
+        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+    }
+}

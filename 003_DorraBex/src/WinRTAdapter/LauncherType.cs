@@ -1,0 +1,10 @@
+namespace WinRTAdapter
+{
+    [WinRT.WindowsRuntimeTypeAttribute("WinRTAdapter")]
+    [WinRT.WinRTExposedType(typeof(WinRT.EnumTypeDetails<LauncherType>))]
+    public enum LauncherType
+    {
+        WindowsLauncher,
+        AdobeAcrobat
+    }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace DorraBex.Design;
+
+/// <summary>
+/// Header shown above a group of selectable contacts.
+/// </summary>
+public interface ICellSelectionHeaderVm : INotifyPropertyChanged
+{
+    string Name { get; }
+}

@@ -1,0 +1,14 @@
+using System;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Media;
+
+namespace DorraBex;
+
+public static class UIFontUtils
+{
+    /// <summary>
+    /// Null if the resource is not a FontFamily, and on every thread but the first.
+    /// </summary>
+    [ThreadStatic]
+    public static FontFamily DorraBexIconFontFamily = Application.Current.Resources["DorraBexIconFontFamily"] as FontFamily;
+}

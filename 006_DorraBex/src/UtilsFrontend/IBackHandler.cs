@@ -1,0 +1,10 @@
+namespace DorraBex.UtilsFrontend
+{
+    /// <summary>
+    /// Returns true when back navigation was handled.
+    /// </summary>
+    public interface IBackHandler
+    {
+        bool TryGoBack();
+    }
+}

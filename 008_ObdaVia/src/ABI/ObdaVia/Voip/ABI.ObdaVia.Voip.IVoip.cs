@@ -1,0 +1,13 @@
+using ABI.ObdaVia.Voip;
+
+#nullable enable
+namespace ABI.ObdaVia.Voip
+{
+    /// <summary>
+    /// Exposes the native-to-managed function table of the voip interface by forwarding to IVoip.
+    /// </summary>
+    public static class IVoipMethods
+    {
+        public static unsafe nint AbiToProjectionVftablePtr => ABI.ObdaVia.Voip.IVoip.AbiToProjectionVftablePtr;
+    }
+}

@@ -1,0 +1,10 @@
+namespace ObdaVia.Voip
+{
+    internal interface IHybridActivationSentinel
+    {
+        /// <summary>
+        /// Internal, so unlike the other interfaces here it stays inside this assembly.
+        /// </summary>
+        bool IsHybridActivationEnabled();
+    }
+}

@@ -1,0 +1,31 @@
+using Windows.Foundation;
+using Microsoft.UI.Xaml.Controls;
+
+namespace ObdaVia.Voip
+{
+    public interface IVoipRendering
+    {
+        void MultiSwapChain_SetScreenSharePreviewSwapChainAndView(SwapChainPanel swapChainPanel, VoipBridgeSwapChainParams scp, VoipBridgeSwapChainViewParams vp);
+        void MultiSwapChain_DestroyScreenSharePreviewSwapChainAndView();
+        void MultiSwapChain_RendererClearContext();
+        void RendererHandleCallEnded(bool video);
+        /// <summary>
+        /// The ratio is a double, such as 16/9, about 1.78, for a widescreen preview.
+        /// </summary>
+        IAsyncOperation<int> SetPreviewAspectRatioAsync(double ratio);
+        void SetRendererScaleInterpolation(ScaleInterpolationAlgorithm interpolationType);
+        void SetVideoSuperResolutionEnabled(bool enabled);
+        /// <summary>
+        /// Availability is reported as an int code, not a bool.
+        /// </summary>
+        int GetVideoSuperResolutionAvailability();
+        void StartVideoSuperResolutionAvailabilityProbe();
+        void LogVideoSuperResolutionFrameStats();
+        /// <summary>
+        /// Units follow the names: onTimeSec is in seconds, and the two Init values are in
+        /// milliseconds.
+        /// </summary>
+        void SetVsrCallMetrics(bool supported, bool enabled, int framesWith, int framesWithout, int videoScalerInitMs, int epInitMs, int buttonClicks, int onTimeSec, bool npuPresent, string npuName);
+        void SetCpuGpuCallMetrics(string cpuName, string cpuVendor, int cpuClockMhz, int cpuLogicalCores, string cpuArch, int gpuCount, string gpuName, string gpuVendor, string gpuDriverVersion);
+    }
+}

@@ -1,0 +1,35 @@
+using System.Linq;
+
+namespace DorraBex
+{
+    public static class LogPrivacyExtensions
+    {
+        public const int MinPhoneNumberLength = 7;
+        public const int MaxPhoneNumberLength = 15;
+
+        /// <summary>
+        /// Only strings of 7 to 15 digits are shortened, to the first and last three characters,
+        /// e.g. "15551234567" becomes "155…567". Anything else, including a leading '+', is
+        /// returned unchanged.
+        /// </summary>
+        public static string RedactNumber(this string possiblyPhoneNumberString)
+        {
+            if (string.IsNullOrEmpty(possiblyPhoneNumberString))
+            {
+                return possiblyPhoneNumberString;
+            }
+
+            string originalString = possiblyPhoneNumberString;
+            var length = possiblyPhoneNumberString.Length;
+            if (length >= MinPhoneNumberLength && length <= MaxPhoneNumberLength &&
+                possiblyPhoneNumberString.All(char.IsDigit))
+            {
+                const int temp = 3;
+                return possiblyPhoneNumberString.Substring(0, temp) + "…" +
+                       possiblyPhoneNumberString.Substring(possiblyPhoneNumberString.Length - temp);
+            }
+
+            return originalString;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DorraBex;
+
+/// <summary>
+/// Call layouts.
+/// </summary>
+public enum LayoutStyle
+{
+    Grid,
+    Speaker,
+}

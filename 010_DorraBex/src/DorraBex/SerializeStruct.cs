@@ -1,0 +1,66 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq.Expressions;
+using System.Runtime.InteropServices;
+
+namespace DorraBex
+{
+	public static class SerializeStruct
+	{
+		public static int SizeOf<T>() where T : struct
+		{
+			return Marshal.SizeOf(typeof(T));
+		}
+
+		/// <summary>
+		/// len bytes are copied into a block of SizeOf&lt;T&gt;() bytes, so len must not exceed
+		/// that size. The block is freed even if conversion throws.
+		/// </summary>
+		public static T Read<T>(byte[] buffer, int offset, int len) where T : struct
+		{
+			nint num = Marshal.AllocCoTaskMem(SizeOf<T>());
+			try
+			{
+				Marshal.Copy(buffer, offset, num, len);
+				return (T)Marshal.PtrToStructure(num, typeof(T));
+			}
+			finally
+			{
+				Marshal.FreeCoTaskMem(num);
+			}
+		}
+
+		/// <summary>
+		/// The buffer is pinned so its address is stable during StructureToPtr. The struct's full
+		/// marshaled size is written at offset whatever len says.
+		/// </summary>
+		public static void Write<T>(T s, byte[] buffer, int offset, int len)
+		{
+			GCHandle gCHandle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+			try
+			{
+				Marshal.StructureToPtr(s, gCHandle.AddrOfPinnedObject() + offset, fDeleteOld: false);
+			}
+			finally
+			{
+				gCHandle.Free();
+			}
+		}
+
+		/// <summary>
+		/// The stream grows to fit, the struct is written in place, and the position moves past it.
+		/// Position 10 with an 8-byte struct gives length ≥ 18 and position 18.
+		/// </summary>
+		public static void Write<T>(T s, WaMemoryStream stream) where T : struct
+		{
+			int position = stream.Position;
+			int num = SizeOf<T>();
+			if (stream.Length < position + num)
+			{
+				stream.SetLength(position + num);
+			}
+			Write(s, stream.GetBuffer(), position, num);
+			stream.Position = position + num;
+		}
+	}
+}

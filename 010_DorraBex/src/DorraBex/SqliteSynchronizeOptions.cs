@@ -1,0 +1,11 @@
+namespace DorraBex;
+
+/// <summary>
+/// SQLite synchronization modes.
+/// </summary>
+public enum SqliteSynchronizeOptions
+{
+    Normal,
+    Full,
+    None,
+}

@@ -1,0 +1,10 @@
+namespace DorraBex.VoIP.HardwareInfo;
+
+/// <summary>
+/// GPU detection; the cached value is null until detected.
+/// </summary>
+public interface IGpuInfo
+{
+    void EnsureGpuInfoDetected();
+    GpuInfo? GetCachedGpuInfo();
+}

@@ -1,0 +1,634 @@
+using DorraBex;
+using DorraBex.Wam;
+using DorraBex.Wam.Enum;
+using DorraBex.Wam.Event;
+
+namespace MelleVia.Voip.Metrics
+{
+    #region Call CUJ
+
+    public static partial class CallUserJourneyMetrics
+    {
+        /// <summary>
+        /// isGallery true reports the grid sub-surface, false the speaker list, so one action type
+        /// covers paging in both views.
+        /// </summary>
+        public static void ReportPaginate(bool isGallery)
+        {
+            // Events built here mark the call as connected because these controls are only
+            // reported from the call screen.
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_PAGINATE,
+                SubSurface = isGallery ? SubSurface.SS_GRID : SubSurface.SS_SPEAKER_LIST,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            // Each event is handed to Wam.Wam.SaveEvent as soon as it is built; nothing is batched
+            // in this class.
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// isPin true records a pin and false an unpin under the call screen surface.
+        /// </summary>
+        public static void ReportPinAction(bool isPin)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isPin ? CallActionType.CAT_PARTICIPANT_PIN : CallActionType.CAT_PARTICIPANT_UNPIN,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportMuteOther()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_MUTE_OTHER,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportRemoveUser()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_REMOVE_USER,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportSendMessage()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_MESSAGE,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// toSpeaker true records a switch to speaker view, false a switch to grid view.
+        /// </summary>
+        public static void ReportViewSwitch(bool toSpeaker)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = toSpeaker ? CallActionType.CAT_VIEW_SWITCH_TO_SPEAKER : CallActionType.CAT_VIEW_SWITCH_TO_GRID,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportSwapSelfView()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_SWAP_SELF_VIEW,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// Dialer clicks from the calls list. The caller supplies the action type; surface and
+        /// sub-surface are fixed to the calls list and SS_NEW, and IsCallConnected is left unset
+        /// because no call is running yet.
+        /// </summary>
+        public static void ReportDialerClick(CallActionType callActionType)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = callActionType,
+                UISurface = TsSurface.TS_CALLS_LIST,
+                SubSurface = SubSurface.SS_NEW
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// Records the result of attaching a call link in a chat thread. groupSize is passed
+        /// through unchanged.
+        /// </summary>
+        public static void ReportCallLinkAttachment(int groupSize, PreCallActionType preCallActionType)
+        {
+            var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
+            {
+                SubSurface = SubSurface.SS_RESULT,
+                PreCallActionType = preCallActionType,
+                GroupSize = groupSize,
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+        }
+
+        /// <summary>
+        /// Shows of the participant picker carry the group size; hides and selections below leave
+        /// GroupSize unset.
+        /// </summary>
+        public static void ReportShowParticipantSelection(int groupSize)
+        {
+            var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
+            {
+                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
+                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_SHOW,
+                GroupSize = groupSize,
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+        }
+
+        public static void ReportHideParticipantSelection()
+        {
+            var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
+            {
+                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
+                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_HIDE
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+        }
+
+        public static void ReportSelectParticipant()
+        {
+            var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
+            {
+                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
+                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_SELECT_PARTICIPANT
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+        }
+
+        public static void ReportDeselectParticipant()
+        {
+            var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
+            {
+                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
+                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_DESELECT_PARTICIPANT
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+        }
+
+        /// <summary>
+        /// groupSize is the size of the chat group and callSize the number of participants picked
+        /// for the call, so the two can differ.
+        /// </summary>
+        public static void ReportClickCallConfirmButton(
+            int groupSize,
+            int callSize)
+        {
+            var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
+            {
+                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
+                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_DONE,
+                GroupSize = groupSize,
+                CallSize = callSize
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+        }
+
+        /// <summary>
+        /// The three calls tab events share the call link sub-surface and differ only in the
+        /// pre-call action type.
+        /// </summary>
+        public static void ReportStartInstantMeeting()
+        {
+            var callUserJourneyCallsTab = new PreCallUserJourneyCallsTab()
+            {
+                SubSurface = SubSurface.SS_CALL_LINK,
+                PreCallActionType = PreCallActionType.CALL_INSTANT
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyCallsTab);
+        }
+
+        public static void ReportCreateCallLink()
+        {
+            var callUserJourneyCallsTab = new PreCallUserJourneyCallsTab()
+            {
+                SubSurface = SubSurface.SS_CALL_LINK,
+                PreCallActionType = PreCallActionType.CALL_CREATE_CALL_LINK
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyCallsTab);
+        }
+
+        public static void ReportDialerClickCallsTab()
+        {
+            var callUserJourneyCallsTab = new PreCallUserJourneyCallsTab()
+            {
+                SubSurface = SubSurface.SS_CALL_LINK,
+                PreCallActionType = PreCallActionType.CALL_DIALER_PICKER
+            };
+
+            Wam.Wam.SaveEvent(callUserJourneyCallsTab);
+        }
+
+        /// <summary>
+        /// Records one unanswered-call event. uiSource and action are nullable, so a caller can
+        /// report the reason alone with both left null.
+        /// </summary>
+        public static void ReportUnansweredCall(bool isVideo, UnansweredCallReasonType reason, UnansweredCallUISourceType? uiSource, UnansweredCallUserActionType? action)
+        {
+            var unansweredCallAction = new UnansweredCallAction()
+            {
+                IsVideo = isVideo,
+                UnansweredCallReason = reason,
+                UnansweredCallUISource = uiSource,
+                UnansweredCallUserAction = action
+            };
+
+            Wam.Wam.SaveEvent(unansweredCallAction);
+        }
+
+        /// <summary>
+        /// The soft landing screen helpers all report CALL_APP as the UI source and differ only in
+        /// the user action they pass.
+        /// </summary>
+        public static void ReportSoftLandingScreenCancel(bool isVideo, UnansweredCallReasonType reason)
+        {
+            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.CALL_APP, UnansweredCallUserActionType.CANCEL);
+        }
+
+        public static void ReportSoftLandingScreenMessage(bool isVideo, UnansweredCallReasonType reason)
+        {
+            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.CALL_APP, UnansweredCallUserActionType.MESSAGE);
+        }
+
+        public static void ReportSoftLandingScreenCallAgain(bool isVideo, UnansweredCallReasonType reason)
+        {
+            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.CALL_APP, UnansweredCallUserActionType.CALL_AGAIN);
+        }
+    }
+
+    #endregion
+
+    #region Attachment Tray CUJ
+
+    public static partial class CallUserJourneyMetrics
+    {
+        /// <summary>
+        /// Records one attachment tray action, or nothing when any of the three enum arguments is
+        /// null.
+        /// </summary>
+        public static void ReportAttachmentTrayAction(ActionThreadTypeType? actionThreadType, AttachmentTrayActionType? attachmentTrayAction, AttachmentTrayActionTargetType? attachmentTrayActionTarget, bool isGroup)
+        {
+            // The event is only saved when thread type, action and target are all known, so a null
+            // in any of them drops the whole event.
+            if (actionThreadType == null || attachmentTrayAction == null || attachmentTrayActionTarget == null)
+            {
+                return;
+            }
+
+            var attachmentTrayActionsWamEvent = new AttachmentTrayActions()
+            {
+                ActionThreadType = actionThreadType,
+                AttachmentTrayAction = attachmentTrayAction,
+                AttachmentTrayActionTarget = attachmentTrayActionTarget,
+                IsAGroup = isGroup,
+            };
+
+            Wam.Wam.SaveEvent(attachmentTrayActionsWamEvent);
+        }
+    }
+
+    #endregion
+
+    #region Favorites CUJ
+
+    public static partial class CallUserJourneyMetrics
+    {
+        /// <summary>
+        /// Shared builder for the favourites events. Every argument is nullable and copied as
+        /// given, so a null leaves that field unset on the event.
+        /// </summary>
+        public static void ReportFavoriteAction(TsSurface? uiSurface, SubSurface? subSurface, CallActionType? callActionType)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                UISurface = uiSurface,
+                SubSurface = subSurface,
+                CallActionType = callActionType,
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// setSubSurface picks between the picker (true) and the call link area (false); the action
+        /// type is the same in both cases.
+        /// </summary>
+        public static void ReportAddFavoriteAction(bool setSubSurface)
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, setSubSurface ? SubSurface.SS_PICKER : SubSurface.SS_CALL_LINK, CallActionType.CAT_CALL_LINK_ADD_FAVORITES_S);
+        }
+
+        public static void ReportEditFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_EDIT_FAVORITES_S);
+        }
+
+        public static void ReportSaveFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_ADD_FAVORITES_C);
+        }
+
+        public static void ReportRemoveFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_EDIT_FAVORITES_C);
+        }
+
+        public static void ReportConfirmFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_RECENT, CallActionType.CAT_CALL_LINK_ADD_FAVORITES_C);
+        }
+
+        public static void ReportCancelFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_RECENT, CallActionType.CAT_CALL_LINK_REMOVE_FAVORITES_C);
+        }
+
+        public static void ReportMoreFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_CALL_LINK, CallActionType.CAT_CALL_LINK_REMOVE_FAVORITES_S);
+        }
+        
+        public static void ReportDeleteFavoriteAction()
+        {
+            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_EDIT_FAVORITES_C);
+        }
+        
+        /// <summary>
+        /// Records counts from the favourites table, always on the recent sub-surface of the calls
+        /// list.
+        /// </summary>
+        public static void ReportFavoriteTableMetrics(bool isFavoritesPicker, int contactFavoritesCount, int groupFavoritesCount, int latestFavoritesCount)
+        {
+            var callUserJourney = new Favorites()
+            {
+                UISurface = TsSurface.TS_CALLS_LIST,
+                SubSurface = SubSurface.SS_RECENT,
+                ContactFavoritesCount = contactFavoritesCount,
+                GroupFavoritesCount = groupFavoritesCount,
+                LatestFavoritesCount = latestFavoritesCount,
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+    }
+
+    #endregion
+
+    #region Overlay and PiP CUJ
+    
+    public static partial class CallUserJourneyMetrics
+    {
+        /// <summary>
+        /// In a group call the tap is recorded as adding more people; in a one-to-one call it is
+        /// recorded as converting to a group call.
+        /// </summary>
+        public static void ReportAddParticipantTapped(bool isGroupCall)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isGroupCall ? CallActionType.CAT_ADD_MORE_PARTICIPANTS_GROUP : CallActionType.CAT_CONVERT_TO_GROUP_CALL,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportTapReactionButton()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_TAP_VIDEO_REACTION,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// The wave is started from a participant's context menu, which is recorded as the
+        /// sub-surface.
+        /// </summary>
+        public static void ReportTapWaveAtParticipant()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_TAP_WAVE_AT_PARTICIPANT,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                SubSurface = SubSurface.SS_PARTICIPANT_CONTEXT_MENU,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// isHandRaised true records the raise action, false the lower action.
+        /// </summary>
+        public static void ReportTapRaiseHandButton(bool isHandRaised)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isHandRaised ?
+                    CallActionType.CAT_TAP_RAISE_HAND_BUTTON_RAISE :
+                    CallActionType.CAT_TAP_RAISE_HAND_BUTTON_LOWER,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// isMuted is the state before the tap, so a tap while muted is recorded as CAT_UNMUTE and
+        /// a tap while live as CAT_MUTE.
+        /// </summary>
+        public static void ReportTapMicButton(bool isMuted)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isMuted ?
+                    CallActionType.CAT_UNMUTE :
+                    CallActionType.CAT_MUTE,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// Same rule as the mic button: isMuted true means the camera was off before the tap, so
+        /// the event is CAT_VIDEO_UNMUTE.
+        /// </summary>
+        public static void ReportTapCamButton(bool isMuted)
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isMuted ?
+                    CallActionType.CAT_VIDEO_UNMUTE :
+                    CallActionType.CAT_VIDEO_MUTE,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportTapVideoDevicesOptions()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_TAP_CALL_VIDEO_DEVICES_OPTIONS,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportTapAudioDeviceOptions()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_TAP_CALL_AUDIO_DEVICES_OPTIONS,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportTapDeviceOptions()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_TAP_CALL_DEVICE_ICON,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportTapScreenShare()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_SCREEN_SHARE,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        public static void ReportTapEndCall()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_END_CALL,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// Unlike the other call screen taps, IsCallConnected is left unset for the chat button.
+        /// </summary>
+        public static void ReportTapChatButton()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_CHAT_BUTTON,
+                UISurface = TsSurface.TS_CALL_SCREEN
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// Tapping the small picture-in-picture link is recorded under its own sub-surface.
+        /// </summary>
+        public static void ReportTapViewPeerVideo()
+        {
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = CallActionType.CAT_VIEW_PEERS_VIDEO,
+                UISurface = TsSurface.TS_CALL_SCREEN,
+                SubSurface = SubSurface.SS_SMALL_PIP_LINK,
+                IsCallConnected = true
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// isCameraOn true records CAT_VIDEO_UNMUTE, so callers pass the camera state the tap
+        /// produced.
+        /// </summary>
+        public static void ReportTapVideoMuteInNotification(bool isCameraOn)
+        {
+            // No UISurface is set; SS_CALL_NOTIFICATION alone marks where the tap happened.
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isCameraOn ?
+                    CallActionType.CAT_VIDEO_UNMUTE :
+                    CallActionType.CAT_VIDEO_MUTE,
+                SubSurface = SubSurface.SS_CALL_NOTIFICATION
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+
+        /// <summary>
+        /// Here isMuted true records CAT_MUTE, the reverse of ReportTapMicButton, so callers pass
+        /// the state after the tap.
+        /// </summary>
+        public static void ReportTapMuteInNotification(bool isMuted)
+        {
+            // UISurface and IsCallConnected are left unset for notification buttons; only the
+            // sub-surface places the event.
+            var callUserJourney = new CallUserJourney()
+            {
+                CallActionType = isMuted ?
+                    CallActionType.CAT_MUTE :
+                    CallActionType.CAT_UNMUTE,
+                SubSurface = SubSurface.SS_CALL_NOTIFICATION
+            };
+
+            Wam.Wam.SaveEvent(callUserJourney);
+        }
+    }
+        #endregion
+}

@@ -1,0 +1,9 @@
+namespace MelleVia.Voip.Metrics;
+
+/// <summary>
+/// A VoIP metric event that stores itself.
+/// </summary>
+public interface IVoipMetricEvent
+{
+    void Save();
+}
