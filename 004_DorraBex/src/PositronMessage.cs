@@ -132,11 +132,13 @@ namespace DorraBex
                                 case 0: throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                                 case 99:
                                 {
-                                    // A field 99 with any other wire type continues without
-                                    // reading its payload. Those payload bytes are then read as
-                                    // the next key.
-                                    if(key.WireType != Wire.LengthDelimited)
+                                    // A field 99 with any other wire type has its value
+                                    // skipped.
+                                    if (key.WireType != Wire.LengthDelimited)
+                                    {
+                                        ProtocolParser.SkipKey(stream, key);
                                         continue;
+                                    }
                                     instance._Json =  ProtocolParser.ReadString(stream);
                                     continue;
                                 }
@@ -210,8 +212,11 @@ namespace DorraBex
                                 case 0: throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                                 case 99:
                                 {
-                                    if(key.WireType != Wire.LengthDelimited)
+                                    if (key.WireType != Wire.LengthDelimited)
+                                    {
+                                        ProtocolParser.SkipKey(stream, key);
                                         continue;
+                                    }
                                     instance._Json =  ProtocolParser.ReadString(stream);
                                     continue;
                                 }
@@ -276,8 +281,11 @@ namespace DorraBex
                                 case 0: throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                                 case 99:
                                 {
-                                    if(key.WireType != Wire.LengthDelimited)
+                                    if (key.WireType != Wire.LengthDelimited)
+                                    {
+                                        ProtocolParser.SkipKey(stream, key);
                                         continue;
+                                    }
                                     instance._Json =  ProtocolParser.ReadString(stream);
                                     continue;
                                 }

@@ -438,14 +438,20 @@ namespace DorraBex.ProtoBuf
                   throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                 case 16:
                   if (key.WireType != Wire.Varint)
+                  {
+                    ProtocolParser.SkipKey(stream, key);
                     continue;
+                  }
                   // Field 16 is taken only as a varint. The cast to WebLinkRenderConfig does no
                   // range check.
                   instance.WeblinkRenderConfig = new WebLinkRenderConfig?((WebLinkRenderConfig) ProtocolParser.ReadUInt64(stream));
                   continue;
                 case 17:
                   if (key.WireType != Wire.LengthDelimited)
+                  {
+                    ProtocolParser.SkipKey(stream, key);
                     continue;
+                  }
                   // Field 17 is taken only as length-prefixed bytes.
                   instance.TeeBotMetadata = ProtocolParser.ReadBytes(stream);
                   continue;
@@ -558,12 +564,18 @@ namespace DorraBex.ProtoBuf
                     throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                   case 16:
                     if (key.WireType != Wire.Varint)
+                    {
+                      ProtocolParser.SkipKey(stream, key);
                       continue;
+                    }
                     instance.WeblinkRenderConfig = new WebLinkRenderConfig?((WebLinkRenderConfig) ProtocolParser.ReadUInt64(stream));
                     continue;
                   case 17:
                     if (key.WireType != Wire.LengthDelimited)
+                    {
+                      ProtocolParser.SkipKey(stream, key);
                       continue;
+                    }
                     instance.TeeBotMetadata = ProtocolParser.ReadBytes(stream);
                     continue;
                   default:
@@ -678,12 +690,18 @@ namespace DorraBex.ProtoBuf
                     throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                   case 16:
                     if (key.WireType != Wire.Varint)
+                    {
+                      ProtocolParser.SkipKey(stream, key);
                       continue;
+                    }
                     instance.WeblinkRenderConfig = new WebLinkRenderConfig?((WebLinkRenderConfig) ProtocolParser.ReadUInt64(stream));
                     continue;
                   case 17:
                     if (key.WireType != Wire.LengthDelimited)
+                    {
+                      ProtocolParser.SkipKey(stream, key);
                       continue;
+                    }
                     instance.TeeBotMetadata = ProtocolParser.ReadBytes(stream);
                     continue;
                   default:

@@ -3,8 +3,7 @@
 using System.Diagnostics;
 using System.IO;
 using Google.Protobuf;
-using DorraBex.GProtoBuf;
-using Message = JaltaRo.ProtocolBuffers.Message;
+using Message = DorraBex.ProtoBuf.Message;
 
 #endregion
 
@@ -35,11 +34,9 @@ namespace DorraBex.ProtoBuf
 		{
 			using (var memoryStream = new MemoryStream()) {
 				Message.Serialize(memoryStream, protobufMessage);
-				// Rewind so parsing starts at the first serialized byte.
-				memoryStream.Seek(0, SeekOrigin.Begin);
-				DorraBex.GProtoBuf.Message decodedProtobufMessage = DorraBex.GProtoBuf.Message.Parser.WithDiscardUnknownFields(false).ParseFrom(memoryStream);
-
-				result = decodedProtobufMessage?.ToDebugString() ?? "empty";
+				// The E2E schema is not in the repository and the message keeps its fields as
+				// opaque bytes, so the text is those bytes in hex.
+				result = memoryStream.Length == 0 ? "empty" : System.BitConverter.ToString(memoryStream.ToArray());
 			}
 		}
 	}

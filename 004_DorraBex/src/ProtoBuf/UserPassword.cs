@@ -423,7 +423,7 @@ namespace DorraBex.ProtoBuf
           stream.WriteByte((byte) 10);
           // Keys are always written as UTF-8 here, whatever the encoding field of the outer record
           // says.
-          ProtocolParser.WriteBytes(stream, EncodingExtensions.GetBytes(global::DorraBex.ProtoBuf.UserPassword.Encoding.UTF8, instance.Key));
+          ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Key));
         }
         if (instance.ValueField != null)
         {
