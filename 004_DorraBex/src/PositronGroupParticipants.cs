@@ -116,6 +116,8 @@ namespace DorraBex
                 // value is not consumed here, so the next read starts inside that value.
                 if(key.WireType == pb::Wire.LengthDelimited)
                   instance._Json = pb::ProtocolParser.ReadString(stream);
+                else
+                    pb::ProtocolParser.SkipKey(stream, key);
                 continue;
             }
         }
@@ -173,6 +175,8 @@ namespace DorraBex
               case 99:
                 if(key.WireType == pb::Wire.LengthDelimited)
                   instance._Json = pb::ProtocolParser.ReadString(stream);
+                else
+                    pb::ProtocolParser.SkipKey(stream, key);
                 continue;
             }
         }
@@ -225,6 +229,8 @@ namespace DorraBex
               case 99:
                 if(key.WireType == pb::Wire.LengthDelimited)
                   instance._Json = pb::ProtocolParser.ReadString(stream);
+                else
+                    pb::ProtocolParser.SkipKey(stream, key);
                 continue;
             }
         }

@@ -104,6 +104,8 @@ namespace DorraBex
 
 						if (key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited)
 							instance._Json = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
+						else
+							JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 
 						continue;
 				}
@@ -172,6 +174,8 @@ namespace DorraBex
 
 						if (key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited)
 							instance._Json = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
+						else
+							JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 
 						continue;
 				}
@@ -347,6 +351,8 @@ namespace DorraBex
 
 						if (key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited)
 							instance._Json = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
+						else
+							JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 
 						continue;
 				}
@@ -405,6 +411,8 @@ namespace DorraBex
 
 						if (key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited)
 							instance._Json = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
+						else
+							JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 
 						continue;
 				}
@@ -547,6 +555,8 @@ namespace DorraBex
 
 						if (key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited)
 							instance._Json = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
+						else
+							JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 
 						continue;
 				}
@@ -599,6 +609,8 @@ namespace DorraBex
 
 						if (key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited)
 							instance._Json = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
+						else
+							JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 
 						continue;
 				}

@@ -122,6 +122,8 @@ namespace DorraBex
                 // unread.
                 if(key.WireType == pb::Wire.LengthDelimited)
                   instance._Json = pb::ProtocolParser.ReadString(stream);
+                else
+                    pb::ProtocolParser.SkipKey(stream, key);
                 continue;
             }
         }
@@ -184,6 +186,8 @@ namespace DorraBex
               case 99:
                 if(key.WireType == pb::Wire.LengthDelimited)
                   instance._Json = pb::ProtocolParser.ReadString(stream);
+                else
+                    pb::ProtocolParser.SkipKey(stream, key);
                 continue;
             }
         }
@@ -243,6 +247,8 @@ namespace DorraBex
               case 99:
                 if(key.WireType == pb::Wire.LengthDelimited)
                   instance._Json = pb::ProtocolParser.ReadString(stream);
+                else
+                    pb::ProtocolParser.SkipKey(stream, key);
                 continue;
             }
         }

@@ -354,21 +354,36 @@ namespace DorraBex.Tests.ProtoBuf
             Assert.StartsWith(message, error.Message);
         }
 
-        [Fact]
-        public void A_known_field_with_another_wire_type_is_skipped_and_later_fields_still_parse()
+        // Each row sends a known two-byte-key field with another wire type, then a field after it.
+        public static IEnumerable<object[]> KnownFieldsWithAnotherWireType()
         {
-            byte[] bytes =
-            {
-                0x82, 0x01, 0x02, 0x1A, 0x01,             // field 16 sent length-delimited
-                0x88, 0x01, 0x05,                         // field 17 sent as a varint
-                0x1A, 0x01, 0x33,                         // MessageSecret
-            };
+            byte[] lengthDelimited16 = { 0x82, 0x01, 0x02, 0x1A, 0x01 };
+            byte[] varint16 = { 0x80, 0x01, 0x1A };
+            byte[] varint17 = { 0x88, 0x01, 0x1A };
+            byte[] varint99 = { 0x98, 0x06, 0x1A };
+            byte[] name = { 0x01, 0x78 };
+            yield return Row("MessageContextInfo", lengthDelimited16.Concat(varint17).Concat(new byte[] { 0x1A, 0x01, 0x33 }), b => MessageContextInfo.Deserialize(b).MessageSecret[0], (byte)0x33);
+            yield return Row("Conversation", lengthDelimited16.Concat(new byte[] { 0x0A }).Concat(name), b => Conversation.Deserialize(b).Id, "x");
+            yield return Row("HistorySync", varint16.Concat(new byte[] { 0x28, 0x09 }), b => HistorySync.Deserialize(b).ChunkOrder, (uint?)9);
+            yield return Row("GlobalSettings", lengthDelimited16.Concat(new byte[] { 0x60, 0x02 }), b => GlobalSettings.Deserialize(b).FontSize, (int?)2);
+            yield return Row("BotMetadata", varint16.Concat(new byte[] { 0x12 }).Concat(name), b => BotMetadata.Deserialize(b).PersonaId, "x");
+            yield return Row("InThreadSurveyMetadata", varint17.Concat(new byte[] { 0x5A }).Concat(name), b => InThreadSurveyMetadata.Deserialize(b).SurveyTitle, "x");
+            yield return Row("PositronMessage", varint99.Concat(new byte[] { 0x1A }).Concat(name), b => DorraBex.PositronMessage.Deserialize(b).Body, "x");
+            yield return Row("PositronChat", varint99.Concat(new byte[] { 0x12 }).Concat(name), b => DorraBex.PositronChat.Deserialize(b).Name, "x");
+            yield return Row("PositronReaction", varint99.Concat(new byte[] { 0x12 }).Concat(name), b => DorraBex.PositronReaction.Deserialize(b).ParentMsgKey, "x");
+            yield return Row("PositronGroupParticipants", varint99.Concat(new byte[] { 0x0A }).Concat(name), b => DorraBex.PositronGroupParticipants.Deserialize(b).Id, "x");
+        }
 
-            MessageContextInfo read = MessageContextInfo.Deserialize(bytes);
+        static object[] Row(string message, IEnumerable<byte> bytes, System.Func<byte[], object> read, object expected)
+        {
+            return new object[] { message, bytes.ToArray(), read, expected };
+        }
 
-            Assert.Null(read.WeblinkRenderConfig);
-            Assert.Null(read.TeeBotMetadata);
-            Assert.Equal(new byte[] { 0x33 }, read.MessageSecret);
+        [Theory]
+        [MemberData(nameof(KnownFieldsWithAnotherWireType))]
+        public void A_known_field_with_another_wire_type_is_skipped_and_later_fields_still_parse(string message, byte[] bytes, System.Func<byte[], object> read, object expected)
+        {
+            Assert.Equal(expected, read(bytes));
         }
 
         [Fact]

@@ -317,6 +317,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotRenderingMetadata.DeserializeLengthDelimited(stream, instance.RenderingMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 17:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -325,6 +327,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotMetricsMetadata.DeserializeLengthDelimited(stream, instance.BotMetricsMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 18:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -333,6 +337,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotLinkedAccountsMetadata.DeserializeLengthDelimited(stream, instance.BotLinkedAccountsMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 19:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -341,6 +347,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotSourcesMetadata.DeserializeLengthDelimited(stream, instance.RichResponseSourcesMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               // Field 20 is a raw byte array. A later occurrence replaces the whole array rather
               // than adding to it.
@@ -348,6 +356,8 @@ namespace DorraBex.ProtoBuf {
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.AiConversationContext = JaltaRo.ProtocolBuffers.ProtocolParser.ReadBytes(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 21:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -356,6 +366,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotPromotionMessageMetadata.DeserializeLengthDelimited(stream, instance.BotPromotionMessageMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 22:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -364,6 +376,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotModeSelectionMetadata.DeserializeLengthDelimited(stream, instance.BotModeSelectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 23:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -372,6 +386,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotQuotaMetadata.DeserializeLengthDelimited(stream, instance.BotQuotaMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 24:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -380,6 +396,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotAgeCollectionMetadata.DeserializeLengthDelimited(stream, instance.BotAgeCollectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 25:
                 // Fields 25 and 26 are strings, so a later occurrence overwrites the value, unlike
@@ -387,11 +405,15 @@ namespace DorraBex.ProtoBuf {
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.ConversationStarterPromptId = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 26:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.BotResponseId = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 27:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -400,6 +422,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotSignatureVerificationMetadata.DeserializeLengthDelimited(stream, instance.VerificationMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 28:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -408,6 +432,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotUnifiedResponseMutation.DeserializeLengthDelimited(stream, instance.UnifiedResponseMutation);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 29:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -416,6 +442,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotMessageOriginMetadata.DeserializeLengthDelimited(stream, instance.BotMessageOriginMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 30:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -424,6 +452,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       InThreadSurveyMetadata.DeserializeLengthDelimited(stream, instance.InThreadSurveyMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 31:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -432,6 +462,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIThreadInfo.DeserializeLengthDelimited(stream, instance.BotThreadInfo);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 32:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -440,6 +472,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIRegenerateMetadata.DeserializeLengthDelimited(stream, instance.RegenerateMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 33:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -448,6 +482,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       SessionTransparencyMetadata.DeserializeLengthDelimited(stream, instance.SessionTransparencyMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 34:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -456,6 +492,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotDocumentMessageMetadata.DeserializeLengthDelimited(stream, instance.BotDocumentMessageMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 35:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -464,6 +502,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotGroupMetadata.DeserializeLengthDelimited(stream, instance.BotGroupMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 36:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -472,6 +512,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotRenderingConfigMetadata.DeserializeLengthDelimited(stream, instance.BotRenderingConfigMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 37:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -480,6 +522,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotInfrastructureDiagnostics.DeserializeLengthDelimited(stream, instance.BotInfrastructureDiagnostics);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 38:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -488,6 +532,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIMediaCollectionMetadata.DeserializeLengthDelimited(stream, instance.AiMediaCollectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 39:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -496,6 +542,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotCommandMetadata.DeserializeLengthDelimited(stream, instance.CommandMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 40:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -504,6 +552,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotResolvedToolCallMetadata.DeserializeLengthDelimited(stream, instance.ResolvedToolCallMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 41:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -512,6 +562,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AISubscriptionUpsellMetadata.DeserializeLengthDelimited(stream, instance.SubscriptionUpsellMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 42:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -520,6 +572,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotPttPromptMetadata.DeserializeLengthDelimited(stream, instance.PttPromptMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 43:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -528,12 +582,16 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotHistoryShareMetadata.DeserializeLengthDelimited(stream, instance.BotHistoryShareMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               // Field 999 is encoded as key 7994, the two bytes 186, 62 that Serialize writes.
               case 999:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.InternalMetadata = JaltaRo.ProtocolBuffers.ProtocolParser.ReadBytes(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
             }
             
@@ -675,6 +733,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotRenderingMetadata.DeserializeLengthDelimited(stream, instance.RenderingMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 17:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -683,6 +743,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotMetricsMetadata.DeserializeLengthDelimited(stream, instance.BotMetricsMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 18:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -691,6 +753,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotLinkedAccountsMetadata.DeserializeLengthDelimited(stream, instance.BotLinkedAccountsMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 19:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -699,11 +763,15 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotSourcesMetadata.DeserializeLengthDelimited(stream, instance.RichResponseSourcesMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 20:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.AiConversationContext = JaltaRo.ProtocolBuffers.ProtocolParser.ReadBytes(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 21:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -712,6 +780,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotPromotionMessageMetadata.DeserializeLengthDelimited(stream, instance.BotPromotionMessageMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 22:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -720,6 +790,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotModeSelectionMetadata.DeserializeLengthDelimited(stream, instance.BotModeSelectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 23:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -728,6 +800,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotQuotaMetadata.DeserializeLengthDelimited(stream, instance.BotQuotaMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 24:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -736,16 +810,22 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotAgeCollectionMetadata.DeserializeLengthDelimited(stream, instance.BotAgeCollectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 25:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.ConversationStarterPromptId = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 26:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.BotResponseId = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 27:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -754,6 +834,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotSignatureVerificationMetadata.DeserializeLengthDelimited(stream, instance.VerificationMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 28:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -762,6 +844,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotUnifiedResponseMutation.DeserializeLengthDelimited(stream, instance.UnifiedResponseMutation);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 29:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -770,6 +854,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotMessageOriginMetadata.DeserializeLengthDelimited(stream, instance.BotMessageOriginMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 30:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -778,6 +864,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       InThreadSurveyMetadata.DeserializeLengthDelimited(stream, instance.InThreadSurveyMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 31:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -786,6 +874,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIThreadInfo.DeserializeLengthDelimited(stream, instance.BotThreadInfo);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 32:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -794,6 +884,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIRegenerateMetadata.DeserializeLengthDelimited(stream, instance.RegenerateMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 33:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -802,6 +894,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       SessionTransparencyMetadata.DeserializeLengthDelimited(stream, instance.SessionTransparencyMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 34:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -810,6 +904,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotDocumentMessageMetadata.DeserializeLengthDelimited(stream, instance.BotDocumentMessageMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 35:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -818,6 +914,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotGroupMetadata.DeserializeLengthDelimited(stream, instance.BotGroupMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 36:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -826,6 +924,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotRenderingConfigMetadata.DeserializeLengthDelimited(stream, instance.BotRenderingConfigMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 37:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -834,6 +934,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotInfrastructureDiagnostics.DeserializeLengthDelimited(stream, instance.BotInfrastructureDiagnostics);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 38:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -842,6 +944,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIMediaCollectionMetadata.DeserializeLengthDelimited(stream, instance.AiMediaCollectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 39:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -850,6 +954,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotCommandMetadata.DeserializeLengthDelimited(stream, instance.CommandMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 40:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -858,6 +964,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotResolvedToolCallMetadata.DeserializeLengthDelimited(stream, instance.ResolvedToolCallMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 41:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -866,6 +974,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AISubscriptionUpsellMetadata.DeserializeLengthDelimited(stream, instance.SubscriptionUpsellMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 42:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -874,6 +984,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotPttPromptMetadata.DeserializeLengthDelimited(stream, instance.PttPromptMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 43:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -882,6 +994,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotHistoryShareMetadata.DeserializeLengthDelimited(stream, instance.BotHistoryShareMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 999:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -889,6 +1003,8 @@ namespace DorraBex.ProtoBuf {
                       // appears more than once.
                       instance.InternalMetadata = JaltaRo.ProtocolBuffers.ProtocolParser.ReadBytes(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
             }
             
@@ -1019,6 +1135,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotRenderingMetadata.DeserializeLengthDelimited(stream, instance.RenderingMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 17:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1027,6 +1145,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotMetricsMetadata.DeserializeLengthDelimited(stream, instance.BotMetricsMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 18:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1035,6 +1155,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotLinkedAccountsMetadata.DeserializeLengthDelimited(stream, instance.BotLinkedAccountsMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 19:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1043,11 +1165,15 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotSourcesMetadata.DeserializeLengthDelimited(stream, instance.RichResponseSourcesMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 20:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.AiConversationContext = JaltaRo.ProtocolBuffers.ProtocolParser.ReadBytes(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 21:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1056,6 +1182,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotPromotionMessageMetadata.DeserializeLengthDelimited(stream, instance.BotPromotionMessageMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 22:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1064,6 +1192,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotModeSelectionMetadata.DeserializeLengthDelimited(stream, instance.BotModeSelectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 23:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1072,6 +1202,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotQuotaMetadata.DeserializeLengthDelimited(stream, instance.BotQuotaMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 24:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1080,16 +1212,22 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotAgeCollectionMetadata.DeserializeLengthDelimited(stream, instance.BotAgeCollectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 25:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.ConversationStarterPromptId = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 26:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.BotResponseId = JaltaRo.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 27:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1098,6 +1236,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotSignatureVerificationMetadata.DeserializeLengthDelimited(stream, instance.VerificationMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 28:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1106,6 +1246,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotUnifiedResponseMutation.DeserializeLengthDelimited(stream, instance.UnifiedResponseMutation);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 29:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1114,6 +1256,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotMessageOriginMetadata.DeserializeLengthDelimited(stream, instance.BotMessageOriginMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 30:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1122,6 +1266,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       InThreadSurveyMetadata.DeserializeLengthDelimited(stream, instance.InThreadSurveyMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 31:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1130,6 +1276,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIThreadInfo.DeserializeLengthDelimited(stream, instance.BotThreadInfo);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 32:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1138,6 +1286,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIRegenerateMetadata.DeserializeLengthDelimited(stream, instance.RegenerateMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 33:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1146,6 +1296,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       SessionTransparencyMetadata.DeserializeLengthDelimited(stream, instance.SessionTransparencyMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 34:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1154,6 +1306,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotDocumentMessageMetadata.DeserializeLengthDelimited(stream, instance.BotDocumentMessageMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 35:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1162,6 +1316,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotGroupMetadata.DeserializeLengthDelimited(stream, instance.BotGroupMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 36:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1170,6 +1326,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotRenderingConfigMetadata.DeserializeLengthDelimited(stream, instance.BotRenderingConfigMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 37:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1178,6 +1336,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotInfrastructureDiagnostics.DeserializeLengthDelimited(stream, instance.BotInfrastructureDiagnostics);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 38:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1186,6 +1346,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AIMediaCollectionMetadata.DeserializeLengthDelimited(stream, instance.AiMediaCollectionMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 39:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1194,6 +1356,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotCommandMetadata.DeserializeLengthDelimited(stream, instance.CommandMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 40:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1202,6 +1366,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotResolvedToolCallMetadata.DeserializeLengthDelimited(stream, instance.ResolvedToolCallMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 41:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1210,6 +1376,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       AISubscriptionUpsellMetadata.DeserializeLengthDelimited(stream, instance.SubscriptionUpsellMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 42:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1218,6 +1386,8 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotPttPromptMetadata.DeserializeLengthDelimited(stream, instance.PttPromptMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 43:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
@@ -1226,11 +1396,15 @@ namespace DorraBex.ProtoBuf {
                     else
                       BotHistoryShareMetadata.DeserializeLengthDelimited(stream, instance.BotHistoryShareMetadata);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
               case 999:
                 if(key.WireType == JaltaRo.ProtocolBuffers.Wire.LengthDelimited){
                       instance.InternalMetadata = JaltaRo.ProtocolBuffers.ProtocolParser.ReadBytes(stream);
                 }
+                else
+                    JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 continue;
             }
             

@@ -280,9 +280,6 @@ namespace DorraBex.ProtoBuf
 				var key = global::JaltaRo.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 				switch (key.Field) {
 				default:
-						// Unknown field numbers are skipped by wire type. This keeps the parser in
-						// step with data written by a newer schema.
-						global::JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey (stream, key);
 						break;
 				case 0:
 								// Field number 0 is never valid. Seeing it means the reader has
@@ -495,6 +492,10 @@ namespace DorraBex.ProtoBuf
 						}
 						break;
 				}
+				// Unknown field numbers, and known fields with an unexpected wire type, are
+				// skipped by wire type. This keeps the parser in step with data written by a
+				// newer schema.
+				global::JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey (stream, key);
 			}
 
 			return instance;
@@ -585,7 +586,6 @@ namespace DorraBex.ProtoBuf
 				var key = global::JaltaRo.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 				switch (key.Field) {
 				default:
-						global::JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey (stream, key);
 						break;
 				case 0:
 								throw new global::JaltaRo.ProtocolBuffers.ProtocolBufferException ("Invalid field id: 0, something went wrong in the stream");
@@ -782,6 +782,10 @@ namespace DorraBex.ProtoBuf
 						}
 						break;
 				}
+				// Unknown field numbers, and known fields with an unexpected wire type, are
+				// skipped by wire type. This keeps the parser in step with data written by a
+				// newer schema.
+				global::JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey (stream, key);
 			}
 
 			// A field that runs past the limit leaves Position beyond it. That overrun is reported
@@ -871,7 +875,6 @@ namespace DorraBex.ProtoBuf
 				var key = global::JaltaRo.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 				switch (key.Field) {
 				default:
-						global::JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey (stream, key);
 						break;
 				case 0:
 								throw new global::JaltaRo.ProtocolBuffers.ProtocolBufferException ("Invalid field id: 0, something went wrong in the stream");
@@ -1068,6 +1071,10 @@ namespace DorraBex.ProtoBuf
 						}
 						break;
 				}
+				// Unknown field numbers, and known fields with an unexpected wire type, are
+				// skipped by wire type. This keeps the parser in step with data written by a
+				// newer schema.
+				global::JaltaRo.ProtocolBuffers.ProtocolParser.SkipKey (stream, key);
 			}
 
 			if (stream.Position != limit)

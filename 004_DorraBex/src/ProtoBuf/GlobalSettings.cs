@@ -243,18 +243,23 @@ namespace DorraBex.ProtoBuf
 							// number.
 							case 16:
 							{
-								// A known field with an unexpected wire type is passed over
-								// without reading its payload, so the next loop pass reads payload
-								// bytes as a key.
+								// A known field with an unexpected wire type has its value
+								// skipped.
 								if(key2.WireType != Wire.Varint)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								instance.PhotoQualityMode = (int)ProtocolParser.ReadUInt64(stream);
 								continue;
 							}
 							case 17:
 							{
 								if(key2.WireType != Wire.LengthDelimited)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								if (instance.IndividualNotificationSettings == null)
 									instance.IndividualNotificationSettings = NotificationSettings.DeserializeLengthDelimited(stream);
 								else
@@ -264,7 +269,10 @@ namespace DorraBex.ProtoBuf
 							case 18:
 							{
 								if(key2.WireType != Wire.LengthDelimited)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								if (instance.GroupNotificationSettings == null)
 									instance.GroupNotificationSettings = NotificationSettings.DeserializeLengthDelimited(stream);
 								else
@@ -274,7 +282,10 @@ namespace DorraBex.ProtoBuf
 							case 19:
 							{
 								if(key2.WireType != Wire.LengthDelimited)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								if (instance.ChatLockSettings == null)
 									instance.ChatLockSettings = DorraBex.ProtoBuf.ChatLockSettings.DeserializeLengthDelimited(stream);
 								else
@@ -433,14 +444,20 @@ namespace DorraBex.ProtoBuf
 							case 16:
 							{
 								if(key2.WireType != Wire.Varint)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								instance.PhotoQualityMode = (int)ProtocolParser.ReadUInt64(stream);
 								continue;
 							}
 							case 17:
 							{
 								if(key2.WireType != Wire.LengthDelimited)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								if (instance.IndividualNotificationSettings == null)
 									instance.IndividualNotificationSettings = NotificationSettings.DeserializeLengthDelimited(stream);
 								else
@@ -450,7 +467,10 @@ namespace DorraBex.ProtoBuf
 							case 18:
 							{
 								if(key2.WireType != Wire.LengthDelimited)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								if (instance.GroupNotificationSettings == null)
 									instance.GroupNotificationSettings = NotificationSettings.DeserializeLengthDelimited(stream);
 								else
@@ -460,7 +480,10 @@ namespace DorraBex.ProtoBuf
 							case 19:
 							{
 								if(key2.WireType != Wire.LengthDelimited)
+								{
+									ProtocolParser.SkipKey(stream, key2);
 									continue;
+								}
 								if (instance.ChatLockSettings == null)
 									instance.ChatLockSettings = DorraBex.ProtoBuf.ChatLockSettings.DeserializeLengthDelimited(stream);
 								else

@@ -190,10 +190,12 @@ namespace DorraBex.ProtoBuf
 						// ahead.
 						throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 					case 16:
-						// A field 16 with any wire type other than length-delimited is dropped
-						// without being read, and CompanionMetaNonce keeps its previous value.
+						// A field 16 with any wire type other than length-delimited is skipped,
+						// and CompanionMetaNonce keeps its previous value.
 						if (key.WireType == Wire.LengthDelimited)
 							instance.CompanionMetaNonce = ProtocolParser.ReadString(stream);
+						else
+							ProtocolParser.SkipKey(stream, key);
 						break;
 					default:
 						// Unknown fields are skipped according to their wire type, so data from
@@ -303,6 +305,8 @@ namespace DorraBex.ProtoBuf
 					case 16:
 						if (key.WireType == Wire.LengthDelimited)
 							instance.CompanionMetaNonce = ProtocolParser.ReadString(stream);
+						else
+							ProtocolParser.SkipKey(stream, key);
 						break;
 					default:
 						ProtocolParser.SkipKey(stream, key);
@@ -405,6 +409,8 @@ namespace DorraBex.ProtoBuf
 					case 16:
 						if (key.WireType == Wire.LengthDelimited)
 							instance.CompanionMetaNonce = ProtocolParser.ReadString(stream);
+						else
+							ProtocolParser.SkipKey(stream, key);
 						break;
 					default:
 						ProtocolParser.SkipKey(stream, key);

@@ -180,14 +180,15 @@ namespace DorraBex.ProtoBuf {
 					    switch (key.Field)
 					    {
 						    case 16:
-							    // A known field with an unexpected wire type is passed over
-							    // without skipping its payload, so the following bytes are then
-							    // read as keys.
+							    // A known field with an unexpected wire type has its value
+							    // skipped.
 							    if (key.WireType == Wire.LengthDelimited)
 							    {
                                     instance.PrivacyStatementParts.Add(global::DorraBex.ProtoBuf.InThreadSurveyMetadata.InThreadSurveyPrivacyStatementPart.DeserializeLengthDelimited(stream));
                                     continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 							    continue;
 						    case 17:
 							    if (key.WireType == Wire.LengthDelimited)
@@ -195,6 +196,8 @@ namespace DorraBex.ProtoBuf {
 								    instance.FeedbackToastText = ProtocolParser.ReadString(stream);
 								    continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 
 							    continue;
 						    case 18:
@@ -205,6 +208,8 @@ namespace DorraBex.ProtoBuf {
 								    instance.StartQuestionIndex = (int?) ProtocolParser.ReadUInt64(stream);
 								    continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 
 							    continue;
 					    }
@@ -298,6 +303,8 @@ namespace DorraBex.ProtoBuf {
                                     instance.PrivacyStatementParts.Add(global::DorraBex.ProtoBuf.InThreadSurveyMetadata.InThreadSurveyPrivacyStatementPart.DeserializeLengthDelimited(stream));
                                     continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 							    continue;
 						    case 17:
 							    if (key.WireType == Wire.LengthDelimited)
@@ -305,6 +312,8 @@ namespace DorraBex.ProtoBuf {
 								    instance.FeedbackToastText = ProtocolParser.ReadString(stream);
 								    continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 
 							    continue;
 						    case 18:
@@ -313,6 +322,8 @@ namespace DorraBex.ProtoBuf {
 								    instance.StartQuestionIndex = (int?) ProtocolParser.ReadUInt64(stream);
 								    continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 
 							    continue;
 					    }
@@ -403,6 +414,8 @@ namespace DorraBex.ProtoBuf {
                                     instance.PrivacyStatementParts.Add(global::DorraBex.ProtoBuf.InThreadSurveyMetadata.InThreadSurveyPrivacyStatementPart.DeserializeLengthDelimited(stream));
                                     continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 							    continue;
 						    case 17:
 							    if (key.WireType == Wire.LengthDelimited)
@@ -410,6 +423,8 @@ namespace DorraBex.ProtoBuf {
 								    instance.FeedbackToastText = ProtocolParser.ReadString(stream);
 								    continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 
 							    continue;
 						    case 18:
@@ -418,6 +433,8 @@ namespace DorraBex.ProtoBuf {
 								    instance.StartQuestionIndex = (int?) ProtocolParser.ReadUInt64(stream);
 								    continue;
 							    }
+							    else
+							        ProtocolParser.SkipKey(stream, key);
 
 							    continue;
 					    }

@@ -18,9 +18,9 @@ namespace JaltaRo.ProtocolBuffers
 	/// </summary>
 	public class Key
 	{
-		public uint Field { get; set; }
+		public uint Field { get; }
 
-		public Wire WireType { get; set; }
+		public Wire WireType { get; }
 
 		public Key(uint field, Wire wireType)
 		{
