@@ -1,6 +1,6 @@
 using System;
 using System.Reactive.Linq;
-using Log;
+using static DorraBex.Log;
 
 namespace DorraBex
 {

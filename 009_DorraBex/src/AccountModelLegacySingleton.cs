@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Reactive.Linq;
-using Log;
-using StubsBase;
+using static DorraBex.Log;
 
 namespace DorraBex
 {

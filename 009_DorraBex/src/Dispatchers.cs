@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using DorraBex.Core.Threading;
-using DorraBex.Log;
+using static DorraBex.Log;
 
 namespace DorraBex
 {

@@ -69,5 +69,24 @@ namespace DorraBex
         /// ':' is present.
         /// </summary>
         public const int DefaultDeviceId = 0;
+
+        // Upper-case names the resolver, validator and factory use for the constants above.
+        public const string JID_DOMAIN = UserDomain;
+        public const string JID_ALT_DOMAIN = UserShortDomain;
+        public const string JID_GROUP_DOMAIN = GroupDomain;
+        public const string USER_JID_SUFFIX = UserSuffix;
+        public const string ALT_USER_JID_SUFFIX = UserShortSuffix;
+        public const string LID_JID_SUFFIX = LidSuffix;
+        public const string BOT_JID_SUFFIX = BotSuffix;
+        public const string GROUP_JID_SUFFIX = GroupJidSuffix;
+        public const string BROADCAST_JID_SUFFIX = BroadcastJidSuffix;
+        public const string NEWSLETTER_JID_SUFFIX = NewsletterJidSuffix;
+        public const string VOIP_GROUP_CALL_JID_SUFFIX = CallJidSuffix;
+        public const string SERVER_GROUP_CALL_JID = CallLinkJid;
+        public const string PSA_JID = PsaJidStr;
+        public const string STATUS_JID = StatusV3JidStr;
+        public const string LOCATION_JID = LocationJidStr;
+        public const string STATUS_WHITELIST_JID = WhitelistJidStr;
+        public const string STATUS_BLACKLIST_JID = BlacklistJidStr;
     }
 }

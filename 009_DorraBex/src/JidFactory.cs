@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
-using WDS.InteractionTracing;
-using DorraBex.ChatCore;
-using DorraBex.CoreCluster.Network;
 
 namespace DorraBex
 {
@@ -189,7 +186,7 @@ namespace DorraBex
                 return null;
             }
 
-            if (!IsConvoJid(jid))
+            if (!jid.IsConvoJid())
             {
                 return null;
             }

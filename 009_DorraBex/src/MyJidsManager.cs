@@ -1,7 +1,6 @@
 using System;
-using Log;
-using DorraBex.WaCollections;
-using DorraBex.WaCollections.Cache;
+using static DorraBex.Log;
+using JetBrains.Annotations;
 
 namespace DorraBex
 {

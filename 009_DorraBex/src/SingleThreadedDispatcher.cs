@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
-using Log;
+using static DorraBex.Log;
 
 namespace DorraBex
 {

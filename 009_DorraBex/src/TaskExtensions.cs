@@ -2,7 +2,7 @@ using System;
 using System.Reactive.Disposables;
 using System.Threading;
 using System.Threading.Tasks;
-using Log;
+using static DorraBex.Log;
 
 namespace DorraBex
 {

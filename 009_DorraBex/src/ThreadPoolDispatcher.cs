@@ -1,6 +1,6 @@
 using System;
 using System.Threading;
-using Log;
+using static DorraBex.Log;
 
 namespace DorraBex
 {

@@ -16,6 +16,7 @@ public interface ISadRecordsStorage
     /// </summary>
     void SetControlledRestart(ControlledRestartTypes type, string context);
     void RecordForcedWindowClose();
+    void SetLastKnownOperations(string? value);
     DorraBex.Wam.Enum.CrashApplicationState GetAppState();
     bool GetIsAppSuspended();
 }
