@@ -4,14 +4,14 @@ using System;
 
 public static partial class Wam
 {
-    public static class Event
+    public static partial class Event
     {
             /// <summary>
             /// Support-contact session event with code 470. Every field is nullable, so each can
             /// stay unset, and Reset returns all of them to null. A new property has to be added to
             /// Reset and to SerializeFields, or it keeps its old value or is never written.
             /// </summary>
-            public class ContactUsSession(): WamEvent
+            public partial class ContactUsSession(): WamEvent
             {
                 public bool? ContactUsAutomaticEmail { get; set; }
                 public Wam.Enum.ContactUsExitState? ContactUsExitState { get; set; }

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Wam.Enum;
+using static DorraBex.Wam.Enum;
 
 namespace DorraBex
 {

@@ -1,5 +1,5 @@
 namespace DorraBex;
-using Wam.Enum;
+using static DorraBex.Wam.Enum;
 public static partial class Wam
 {
     public static partial class Event
@@ -202,7 +202,7 @@ public static partial class Wam
                 Wam.Change(fields, 94, IsScheduled);
                 Wam.Change(fields, 22, IsViewOnce);
                 Wam.Change(fields, 75, IsPeldanixBuild);
-                Wam.Change(fields, 53, Wam.EnumToLong<AddressingMode>(LocalAddressingMode));
+                Wam.Change(fields, 53, Wam.EnumToLong<Enum.AddressingMode>(LocalAddressingMode));
                 Wam.Change(fields, 70, Wam.EnumToLong<LogoutReasonType>(LogoutReason));
                 Wam.Change(fields, 89, LogoutSessionId);
                 Wam.Change(fields, 8, MediaCaptionPresent);

@@ -1,5 +1,5 @@
 namespace DorraBex;
-using Wam.Enum;
+using static DorraBex.Wam.Enum;
 public static partial class Wam
 {
     public static partial class Event

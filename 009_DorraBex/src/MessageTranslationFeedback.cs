@@ -1,6 +1,6 @@
 namespace DorraBex;
 
-using Wam.Enum;
+using static DorraBex.Wam.Enum;
 
 public static partial class Wam
 {

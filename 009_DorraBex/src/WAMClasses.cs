@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using DorraBex.ProtocolBuffers;
 using WAMEnum = DorraBex.Wam.Enum;
 
 

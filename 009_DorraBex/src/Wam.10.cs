@@ -791,35 +791,6 @@ namespace DorraBex
 
             }
 
-            public partial class ContactUsSession : WamEvent
-            {
-
-                public bool? ContactUsAutomaticEmail { get; set; }
-
-                public Wam.Enum.ContactUsExitState? ContactUsExitState { get; set; }
-
-                public bool? ContactUsFaq { get; set; }
-
-                public bool? ContactUsLogs { get; set; }
-
-                public long? ContactUsMenuFaqT { get; set; }
-
-                public bool? ContactUsOutage { get; set; }
-
-                public bool? ContactUsOutageEmail { get; set; }
-
-                /// <summary>
-                /// This is the only double among the numeric values shown; the others are long or
-                /// bool.
-                /// </summary>
-                public double? ContactUsScreenshotC { get; set; }
-
-                public long? ContactUsT { get; set; }
-
-                public string LanguageCode { get; set; }
-
-            }
-
         }
 
     }

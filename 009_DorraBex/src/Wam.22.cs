@@ -7,23 +7,6 @@ namespace DorraBex
 			public partial class MessageHighRetryCount : WamEvent
 			{
 				/// <summary>
-				/// Every property in this event is nullable, so a value that was never set stays
-				/// null rather than turning into zero or false, and is then handed to the writer as
-				/// null.
-				/// </summary>
-				public Enum.SizeBucket? DeviceSizeBucket {get;set;}
-				public Enum.E2EDeviceType? E2ESenderType {get;set;}
-				public Enum.EncryptionTypeCode? EncryptionType {get;set;}
-				public Enum.InvisibleMessageCategoryType? InvisibleMessageCategory {get;set;}
-				public bool? IsPq {get;set;}
-				public bool? IsReceiverLidBased {get;set;}
-				public bool? IsSenderLidBased {get;set;}
-				public Enum.MediaType? MediaType {get;set;}
-				public Enum.MessageType? MessageType {get;set;}
-				public long? RetryCount {get;set;}
-				public Enum.SessionScopeType? SessionScope {get;set;}
-
-				/// <summary>
 				/// Each field goes out under a fixed numeric identifier rather than its name, and
 				/// the calls do not run in identifier order, so a property must keep its identifier
 				/// even if the calls are reordered. This event has no GetCode or Reset in the code

@@ -730,45 +730,6 @@ namespace DorraBex
                     return 1488;
                 }
             }
-
-            public partial class OrderDetailsActionsSmb : WamEvent
-            {
-                /// <summary>
-                /// This part of the class declares properties only; its Reset, serialization and
-                /// event code are not in this part.
-                /// </summary>
-                public string AcceptedPayMethods { get; set; }
-
-                public string ActionCategory { get; set; }
-
-                public string EntryPointConversionSource { get; set; }
-
-                public string ExtraAttributes { get; set; }
-
-                public bool? HasAddedPrice { get; set; }
-
-                public bool? HasCatalog { get; set; }
-
-                public bool? HasNote { get; set; }
-
-                public Wam.Enum.LastMessageDirection? LastMessageDirection { get; set; }
-
-                public long? MessageDepth { get; set; }
-
-                public string OrderDetailEntryPoint { get; set; }
-
-                public Wam.Enum.OrderDetailsCreationAction? OrderDetailsCreationAction { get; set; }
-
-                public bool? OrderEligibleToSend { get; set; }
-
-                public bool? PaymentStatus { get; set; }
-
-                public string PaymentType { get; set; }
-
-                public bool? SharingOrderStatusEvents { get; set; }
-
-                public string ThreadIdHmac { get; set; }
-            }
         }
     }
 }

@@ -5,7 +5,7 @@ namespace DorraBex
 	{
 		public static partial class Event
 		{
-			public partial class ReceiverMessageCounts : Wam.WamEvent
+			public partial class ReceiverMessageCounts : WamEvent
 			{
 				/// <summary>
 				/// Field numbers for these values are assigned in SerializeFields below, not in
@@ -70,7 +70,7 @@ namespace DorraBex
 			/// Event record for a received message revocation. Each property is nullable, so an
 			/// unset value stays distinct from false or zero.
 			/// </summary>
-			public class RecvRevokeMessage : Wam.WamEvent
+			public class RecvRevokeMessage : WamEvent
 			{
 				public Wam.Enum.MediaType? MessageMediaType { get; set; }
 				public Wam.Enum.MessageType? MessageType { get; set; }
@@ -112,7 +112,7 @@ namespace DorraBex
 			/// Event record for registration setup timings and timeouts. Properties ending in T
 			/// hold durations as Int64, and the DidTimeout flags mark steps that hit a timeout.
 			/// </summary>
-			public class RegInit : Wam.WamEvent
+			public class RegInit : WamEvent
 			{
 				public System.Int64? ContactsSyncT { get; set; }
 				public System.Boolean? GroupsInitDidTimeout { get; set; }
@@ -157,7 +157,7 @@ namespace DorraBex
 			/// <summary>
 			/// Event record for a companion linkback step in registration.
 			/// </summary>
-			public class RegistrationCompanionLinkback : Wam.WamEvent
+			public class RegistrationCompanionLinkback : WamEvent
 			{
 				public Wam.Enum.DesktopRegistrationSourceType? DesktopRegistrationSource { get; set; }
 				public Wam.Enum.LinkbackEventActionType? LinkbackEventAction { get; set; }
@@ -188,7 +188,7 @@ namespace DorraBex
 			/// is used exactly once below. A new property needs a fresh number, so it cannot clash
 			/// with an existing field.
 			/// </summary>
-			public class RegistrationComplete : Wam.WamEvent
+			public class RegistrationComplete : WamEvent
 			{
 				public System.String AccessSessionId { get; set; }
 				public System.Int64? AddressbookSize { get; set; }
@@ -312,7 +312,7 @@ namespace DorraBex
 			/// Event record sent when registration completion could not be logged normally. It
 			/// carries the session id and an error name.
 			/// </summary>
-			public class RegistrationCompleteNotLogged : Wam.WamEvent
+			public class RegistrationCompleteNotLogged : WamEvent
 			{
 				public System.String AccessSessionId { get; set; }
 				public System.String ErrorName { get; set; }
@@ -342,7 +342,7 @@ namespace DorraBex
 			/// in minutes as its name states. TotalActiveReminders is a count taken when the event
 			/// is built.
 			/// </summary>
-			public class Reminder : Wam.WamEvent
+			public class Reminder : WamEvent
 			{
 				public System.Boolean? IsCustomDuration { get; set; }
 				public System.Boolean? IsMissedCall { get; set; }
@@ -385,7 +385,7 @@ namespace DorraBex
 			/// Event record for one step of a reminder notification's journey, keyed by
 			/// ReminderNotificationId.
 			/// </summary>
-			public class ReminderNotificationJourney : Wam.WamEvent
+			public class ReminderNotificationJourney : WamEvent
 			{
 				public System.String AppSessionId { get; set; }
 				public Wam.Enum.NotificationJourneyActionType? NotificationJourneyActionType { get; set; }
@@ -413,7 +413,7 @@ namespace DorraBex
 			/// one funnel, and UserJourneyEventMs holds the event time value in milliseconds as
 			/// named.
 			/// </summary>
-			public class ReminderUserJourney : Wam.WamEvent
+			public class ReminderUserJourney : WamEvent
 			{
 				public System.String AppSessionId { get; set; }
 				public Wam.Enum.ReminderActionTypeEnum? ReminderActionType { get; set; }
@@ -449,7 +449,7 @@ namespace DorraBex
 			/// Event record giving conversation context for a report. The Estimated values are
 			/// doubles, so they may hold non-integral approximations rather than exact counts.
 			/// </summary>
-			public class ReportConversationContext : Wam.WamEvent
+			public class ReportConversationContext : WamEvent
 			{
 				public System.Double? EstimatedNumMessagesReceived { get; set; }
 				public System.Double? EstimatedNumMessagesSent { get; set; }
@@ -500,7 +500,7 @@ namespace DorraBex
 			/// <summary>
 			/// Event record for a step in the reporting flow. ReportFlowAction is the step taken.
 			/// </summary>
-			public class ReportingFunnel : Wam.WamEvent
+			public class ReportingFunnel : WamEvent
 			{
 				public System.String HashedReportedConversationJids { get; set; }
 				public Wam.Enum.ReportFlowAction? ReportFlowAction { get; set; }
@@ -527,7 +527,7 @@ namespace DorraBex
 			/// Event record for extra client-side checks on a reporting token. Field numbers 1 to
 			/// 10 here follow property order, unlike the failure event below.
 			/// </summary>
-			public class ReportingTokenAdditionalClientValidation : Wam.WamEvent
+			public class ReportingTokenAdditionalClientValidation : WamEvent
 			{
 				public System.String ClientMessageId { get; set; }
 				public Wam.Enum.EditType? EditType { get; set; }
@@ -576,7 +576,7 @@ namespace DorraBex
 			/// shares several property names with the record above, but their field numbers differ:
 			/// IsLid is 3 there and 5 here.
 			/// </summary>
-			public class ReportingTokenValidationFailure : Wam.WamEvent
+			public class ReportingTokenValidationFailure : WamEvent
 			{
 				public Wam.Enum.EditType? EditType { get; set; }
 				public System.Boolean? IsLid { get; set; }
@@ -635,7 +635,7 @@ namespace DorraBex
 				}
 			}
 
-			public partial class ReportingTokenValidationFailureSender : Wam.WamEvent
+			public partial class ReportingTokenValidationFailureSender : WamEvent
 			{
 				public System.String ClientMessageId { get; set; }
 				public Wam.Enum.DeviceType? E2EReceiverType { get; set; }

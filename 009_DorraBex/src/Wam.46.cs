@@ -7,13 +7,13 @@ namespace DorraBex
     /// that emits these values must read DisplayAttribute.Name; Enum.ToString() returns the
     /// PascalCase member name, which is not the wire name.
     /// </summary>
-    public static class Wam {
+    public static partial class Wam {
         /// <summary>
         /// Wire names repeat across enums ("unknown", "delete", "edit", "cancel"), so a name is
         /// only unique within its own enum. Lookups must always be made against a specific enum
         /// type.
         /// </summary>
-        public static class Enum {
+        public static partial class Enum {
             /// <summary>
             /// No values are given, so members are numbered from 0 in order: ChatInfo is 0 and
             /// Unknown is 5. Inserting or reordering members changes the number of every member

@@ -8,13 +8,13 @@ namespace DorraBex
     /// analytics pipeline expects, so renaming a member is harmless but changing its Display text
     /// changes what gets reported.
     /// </summary>
-    public static class Wam
+    public static partial class Wam
     {
         /// <summary>
         /// This nested class is named Enum, which hides System.Enum inside this scope. Code written
         /// here that needs the framework type must qualify it as System.Enum.
         /// </summary>
-        public static class Enum
+        public static partial class Enum
         {
             /// <summary>
             /// The integer values run from 0 to 15 without gaps. If these numbers are sent or

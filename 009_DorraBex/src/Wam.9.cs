@@ -1157,47 +1157,6 @@ namespace DorraBex
                     Change(fields, 5, WaOnlyContactsRemovedCount);
                 }
             }
-
-            /// <summary>
-            /// Events related to companion side of inviting contacts to companion accounts.
-            /// </summary>
-            public partial class CompanionInviteContact : WamEvent
-            {
-                /// <summary>
-                /// Enum: COMPANION_INVITE_ACTION_TYPE
-                /// </summary>
-                public CompanionInviteActionType? CompanionInviteAction { get; set; }
-
-                /// <summary>
-                /// If this invite could not be initiated due to an issue, that error message is captured here for debugging. Its format depends on the cause.
-                /// </summary>
-                public string CompanionInviteCodeError { get; set; }
-
-                /// <summary>
-                /// Enum: COMPANION_INVITE_METHOD_TYPE
-                /// </summary>
-                public CompanionInviteMethodType? CompanionInviteMethod { get; set; }
-
-                /// <summary>
-                /// Number of contacts found in the address book
-                /// </summary>
-                public long? CompanionInviteNumContactsAddressBook { get; set; }
-
-                /// <summary>
-                /// Number of contacts found in local DorraBex database
-                /// </summary>
-                public long? CompanionInviteNumContactsWa { get; set; }
-
-                /// <summary>
-                /// Enum: COMPANION_INVITE_ORIGIN_TYPE
-                /// </summary>
-                public CompanionInviteOriginType? CompanionInviteOrigin { get; set; }
-
-                /// <summary>
-                /// Session ID used to link multiple companion_invite_contact WAM events together, belonging to the same session.
-                /// </summary>
-                public long? CompanionInviteSessionId { get; set; }
-            }
         }
     }
 }

@@ -2,13 +2,13 @@ using System.ComponentModel.DataAnnotations;
 
 namespace DorraBex
 {
-    public static class Wam
+    public static partial class Wam
     {
         /// <summary>
         /// Display names are the readable category names. Numeric values, explicit or implicit, are
         /// what the enums hold, so reordering members without explicit values changes them.
         /// </summary>
-        public static class Enum
+        public static partial class Enum
         {
             /// <summary>
             /// No explicit values, so members number from 0 in declaration order, and inserting a

@@ -7,7 +7,7 @@ namespace DorraBex {
 	{
 		public static partial class Event
 		{
-			public class SemanticSearch : WamEvent {
+			public partial class SemanticSearch : WamEvent {
 				public double? ClosestDistanceScore { get; set; }
 				public string EmbeddingModelName { get; set; }
 				public string EmbeddingModelVersion { get; set; }

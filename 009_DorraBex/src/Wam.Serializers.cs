@@ -214,14 +214,9 @@ namespace DorraBex
                             SetValue(reader.ReadInt32(), null, ref state);
                             break;
                         default:
-                            // Since an event is always open here, unknown tags are skipped without
-                            // consuming their payload. This leaves the reader at whatever bytes
-                            // follow.
-                            if (state.currentEvent == null)
-                            {
-                                throw new InvalidDataException("unknown line type");
-                            }
-                            break;
+                            // An event is always open here; an unknown tag's payload size is not
+                            // known, so the rest of the buffer cannot be read.
+                            throw new InvalidDataException("unknown line type");
                     }
                 }
 

@@ -253,10 +253,10 @@ namespace DorraBex {
             /// </summary>
             public class AddressingModeMismatch:WamEvent {
                 public IqResponseType ? IqResponse { get; set; }
-                public AddressingMode ? LocalAddressingMode { get; set; }
+                public Enum.AddressingMode ? LocalAddressingMode { get; set; }
                 public MismatchOriginType ? MismatchOrigin { get; set; }
                 public string NotificationTag { get; set; }
-                public AddressingMode ? ServerAddressingMode { get; set; }
+                public Enum.AddressingMode ? ServerAddressingMode { get; set; }
 
                 public void Reset() {
                     this.IqResponse = null;

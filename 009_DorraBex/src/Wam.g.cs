@@ -1,8 +1,6 @@
 #pragma warning disable CS0260
 using System;
 using System.ComponentModel.DataAnnotations;
-using DorraBex.Logs;
-using DorraBex.Events;
 
 namespace DorraBex
 {

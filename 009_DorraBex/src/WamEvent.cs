@@ -790,32 +790,6 @@ namespace DorraBex
                     Change(fields, 8, VideoUrl);
                 }
             }
-
-
-            public partial class SemanticSearch : WamEvent
-            {
-
-                /// <summary>
-                /// Distance scores are doubles, while the counts and sizes on this class are longs.
-                /// </summary>
-                public double? ClosestDistanceScore { get; set; }
-                public string EmbeddingModelName { get; set; }
-                public string EmbeddingModelVersion { get; set; }
-                public long? EmbeddingsDbSize { get; set; }
-                public double? FarthestDistanceScore { get; set; }
-                public string InputLanguageCode { get; set; }
-                public double? MeanDistanceScore { get; set; }
-                public long? NumberOfEmbeddings { get; set; }
-                public long? NumberOfInputs { get; set; }
-                public long? NumberOfMessages { get; set; }
-                public long? NumberOfSearchQueryWords { get; set; }
-                public long? NumberOfTokens { get; set; }
-                /// <summary>
-                /// Reuses the SearchActionType enum that SearchActionEvent also uses.
-                /// </summary>
-                public Enum.SearchActionType? SearchAction { get; set; }
-                public long? SearchQueryLength { get; set; }
-            }
         }
     }
 }

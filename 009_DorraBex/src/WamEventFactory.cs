@@ -6,7 +6,7 @@ static public partial class Event {
     /// This event is logged when the user performs an action on the order details view.
   
     /// </summary>
-    public class OrderDetailsActionsSmb : WamEvent {
+    public partial class OrderDetailsActionsSmb : WamEvent {
         /// <summary>
         /// A comma-separated list of enum values for the payment methods accepted by the seller
     

@@ -1,5 +1,3 @@
-using DorraBex.Primitives;
-using DorraBex.ProtoBuf;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Immutable;

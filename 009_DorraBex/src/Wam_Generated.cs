@@ -76,7 +76,7 @@ namespace DorraBex
                 public bool? IsHostedChat { get; set; }
                 public bool? IsLid { get; set; }
                 public bool? IsSimpleSignal { get; set; }
-                public AddressingMode? LocalAddressingMode { get; set; }
+                public Enum.AddressingMode? LocalAddressingMode { get; set; }
                 public bool? MessageBeforeReg { get; set; }
                 public bool? MessageIsRevoke { get; set; }
                 public string MessageKeyHash { get; set; }

@@ -4,7 +4,7 @@ namespace DorraBex
     {
         public static partial class Event
         {
-            public partial class DmaOnboardingFlow : Wam.WamEvent
+            public partial class DmaOnboardingFlow : WamEvent
             {
                 /// <summary>
                 /// Fields are written in property-name order, not field-number order, so 7 comes
@@ -31,7 +31,7 @@ namespace DorraBex
             /// Settings-screen event with two enum fields. It follows the same Reset, GetCode and
             /// SerializeFields pattern as every other event in this file.
             /// </summary>
-            public class DmaSettings : Wam.WamEvent
+            public class DmaSettings : WamEvent
             {
                 public DorraBex.Wam.Enum.DmaEntryPointType? DmaEntryPoint { get; set; }
                 public DorraBex.Wam.Enum.DmaSettingsUserActionEventType? UserActionEvent { get; set; }
@@ -72,7 +72,7 @@ namespace DorraBex
             /// Same shape as DmaSettings: an entry point plus an inbox action, written under fields
             /// 1 and 2 with its own event code.
             /// </summary>
-            public class DmaThirdPartyInbox : Wam.WamEvent
+            public class DmaThirdPartyInbox : WamEvent
             {
                 public DorraBex.Wam.Enum.DmaEntryPointType? DmaEntryPoint { get; set; }
                 public DorraBex.Wam.Enum.ThirdPartyInboxEventType? ThirdPartyInboxEvent { get; set; }
@@ -103,7 +103,7 @@ namespace DorraBex
             /// The duration is a raw long with no unit conversion in this class, so callers must
             /// supply it already in the unit the receiver expects.
             /// </summary>
-            public class DmInterstitialScreenImpression : Wam.WamEvent
+            public class DmInterstitialScreenImpression : WamEvent
             {
                 public long? AccountEphemeralityDuration { get; set; }
                 public DorraBex.Wam.Enum.DmScreenEntryPointType? DmScreenEntryPoint { get; set; }
@@ -134,7 +134,7 @@ namespace DorraBex
             /// Scan outcome event: where the scan started and how it ended, both as nullable enums
             /// so an unset step stays null.
             /// </summary>
-            public class DocScan : Wam.WamEvent
+            public class DocScan : WamEvent
             {
                 public DorraBex.Wam.Enum.DocScanEntrypoint? DocScanEntrypoint { get; set; }
                 public DorraBex.Wam.Enum.DocScanResult? DocScanResult { get; set; }
@@ -161,7 +161,7 @@ namespace DorraBex
             /// Per-image detection metrics. Times are longs, while sizes, margins and quality are
             /// doubles. Leaving any of them null after Reset means that measurement was not taken.
             /// </summary>
-            public class DocumentDetection : Wam.WamEvent
+            public class DocumentDetection : WamEvent
             {
                 public long? AlgorithmT { get; set; }
                 public DorraBex.Wam.Enum.AlgorithmType? AlgorithmType { get; set; }
@@ -251,7 +251,7 @@ namespace DorraBex
             /// <summary>
             /// This event has a single enum field and no behaviour beyond the shared pattern.
             /// </summary>
-            public class DummyPeripheralEvent : Wam.WamEvent
+            public class DummyPeripheralEvent : WamEvent
             {
                 public DorraBex.Wam.Enum.PeripheralType? PeripheralType { get; set; }
 
@@ -275,7 +275,7 @@ namespace DorraBex
             /// The error message is a reference type, so Reset uses null rather than default of a
             /// nullable. It is written under field 3 even though it is the first property.
             /// </summary>
-            public class DyiReportDownload : Wam.WamEvent
+            public class DyiReportDownload : WamEvent
             {
                 public string DyiDownloadErrorMessage { get; set; }
                 public bool? DyiDownloadSucceeded { get; set; }
@@ -309,7 +309,7 @@ namespace DorraBex
             /// Mirrors DyiReportDownload field for field. Only the event code and property names
             /// differ, so a change to one event's numbering does not carry over to the other.
             /// </summary>
-            public class DyiReportExport : Wam.WamEvent
+            public class DyiReportExport : WamEvent
             {
                 public string DyiExportErrorMessage { get; set; }
                 public bool? DyiExportSucceeded { get; set; }
@@ -339,7 +339,7 @@ namespace DorraBex
             /// Here success is field 4 and the trigger type is field 2, a different layout from the
             /// download and export events despite the similar names.
             /// </summary>
-            public class DyiReportRequest : Wam.WamEvent
+            public class DyiReportRequest : WamEvent
             {
                 public DorraBex.Wam.Enum.DyiReportTypeCode? DyiReportType { get; set; }
                 public string DyiRequestErrorMessage { get; set; }
@@ -376,7 +376,7 @@ namespace DorraBex
             /// All four fields are enums. The sender-type enum is stored under the name
             /// E2eeSystemMessageType and written as field 4.
             /// </summary>
-            public class E2eeSystemMessage : Wam.WamEvent
+            public class E2eeSystemMessage : WamEvent
             {
                 public DorraBex.Wam.Enum.CategoryType? ChatCategory { get; set; }
                 public DorraBex.Wam.Enum.ClickableEvent? E2eeDialogInteraction { get; set; }
@@ -412,7 +412,7 @@ namespace DorraBex
             /// Decrypt failure reported from the sender side. It shares several enum types with
             /// E2EMessageRecv, but its field numbers are independent of that event.
             /// </summary>
-            public class E2EMessageDecryptFailSender : Wam.WamEvent
+            public class E2EMessageDecryptFailSender : WamEvent
             {
                 public string ClientMessageId { get; set; }
                 public DorraBex.Wam.Enum.E2ECiphertextType? E2ECiphertextType { get; set; }
@@ -482,7 +482,7 @@ namespace DorraBex
             /// Receive outcome with thirty properties. Each maps to a fixed number between 1 and
             /// 31, and no property here is written under 24.
             /// </summary>
-            public class E2EMessageRecv : Wam.WamEvent
+            public class E2EMessageRecv : WamEvent
             {
                 public DorraBex.Wam.Enum.AgentEngagementEnumType? AgentEngagementType { get; set; }
                 public DorraBex.Wam.Enum.BotType? BotType { get; set; }
@@ -605,7 +605,7 @@ namespace DorraBex
                 }
             }
 
-            public partial class E2EMessageSend : Wam.WamEvent
+            public partial class E2EMessageSend : WamEvent
             {
                 public DorraBex.Wam.Enum.AgentEngagementEnumType? AgentEngagementType { get; set; }
                 public DorraBex.Wam.Enum.BotType? BotType { get; set; }
