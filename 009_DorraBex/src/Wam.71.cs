@@ -20,12 +20,11 @@ namespace DorraBex
             public enum TsSurface
             {
                 /// <summary>
-                /// There is no member with value 0, so default(TsSurface) and an uninitialised
-                /// field of this type hold 0, which is not a named member. Enum.IsDefined returns
-                /// false for it, and ToString gives "0". Reflection finds no field for 0, so no
-                /// DisplayAttribute Name is found either. A lookup that expects a key must handle
-                /// that case itself. Unknown is 1, not 0.
+                /// None is 0, what default(TsSurface) and an uninitialised field of this type
+                /// hold. It has no DisplayAttribute Name, so a lookup that expects a wire name
+                /// must handle it itself. Unknown is 1, not 0.
                 /// </summary>
+                None = 0,
                 [System.ComponentModel.DataAnnotations.DisplayAttribute(Name = "unknown")]
                 Unknown = 1,
                 [System.ComponentModel.DataAnnotations.DisplayAttribute(Name = "community_home")]

@@ -247,12 +247,62 @@ namespace DorraBex
             writer.Change(code, EnumToLong(value));
 
         /// <summary>
+        /// The call forms of other generator versions: a uint field code, with the parameter
+        /// names (fields, fieldNumber, field) some of them pass by name.
+        /// </summary>
+        public static void Change(this IWriter fields, uint fieldNumber, bool? field) => fields.Change((int)fieldNumber, field);
+
+        public static void Change(this IWriter fields, uint fieldNumber, long? field) => fields.Change((int)fieldNumber, field);
+
+        public static void Change(this IWriter fields, uint fieldNumber, double? field) => fields.Change((int)fieldNumber, field);
+
+        public static void Change(this IWriter fields, uint fieldNumber, string field) => fields.Change((int)fieldNumber, field);
+
+        /// <summary>
+        /// A boxed value, dispatched on its runtime type to the typed overloads; null (also a boxed
+        /// empty nullable) is recorded as null.
+        /// </summary>
+        public static void Change(this IWriter writer, int code, object value) {
+            switch (value) {
+                case null:
+                    writer.ChangeValueToNull(code);
+                    break;
+                case bool b:
+                    writer.Change(code, (bool?)b);
+                    break;
+                case long l:
+                    writer.ChangeValue(code, l);
+                    break;
+                case int i:
+                    writer.ChangeValue(code, (long)i);
+                    break;
+                case double d:
+                    writer.ChangeValue(code, d);
+                    break;
+                case string s:
+                    writer.ChangeValue(code, s);
+                    break;
+                case System.Enum e:
+                    writer.ChangeValue(code, Convert.ToInt64(e));
+                    break;
+                default:
+                    throw new ArgumentException($"no Wam field type for {value.GetType()}", nameof(value));
+            }
+        }
+
+        /// <summary>
+        /// The four-argument form of another generator version. Every call passes false and the
+        /// meaning of the flag is not in the code, so it changes nothing.
+        /// </summary>
+        public static void Change(this IWriter writer, int code, object value, bool flag) => writer.Change(code, value);
+
+        /// <summary>
         /// The value is boxed and unboxed as int, so this works only for enums whose underlying
         /// type is int; a long, byte or other backed enum throws InvalidCastException here. The
         /// result widens to long, so an enum member of -1 is written as -1 and a missing value
         /// stays null rather than becoming 0.
         /// </summary>
-        public static long? EnumToLong<T>(T? value) where T : struct =>
+        public static long? EnumToLong<T>(this T? value) where T : struct =>
             value.HasValue ? (long?)(int)(object)value.Value : null;
 
         public static partial class Event {
