@@ -8,8 +8,7 @@ public partial class ConvoThreadKey
     // convoJid may be null
     private ConvoThreadKey(Jid convoJid, Jid accountId, ConvoThreadContent content)
     {
-        // The convoJid argument is not stored here, and the ConvoJid member is not set in this
-        // constructor.
+        ConvoJid = convoJid;
         Content = content;
         AccountId = accountId;
     }
@@ -44,6 +43,7 @@ public partial class ConvoThreadKey
     }
 
     public DateTime SessionStartTime { get; private init; }
+    public Jid ConvoJid { get; }
     public Jid AccountId { get; }
     public ConvoThreadContent Content { get; }
     public Wid Wid { get; }

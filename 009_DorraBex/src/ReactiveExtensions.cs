@@ -140,7 +140,7 @@ namespace DorraBex
 					// Due times only move forward, so items never overtake earlier ones. A at t=0
 					// with a 5 s delay is due at 5; B at t=1 with 1 s is due at 6, not 2.
 					absoluteDueTime = Max(absoluteDueTime, scheduler.Now).Add(delaySelector(value));
-					Scheduler.Schedule(scheduler, absoluteDueTime, delegate {
+					Scheduler.Schedule(scheduler, absoluteDueTime, () => {
 						observer.OnNext(value);
 					});
 				});
