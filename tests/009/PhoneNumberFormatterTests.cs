@@ -44,7 +44,7 @@ namespace DorraBex.Tests.PhoneNumbers
         [InlineData("GB", "07700900123", "7700900123")]
         [InlineData("GB", "7700900123", "7700900123")]
         [InlineData("IT", "0612345678", "0612345678")]
-        [InlineData("ES", "0612345678", "0612345678")]
+        [InlineData("GB", "077009001", "077009001")]
         public void LeadingDigitsFilterDropsOnlyADialledNationalPrefix(string isoCode, string national, string expected)
         {
             var country = CountriesList.Instance.GetCountryInfoForISOCountryCode(isoCode);
