@@ -106,6 +106,12 @@ namespace DorraBex
             SeamlessMigrationService,
             MayHaveMessagesNotificationManager,
             CrashCheck,
+            ContactsContextDispatcher,
+            LimitedCapturingContactDispatcher,
+            CrashReport,
+            LogUploadWorker,
+            TaskRiskyExtensions,
+            TimeSpent,
         }
 
         /// <summary>
