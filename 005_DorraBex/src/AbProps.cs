@@ -17,7 +17,10 @@ public class AbProps
 
     public static AbPropsValues Props => Subject.Value;
 
-    public static bool IsInitialized => ReferenceEquals(Default, Props);
+    /// <summary>
+    /// True once values other than the built-in defaults have been set.
+    /// </summary>
+    public static bool IsInitialized => !ReferenceEquals(Default, Props);
 
     public static IObservable<AbPropsValues> WhenChanged => Subject;
 
