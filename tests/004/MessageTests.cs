@@ -9,6 +9,8 @@ using Xunit;
 
 namespace DorraBex.Tests.ProtoBuf
 {
+    using Assert = Xunit.Assert;
+
     public class MessageTests
     {
         internal static SessionStructure Session()

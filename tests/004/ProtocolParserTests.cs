@@ -10,6 +10,8 @@ using Xunit;
 
 namespace DorraBex.Tests.ProtoBuf
 {
+    using Assert = Xunit.Assert;
+
     public class ProtocolParserTests
     {
         [Theory]
