@@ -3,7 +3,7 @@ using Windows.Foundation.Collections;
 using Windows.Graphics.Display;
 using Windows.Media.Capture;
 using Windows.Media.Devices;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex
 {

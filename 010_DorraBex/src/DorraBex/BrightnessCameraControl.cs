@@ -1,4 +1,4 @@
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex
 {

@@ -12,7 +12,6 @@ using DorraBex.VoIP.HardwareAcceleration;
 using DorraBex.VoIP.HardwareInfo;
 using MelleVia.Voip.Metrics;
 using ObdaVia.Voip;
-using ObdaVia.Voip.Rtc;
 using WindowsLegacyApi;
 using Timer = System.Timers.Timer;
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.Storage;
-using DorraBex.WaCollections;
 using MelleVia;
 
 namespace DorraBex

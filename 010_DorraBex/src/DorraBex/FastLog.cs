@@ -14,21 +14,10 @@ using MelleVia;
 using static DorraBex.TaskExtensions;
 using static DorraBex.DispatcherExtensions;
 using DorraBex.Core;
-using DorraBex.CoreDataHandling;
-using DorraBex.DataModels.CoreBackend;
-using DorraBex.Models.Protocol;
 using DorraBex.Networking;
-using DorraBex.Configuration;
-using DorraBex.Natives;
-using DorraBex.VoipCore;
-using DorraBex.WamCrashHandling;
-using DorraBex.WaVoip;
-using DorraBex.Protobuf.ProtoBufSerializer;
-using DorraBex.Protobuf.WaE2E.Proto;
 using GroupVersion = DorraBex.NativeInterfaces.GroupVersion;
-using Multimedia = DorraBex.WaVoipProtoTypes.Multimedia;
 using ObdaVia;
-using DorraBex.AbProps;
+using static DorraBex.AbProps;
 
 namespace DorraBex {
     public class FastLog {

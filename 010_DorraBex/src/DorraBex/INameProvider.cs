@@ -1,4 +1,3 @@
-using DorraBex.Contacts;
 using DorraBex.Design;
 
 namespace DorraBex;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Sqlite;
+using static DorraBex.Sqlite;
 
 namespace DorraBex;
 

@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using Windows.Storage;
-using DorraBex.CommonOps;
-using DorraBex.CsWrapper;
 using MelleVia;
 
 namespace DorraBex

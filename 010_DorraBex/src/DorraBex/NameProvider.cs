@@ -3,7 +3,7 @@ using DorraBex.Core;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Data;
 using DorraBex.Design;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex;
 

@@ -10,7 +10,7 @@ using System.Reactive.Subjects;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Timers;
-using Wam.Enum;
+using static DorraBex.Wam.Enum;
 using MelleVia;
 using Windows.Networking;
 using Windows.Networking.Connectivity;

@@ -1,6 +1,6 @@
 using System;
 using Windows.ApplicationModel;
-using DorraBex.ProtoBuf.DeviceProps;
+using static DorraBex.ProtoBuf.DeviceProps;
 
 namespace DorraBex;
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Net.Http;
 using System.Threading.Tasks;
-using DorraBex.CommonOperations;
 
 namespace DorraBex
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DorraBex.ProtoBuf;
 using Jid = DorraBex.Jid;
-using DorraBex.Events;
 using System.Reactive.Linq;
 
 namespace DorraBex

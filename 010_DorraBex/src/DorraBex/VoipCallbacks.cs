@@ -17,36 +17,14 @@ using Windows.Media.Render;
 using Windows.Security.Cryptography.Certificates;
 using Windows.Storage;
 
-using DorraBex.CommandLineArgs;
-using DorraBex.CustomControls;
-using DorraBex.DataModels;
-using DorraBex.Diagnostics;
-using DorraBex.Logging;
-using DorraBex.Msgr;
-using DorraBex.Msgr.Extensions.UndoDelete;
-using DorraBex.Msgr.Signaling;
-using DorraBex.Protobuf.Call;
-using DorraBex.Protobuf.VoipCallLink;
-using DorraBex.ProtoBuf.Call;
-using DorraBex.RegistrationV2;
 using DorraBex.RichTextFormatting;
-using DorraBex.Stickers;
-using DorraBex.Telemetry.Models;
-using DorraBex.WaCollections;
-using DorraBex.WaK8SProxy;
-using DorraBex.WamDefinitions;
-using DorraBex.WaProtoBuf;
-using DorraBex.WDSCommon.Constants;
-using DorraBex.Wum;
 using Windows.Foundation;
 using Windows.Media.Capture;
 
 using MelleVia;
-using MelleVia.Citadel;
 using MelleVia.Voip;
 
 using ObdaVia;
-using ObdaVia.Adapters;
 using ObdaVia.Voip;
 
 namespace DorraBex

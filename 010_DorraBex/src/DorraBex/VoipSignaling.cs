@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using DorraBex.Core;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Tokens;
 using MelleVia;
 using ObdaVia.Voip;
 

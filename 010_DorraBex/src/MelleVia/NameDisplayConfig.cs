@@ -4,7 +4,7 @@ using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using DorraBex;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace MelleVia
 {

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Threading;
 using DorraBex;
-using DorraBex.Wam;
-using DorraBex.Wam.Enum;
+using static DorraBex.Wam;
+using static DorraBex.Wam.Enum;
 
 namespace MelleVia
 {

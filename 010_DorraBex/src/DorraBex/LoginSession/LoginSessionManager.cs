@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using DorraBex.Encryption;
 using DorraBex.NativeSettings;
 using DorraBex.Sqlite2;
-using Wam.Enum;
+using static DorraBex.Wam.Enum;
 using ObdaVia;
 using Windows.Storage;
 

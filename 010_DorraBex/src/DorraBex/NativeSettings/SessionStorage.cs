@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using DorraBex;
 using DorraBex.LoginSession;
-using DorraBex.SqliteData;
 
 namespace DorraBex.NativeSettings
 {
     /// <summary>
     /// Stores session settings in a key-value settings table
     /// </summary>
-    public class SessionStorage : SqliteData.SqliteData, ISettingsStorage
+    public class SessionStorage : SqliteData, ISettingsStorage
     {
         public SessionStorage(string fileName, Func<byte[]> secretProvider = null)
             : base(fileName, SqliteSynchronizeOptions.Normal, secretProvider)

@@ -1,7 +1,8 @@
 using System;
+using DorraBex;
 using DorraBex.Models.TimeSpendManager;
-using DorraBex.Wam;
-using DorraBex.Wam.Enum;
+using static DorraBex.Wam;
+using static DorraBex.Wam.Enum;
 
 // ReSharper disable once CheckNamespace
 namespace MelleVia.Voip

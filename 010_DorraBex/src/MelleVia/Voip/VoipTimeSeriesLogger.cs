@@ -1,13 +1,14 @@
 using System;
+using DorraBex;
 using System.IO;
 using System.Text;
 using System.Threading.Tasks;
 using ICSharpCode.SharpZipLib.Zip;
 using JetBrains.Annotations;
 using MelleVia.Utils;
-using DorraBex.Wam;
-using DorraBex.Wam.Enum;
-using DorraBex.Wam.Event;
+using static DorraBex.Wam;
+using static DorraBex.Wam.Enum;
+using static DorraBex.Wam.Event;
 using ObdaVia.Voip;
 
 // ReSharper disable once CheckNamespace
@@ -84,7 +85,7 @@ namespace MelleVia.Voip
                                         FileUtils.DeleteFile(fs, zipFileRelativePath);
                                     }
 
-                                    Wam.Wam.SaveEvent(wam, 1, null);
+                                    Wam.SaveEvent(wam, 1, null);
                                 }
                             }
                         }

@@ -1,7 +1,7 @@
 using DorraBex;
-using DorraBex.Wam;
-using DorraBex.Wam.Enum;
-using DorraBex.Wam.Event;
+using static DorraBex.Wam;
+using static DorraBex.Wam.Enum;
+using static DorraBex.Wam.Event;
 
 namespace MelleVia.Voip.Metrics
 {
@@ -25,9 +25,9 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            // Each event is handed to Wam.Wam.SaveEvent as soon as it is built; nothing is batched
+            // Each event is handed to Wam.SaveEvent as soon as it is built; nothing is batched
             // in this class.
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportMuteOther()
@@ -54,7 +54,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportRemoveUser()
@@ -66,7 +66,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportSendMessage()
@@ -78,7 +78,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportSwapSelfView()
@@ -105,7 +105,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace MelleVia.Voip.Metrics
                 SubSurface = SubSurface.SS_NEW
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace MelleVia.Voip.Metrics
                 GroupSize = groupSize,
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+            Wam.SaveEvent(callUserJourneyChatThread);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace MelleVia.Voip.Metrics
                 GroupSize = groupSize,
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+            Wam.SaveEvent(callUserJourneyChatThread);
         }
 
         public static void ReportHideParticipantSelection()
@@ -165,7 +165,7 @@ namespace MelleVia.Voip.Metrics
                 PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_HIDE
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+            Wam.SaveEvent(callUserJourneyChatThread);
         }
 
         public static void ReportSelectParticipant()
@@ -176,7 +176,7 @@ namespace MelleVia.Voip.Metrics
                 PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_SELECT_PARTICIPANT
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+            Wam.SaveEvent(callUserJourneyChatThread);
         }
 
         public static void ReportDeselectParticipant()
@@ -187,7 +187,7 @@ namespace MelleVia.Voip.Metrics
                 PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_DESELECT_PARTICIPANT
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+            Wam.SaveEvent(callUserJourneyChatThread);
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace MelleVia.Voip.Metrics
                 CallSize = callSize
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyChatThread);
+            Wam.SaveEvent(callUserJourneyChatThread);
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace MelleVia.Voip.Metrics
                 PreCallActionType = PreCallActionType.CALL_INSTANT
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyCallsTab);
+            Wam.SaveEvent(callUserJourneyCallsTab);
         }
 
         public static void ReportCreateCallLink()
@@ -232,7 +232,7 @@ namespace MelleVia.Voip.Metrics
                 PreCallActionType = PreCallActionType.CALL_CREATE_CALL_LINK
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyCallsTab);
+            Wam.SaveEvent(callUserJourneyCallsTab);
         }
 
         public static void ReportDialerClickCallsTab()
@@ -243,7 +243,7 @@ namespace MelleVia.Voip.Metrics
                 PreCallActionType = PreCallActionType.CALL_DIALER_PICKER
             };
 
-            Wam.Wam.SaveEvent(callUserJourneyCallsTab);
+            Wam.SaveEvent(callUserJourneyCallsTab);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace MelleVia.Voip.Metrics
                 UnansweredCallUserAction = action
             };
 
-            Wam.Wam.SaveEvent(unansweredCallAction);
+            Wam.SaveEvent(unansweredCallAction);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace MelleVia.Voip.Metrics
                 IsAGroup = isGroup,
             };
 
-            Wam.Wam.SaveEvent(attachmentTrayActionsWamEvent);
+            Wam.SaveEvent(attachmentTrayActionsWamEvent);
         }
     }
 
@@ -333,7 +333,7 @@ namespace MelleVia.Voip.Metrics
                 CallActionType = callActionType,
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace MelleVia.Voip.Metrics
                 LatestFavoritesCount = latestFavoritesCount,
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
     }
 
@@ -418,7 +418,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportTapReactionButton()
@@ -430,7 +430,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportTapVideoDevicesOptions()
@@ -512,7 +512,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportTapAudioDeviceOptions()
@@ -524,7 +524,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportTapDeviceOptions()
@@ -536,7 +536,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportTapScreenShare()
@@ -548,7 +548,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         public static void ReportTapEndCall()
@@ -560,7 +560,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace MelleVia.Voip.Metrics
                 UISurface = TsSurface.TS_CALL_SCREEN
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace MelleVia.Voip.Metrics
                 IsCallConnected = true
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -608,7 +608,7 @@ namespace MelleVia.Voip.Metrics
                 SubSurface = SubSurface.SS_CALL_NOTIFICATION
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
@@ -627,7 +627,7 @@ namespace MelleVia.Voip.Metrics
                 SubSurface = SubSurface.SS_CALL_NOTIFICATION
             };
 
-            Wam.Wam.SaveEvent(callUserJourney);
+            Wam.SaveEvent(callUserJourney);
         }
     }
         #endregion
