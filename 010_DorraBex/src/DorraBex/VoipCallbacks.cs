@@ -529,7 +529,7 @@ namespace DorraBex
 
             // Derives 4 bytes from HKDF salted with the call id and reads them in machine byte
             // order as the SSRC.
-            byte[] mySsrcBytes = HkdfSha256.Perform(4, salt, ikm, info);
+            byte[] mySsrcBytes = HkdfSha256.Perform(4, ikm, salt, info);
             return BitConverter.ToUInt32(mySsrcBytes, 0);
         }
 

@@ -1,0 +1,9 @@
+using System;
+
+namespace DorraBex
+{
+    public interface ITimeProvider
+    {
+        DateTime CurrentTime { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DorraBex
+{
+    public enum ScreenShareBannerType
+    {
+        None,
+        StartScreenShare,
+        StopScreenShare,
+        TookOverScreen,
+    }
+}
