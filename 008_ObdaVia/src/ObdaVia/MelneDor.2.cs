@@ -219,13 +219,6 @@ namespace ObdaVia
         void RegisterCallbacks();
     }
 
-    [global::WinRT.WindowsRuntimeType("ObdaVia")]
-    [Guid("EE68A483-6558-3D77-9F80-C2C89585D44E")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.__ISchedulerFlushJobPublicNonVirtuals))]
-    internal interface __ISchedulerFlushJobPublicNonVirtuals
-    {
-        void Wait();
-    }
 
     [global::WinRT.WindowsRuntimeType("ObdaVia")]
     [Guid("91249CBB-417E-3655-B8EA-4940BF015083")]
@@ -280,32 +273,6 @@ namespace ObdaVia
         global::System.Int32 cookie { get; set; }
     }
 
-    [global::WinRT.WindowsRuntimeType("ObdaVia")]
-    [Guid("7ACB3615-7D20-3A78-9CD7-353B732395CB")]
-    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.__ISoundPortPublicNonVirtuals))]
-    internal interface __ISoundPortPublicNonVirtuals
-    {
-        /// <summary>
-        /// Playback here is controlled through explicit calls rather than IDisposable. Initialize
-        /// supplies the source, sink and metadata that the other calls work on, and the OnComplete
-        /// and OnDispose callbacks come back from native code.
-        /// </summary>
-        void DisposeImpl();
-        global::System.Int64 GetDuration();
-        global::System.Int64 GetPosition();
-        void Initialize(global::ObdaVia.ISoundSource Source, global::ObdaVia.ISampleSink Sink, global::ObdaVia.AudioMetadata Metadata);
-        void Pause();
-        void Resume();
-        /// <summary>
-        /// Seek takes milliseconds. The video utilities take Ticks instead, so values cannot be
-        /// passed between the two without conversion.
-        /// </summary>
-        void Seek(global::System.Int64 millis);
-        void SetOnComplete(global::ObdaVia.IAction Callback);
-        void SetOnDispose(global::ObdaVia.IAction Callback);
-        void Start();
-        void Stop();
-    }
 
     [global::WinRT.WindowsRuntimeType("ObdaVia")]
     [Guid("43764F62-6CBF-3610-9FA9-D28DC07A4B9D")]

@@ -392,13 +392,6 @@ namespace ObdaVia
         Max = 10,
     }
 
-    [WindowsRuntimeType("ObdaVia")]
-    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::ObdaVia.RendererType>))]
-    public enum RendererType
-    {
-        MultiSwapChain = 0,
-        SingleSwapChain = 1,
-    }
 
     [WindowsRuntimeType("ObdaVia")]
     [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::ObdaVia.UpgradeRequestEndReason>))]
@@ -642,25 +635,5 @@ namespace ObdaVia
         void Close();
     }
 
-    [Guid("98F7B080-5DF9-54F0-B1C7-B6D78DC3C73A")]
-    [WindowsRuntimeType("ObdaVia")]
-    [WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.INativeCrashWatchDog))]
-    internal interface INativeCrashWatchDog
-    {
-        void StartWatching();
-        void StopWatching();
-    }
 
-    [Guid("9164768A-05AB-587F-AAF0-C37DEFA03A41")]
-    [WindowsRuntimeType("ObdaVia")]
-    [WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.INativeCrashHandler))]
-    public interface INativeCrashHandler
-    {
-        /// <summary>
-        /// The native side reports each crash with a minidump ID and a flag saying whether
-        /// capturing the dump succeeded. When succeeded is false, the ID may not refer to a usable
-        /// dump.
-        /// </summary>
-        void OnNativeCrash(string minidumpID, bool succeeded);
-    }
 }

@@ -1,0 +1,17 @@
+using ABI.ObdaVia;
+using System;
+using System.Runtime.InteropServices;
+using Windows.Foundation;
+using Windows.Foundation.Metadata;
+using WinRT;
+
+namespace ObdaVia
+{
+    [WindowsRuntimeType("ObdaVia")]
+    [WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::ObdaVia.RendererType>))]
+    public enum RendererType
+    {
+        MultiSwapChain = 0,
+        SingleSwapChain = 1,
+    }
+}
