@@ -1,6 +1,6 @@
 namespace DorraBex {
     using System;
-    using Wam.Enum;
+    using static DorraBex.Wam.Enum;
     using DorraBex.Networking.Nodes;
 
     public static class AddressingModeParser {

@@ -6,7 +6,7 @@ namespace DorraBex {
     using System.Net;
     using System.Threading.Tasks;
     using Resolvers;
-    using Wam.Enum;
+    using static DorraBex.Wam.Enum;
 
     /// <summary>
     /// Picks the next host and IP address to try, walking the host list in a ring and swapping the

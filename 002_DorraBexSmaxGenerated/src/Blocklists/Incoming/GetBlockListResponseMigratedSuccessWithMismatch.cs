@@ -2,7 +2,6 @@ using System.Linq;
 using DorraBex;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.Networking.ProtocolLayer;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated.Blocklists.Outgoing;

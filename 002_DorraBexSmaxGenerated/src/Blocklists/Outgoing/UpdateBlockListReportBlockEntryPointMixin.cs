@@ -4,7 +4,6 @@ using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Smax;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using DorraBex.Smax.Generated.StandardLibrary;
 
 namespace DorraBex.Smax.Generated.Blocklists.Outgoing
 {

@@ -2,16 +2,10 @@ using System;
 using System.Reactive.Disposables;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
-using DorraBex.CommonOpenSource;
-using DorraBex.Core.Contracts;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.Core.Utils.Serialization;
-using DorraBex.Events;
-using DorraBex.Models;
 using DorraBex.Networking;
 using DorraBex.Networking.Smax;
-using DorraBex.FailuresService;
 using DorraBex.Networking.Nodes;
 using DorraBex.Smax.Generated;
 

@@ -1,17 +1,6 @@
 using System;
-using DorraBex.AI;
-using DorraBex.Calling.Common;
-using DorraBex.CoreFoundation;
-using DorraBex.McNag;
-using DorraBex.McSettings;
-using DorraBex.MetaVerified;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Spam;
-using DorraBex.Ux.GroupIdentity;
-using DorraBex.WaNag;
-using DorraBex.Wam;
-using DorraBex.SyroRoNotifications;
 
 namespace DorraBex.Smax.Generated.Chatstate.Outgoing
 {

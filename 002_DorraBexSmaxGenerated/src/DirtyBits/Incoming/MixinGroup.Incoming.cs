@@ -2,18 +2,9 @@ using System;
 using System.Linq;
 using DorraBex;
 using DorraBex.Core;
-using DorraBex.Core.Abstractions;
-using DorraBex.Core.Logging;
-using DorraBex.Core.Metrics;
-using DorraBex.Core.Configuration;
-using DorraBex.Core.DependencyInjection;
-using DorraBex.Core.Registry;
-using DorraBex.Core.Time;
-using DorraBex.Core.Utils.Extensions;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Smax.Stanza;
 
 namespace DorraBex.Smax.Generated.DirtyBits.Incoming
 {

@@ -2,7 +2,6 @@ using System;
 using System.Reactive.Linq;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Smax.Generated.Common;
 using DorraBex.Core.Utils.Functional;
 
 namespace DorraBex.Smax.Generated.Groups.Incoming

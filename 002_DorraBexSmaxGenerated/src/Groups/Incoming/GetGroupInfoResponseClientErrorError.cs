@@ -1,7 +1,6 @@
 using System;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Protocol;
 using DorraBex.Networking.Smax;
 
 namespace DorraBex.Smax.Generated.Groups.Incoming

@@ -1,6 +1,5 @@
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Protocol;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated.Groups.Outgoing;
 

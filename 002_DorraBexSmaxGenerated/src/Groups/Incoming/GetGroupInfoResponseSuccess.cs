@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Protocol;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated.Groups.Outgoing;
 

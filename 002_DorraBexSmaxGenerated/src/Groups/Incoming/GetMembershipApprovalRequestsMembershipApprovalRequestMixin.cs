@@ -17,15 +17,9 @@
 
 using System.Diagnostics.CodeAnalysis;
 using DorraBex;
-using DorraBex.Core.Protocol;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Networking.Smax.MexFramework;
-using MetadataRevision = DorraBex.Smax.Generated.Groups.Incoming.MetadataRevision;
-using JidConverter = DorraBex.Smax.Generated.Groups.Incoming.JidConverter;
-using DeviceScopeSubjectJid = DorraBex.Smax.Generated.Groups.Incoming.DeviceScopeSubjectJid;
-using ParticipantType = DorraBex.Smax.Generated.Groups.Incoming.ParticipantType;
 
 namespace DorraBex.Smax.Generated.Groups.Incoming
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using DorraBex.Core.Signing;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Proto2;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated;
 namespace DorraBex.Smax.Generated.Groups.Incoming {

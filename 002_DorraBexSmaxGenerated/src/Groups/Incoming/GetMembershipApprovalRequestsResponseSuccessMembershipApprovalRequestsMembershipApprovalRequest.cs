@@ -1,10 +1,8 @@
 using System;
-using DorraBex.Core.Signing;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Proto2;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated;
 namespace DorraBex.Smax.Generated.Groups.Incoming {

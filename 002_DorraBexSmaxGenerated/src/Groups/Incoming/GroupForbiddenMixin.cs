@@ -3,7 +3,6 @@ using System;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Smax.Generated.Common;
 
 namespace DorraBex.Smax.Generated.Groups.Incoming
 {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using DorraBex.Core.CompilerServices;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using DorraBex.Core;
-using DorraBex.Core.CompilerServices;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;

@@ -1,11 +1,8 @@
 using System;
-using Functional;
 using DorraBex;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.Networking.Networking.Utils.Extensions;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Networking.SmaxGeneratorHelpers;
 using DorraBex.Smax.Generated.Groups.Outgoing;
 
 namespace DorraBex.Smax.Generated.Groups.Incoming

@@ -1,11 +1,7 @@
-using DorraBex.Core.ABProps;
-using DorraBex.Core.Structs;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.Networking.Node;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Networking.Stanza;
 using System.Collections.Generic;
 using DorraBex.Smax.Generated;
 

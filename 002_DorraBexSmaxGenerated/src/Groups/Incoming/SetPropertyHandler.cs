@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using DorraBex.Core.CompilerServices;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;

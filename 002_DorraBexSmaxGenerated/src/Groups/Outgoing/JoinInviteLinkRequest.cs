@@ -1,4 +1,3 @@
-using SimpleJSON;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
 

@@ -1,4 +1,3 @@
-using SimpleJSON;
 using System;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;

@@ -1,7 +1,5 @@
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Core.Types;
-using DorraBex.Core.Jid;
 namespace DorraBex.Smax.Generated.PreKeys.Incoming
 {
     /// <summary>

@@ -1,12 +1,6 @@
-using DorraBex.Core.Analytics.Ngc;
-using DorraBex.Core.Analytics.QuickPerformanceLogger;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.FcsProtocol;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Networking.Smax.Models;
-using DorraBex.Networking.Smax.Validation;
-using DorraBex.WaCommon;
 
 namespace DorraBex.Smax.Generated.Tos.Incoming
 {

@@ -1,11 +1,6 @@
 using DorraBex.Core.Utils.Functional;
-using DorraBex.FcsProtocol;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Networking.Smax.Models;
-using DorraBex.Networking.Smax.Validation;
-using DorraBex.WaCommon;
-using DorraBex.Core.Analytics.Ngc;
 
 namespace DorraBex.Smax.Generated.Tos.Incoming
 {

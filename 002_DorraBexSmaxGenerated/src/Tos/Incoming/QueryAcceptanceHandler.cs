@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
-using DorraBex.Core.Analytics.Ngc;
-using DorraBex.Core.Analytics.QuickPerformanceLogger;
-using DorraBex.FcsProtocol;
 using DorraBex.Networking.Nodes;
-using DorraBex.Networking.Smax.Models;
 using DorraBex.Core.Utils.Functional;
 using DorraBex.Networking.Smax;
 

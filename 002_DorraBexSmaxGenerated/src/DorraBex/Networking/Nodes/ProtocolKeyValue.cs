@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using Scove.Sync;
 
 namespace DorraBex.Networking.Nodes
 {

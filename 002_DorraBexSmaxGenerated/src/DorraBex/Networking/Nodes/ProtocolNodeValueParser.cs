@@ -1,5 +1,4 @@
 using System;
-using Scove.Sync.Errors;
 
 namespace DorraBex.Networking.Nodes
 {

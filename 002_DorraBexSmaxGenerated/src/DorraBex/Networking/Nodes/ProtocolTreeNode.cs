@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Scove.Sync;
-using Scove.Sync.Errors;
 using DorraBex.Networking;
 using DorraBex.Networking.Nodes;
-using DorraBex.Session;
-using DorraBex.Utilities;
 
 namespace DorraBex.Networking.Nodes
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
-using DorraBex.Utilities;
 
 namespace DorraBex.Networking.Nodes
 {
