@@ -30,9 +30,9 @@ namespace DorraBex {
             // Matching ignores case, so "LID" and "lid" give the same mode.
             switch (s.ToLowerInvariant()) {
                 case LidMode:
-                    return AddressingMode.AM_2_LID;
+                    return AddressingMode.Lid;
                 case PnMode:
-                    return AddressingMode.AM_1_PN;
+                    return AddressingMode.Pn;
                 // An unknown value is logged and reported, then becomes null instead of an
                 // exception.
                 case var _:
@@ -48,9 +48,9 @@ namespace DorraBex {
         public static string? AddressingModeToProtocolString(AddressingMode? addressingMode) {
             if (addressingMode.HasValue) {
                 switch (addressingMode) {
-                    case AddressingMode.AM_1_PN:
+                    case AddressingMode.Pn:
                         return PnMode;
-                    case AddressingMode.AM_2_LID:
+                    case AddressingMode.Lid:
                         return LidMode;
                 }
             }

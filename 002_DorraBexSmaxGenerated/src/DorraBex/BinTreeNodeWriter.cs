@@ -180,7 +180,7 @@ namespace DorraBex {
 
                 public static UserJidType ParseUserJidSuffix(string server) {
                         switch (server) {
-                                case "s.chat.example":
+                                case JidConstants.UserDomain:
                                         return UserJidType.NORMAL_JID;
                                 case "lid":
                                         return UserJidType.PRIVACY_JID;
@@ -223,13 +223,13 @@ namespace DorraBex {
                         if (type == UserJidType.BOT_JID) {
                                 deviceSepIndex = user?.IndexOf(JidConstants.JidDeviceSeparator) ?? -1;
                                 if (deviceSepIndex > 0) {
-                                        user = user.Substring(0, deviceSepIndex);
                                         if (deviceSepIndex <= (user.Length - 2)) {
                                                 _ = int.TryParse(user.Substring(deviceSepIndex + 1), out deviceByte);
                                                 if (deviceByte != 0) {
                                                         throw new CorruptStreamException("Bot with non 0 deviceId");
                                                 }
                                         }
+                                        user = user.Substring(0, deviceSepIndex);
                                 }
 
                                 // Bot addresses always use the plain user-then-server form.

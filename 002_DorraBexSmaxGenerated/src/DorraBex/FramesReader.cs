@@ -10,7 +10,7 @@ namespace DorraBex
     {
         public const int FrameHeaderSize = 3;
 
-        private readonly WaMemoryStream _memory = new WaMemoryStream(sizeEstimate:128, capacity:256);
+        private readonly WaMemoryStream _memory = new WaMemoryStream(initialCapacity:128, sizeIncrement:256);
 
         private readonly ITarget _target;
 

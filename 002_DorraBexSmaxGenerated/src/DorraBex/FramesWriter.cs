@@ -4,7 +4,7 @@ namespace DorraBex
 {
     public class FramesWriter : IDisposable
     {
-        private readonly WaMemoryStream _writeStream = new WaMemoryStream(sizeEstimate:128, capacity:256);
+        private readonly WaMemoryStream _writeStream = new WaMemoryStream(initialCapacity:128, sizeIncrement:256);
         private readonly ISocket _socket;
 
         public FramesWriter(ISocket socket)

@@ -66,8 +66,8 @@ namespace DorraBex.Networking.Nodes
         {
         }
 
-        public static readonly ProtocolKeyValue ToServer = new ProtocolKeyValue("to", "s.chat.example", KVType.Jid);
-        public static readonly ProtocolKeyValue ToGroup = new ProtocolKeyValue("to", "g.chat.example", KVType.Jid);
+        public static readonly ProtocolKeyValue ToServer = new ProtocolKeyValue("to", JidConstants.UserDomain, KVType.Jid);
+        public static readonly ProtocolKeyValue ToGroup = new ProtocolKeyValue("to", JidConstants.GroupDomain, KVType.Jid);
 
         public ProtocolKeyValue(string k, GroupJid groupJid) : this(k, groupJid.ToProtocolString(), KVType.GroupJid)
         {

@@ -239,6 +239,16 @@ namespace DorraBex.Networking.Nodes
             return res;
         }
 
+        /// <summary>
+        /// The attribute parsed through JidFactory; null when absent. Malformed text or a jid of
+        /// another kind than T throws.
+        /// </summary>
+        public T GetAttributeJid<T>(string attributeName) where T : Jid
+        {
+            string jidString = this.GetAttributeValue(attributeName);
+            return jidString != null ? (T)JidFactory.CreateNewJid(jidString) : null;
+        }
+
         public DeviceJid GetAttributeDeviceJid(string attributeName)
         {
             string deviceJidString = this.GetAttributeValue(attributeName);

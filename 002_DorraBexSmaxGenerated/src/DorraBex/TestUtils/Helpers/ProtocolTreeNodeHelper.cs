@@ -11,6 +11,16 @@ namespace DorraBex.TestUtils.Helpers
 	/// </summary>
 	public static class ProtocolTreeNodeHelper
 	{
+		/// <summary>
+		/// Parses an XML text and turns its root element into a node.
+		/// </summary>
+		public static ProtocolTreeNode Parse(string xml)
+		{
+			var document = new XmlDocument();
+			document.LoadXml(xml);
+			return ParseXml(document.DocumentElement);
+		}
+
 		private static ProtocolTreeNode ParseXml(XmlNode node)
 		{
 			ProtocolKeyValue[] attributes = GetAttributes(node);

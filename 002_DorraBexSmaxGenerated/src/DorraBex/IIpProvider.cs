@@ -1,0 +1,15 @@
+namespace DorraBex {
+    using System.Net;
+    using System.Threading.Tasks;
+    using static DorraBex.Wam.Enum;
+
+    /// <summary>
+    /// Hands out the next address to connect to; the address of a connection that worked is
+    /// tried first next time.
+    /// </summary>
+    public interface IIpProvider {
+        Task<(IPAddress, LoginDnsResolverType?, LoginHostType?)> GetNext();
+
+        void MarkIPAddressAsConnected();
+    }
+}
