@@ -29,7 +29,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
             try
             {
                 SmaxStandardLibrary SmaxStandardLibrary = new SmaxStandardLibrary();
-                DorraBex.Core.Utils.Functional.Either<UpdateBlockListMixinGroup, SmaxError> updateBlockListMixinGroupResult;
+                UpdateBlockListMixinGroup updateBlockListMixinGroupResult;
                 // The four candidates are tried against the same node; only the first that parses
                 // is kept, so a node matching two forms yields the earlier one in this array.
                 if (!SmaxStandardLibrary.TryGetRequiredMixinGroup(
@@ -49,8 +49,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
 
-                // The group result is an Either, passed here after the library reported success,
-                // so it is expected to hold the parsed mixin.
+                // The library reported success, so the group result holds the parsed mixin.
                 return new BlocklistIdentifierMixin(node,                 updateBlockListMixinGroupResult);
             }
             catch (CorruptStreamException e)

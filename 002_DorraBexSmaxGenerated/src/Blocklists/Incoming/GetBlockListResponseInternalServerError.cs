@@ -48,7 +48,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
 
-                DorraBex.Core.Utils.Functional.Either<GetBlockListResponseInternalServerErrorError, SmaxError> errorChildResult;
+                GetBlockListResponseInternalServerErrorError errorChildResult;
                 // Exactly one error child is required; it must parse as the server-error error
                 // element.
                 if (!SmaxStandardLibrary.TryGetRequiredChild(
@@ -59,7 +59,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
             )) {
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
-                DorraBex.Core.Utils.Functional.Either<IQErrorResponseMixin, SmaxError> iQErrorResponseMixinResult;
+                IQErrorResponseMixin iQErrorResponseMixinResult;
                 // The reply must also satisfy the common error-response mixin against the request
                 // node.
                 if (!SmaxStandardLibrary.TryGetRequiredMixin(

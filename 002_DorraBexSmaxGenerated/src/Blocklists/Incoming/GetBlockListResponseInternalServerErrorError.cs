@@ -28,7 +28,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
             try
             {
                 SmaxStandardLibrary SmaxStandardLibrary = new SmaxStandardLibrary();
-                DorraBex.Core.Utils.Functional.Either<UpdateBlockListIQError2MixinGroup, SmaxError> updateBlockListIQError2MixinGroupResult;
+                UpdateBlockListIQError2MixinGroup updateBlockListIQError2MixinGroupResult;
                 // Tried in order: feature-not-implemented first, then internal-server-error, and
                 // the first match is kept.
                 if (!SmaxStandardLibrary.TryGetRequiredMixinGroup(

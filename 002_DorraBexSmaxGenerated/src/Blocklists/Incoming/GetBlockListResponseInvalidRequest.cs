@@ -47,7 +47,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
 
-                DorraBex.Core.Utils.Functional.Either<GetBlockListResponseInvalidRequestError, SmaxError> errorChildResult;
+                GetBlockListResponseInvalidRequestError errorChildResult;
                 // A single error child is required and must parse as an invalid-request error
                 // element.
                 if (!SmaxStandardLibrary.TryGetRequiredChild(
@@ -58,7 +58,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
             )) {
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
-                DorraBex.Core.Utils.Functional.Either<IQErrorResponseMixin, SmaxError> iQErrorResponseMixinResult;
+                IQErrorResponseMixin iQErrorResponseMixinResult;
                 // The shared error-response rules are checked against the request node as well.
                 if (!SmaxStandardLibrary.TryGetRequiredMixin(
                     node, 

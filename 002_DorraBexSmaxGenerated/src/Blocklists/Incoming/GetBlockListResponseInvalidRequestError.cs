@@ -29,7 +29,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
             try
             {
                 SmaxStandardLibrary SmaxStandardLibrary = new SmaxStandardLibrary();
-                DorraBex.Core.Utils.Functional.Either<GetBlockListIQErrorMixinGroup, SmaxError> getBlockListIQErrorMixinGroupResult;
+                GetBlockListIQErrorMixinGroup getBlockListIQErrorMixinGroupResult;
                 // Alternatives are tried in order, bad-request first, and the first to parse wins.
                 if (!SmaxStandardLibrary.TryGetRequiredMixinGroup(
                     node, 

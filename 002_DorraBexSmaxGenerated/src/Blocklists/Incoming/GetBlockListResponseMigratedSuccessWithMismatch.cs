@@ -113,7 +113,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
 
-                DorraBex.Core.Utils.Functional.Either<GetBlockListResponseMigratedSuccessWithMismatchList, SmaxError> listChildResult;
+                GetBlockListResponseMigratedSuccessWithMismatchList listChildResult;
                 // The list child is required; an id-matching result without it is not this shape.
                 if (!SmaxStandardLibrary.TryGetRequiredChild(
                     node,

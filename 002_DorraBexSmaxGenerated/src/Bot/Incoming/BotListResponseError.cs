@@ -41,21 +41,21 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 var smaxStandardLibrary = new SmaxStandardLibrary();
                 var requestNode = request.Node;
 
-                if (!smaxStandardLibrary.TryCheckNodeTag(node: node, checkedTag: "iq"))
+                if (!smaxStandardLibrary.TryCheckNodeTag(node, "iq"))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
-                if (!smaxStandardLibrary.TryGetRequiredChild(node: node, legalTags: new string[] { "error" }, createFunc: BotListResponseErrorError.Create, out var errorChild))
+                if (!smaxStandardLibrary.TryGetRequiredChild(node, new string[] { "error" }, BotListResponseErrorError.Create, out var errorChild))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // The mixin is given the request node so the reply can be matched against the
                 // request it answers.
-                if (!smaxStandardLibrary.TryGetRequiredMixin(node: node, createFunc: mixinNode => IQErrorResponseMixin.Create(node: mixinNode, request: requestNode), optionalMixinNames: new string[] { }, out var iQErrorResponseMixin))
+                if (!smaxStandardLibrary.TryGetRequiredMixin(node, mixinNode => IQErrorResponseMixin.Create(mixinNode, requestNode), new string[] { }, out var iQErrorResponseMixin))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseError(node: node, errorChild: errorChild, iQErrorResponseMixin: iQErrorResponseMixin);
@@ -66,7 +66,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 {
                     FailuresService.Investigate(exception, "Error parsing incoming stanza");
                 }
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }
@@ -94,32 +94,32 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 
                 // Each member parses the node as one error kind and widens a success to
                 // MixinGroup; failures keep their SmaxError.
-                if (!smaxStandardLibrary.TryGetRequiredMixinGroup<MixinGroup>(node: node, mixinGroupMembers: new System.Func<ProtocolTreeNode, Either<MixinGroup, SmaxError>>[] {
+                if (!smaxStandardLibrary.TryGetRequiredMixinGroup<MixinGroup>(node, new System.Func<ProtocolTreeNode, Either<MixinGroup, SmaxError>>[] {
                     mixinNode => {
                         var parseResult = IQErrorInternalServerErrorMixin.Create(node: mixinNode);
-                        return parseResult.SelectLeft<MixinGroup>(parsedValue: mixin => mixin);
+                        return parseResult.SelectLeft<MixinGroup>(mixin => mixin);
                     }, 
                     mixinNode => {
                         var parseResult = IQErrorForbiddenMixin.Create(node: mixinNode);
-                        return parseResult.SelectLeft<MixinGroup>(parsedValue: mixin => mixin);
+                        return parseResult.SelectLeft<MixinGroup>(mixin => mixin);
                     }, 
                     mixinNode => {
                         var parseResult = IQErrorBadRequestMixin.Create(node: mixinNode);
-                        return parseResult.SelectLeft<MixinGroup>(parsedValue: mixin => mixin);
+                        return parseResult.SelectLeft<MixinGroup>(mixin => mixin);
                     }, 
                     mixinNode => {
                         var parseResult = IQErrorNotAllowedMixin.Create(node: mixinNode);
-                        return parseResult.SelectLeft<MixinGroup>(parsedValue: mixin => mixin);
-                    } }, optionalMixinNames: new string[] { }, mixinGroupTypeName: "MixinGroup", out var mixinGroup))
+                        return parseResult.SelectLeft<MixinGroup>(mixin => mixin);
+                    } }, new string[] { }, "MixinGroup", out var mixinGroup))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseErrorError(node: node, mixinGroup: mixinGroup);
             }
             catch (CorruptStreamException exception)
             {
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }

@@ -41,19 +41,19 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 var smaxStandardLibrary = new SmaxStandardLibrary();
                 var requestNode = request.Node;
 
-                if (!smaxStandardLibrary.TryCheckNodeTag(node: node, checkedTag: "iq"))
+                if (!smaxStandardLibrary.TryCheckNodeTag(node, "iq"))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
-                if (!smaxStandardLibrary.TryGetRequiredChild(node: node, legalTags: new string[] { "bot" }, createFunc: BotListResponseSuccessV1Bot.Create, out var botChild))
+                if (!smaxStandardLibrary.TryGetRequiredChild(node, new string[] { "bot" }, BotListResponseSuccessV1Bot.Create, out var botChild))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
-                if (!smaxStandardLibrary.TryGetRequiredMixin(node: node, createFunc: mixinNode => IQResultResponseMixin.Create(node: mixinNode, request: requestNode), optionalMixinNames: new string[] { }, out var iQResultResponseMixin))
+                if (!smaxStandardLibrary.TryGetRequiredMixin(node, mixinNode => IQResultResponseMixin.Create(mixinNode, requestNode), new string[] { }, out var iQResultResponseMixin))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseSuccessV1(node: node, botChild: botChild, iQResultResponseMixin: iQResultResponseMixin);
@@ -64,7 +64,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 {
                     FailuresService.Investigate(exception, "Error parsing incoming stanza");
                 }
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }
@@ -92,23 +92,23 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 var smaxStandardLibrary = new SmaxStandardLibrary();
 
                 // "v" may be absent; "1" is passed as the value to use in that case.
-                if (!smaxStandardLibrary.TryGetOptionalStringAttributeValue(node: node, legalTags: new string[] { "v" }, allowHabibi: false, optionalValue: "1", minLength: null, maxLength: null, out var vAttr))
+                if (!smaxStandardLibrary.TryGetOptionalStringAttributeValue(node, new string[] { "v" }, false, "1", null, null, out var vAttr))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // minCount of 1 means a wrapper with no "bot" entries fails this format and lets
                 // the handler try the next one.
-                if (!smaxStandardLibrary.TryGetChildren(node: node, legalTags: new string[] { "bot" }, createFunc: BotListResponseSuccessV1BotBot.Create, minCount: 1L, maxCount: long.MaxValue, out var botList))
+                if (!smaxStandardLibrary.TryGetChildren(node, new string[] { "bot" }, BotListResponseSuccessV1BotBot.Create, 1L, long.MaxValue, out var botList))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseSuccessV1Bot(node: node, vAttr: vAttr, botList: botList);
             }
             catch (CorruptStreamException exception)
             {
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }
@@ -170,16 +170,16 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
             {
                 var smaxStandardLibrary = new SmaxStandardLibrary();
 
-                if (!smaxStandardLibrary.TryGetRequiredJidAttributeValue(node: node, legalTags: new string[] { "jid" }, allowHabibi: false, optionalValue: null, out UserJid jidAttr))
+                if (!smaxStandardLibrary.TryGetRequiredJidAttributeValue(node, new string[] { "jid" }, false, null, out UserJid jidAttr))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // Only "false" and "true" are accepted, so an unknown string cannot reach GetEnum
                 // here.
-                if (!smaxStandardLibrary.TryGetOptionalStringEnumValue(node: node, legalEnumValues: new string[] { "false", "true" }, legalTags: new string[] { "default" }, allowHabibi: false, optionalValue: null, out var defaultAttr))
+                if (!smaxStandardLibrary.TryGetOptionalStringEnumValue(node, new string[] { "false", "true" }, new string[] { "default" }, false, null, out var defaultAttr))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // An absent attribute stays null rather than becoming False, so "not stated" is
@@ -189,7 +189,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
             }
             catch (CorruptStreamException exception)
             {
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
 

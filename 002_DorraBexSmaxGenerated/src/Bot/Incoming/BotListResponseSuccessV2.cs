@@ -39,19 +39,19 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 var smaxStandardLibrary = new SmaxStandardLibrary();
                 var requestNode = request.Node;
 
-                if (!smaxStandardLibrary.TryCheckNodeTag(node: node, checkedTag: "iq"))
+                if (!smaxStandardLibrary.TryCheckNodeTag(node, "iq"))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
-                if (!smaxStandardLibrary.TryGetRequiredChild(node: node, legalTags: new string[] { "bot" }, createFunc: BotListResponseSuccessV2Bot.Create, out var botChild))
+                if (!smaxStandardLibrary.TryGetRequiredChild(node, new string[] { "bot" }, BotListResponseSuccessV2Bot.Create, out var botChild))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
-                if (!smaxStandardLibrary.TryGetRequiredMixin(node: node, createFunc: mixinNode => IQResultResponseMixin.Create(node: mixinNode, request: requestNode), optionalMixinNames: new string[] { }, out var iQResultResponseMixin))
+                if (!smaxStandardLibrary.TryGetRequiredMixin(node, mixinNode => IQResultResponseMixin.Create(mixinNode, requestNode), new string[] { }, out var iQResultResponseMixin))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseSuccessV2(node: node, botChild: botChild, iQResultResponseMixin: iQResultResponseMixin);
@@ -62,7 +62,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 {
                     FailuresService.Investigate(exception, "Error parsing incoming stanza");
                 }
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }
@@ -92,29 +92,29 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
                 var smaxStandardLibrary = new SmaxStandardLibrary();
 
                 // Unlike V1, "v" is required here.
-                if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node: node, legalTags: new string[] { "v" }, allowHabibi: false, optionalValue: "2", minLength: null, maxLength: null, out var vAttr))
+                if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[] { "v" }, false, "2", null, null, out var vAttr))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // Exactly one "default" child must be present; without it this format fails.
-                if (!smaxStandardLibrary.TryGetRequiredChild(node: node, legalTags: new string[] { "default" }, createFunc: BotListResponseSuccessV2BotDefault.Create, out var defaultChild))
+                if (!smaxStandardLibrary.TryGetRequiredChild(node, new string[] { "default" }, BotListResponseSuccessV2BotDefault.Create, out var defaultChild))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // At least one "section" is needed; with none this format fails and the handler
                 // moves on.
-                if (!smaxStandardLibrary.TryGetChildren(node: node, legalTags: new string[] { "section" }, createFunc: BotListResponseSuccessV2BotSection.Create, minCount: 1L, maxCount: long.MaxValue, out var sectionList))
+                if (!smaxStandardLibrary.TryGetChildren(node, new string[] { "section" }, BotListResponseSuccessV2BotSection.Create, 1L, long.MaxValue, out var sectionList))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseSuccessV2Bot(node: node, vAttr: vAttr, defaultChild: defaultChild, sectionList: sectionList);
             }
             catch (CorruptStreamException exception)
             {
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }
@@ -141,22 +141,22 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
             {
                 var smaxStandardLibrary = new SmaxStandardLibrary();
 
-                if (!smaxStandardLibrary.TryGetRequiredJidAttributeValue(node: node, legalTags: new string[] { "jid" }, allowHabibi: false, optionalValue: null, out UserJid jidAttr))
+                if (!smaxStandardLibrary.TryGetRequiredJidAttributeValue(node, new string[] { "jid" }, false, null, out UserJid jidAttr))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // The persona id must be present, with a length from 0 to 41.
-                if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node: node, legalTags: new string[] { "persona_id" }, allowHabibi: false, optionalValue: null, minLength: 0L, maxLength: 41L, out var personaIdAttr))
+                if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[] { "persona_id" }, false, null, 0L, 41L, out var personaIdAttr))
                 {
-                    return new SmaxError(errorMessage: smaxStandardLibrary.ParseError);
+                    return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 return new BotListResponseSuccessV2BotDefault(node: node, jidAttr: jidAttr, personaIdAttr: personaIdAttr);
             }
             catch (CorruptStreamException exception)
             {
-                return new SmaxError(errorMessage: exception.Message);
+                return new SmaxError(exception.Message);
             }
         }
     }

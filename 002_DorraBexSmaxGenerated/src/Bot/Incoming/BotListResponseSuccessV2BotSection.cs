@@ -48,12 +48,12 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// The name may be empty but is limited to 200 characters.
 				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
 					node: node,
-					keys: new[] { "name" },
-					checkTags: false,
-					value: out string nameAttrVal,
-					minLength: 0,
-					maxLength: 200,
-					fixedValue: null))
+					pathArray: new[] { "name" },
+					isReference: false,
+					result: out string nameAttrVal,
+					lowerBound: 0,
+					upperBound: 200,
+					expectedValue: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -61,11 +61,11 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// with the enum map.
 				if (!smaxLibrary.TryGetRequiredStringEnumValue(
 					node: node,
-					validCases: new[] { "all", "category", "featured" },
-					keys: new[] { "type" },
-					checkTags: false,
-					fixedValue: null,
-					value: out string typeAttrEnumValue))
+					cases: new[] { "all", "category", "featured" },
+					pathArray: new[] { "type" },
+					isReference: false,
+					expectedValue: null,
+					result: out string typeAttrEnumValue))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -78,11 +78,11 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// makes the whole section fail.
 				if (!smaxLibrary.TryGetChildren<BotListResponseSuccessV2BotSectionBot>(
 					node: node,
-					keys: new[] { "bot" },
-					func: BotListResponseSuccessV2BotSectionBot.Create,
-					minCount: 0L,
-					maxCount: long.MaxValue,
-					value: out List<BotListResponseSuccessV2BotSectionBot> botListVal))
+					pathArray: new[] { "bot" },
+					createFunction: BotListResponseSuccessV2BotSectionBot.Create,
+					minChildren: 0L,
+					maxChildren: long.MaxValue,
+					result: out List<BotListResponseSuccessV2BotSectionBot> botListVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

@@ -40,22 +40,22 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				var smaxLibrary = new SmaxStandardLibrary();
 				if (!smaxLibrary.TryGetRequiredJidAttributeValue<UserJid>(
 					node: node,
-					keys: new[] { "jid" },
-					checkTags: false,
-					fixedValue: null,
-					value: out UserJid jidAttrVal))
+					pathArray: new[] { "jid" },
+					isReference: false,
+					expectedValue: null,
+					result: out UserJid jidAttrVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				// The persona id is required but may be empty, up to 41 characters.
 				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
 					node: node,
-					keys: new[] { "persona_id" },
-					checkTags: false,
-					value: out string personaIdAttrVal,
-					minLength: 0,
-					maxLength: 41,
-					fixedValue: null))
+					pathArray: new[] { "persona_id" },
+					isReference: false,
+					result: out string personaIdAttrVal,
+					lowerBound: 0,
+					upperBound: 41,
+					expectedValue: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -63,23 +63,23 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// largest integers a double holds exactly.
 				if (!smaxLibrary.TryGetOptionalLongAttributeValue(
 					node: node,
-					keys: new[] { "count" },
-					checkTags: false,
-					value: out long? countAttrVal,
-					minValue: -9007199254740991,
-					maxValue: 9007199254740991,
-					fixedValue: null))
+					pathArray: new[] { "count" },
+					isReference: false,
+					result: out long? countAttrVal,
+					lowerBound: -9007199254740991,
+					upperBound: 9007199254740991,
+					expectedValue: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				// At most two themes are accepted, so a third theme makes the bot fail to parse.
 				if (!smaxLibrary.TryGetChildren<BotListResponseSuccessV2BotSectionBotTheme>(
 					node: node,
-					keys: new[] { "theme" },
-					func: BotListResponseSuccessV2BotSectionBotTheme.Create,
-					minCount: 0L,
-					maxCount: 2L,
-					value: out List<BotListResponseSuccessV2BotSectionBotTheme> themeListVal))
+					pathArray: new[] { "theme" },
+					createFunction: BotListResponseSuccessV2BotSectionBotTheme.Create,
+					minChildren: 0L,
+					maxChildren: 2L,
+					result: out List<BotListResponseSuccessV2BotSectionBotTheme> themeListVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

@@ -54,11 +54,11 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// lookup runs.
 				if (!smaxLibrary.TryGetRequiredStringEnumValue(
 					node: node,
-					validCases: new[] { "dark", "light" },
-					keys: new[] { "mode" },
-					checkTags: false,
-					fixedValue: null,
-					value: out string modeAttrEnumValue))
+					cases: new[] { "dark", "light" },
+					pathArray: new[] { "mode" },
+					isReference: false,
+					expectedValue: null,
+					result: out string modeAttrEnumValue))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -70,25 +70,25 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// the whole theme, and the three are checked in this order.
 				if (!smaxLibrary.TryGetRequiredChild<BotListResponseSuccessV2BotSectionBotThemeBackground>(
 					node: node,
-					keys: new[] { "background" },
-					func: BotListResponseSuccessV2BotSectionBotThemeBackground.Create,
-					value: out BotListResponseSuccessV2BotSectionBotThemeBackground backgroundChildVal))
+					pathArray: new[] { "background" },
+					createFunction: BotListResponseSuccessV2BotSectionBotThemeBackground.Create,
+					result: out BotListResponseSuccessV2BotSectionBotThemeBackground backgroundChildVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				if (!smaxLibrary.TryGetRequiredChild<BotListResponseSuccessV2BotSectionBotThemePrimaryText>(
 					node: node,
-					keys: new[] { "primary_text" },
-					func: BotListResponseSuccessV2BotSectionBotThemePrimaryText.Create,
-					value: out BotListResponseSuccessV2BotSectionBotThemePrimaryText primaryTextChildVal))
+					pathArray: new[] { "primary_text" },
+					createFunction: BotListResponseSuccessV2BotSectionBotThemePrimaryText.Create,
+					result: out BotListResponseSuccessV2BotSectionBotThemePrimaryText primaryTextChildVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				if (!smaxLibrary.TryGetRequiredChild<BotListResponseSuccessV2BotSectionBotThemeSecondaryText>(
 					node: node,
-					keys: new[] { "secondary_text" },
-					func: BotListResponseSuccessV2BotSectionBotThemeSecondaryText.Create,
-					value: out BotListResponseSuccessV2BotSectionBotThemeSecondaryText secondaryTextChildVal))
+					pathArray: new[] { "secondary_text" },
+					createFunction: BotListResponseSuccessV2BotSectionBotThemeSecondaryText.Create,
+					result: out BotListResponseSuccessV2BotSectionBotThemeSecondaryText secondaryTextChildVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

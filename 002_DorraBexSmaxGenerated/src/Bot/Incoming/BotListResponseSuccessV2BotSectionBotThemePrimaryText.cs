@@ -33,12 +33,12 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// The text must be 1 to 10 characters long, so an empty value is rejected.
 				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
 					node: node,
-					keys: new[] { "#elementValue" },
-					checkTags: false,
-					value: out string elementValueVal,
-					minLength: 1,
-					maxLength: 10,
-					fixedValue: null))
+					pathArray: new[] { "#elementValue" },
+					isReference: false,
+					result: out string elementValueVal,
+					lowerBound: 1,
+					upperBound: 10,
+					expectedValue: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

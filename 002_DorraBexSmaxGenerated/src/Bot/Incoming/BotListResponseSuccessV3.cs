@@ -41,15 +41,15 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// The root must be an iq node before any children are read.
 				if (!smaxLibrary.TryCheckNodeTag(
 					node: node,
-					tag: "iq"))
+					expectedTag: "iq"))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				if (!smaxLibrary.TryGetRequiredChild<BotListResponseSuccessV3Bot>(
 					node: node,
-					keys: new[] { "bot" },
-					func: BotListResponseSuccessV3Bot.Create,
-					value: out BotListResponseSuccessV3Bot botChildVal))
+					pathArray: new[] { "bot" },
+					createFunction: BotListResponseSuccessV3Bot.Create,
+					result: out BotListResponseSuccessV3Bot botChildVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -57,9 +57,9 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// the request that produced it.
 				if (!smaxLibrary.TryGetRequiredMixin<IQResultResponseMixin>(
 					node: node,
-					parse: n => IQResultResponseMixin.Create(n, requestNode: requestNode),
-					checkTags: new string[] { },
-					value: out IQResultResponseMixin iQResultResponseMixinVal))
+					createFunction: n => IQResultResponseMixin.Create(n, requestNode: requestNode),
+					pathArray: new string[] { },
+					result: out IQResultResponseMixin iQResultResponseMixinVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

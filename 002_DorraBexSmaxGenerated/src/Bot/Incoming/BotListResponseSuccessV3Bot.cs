@@ -42,24 +42,24 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// parse here.
 				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
 					node: node,
-					keys: new[] { "v" },
-					checkTags: false,
-					value: out string vAttrVal,
-					fixedValue: "3",
-					minLength: null,
-					maxLength: null))
+					pathArray: new[] { "v" },
+					isReference: false,
+					result: out string vAttrVal,
+					expectedValue: "3",
+					lowerBound: null,
+					upperBound: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				// The hash must be exactly 32 characters long.
 				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
 					node: node,
-					keys: new[] { "bhash" },
-					checkTags: false,
-					value: out string bhashAttrVal,
-					minLength: 32,
-					maxLength: 32,
-					fixedValue: null))
+					pathArray: new[] { "bhash" },
+					isReference: false,
+					result: out string bhashAttrVal,
+					lowerBound: 32,
+					upperBound: 32,
+					expectedValue: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -67,20 +67,20 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// it is present and malformed the parse fails.
 				if (!smaxLibrary.TryGetOptionalChild<BotListResponseSuccessV3BotDefault>(
 					node: node,
-					keys: new[] { "default" },
-					func: BotListResponseSuccessV3BotDefault.Create,
-					value: out BotListResponseSuccessV3BotDefault defaultChildVal))
+					pathArray: new[] { "default" },
+					createFunction: BotListResponseSuccessV3BotDefault.Create,
+					result: out BotListResponseSuccessV3BotDefault defaultChildVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
 				// Zero sections is valid and yields an empty list.
 				if (!smaxLibrary.TryGetChildren<BotListResponseSuccessV3BotSection>(
 					node: node,
-					keys: new[] { "section" },
-					func: BotListResponseSuccessV3BotSection.Create,
-					minCount: 0L,
-					maxCount: long.MaxValue,
-					value: out List<BotListResponseSuccessV3BotSection> sectionListVal))
+					pathArray: new[] { "section" },
+					createFunction: BotListResponseSuccessV3BotSection.Create,
+					minChildren: 0L,
+					maxChildren: long.MaxValue,
+					result: out List<BotListResponseSuccessV3BotSection> sectionListVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

@@ -32,10 +32,10 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				var smaxLibrary = new SmaxStandardLibrary();
 				if (!smaxLibrary.TryGetRequiredJidAttributeValue<UserJid>(
 					node: node,
-					keys: new[] { "jid" },
-					checkTags: false,
-					fixedValue: null,
-					value: out UserJid jidAttrVal))
+					pathArray: new[] { "jid" },
+					isReference: false,
+					expectedValue: null,
+					result: out UserJid jidAttrVal))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}
@@ -43,12 +43,12 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				// for bots in a section.
 				if (!smaxLibrary.TryGetRequiredStringAttributeValue(
 					node: node,
-					keys: new[] { "persona_id" },
-					checkTags: false,
-					value: out string personaIdAttrVal,
-					minLength: 0,
-					maxLength: 41,
-					fixedValue: null))
+					pathArray: new[] { "persona_id" },
+					isReference: false,
+					result: out string personaIdAttrVal,
+					lowerBound: 0,
+					upperBound: 41,
+					expectedValue: null))
 				{
 					return new SmaxError(smaxLibrary.ParseError);
 				}

@@ -51,7 +51,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
               return new SmaxError(parser.ParseError);
           // The result mixin is parsed against the request node, so a reply that does not match
           // the request fails here even when the bot payload parsed.
-          if (!parser.TryGetRequiredMixin<IQResultResponseMixin>(node, (b) => DorraBex.Smax.Generated.Bot.Incoming.IQResultResponseMixin.Create(b, requestNode), out IQResultResponseMixin iQResultResponseMixin))
+          if (!parser.TryGetRequiredMixin<IQResultResponseMixin>(node, (b) => DorraBex.Smax.Generated.Bot.Incoming.IQResultResponseMixin.Create(b, requestNode), new string[] { }, out IQResultResponseMixin iQResultResponseMixin))
               return new SmaxError(parser.ParseError);
           return new BotListResponseSuccessV4(node, botChild, iQResultResponseMixin);
         }

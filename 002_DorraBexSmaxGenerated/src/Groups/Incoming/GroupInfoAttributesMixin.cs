@@ -25,12 +25,12 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
 				UserJid i_creatorAttr;
-				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "creator" }, false, default(string), out i_creatorAttr))
+				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "creator" }, false, null, out i_creatorAttr))
 				{
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
 				UserJid i_creatorPnAttr;
-				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "creator_pn" }, false, default(string), out i_creatorPnAttr))
+				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "creator_pn" }, false, null, out i_creatorPnAttr))
 				{
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
@@ -61,12 +61,12 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
 				UserJid i_sOAttr;
-				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "s_o" }, false, default(string), out i_sOAttr))
+				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "s_o" }, false, null, out i_sOAttr))
 				{
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
 				UserJid i_sOPnAttr;
-				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "s_o_pn" }, false, default(string), out i_sOPnAttr))
+				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "s_o_pn" }, false, null, out i_sOPnAttr))
 				{
 					return new SmaxError(smaxTreeNode.ParseError);
 				}

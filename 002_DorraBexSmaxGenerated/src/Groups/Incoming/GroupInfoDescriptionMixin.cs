@@ -24,12 +24,12 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
 				UserJid i_participantAttr;
-				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "participant" }, false, default(string), out i_participantAttr))
+				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "participant" }, false, null, out i_participantAttr))
 				{
 					return new SmaxError(smaxTreeNode.ParseError);
 				}
 				UserJid i_participantPnAttr;
-				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "participant_pn" }, false, default(string), out i_participantPnAttr))
+				if (!smaxTreeNode.TryGetOptionalJidAttributeValue(node, new string[] { "participant_pn" }, false, null, out i_participantPnAttr))
 				{
 					return new SmaxError(smaxTreeNode.ParseError);
 				}

@@ -32,11 +32,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
             {
                 if (!__lib.TryGetRequiredLongAttributeValue(
                     node,
-                    keys: new[] { "expiration" },
-                    optional: false,
-                    defaultValue: null,
-                    minValue: 0L,
-                    maxValue: 2147483647L,
+                    new[] { "expiration" },
+                    false,
+                    null,
+                    0L,
+                    2147483647L,
                     out long __expiration_raw
                 ))
                 {
@@ -45,10 +45,10 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
                 if (!__lib.TryGetOptionalStringEnumValue(
                     node,
-                    acceptedValues: new[] { "account_setting", "bulk_change", "chat_setting" },
-                    keys: new[] { "trigger" },
-                    optional: false,
-                    defaultValue: null,
+                    new[] { "account_setting", "bulk_change", "chat_setting" },
+                    new[] { "trigger" },
+                    false,
+                    null,
                     out string? __trigger_raw
                 ))
                 {

@@ -33,11 +33,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
                 if (!__lib.TryGetRequiredStringAttributeValue(
                     node,
-                    keys: new[] { "type" },
-                    optional: false,
-                    defaultValue: "invite",
-                    minLength: null,
-                    maxLength: null,
+                    new[] { "type" },
+                    false,
+                    "invite",
+                    null,
+                    null,
                     out string __type_raw
                 ))
                 {
@@ -46,11 +46,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
                 if (!__lib.TryGetRequiredLongAttributeValue(
                     node,
-                    keys: new[] { "expiration" },
-                    optional: false,
-                    defaultValue: null,
-                    minValue: 0L,
-                    maxValue: 9007199254740991L,
+                    new[] { "expiration" },
+                    false,
+                    null,
+                    0L,
+                    9007199254740991L,
                     out long __expiration_raw
                 ))
                 {

@@ -30,9 +30,9 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
                 if (!__lib.TryGetRequiredJidAttributeValue<GroupJid>(
                     node,
-                    keys: new[] { "jid" },
-                    optional: false,
-                    defaultValue: null,
+                    new[] { "jid" },
+                    false,
+                    null,
                     out GroupJid __jid_raw
                 ))
                 {

@@ -59,10 +59,10 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
                 if (!__lib.TryGetRequiredStringEnumValue(
                     node,
-                    acceptedValues: new[] { "admin", "superadmin" },
-                    keys: new[] { "type" },
-                    optional: false,
-                    defaultValue: null,
+                    new[] { "admin", "superadmin" },
+                    new[] { "type" },
+                    false,
+                    null,
                     out string __type_raw
                 ))
                 {
@@ -71,9 +71,9 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
                 if (!__lib.TryGetRequiredMixinGroup(
                     node,
-                    choices: new Func<ProtocolTreeNode, Either<BatchGetGroupInfoParticipantWithJid2MixinGroup,SmaxError>>[] { s => ParticipantWithJidLidAndDisplayNameMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin), s => ParticipantWithJidAndLidMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin), s => ParticipantWithJidAndPnMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin), s => ParticipantWithJidMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin) },
-                    keys: new string[0],
-                    name: "BatchGetGroupInfoParticipantWithJid2MixinGroup",
+                    new Func<ProtocolTreeNode, Either<BatchGetGroupInfoParticipantWithJid2MixinGroup,SmaxError>>[] { s => ParticipantWithJidLidAndDisplayNameMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin), s => ParticipantWithJidAndLidMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin), s => ParticipantWithJidAndPnMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin), s => ParticipantWithJidMixin.Create(s).SelectLeft(mixin => (BatchGetGroupInfoParticipantWithJid2MixinGroup)mixin) },
+                    new string[0],
+                    "BatchGetGroupInfoParticipantWithJid2MixinGroup",
                     out BatchGetGroupInfoParticipantWithJid2MixinGroup __batch_get_group_info_participant_with_jid_2_mixin_group
                 ))
                 {

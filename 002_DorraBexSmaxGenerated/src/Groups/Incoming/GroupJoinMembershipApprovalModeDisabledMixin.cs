@@ -27,7 +27,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
 				// Any other value, or a missing "state", fails this shape, so the group parser can
 				// move on to the other candidate.
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "state" }, isOptional: false, "off", null, null, out var value))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "state" }, false, "off", null, null, out var value))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}

@@ -184,11 +184,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
 				// Text is checked before code. The first mismatch is the one reported in
 				// ParseError.
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, isOptional: false, "locked", null, null, out var textAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, false, "locked", null, null, out var textAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
-				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, isOptional: false, 423L, null, null, out var codeAttr))
+				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, false, 423L, null, null, out var codeAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
@@ -234,11 +234,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 			try
 			{
 				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, isOptional: false, "not-allowed", null, null, out var textAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, false, "not-allowed", null, null, out var textAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
-				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, isOptional: false, 405L, null, null, out var codeAttr))
+				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, false, 405L, null, null, out var codeAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
@@ -283,11 +283,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 			try
 			{
 				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, isOptional: false, "not-authorized", null, null, out var textAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, false, "not-authorized", null, null, out var textAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
-				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, isOptional: false, 401L, null, null, out var codeAttr))
+				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, false, 401L, null, null, out var codeAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
@@ -332,11 +332,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 			try
 			{
 				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, isOptional: false, "resource-limit", null, null, out var textAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, false, "resource-limit", null, null, out var textAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
-				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, isOptional: false, 419L, null, null, out var codeAttr))
+				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, false, 419L, null, null, out var codeAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
@@ -381,11 +381,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 			try
 			{
 				SmaxStandardLibrary smaxStandardLibrary = new SmaxStandardLibrary();
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, isOptional: false, "upgrade-required", null, null, out var textAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, false, "upgrade-required", null, null, out var textAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
-				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, isOptional: false, 426L, null, null, out var codeAttr))
+				if (!smaxStandardLibrary.TryGetRequiredLongAttributeValue(node, new string[1] { "code" }, false, 426L, null, null, out var codeAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
@@ -440,23 +440,23 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 				// The request's own id becomes the value the reply's id must match. The result of
 				// this lookup is not checked, so a request without an id leaves requestId unset
 				// before it is used as the match value.
-				smaxStandardLibrary.TryGetRequiredStringAttributeValue(requestNode, new string[1] { "id" }, isOptional: false, null, null, null, out var requestId);
+				smaxStandardLibrary.TryGetRequiredStringAttributeValue(requestNode, new string[1] { "id" }, false, null, null, null, out var requestId);
 				// isOptional is true, so a reply may leave out "id". When it is present it has to
 				// equal the request id.
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "id" }, isOptional: true, requestId, null, null, out var idAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "id" }, true, requestId, null, null, out var idAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
 				// The reply's "from" is compared with the request's "to", so a reply is accepted
 				// only from the address the request was sent to, or with no "from" at all.
-				smaxStandardLibrary.TryGetRequiredJidAttributeValue<Jid>(requestNode, new string[1] { "to" }, isOptional: false, null, out var requestTo);
-				if (!smaxStandardLibrary.TryGetRequiredJidAttributeValue<Jid>(node, new string[1] { "from" }, isOptional: true, requestTo, out var fromAttr))
+				smaxStandardLibrary.TryGetRequiredJidAttributeValue<Jid>(requestNode, new string[1] { "to" }, false, null, out var requestTo);
+				if (!smaxStandardLibrary.TryGetRequiredJidAttributeValue<Jid>(node, new string[1] { "from" }, true, requestTo, out var fromAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}
 				// "type" must be present and equal "result". This is what separates a success from
 				// an error reply.
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "type" }, isOptional: false, "result", null, null, out var typeAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "type" }, false, "result", null, null, out var typeAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}

@@ -28,20 +28,20 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
       try 
       {
         var smaxLibrary = new SmaxStandardLibrary();
-        // The default value is what the attribute is matched against or falls back to; the library
-        // defines which, and text and code must both fit for this variant to be chosen.
-        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, "text", defaultValue: "not-acceptable", out var textAttr)) 
+        // Text and code are matched against the expected values; both must fit for this variant
+        // to be chosen.
+        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, new[] { "text" }, false, "not-acceptable", null, null, out var textAttr)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }
-        if (!smaxLibrary.TryGetRequiredLongAttributeValue(node, "code", defaultValue: 406, out var codeAttr)) 
+        if (!smaxLibrary.TryGetRequiredLongAttributeValue(node, new[] { "code" }, false, 406, null, null, out var codeAttr)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }
         
         // An absent field child is allowed, but a field child that is present and malformed fails
         // the whole variant.
-        if (!smaxLibrary.TryGetOptionalChild(node, "field", IQErrorNotAcceptableMixinField.Create, out var fieldChild)) 
+        if (!smaxLibrary.TryGetOptionalChild(node, new[] { "field" }, IQErrorNotAcceptableMixinField.Create, out var fieldChild)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }

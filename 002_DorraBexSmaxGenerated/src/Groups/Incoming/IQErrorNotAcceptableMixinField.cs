@@ -26,11 +26,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
         var smaxLibrary = new SmaxStandardLibrary();
         // Name and reason must each be 1 to 100 characters, so an empty string or a 101-character
         // value fails the parse.
-        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, "name", minLength: 1, maxLength: 100, out var nameAttr)) 
+        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, new[] { "name" }, false, null, 1, 100, out var nameAttr)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }
-        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, "reason", minLength: 1, maxLength: 100, out var reasonAttr)) 
+        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, new[] { "reason" }, false, null, 1, 100, out var reasonAttr)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }

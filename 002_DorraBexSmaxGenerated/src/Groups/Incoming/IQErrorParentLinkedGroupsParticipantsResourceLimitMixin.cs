@@ -28,11 +28,11 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
         var smaxLibrary = new SmaxStandardLibrary();
         // Text and code are checked in order; the first failure returns at once with the library's
         // ParseError message.
-        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, "text", defaultValue: "linked-groups-participants-resource-limit", out var textAttr)) 
+        if (!smaxLibrary.TryGetRequiredStringAttributeValue(node, new[] { "text" }, false, "linked-groups-participants-resource-limit", null, null, out var textAttr)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }
-        if (!smaxLibrary.TryGetRequiredLongAttributeValue(node, "code", defaultValue: 412, out var codeAttr)) 
+        if (!smaxLibrary.TryGetRequiredLongAttributeValue(node, new[] { "code" }, false, 412, null, null, out var codeAttr)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }

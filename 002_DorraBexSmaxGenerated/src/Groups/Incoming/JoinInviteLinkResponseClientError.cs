@@ -37,13 +37,13 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
           return new SmaxError(smaxLibrary.ParseError);
         }
   
-        if (!smaxLibrary.TryGetRequiredChild(node, "error", JoinInviteLinkResponseClientErrorError.Create, out var errorChild)) 
+        if (!smaxLibrary.TryGetRequiredChild(node, new[] { "error" }, JoinInviteLinkResponseClientErrorError.Create, out var errorChild)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }
         // The mixin is given the request node, so the reply is validated against the request that
         // it answers.
-        if (!smaxLibrary.TryGetRequiredMixin(node, mixinHandler: responseNode => DorraBex.Smax.Generated.Groups.Incoming.IQErrorResponseMixin.Create(responseNode, requestNode), out var iQErrorResponseMixin)) 
+        if (!smaxLibrary.TryGetRequiredMixin(node, responseNode => DorraBex.Smax.Generated.Groups.Incoming.IQErrorResponseMixin.Create(responseNode, requestNode), new string[] { }, out var iQErrorResponseMixin)) 
         {
           return new SmaxError(smaxLibrary.ParseError);
         }

@@ -27,7 +27,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
         // variant, the earlier one is chosen. The fallback client variant comes last so that it
         // catches only errors that no specific variant accepted; moving it forward would hide the
         // later ones. SelectLeft only widens each result to the group type.
-        if (!smaxLibrary.TryGetRequiredMixinGroup(node, mixinHandlers: new Func<ProtocolTreeNode, Either<JoinInviteLinkIQErrorMixinGroup, SmaxError>>[] 
+        if (!smaxLibrary.TryGetRequiredMixinGroup(node, new Func<ProtocolTreeNode, Either<JoinInviteLinkIQErrorMixinGroup, SmaxError>>[] 
         {
           (iQErrorBadRequestMixinNode) => IQErrorBadRequestMixin.Create(iQErrorBadRequestMixinNode).SelectLeft<JoinInviteLinkIQErrorMixinGroup>((mixin) => mixin), 
           (iQErrorNotAuthorizedMixinNode) => IQErrorNotAuthorizedMixin.Create(iQErrorNotAuthorizedMixinNode).SelectLeft<JoinInviteLinkIQErrorMixinGroup>((mixin) => mixin), 
@@ -43,7 +43,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
           (iQErrorNotAllowedMixinNode) => IQErrorNotAllowedMixin.Create(iQErrorNotAllowedMixinNode).SelectLeft<JoinInviteLinkIQErrorMixinGroup>((mixin) => mixin), 
           (iQErrorParentLinkedGroupsParticipantsResourceLimitMixinNode) => IQErrorParentLinkedGroupsParticipantsResourceLimitMixin.Create(iQErrorParentLinkedGroupsParticipantsResourceLimitMixinNode).SelectLeft<JoinInviteLinkIQErrorMixinGroup>((mixin) => mixin), 
           (iQErrorFallbackClientMixinNode) => IQErrorFallbackClientMixin.Create(iQErrorFallbackClientMixinNode).SelectLeft<JoinInviteLinkIQErrorMixinGroup>((mixin) => mixin)
-        }, jsonDebugInfoGroupName: "JoinInviteLinkIQErrorMixinGroup", out var joinInviteLinkIQErrorMixinGroup)) 
+        }, new string[] { }, "JoinInviteLinkIQErrorMixinGroup", out var joinInviteLinkIQErrorMixinGroup)) 
         {
           // The group name passed above labels the debug info when no variant accepts the node.
           return new SmaxError(smaxLibrary.ParseError);

@@ -31,7 +31,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 				string errorAttr;
 				// The error attribute is required, cannot be blank, and is checked against "404";
 				// a node failing any of these returns the parse error.
-				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "error" }, blankAllowed: false, "404", null, null, out errorAttr))
+				if (!smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "error" }, false, "404", null, null, out errorAttr))
 				{
 					return new SmaxError(smaxStandardLibrary.ParseError);
 				}

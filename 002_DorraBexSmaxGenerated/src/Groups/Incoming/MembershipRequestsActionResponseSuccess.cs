@@ -50,20 +50,20 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
                 // The request's "to" is read only to serve as the expected value for the reply's
                 // "from". Its result is not checked, so a missing "to" leaves item null, and how
                 // that null comparison behaves depends on the library.
-                smaxStandardLibrary.TryGetRequiredJidAttributeValue(node2, new string[1] { "to" }, isNotRead: false, null, out GroupJid item);
+                smaxStandardLibrary.TryGetRequiredJidAttributeValue(node2, new string[1] { "to" }, false, null, out GroupJid item);
                 // "from" must match the group the request was sent to, and "type" must be exactly
                 // "result"; otherwise the reply is not a success.
-                if (!(smaxStandardLibrary.TryGetRequiredJidAttributeValue(node, new string[1] { "from" }, isNotRead: true, item, out GroupJid item2) && smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "type" }, isNotRead: false, "result", null, null, out string item3)))
+                if (!(smaxStandardLibrary.TryGetRequiredJidAttributeValue(node, new string[1] { "from" }, true, item, out GroupJid item2) && smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "type" }, false, "result", null, null, out string item3)))
                 {
                     return new SmaxError(smaxStandardLibrary.ParseError);
                 }
 
                 // Same pattern as "to": the request id becomes the expected value that the reply's
                 // "id" must equal. This ties the reply to its request.
-                smaxStandardLibrary.TryGetRequiredStringAttributeValue(node2, new string[1] { "id" }, isNotRead: false, null, null, null, out string item4);
+                smaxStandardLibrary.TryGetRequiredStringAttributeValue(node2, new string[1] { "id" }, false, null, null, null, out string item4);
                 // The addressing mode mixin is optional, so its absence does not fail the parse.
                 // The membership_requests_action child is required.
-                return smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "id" }, isNotRead: true, item4, null, null, out string item5) && smaxStandardLibrary.TryGetRequiredChild(node, new string[1] { "membership_requests_action" }, MembershipRequestsActionResponseSuccessMembershipRequestsAction.Create, out var item6) && smaxStandardLibrary.TryGetOptionalMixin(node, DorraBex.Smax.Generated.Groups.Incoming.GroupAddressingModeMixin.Create, Array.Empty<string>(), out var item7) ? new MembershipRequestsActionResponseSuccess(node, item2, item3, item5, item6, item7) : new SmaxError(smaxStandardLibrary.ParseError);
+                return smaxStandardLibrary.TryGetRequiredStringAttributeValue(node, new string[1] { "id" }, true, item4, null, null, out string item5) && smaxStandardLibrary.TryGetRequiredChild(node, new string[1] { "membership_requests_action" }, MembershipRequestsActionResponseSuccessMembershipRequestsAction.Create, out var item6) && smaxStandardLibrary.TryGetOptionalMixin(node, DorraBex.Smax.Generated.Groups.Incoming.GroupAddressingModeMixin.Create, Array.Empty<string>(), out var item7) ? new MembershipRequestsActionResponseSuccess(node, item2, item3, item5, item6, item7) : new SmaxError(smaxStandardLibrary.ParseError);
             }
             catch (CorruptStreamException ex)
             {

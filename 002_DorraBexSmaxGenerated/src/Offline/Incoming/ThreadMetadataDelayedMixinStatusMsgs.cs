@@ -23,7 +23,7 @@ namespace DorraBex.Smax.Generated.Offline.Incoming
             try
             {
                 SmaxStandardLibrary p = new SmaxStandardLibrary();
-                if (!p.TryGetRequiredLongAttributeValue(node, new string[1] { "count" }, textEqualsOptional: false, null, 0L, 9007199254740991L, out var countAttr))
+                if (!p.TryGetRequiredLongAttributeValue(node, new string[1] { "count" }, false, null, 0L, 9007199254740991L, out var countAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }

@@ -20,7 +20,7 @@ namespace DorraBex.Smax.Generated.Offline.Incoming
             try
             {
                 SmaxStandardLibrary p = new SmaxStandardLibrary();
-                if (!p.TryGetRequiredJidAttributeValue(node, new string[1] { "from" }, textEqualsOptional: false, null, out UserJid fromAttr))
+                if (!p.TryGetRequiredJidAttributeValue(node, new string[1] { "from" }, false, null, out UserJid fromAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }

@@ -38,7 +38,7 @@ namespace DorraBex.Smax.Generated.Offline.Incoming
                 }
                 // The sender must be a domain JID. The JID passed here is the expected server
                 // address the attribute is checked against.
-                if (!stdLib.TryGetRequiredJidAttributeValue(node, new[] { "from" }, false, JidFactory.CreateNewJid("s.dorrabex.net"), out DomainJid fromAttr))
+                if (!stdLib.TryGetRequiredJidAttributeValue(node, new[] { "from" }, false, (DomainJid)JidFactory.CreateNewJid("s.dorrabex.net"), out DomainJid fromAttr))
                 {
                     return new SmaxError(stdLib.ParseError);
                 }

@@ -38,16 +38,16 @@ namespace DorraBex.Smax.Generated.Pings.Incoming
                 {
                     return new SmaxError(p.ParseError);
                 }
-                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "type" }, textEqualsOptional: false, "result", null, null, out var typeAttr))
+                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "type" }, false, "result", null, null, out var typeAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }
-                p.TryGetRequiredStringAttributeValue(requestNode, new string[1] { "id" }, textEqualsOptional: false, null, null, null, out var target);
-                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "id" }, textEqualsOptional: true, target, null, null, out var idAttr))
+                p.TryGetRequiredStringAttributeValue(requestNode, new string[1] { "id" }, false, null, null, null, out var target);
+                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "id" }, true, target, null, null, out var idAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }
-                if (!p.TryGetRequiredLongAttributeValue(node, new string[1] { "t" }, textEqualsOptional: false, null, -9007199254740991L, 9007199254740991L, out var tAttr))
+                if (!p.TryGetRequiredLongAttributeValue(node, new string[1] { "t" }, false, null, -9007199254740991L, 9007199254740991L, out var tAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }

@@ -20,7 +20,7 @@ namespace DorraBex.Smax.Generated.PreKeys.Incoming
             try
             {
                 SmaxStandardLibrary p = new SmaxStandardLibrary();
-                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, textEqualsOptional: false, "internal-server-error", null, null, out var textAttr))
+                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "text" }, false, "internal-server-error", null, null, out var textAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }

@@ -24,15 +24,15 @@ namespace DorraBex.Smax.Generated.PreKeys.Incoming
             try
             {
                 SmaxStandardLibrary p = new SmaxStandardLibrary();
-                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "reason" }, textEqualsOptional: false, null, null, null, out var reasonAttr))
+                if (!p.TryGetRequiredStringAttributeValue(node, new string[1] { "reason" }, false, null, null, null, out var reasonAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }
-                if (!p.TryGetOptionalLongAttributeValue(node, new string[1] { "max" }, textEqualsOptional: false, null, -9007199254740991L, 9007199254740991L, out var maxAttr))
+                if (!p.TryGetOptionalLongAttributeValue(node, new string[1] { "max" }, false, null, -9007199254740991L, 9007199254740991L, out var maxAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }
-                if (!p.TryGetOptionalLongAttributeValue(node, new string[1] { "length" }, textEqualsOptional: false, null, -9007199254740991L, 9007199254740991L, out var lengthAttr))
+                if (!p.TryGetOptionalLongAttributeValue(node, new string[1] { "length" }, false, null, -9007199254740991L, 9007199254740991L, out var lengthAttr))
                 {
                     return new SmaxError(p.ParseError);
                 }

@@ -28,7 +28,7 @@ namespace DorraBex.Smax.Generated.Tos.Incoming
                 if (!l.TryCheckNodeTag(node, "ib")) return new SmaxError(l.ParseError);
                 // The sender must be the fixed server domain "s.dorrabex.net"; a node from any
                 // other JID fails.
-                if (!l.TryGetRequiredJidAttributeValue(node, new string[] { "from" }, false, JidFactory.CreateNewJid("s.dorrabex.net"), out DomainJid fromAttr)) return new SmaxError(l.ParseError);
+                if (!l.TryGetRequiredJidAttributeValue(node, new string[] { "from" }, false, (DomainJid)JidFactory.CreateNewJid("s.dorrabex.net"), out DomainJid fromAttr)) return new SmaxError(l.ParseError);
                 // The "tos" child is required; it holds the notices whose acceptance state is
                 // asked for.
                 if (!l.TryGetRequiredChild(node, new string[] { "tos" }, ClientAcceptanceStateRequestServerRequestTos.Create, out ClientAcceptanceStateRequestServerRequestTos tosChild)) return new SmaxError(l.ParseError);

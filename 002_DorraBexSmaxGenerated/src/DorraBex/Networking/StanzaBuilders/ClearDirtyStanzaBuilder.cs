@@ -12,9 +12,9 @@ namespace DorraBex.Networking.StanzaBuilders
         public static void SendClearDirty(this IConnection connection, CleanTypeMixin.Type category, long? timestamp = null)
         {
             var iq = CleanRequest.Create(
-                id: MakeIdAndAddHandler(connection),
-                clean: CleanRequestClean.Create(
-                    CleanTypeMixin.Create(category, timestamp: timestamp)));
+                idAttr: MakeIdAndAddHandler(connection),
+                cleanChild: CleanRequestClean.Create(
+                    CleanTypeMixin.Create(category, timestampAttr: timestamp)));
             connection.Write(iq.Node);
         }
 
@@ -24,9 +24,9 @@ namespace DorraBex.Networking.StanzaBuilders
         public static void SendClearDirtyForSyncdAppState(this IConnection connection, long timestamp)
         {
             var iq = CleanRequest.Create(
-                id: MakeIdAndAddHandler(connection),
-                clean: CleanRequestClean.Create(
-                    CleanTypeWithTimestampMixin.Create(timestamp: timestamp)));
+                idAttr: MakeIdAndAddHandler(connection),
+                cleanChild: CleanRequestClean.Create(
+                    CleanTypeWithTimestampMixin.Create(timestampAttr: timestamp)));
             connection.Write(iq.Node);
         }
 
@@ -71,7 +71,7 @@ namespace DorraBex.Networking.StanzaBuilders
               private static string MakeIdAndAddHandler(IConnection connection)
         {
             var id = connection.MakeId("clean_dirty_");
-            connection.AddIqHandler(id, new IqResultHandler(clean: null));
+            connection.AddIqHandler(id, new IqResultHandler(parse: null));
             return id;
         }
     }

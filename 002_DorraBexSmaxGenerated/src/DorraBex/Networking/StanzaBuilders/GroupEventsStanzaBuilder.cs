@@ -55,8 +55,8 @@ namespace DorraBex.Networking.StanzaBuilders
             var type = (request != null)
                             ? GetGroupInfoRequestTypeMixin.Create(GetGroupInfoRequestTypeAttributeMixin.Create(request.Value))
                             : null;
-            var query = GetGroupInfoRequestQuery.Create(phash: phash, participants: null, type: type);
-            var queryRequest = GetGroupInfoRequest.Create(gJid: gJid, id: id, query: query);
+            var query = GetGroupInfoRequestQuery.Create(phashAttr: phash, addRequestChild: null, RequestTypeMixin: type);
+            var queryRequest = GetGroupInfoRequest.Create(toAttr: gJid, idAttr: id, queryChild: query);
             connection.Write(queryRequest.Node);
         }
     }
