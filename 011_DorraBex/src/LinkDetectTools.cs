@@ -118,7 +118,7 @@ namespace DorraBex {
      *
      * Ex: xn--ogbpf8fl, xn--mgbtf8fl, xn--11b4c3d
      */
-    private const string IRI_LABEL = LABEL_WORD + "(?:[" + LABEL_WORD + "\\-_]{0,61}" + LABEL_WORD + ")?";
+    private const string IRI_LABEL = "(?:" + LABEL_WORD + ")(?:(?:" + LABEL_WORD + "|[\\-_]){0,61}(?:" + LABEL_WORD + "))?";
     private const string PUNYCODE_TLD = "xn--[\\w\\-]{0,58}" + "\\w";
 
     /**
@@ -144,7 +144,7 @@ namespace DorraBex {
      * crash.
      */
     private const string RELAXED_TLD =
-      "(" + PUNYCODE_TLD +
+      "(?<tld>" + PUNYCODE_TLD +
       "|(?:" +
         // Allow a-z and Unicode characters C0-EFFFF at least twice
         TLD_WORD + "){2,63})";
@@ -183,33 +183,23 @@ namespace DorraBex {
       "(?:" + RELAXED_HOST_NAME + "|" + STRICT_TLD + ")";
 
     /*
-     * A word boundary followed by a URL that is one of the following:
-     * - A full domain
-     * - A domain and path and/or query (lenient domain matching must be used)
-     * - Domain without protocol but that has been vetted to include a whitelisted TLD (currently
-     *   all IANA TLDs)
+     * A word boundary followed by a full domain (lenient domain matching; MatchAllLinks keeps it
+     * only when its top-level domain, the "tld" group, is an IANA one) or localhost, then an
+     * optional port and an optional path and/or query. No user info: without a protocol that is
+     * an email address, which EmailsProcessor detects.
      */
     private const string WEB_URL_WITHOUT_PROTOCOL =
         WORD_BOUNDARY_BEGIN +
-        "((?:" + USER_INFO + ")?(((" + RELAXED_HOST_NAME + ")|" +
+        "((?:(" + RELAXED_HOST_NAME + ")|" +
         "(?:localhost))" +
-        PORT_NUMBER + "?(?=" + QUERY_STARTERS + "|\\b|\\s|\\z)" + ")" + "|" +
-        "(" + RELAXED_HOST_NAME +
-        ")(" + PORT_NUMBER + ")?" +
-        "([/?#](?:(?:[" + @"a-zA-Z0-9" + UCS_WORD + @";/?:@&=#~" +
-        @"$|\[\]\-.+!*'(),_])|(?:%[a-fA-F0-9]{2}))*)?" + ")" + "|" +
-        "(?:(" + USER_INFO + ")?" +
-        WORD_BOUNDARY_BEGIN +
-        STRICT_TLD +
-        "(?=\\b|$|_|/)" +
-        ")" + "(" +
-        PORT_NUMBER + ")?" +
-        "(" + PATH_AND_QUERY + ")?" + "))" + WORD_BOUNDARY_END;
+        "(" + PORT_NUMBER + ")?(?=" + QUERY_STARTERS + "|\\b|\\s|\\z)" +
+        "(" + PATH_AND_QUERY + ")?" + ")" + WORD_BOUNDARY_END;
 
     /*
      * A word boundary followed by a URL that is one of the following:
-     * - A full domain prefixed with a protocol
-     * - A relaxed domain and path and/or query prefixed with a protocol
+     * - A full domain, localhost, an IP address or four labels, prefixed with a protocol, then an
+     *   optional port and an optional path and/or query
+     * - A relaxed domain with a port and optional path and/or query
      * - Domain without protocol but that has been vetted to include a whitelisted TLD (currently
      *   all IANA TLDs)
      */
@@ -218,18 +208,19 @@ namespace DorraBex {
             "((?:" + PROTOCOL + "(?:" + USER_INFO + ")?(?:(" + HOST_NAME + "|" +
                     "(?:" + IRI_LABEL + "\\.)+localhost)" +
                     "|(?:(\\d{1,3}\\.){3}\\d{1,3})|" +
-                    "(?:(?:[" + LABEL_WORD + "]+(?:[" + LABEL_WORD + "\\-_]{0,61}" + LABEL_WORD + ")?" +
-                    "\\.){3}(?:(" + PUNYCODE_TLD + "|" + "[" + TLD_WORD + "]{2,63})))" +
-                    "(?=\\b|$|_|/))" + PORT_NUMBER + "?(?=\\b|\\s|\\z)" + "|" +
+                    "(?:(?:(?:" + LABEL_WORD + ")+(?:(?:" + LABEL_WORD + "|[\\-_]){0,61}(?:" + LABEL_WORD + "))?" +
+                    "\\.){3}(?:(" + PUNYCODE_TLD + "|" + "(?:" + TLD_WORD + "){2,63})))" +
+                    "(?=\\b|$|_|/))" + "(?:" + PORT_NUMBER + ")?(?=\\b|\\s|\\z)" +
+                    "(?:" + PATH_AND_QUERY + ")?" + "|" +
                     "(($|" + @"[^.,!?\s]|[/?#]+)" + // some path or query - punctuation or whitespace chars cannot follow a domain name immediately
-                    ")((?:(?:[" + LABEL_WORD + "]+(?:[" + LABEL_WORD + "\\-_]{0,61}" + LABEL_WORD + ")?" +
+                    ")((?:(?:(?:" + LABEL_WORD + ")+(?:(?:" + LABEL_WORD + "|[\\-_]){0,61}(?:" + LABEL_WORD + "))?" +
                     "\\.))+" + // full domain match
                     "(" + PUNYCODE_TLD + // any punycode tld
-                    "|[" + TLD_WORD + "]{2,63})" + // any valid top-level domain - at least xx.xx (xx must respect top level domain rules)
+                    "|(?:" + TLD_WORD + "){2,63})" + // any valid top-level domain - at least xx.xx (xx must respect top level domain rules)
                     PORT_NUMBER + // any port
-                    "([/?#](?:(?:[a-zA-Z0-9" + UCS_WORD +
-                    @";/?:@&=#~$|\[\]\-.+!*'(),_ ])|(?:%[a-fA-F0-9]{2}))*)?" + // any path or query
-                    "))" +
+                    "([/?#](?:(?:" + LABEL_WORD +
+                    @"|[;/?:@&=#~$|\[\]\-.+!*'(),_ ])|(?:%[a-fA-F0-9]{2}))*)?" + // any path or query
+                    ")))" +
                     WORD_BOUNDARY_END;
 
 #if (__ANDROID__)
@@ -248,7 +239,8 @@ namespace DorraBex {
     private static readonly Regex QUALIFIED_URL_PATTERN =
         new Regex("(?:" + AUTOLINK_WEB_URL_REGEX_STRING + ")");
 
-    private static readonly Regex STRICT_TLD_PATTERN = new Regex(STRICT_TLD);
+    // Anchored, so that a whole name is tried against the list ("community", not its "com").
+    private static readonly Regex STRICT_TLD_PATTERN = new Regex("^(?:" + STRICT_TLD + ")$");
 
     private static readonly Regex HEX_ALPHA_PATTERN = new Regex(HEX_ALPHA);
     private static readonly Regex HEX_NUMERAL_PATTERN = new Regex(HEX_NUMERAL);
@@ -285,7 +277,7 @@ namespace DorraBex {
      */
     private const string EMAIL_ADDRESS_LOCAL_PART =
         WORD_BOUNDARY_BEGIN +
-        "[" + LABEL_WORD + "+\\-_%']" + "+(?:" + "[" + LABEL_WORD + "+\\-_%']" + ")*";
+        "(?:" + EMAIL_WORD + ")" + "+(?:" + "(?:" + EMAIL_WORD + ")" + ")*";
 
     /**
      * Email address: domain part.
@@ -295,8 +287,8 @@ namespace DorraBex {
     private static readonly string EMAIL_ADDRESS_DOMAIN =
         ""
         + "@"
-        + "[" + LABEL_WORD + "](?:[" + LABEL_WORD + "\\-]{0,64}[" + LABEL_WORD + "])?"
-        + "(?:\\.[" + LABEL_WORD + "](?:[" + LABEL_WORD + "\\-]{0,25}[" + LABEL_WORD + "])?)+";
+        + "(?:" + LABEL_WORD + ")(?:(?:" + LABEL_WORD + "|\\-){0,64}(?:" + LABEL_WORD + "))?"
+        + "(?:\\.(?:" + LABEL_WORD + ")(?:(?:" + LABEL_WORD + "|\\-){0,25}(?:" + LABEL_WORD + "))?)+";
 
     /**
      * Email address: start & end lookaround.
@@ -304,7 +296,8 @@ namespace DorraBex {
      * Ex: "?myPerfectGuy@www.mycooldomain.co.uk?" (looks if there's the begin & end markers)
      */
     public static readonly Regex AUTOLINK_EMAIL_ADDRESS = new Regex(
-        ""
+        "(("
+        + EMAIL_ADDRESS_LOCAL_PART
         + EMAIL_ADDRESS_DOMAIN
         + ")(?=\\W|$|_))");
 
@@ -347,15 +340,11 @@ namespace DorraBex {
         }
 
         currentBeginning = match.Index + match.Length;
-        if (match.Groups.Count > 4) {
-          string portNumber = match.Groups[5].Value;
-          string path = match.Groups[6].Value;
-
-          if (!string.IsNullOrEmpty(portNumber)
-              && !string.IsNullOrEmpty(path)
-              && STRICT_TLD_PATTERN.Match(path).Length != path.Length) {
-            continue;
-          }
+        // A domain found without protocol counts only with an IANA top-level domain.
+        string topLevelDomain = match.Groups["tld"].Value;
+        if (!string.IsNullOrEmpty(topLevelDomain)
+            && STRICT_TLD_PATTERN.Match(topLevelDomain).Length != topLevelDomain.Length) {
+          continue;
         }
 
         int start = match.Index;
@@ -655,7 +644,7 @@ namespace DorraBex {
 
         currentBeginning = match.Index + match.Length;
         if (AUTOLINK_EMAIL_ADDRESS.IsMatch(match.Value)) {
-          yield return new TextParserResult(match.Index, match.Length, RichTextFormat.Email, text, null);
+          yield return new TextParserResult(match.Index, match.Length, RichTextFormat.Email, text, (string)null);
         }
       } while (currentBeginning < beginning + length);
     }

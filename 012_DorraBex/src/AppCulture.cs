@@ -1,5 +1,5 @@
 using System.Globalization;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex
 {

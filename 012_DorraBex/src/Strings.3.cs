@@ -3,7 +3,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using Windows.ApplicationModel.Resources;
-using static ObdaVia.AppStateUtils;
 
 public sealed partial class Strings {
     /// <summary>

@@ -25,10 +25,11 @@ namespace DorraBex
 			Loader = ResourceLoader.GetForViewIndependentUse($"{assemblyName}/AppResources");
 		}
 		/// <summary>
-		/// Every member passes default, which is false, for isHidden, and the value plays no part
-		/// in the result.
+		/// The members call this in the forms of several generator versions (no argument, a
+		/// positional flag, a named one, through this.), so every flag is optional. No value plays
+		/// any part in the result.
 		/// </summary>
-		private static string GetPrefix(bool isHidden)
+		private string GetPrefix(bool isHidden = false, bool isNavigation = false, bool markup = false, bool supportsStringReplacements = false)
 		{
 			// This always returns an empty string, so every member yields exactly the resource
 			// text, formatted where arguments are given.

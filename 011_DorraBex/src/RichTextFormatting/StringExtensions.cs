@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text;
 
 using DorraBex.RichTextFormatting;
 using DorraBex.TextUtils;
@@ -55,6 +56,14 @@ namespace DorraBex.RichTextFormatting
       }
 
       return realCharLength;
+    }
+
+    /// <summary>
+    /// Unicode normalization form C: composed chars where they exist.
+    /// </summary>
+    public static string NormalizeUnicodeString(this string str)
+    {
+      return str.Normalize(NormalizationForm.FormC);
     }
   }
 }

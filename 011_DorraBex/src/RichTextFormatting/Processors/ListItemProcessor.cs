@@ -19,7 +19,7 @@ namespace DorraBex.RichTextFormatting.Processors
                 parsingState.FillFormattingInfo(match.Index, match.Length, RichTextFormat.ListItem);
                 // The marker and the separator are hidden, from the line start up to just before
                 // the item text.
-                parsingState.ExcludePositions(match.Index, match.Groups[2].Index - 1);
+                parsingState.ExcludeRange(match.Index, match.Groups[2].Index - 1);
             }
 
             return parsingState;

@@ -19,7 +19,7 @@ namespace DorraBex.RichTextFormatting.Processors
                 parsingState.FillFormattingInfo(left, right - left, RichTextFormat.NewLine);
                 // The break characters are hidden from display and replaced by the NewLine
                 // formatting.
-                parsingState.ExcludeRange(left, right);
+                parsingState.ExcludeRange(left, right - 1);
             }
 
             return parsingState;
