@@ -70,7 +70,7 @@ public class UserCache
             return cached;
         }
 
-        public IReadOnlyDictionary<UserJid, (Data.UserStatus? status, bool newStatus)> GetBatch(
+        public IReadOnlyDictionary<UserJid, (Data.UserStatus? item, bool createIfNotFound)> GetBatch(
             IEnumerable<UserJid> jids,
             IAccess<IFullAccessDb> access)
         {
@@ -100,8 +100,8 @@ public class UserCache
             // the input repeats it.
             foreach (var (jid, (contact, createResult)) in access.Run(db => db.GetOrCreateUserStatuses(jidsToCreate)))
             {
-                // newStatus is true for any create result other than Found.
-                result[jid] = (contact, createResult != CreateResult.Found);
+                // newStatus is true for any create result other than None (found).
+                result[jid] = (contact, createResult != CreateResult.None);
             }
 
             return result;

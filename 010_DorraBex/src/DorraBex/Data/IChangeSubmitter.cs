@@ -1,0 +1,7 @@
+namespace DorraBex.Data
+{
+    public interface IChangeSubmitter
+    {
+        void SubmitChanges();
+    }
+}
