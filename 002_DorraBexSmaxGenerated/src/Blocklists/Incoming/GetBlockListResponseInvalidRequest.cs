@@ -1,7 +1,6 @@
 using DorraBex;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.Networking.ProtocolLayer;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated.Blocklists.Outgoing;
@@ -48,7 +47,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
 
-                DorraBex.Core.Utils.Functional.Either<GetBlockListResponseInvalidRequestError, SmaxError> errorChildResult;
+                GetBlockListResponseInvalidRequestError errorChildResult;
                 // A single error child is required and must parse as an invalid-request error
                 // element.
                 if (!SmaxStandardLibrary.TryGetRequiredChild(
@@ -59,7 +58,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
             )) {
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
-                DorraBex.Core.Utils.Functional.Either<IQErrorResponseMixin, SmaxError> iQErrorResponseMixinResult;
+                IQErrorResponseMixin iQErrorResponseMixinResult;
                 // The shared error-response rules are checked against the request node as well.
                 if (!SmaxStandardLibrary.TryGetRequiredMixin(
                     node, 

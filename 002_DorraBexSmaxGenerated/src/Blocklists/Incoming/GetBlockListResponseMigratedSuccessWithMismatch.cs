@@ -2,7 +2,6 @@ using System.Linq;
 using DorraBex;
 using DorraBex.Core.Utils;
 using DorraBex.Core.Utils.Functional;
-using DorraBex.Networking.ProtocolLayer;
 using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Smax;
 using DorraBex.Smax.Generated.Blocklists.Outgoing;
@@ -114,7 +113,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
                     return new  DorraBex.Networking.Smax.SmaxError(SmaxStandardLibrary.ParseError);
                 }
 
-                DorraBex.Core.Utils.Functional.Either<GetBlockListResponseMigratedSuccessWithMismatchList, SmaxError> listChildResult;
+                GetBlockListResponseMigratedSuccessWithMismatchList listChildResult;
                 // The list child is required; an id-matching result without it is not this shape.
                 if (!SmaxStandardLibrary.TryGetRequiredChild(
                     node,
