@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
 using DorraBex;
 using DorraBex.Networking.Nodes;
 using Xunit;
@@ -32,27 +31,6 @@ namespace DorraBex.Tests.Smax
             return new BinTreeNodeReader(new TokenDictionary(null)).ParseTreeNode(new MemoryStream(bytes));
         }
 
-        /// <summary>The node as text: tag, attributes, data as hex, children.</summary>
-        internal static string Dump(ProtocolTreeNode node)
-        {
-            var sb = new StringBuilder();
-            sb.Append('<').Append(node.tag);
-            foreach (var attribute in node.attributes)
-            {
-                sb.Append(' ').Append(attribute.key).Append("=\"").Append(attribute.value).Append('"');
-            }
-            sb.Append('>');
-            if (node.data != null)
-            {
-                sb.Append(Convert.ToHexString(node.data));
-            }
-            foreach (var child in node.children ?? new ProtocolTreeNode[0])
-            {
-                sb.Append(Dump(child));
-            }
-            return sb.Append("</").Append(node.tag).Append('>').ToString();
-        }
-
         [Fact]
         public void NodeTree_WrittenAndReadBack_IsTheSame()
         {
@@ -76,7 +54,7 @@ namespace DorraBex.Tests.Smax
 
             var read = Read(Write(node));
 
-            Assert.Equal(Dump(node), Dump(read));
+            Assert.Equal(NodeText.Of(node), NodeText.Of(read));
         }
 
         [Theory]

@@ -15,7 +15,7 @@ namespace DorraBex.Smax.Generated.Tos.Outgoing
 			new SmaxStandardLibrary();
 			ProtocolTreeNodeBuilder protocolTreeNodeBuilder = new ProtocolTreeNodeBuilder("iq");
 			// It is always addressed to the fixed server jid under the "tos" namespace.
-			protocolTreeNodeBuilder.AddAttribute(new ProtocolKeyValue("to", (Jid)JidFactory.CreateNewJid("s.chatservice.example"), ProtocolKeyValue.KVType.Jid));
+			protocolTreeNodeBuilder.AddAttribute(new ProtocolKeyValue("to", (Jid)JidFactory.CreateNewJid("s.dorrabex.net"), ProtocolKeyValue.KVType.Jid));
 			protocolTreeNodeBuilder.AddAttribute(new ProtocolKeyValue("xmlns", "tos"));
 			// The id is added without validation; the caller must supply one that is unique for
 			// matching the reply.

@@ -15,7 +15,7 @@ namespace DorraBex.Smax.Generated.Tos.Outgoing
 			new SmaxStandardLibrary();
 			ProtocolTreeNodeBuilder protocolTreeNodeBuilder = new ProtocolTreeNodeBuilder("iq");
 			// Same fixed jid and "tos" namespace as the set request; only the type differs.
-			protocolTreeNodeBuilder.AddAttribute(new ProtocolKeyValue("to", (Jid)JidFactory.CreateNewJid("s.chatservice.example"), ProtocolKeyValue.KVType.Jid));
+			protocolTreeNodeBuilder.AddAttribute(new ProtocolKeyValue("to", (Jid)JidFactory.CreateNewJid("s.dorrabex.net"), ProtocolKeyValue.KVType.Jid));
 			protocolTreeNodeBuilder.AddAttribute(new ProtocolKeyValue("xmlns", "tos"));
 			// The id is not validated here; the reply is matched on it.
 			protocolTreeNodeBuilder.AddStringAttribute("id", idAttr);
