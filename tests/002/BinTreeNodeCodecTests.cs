@@ -57,6 +57,21 @@ namespace DorraBex.Tests.Smax
             Assert.Equal(NodeText.Of(node), NodeText.Of(read));
         }
 
+        [Fact]
+        public void GivenTokenTables_StringsGoOutAsTokens()
+        {
+            // Primary tokens by byte value (0 to 2 are markers); the one secondary table is selected by byte 6.
+            var tokens = new TokenDictionary(new[] { null, null, null, "iq", "type", "get" }, new[] { new[] { "xmlns", "w:g2" } });
+            var node = new ProtocolTreeNode("iq", new[] { new ProtocolKeyValue("type", "get"), new ProtocolKeyValue("xmlns", "w:g2"), new ProtocolKeyValue("id", "x") });
+            var target = new CapturingTarget();
+
+            new BinTreeNodeWriter(tokens).Write(target, node);
+
+            Assert.Equal("F80703040506000601FC026964FC0178", Convert.ToHexString(target.Bytes));
+            var read = new BinTreeNodeReader(tokens).ParseTreeNode(new MemoryStream(target.Bytes));
+            Assert.Equal(NodeText.Of(node), NodeText.Of(read));
+        }
+
         [Theory]
         // A device of a normal or lid user takes the compact form: JID_U, type, device, user.
         [InlineData("15551234567:12@s.dorrabex.net", new byte[] { 247, 0, 12 })]
