@@ -4,6 +4,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Data
 {
+    using Assert = Xunit.Assert;
+
     public class ParentKeySerialiserTests
     {
         [Theory]

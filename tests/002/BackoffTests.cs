@@ -4,6 +4,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class BackoffTests
     {
         private sealed class Storage : ConnectionBackoffModel.IStorage

@@ -7,6 +7,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class BinTreeNodeCodecTests
     {
         private sealed class CapturingTarget : BinTreeNodeWriter.ITarget

@@ -7,6 +7,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class FramesTests
     {
         private sealed class RecordingTarget : FramesReader.ITarget

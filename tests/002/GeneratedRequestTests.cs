@@ -20,6 +20,8 @@ using UnifiedSession = DorraBex.Smax.Generated.UnifiedSession.Outgoing;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class GeneratedRequestTests
     {
         private static readonly GroupJid Group = (GroupJid)JidFactory.CreateNewJid("123-456@g.us");

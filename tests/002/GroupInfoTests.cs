@@ -9,6 +9,8 @@ using static DorraBex.Wam.Enum;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class GroupInfoTests
     {
         [Fact]

@@ -10,6 +10,8 @@ using static DorraBex.Wam.Enum;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class HostSelectionTests
     {
         /// <summary>Answers from a table (documentation addresses, never connected to); "fails" throws, an unknown host gives null.</summary>

@@ -10,6 +10,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class IqRoutingTests
     {
         internal sealed class RecordingOutput : IConnectionOutput

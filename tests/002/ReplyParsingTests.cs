@@ -10,6 +10,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Smax
 {
+    using Assert = Xunit.Assert;
+
     public class ReplyParsingTests
     {
         private static SetPropertyRequest LockRequest() => SetPropertyRequest.Create((GroupJid)JidFactory.CreateNewJid("123-456@g.us"), "2A",
