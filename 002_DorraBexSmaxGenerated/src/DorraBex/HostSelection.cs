@@ -39,7 +39,7 @@ namespace DorraBex {
         /// a given host, but no host-types are provided to be able to differentiate between the two anyway.
         /// </summary>
         /// <returns>Tuple of {IP, DnsResolverType, HostType}</returns>
-        public async Task<(IPAddress, LoginDnsResolverType?, LoginHostType?)> GetNext() {
+        public async Task<(IPAddress ip, LoginDnsResolverType? dnsResolverType, LoginHostType? hostType)> GetNext() {
             // The range check keeps a stale index from being used if the list is shorter than when
             // it was recorded.
             if (this._lastConnectedHostIndex >= 0 && this._lastConnectedHostIndex < this._hosts.Count) {

@@ -8,7 +8,7 @@ namespace DorraBex {
     /// tried first next time.
     /// </summary>
     public interface IIpProvider {
-        Task<(IPAddress, LoginDnsResolverType?, LoginHostType?)> GetNext();
+        Task<(IPAddress ip, LoginDnsResolverType? dnsResolverType, LoginHostType? hostType)> GetNext();
 
         void MarkIPAddressAsConnected();
     }
