@@ -5,7 +5,6 @@ using DorraBex.Networking.Nodes;
 using DorraBex.Networking.Utils;
 using DorraBex.TestUtils.Helpers;
 using Xunit;
-using static DorraBex.Wam.Enum;
 
 namespace DorraBex.Tests.Smax
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DorraBex.Networking.Nodes;
-using static DorraBex.Wam.Enum;
 
 namespace DorraBex
 {
