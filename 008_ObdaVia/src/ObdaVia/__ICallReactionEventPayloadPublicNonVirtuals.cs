@@ -9,7 +9,7 @@ namespace ObdaVia
         /// ReactionState and CallReaction are separate fields, so a payload can carry the state
         /// apart from the reaction code.
         /// </summary>
-        global::ObdaVia.ReactionState ReactionState { get; set; }
+        global::ObdaVia.Voip.ReactionState ReactionState { get; set; }
         uint CallReaction { get; set; }
     }
 }

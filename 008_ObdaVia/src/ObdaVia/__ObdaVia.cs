@@ -131,6 +131,9 @@ namespace ObdaVia
         /// </summary>
         void DisposeImpl();
         void Initialize(string pattern, int options);
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.RegexPcreMatch GetMatch(string input, int offset, int length);
     }
 
     [global::WinRT.WindowsRuntimeType("ObdaVia")]
@@ -536,6 +539,9 @@ namespace ObdaVia
         void ChangeDbSecret(byte[] newDbSecret);
         void GetMemoryDetails(int memType, out long current, out int highwater, bool resetflag);
         long GetLastUpdateTimeUnixMs();
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.SqlitePreparedStatement PrepareStatement(string sqlTextParam, out int tailOffset, out global::ObdaVia.SqlitePreparedStatement @out);
     }
 
 }

@@ -13,7 +13,7 @@ namespace ObdaVia
         /// <summary>
         /// The operation yields an int result once capture starts for the given device type.
         /// </summary>
-        global::Windows.Foundation.IAsyncOperation<int> VoipDeviceTestVideo_StartVideoCapture(global::ObdaVia.DeviceType deviceType);
+        global::Windows.Foundation.IAsyncOperation<int> VoipDeviceTestVideo_StartVideoCapture(global::ObdaVia.Voip.DeviceType deviceType);
         global::Windows.Foundation.IAsyncOperation<int> VoipDeviceTestVideo_StopVideoCapture();
     }
 }

@@ -65,7 +65,7 @@ namespace ABI.ObdaVia
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static unsafe int Do_Abi_VoipDeviceTestVideo_StartVideoCapture_2(IntPtr thisPtr, global::ObdaVia.DeviceType deviceType, IntPtr* __returnValue)
+        private static unsafe int Do_Abi_VoipDeviceTestVideo_StartVideoCapture_2(IntPtr thisPtr, global::ObdaVia.Voip.DeviceType deviceType, IntPtr* __returnValue)
         {
             // Makes sure the projection support for IAsyncOperation<int> is set up before a result
             // is marshaled.
@@ -125,7 +125,7 @@ namespace ABI.ObdaVia
                 ABI.ObdaVia.IDeviceTestVideoMethods.VoipDeviceTestVideo_UpdateParticipantViews(_obj, x, y, width, height);
             }
         }
-        global::Windows.Foundation.IAsyncOperation<int> global::ObdaVia.IDeviceTestVideo.VoipDeviceTestVideo_StartVideoCapture(global::ObdaVia.DeviceType deviceType)
+        global::Windows.Foundation.IAsyncOperation<int> global::ObdaVia.IDeviceTestVideo.VoipDeviceTestVideo_StartVideoCapture(global::ObdaVia.Voip.DeviceType deviceType)
         {
             {
                 var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IDeviceTestVideo).TypeHandle);

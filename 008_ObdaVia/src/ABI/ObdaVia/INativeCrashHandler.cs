@@ -26,7 +26,7 @@ namespace ABI.ObdaVia
         /// Must not let an exception escape back into native code, because it runs while the native
         /// component is reporting a crash.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs=new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs=new global::System.Type[] {typeof(CallConvStdcall)})]
         [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
         private static int Do_Abi_OnNativeCrash_0(IntPtr thisPtr, IntPtr minidumpID, byte succeeded)
         {

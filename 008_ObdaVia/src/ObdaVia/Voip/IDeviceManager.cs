@@ -4,17 +4,21 @@ namespace ObdaVia.Voip
 {
     public interface IDeviceManager
     {
+        IAsyncOperation<global::System.Collections.Generic.IList<DeviceInfo>> GetDeviceListAsync(DeviceType deviceType);
         IAsyncAction SelectCameraAsync(string cameraId);
         /// <summary>
         /// Capture and playback IDs are set together in one call.
         /// </summary>
         IAsyncAction SelectAudioDeviceAsync(string captureId, string playbackId);
         IAsyncAction UpdateInternalCaptureDeviceAsync();
+        event DeviceChangedEventHandler DeviceChanged;
         /// <summary>
         /// Start and stop calls complete with a bool result.
         /// </summary>
         IAsyncOperation<bool> StartDeviceWatchingAsync();
         IAsyncOperation<bool> StopDeviceWatchingAsync();
+        event DeviceStatusChangedEventHandler DeviceStatusChanged;
+        event ScreenShareItemSizeChangedHandler ScreenShareItemSizeChanged;
         IAsyncOperation<bool> StartDeviceStatusWatchingAsync();
         IAsyncOperation<bool> StopDeviceStatusWatchingAsync();
         string GetSelectedDevice(DeviceType deviceType);

@@ -11,6 +11,8 @@ namespace ObdaVia.Voip
     {
         int Initialize();
         int Deinitialize();
+        IAsyncOperation<int> StartCallMD(StartCallMDParams offerParams);
+        IAsyncOperation<int> JoinOngoingCall(JoinOngoingCallParams joinOngoingCallParams);
         /// <summary>
         /// Call control returns int codes, wrapped in IAsyncOperation&lt;int&gt; for the
         /// asynchronous members.
@@ -21,15 +23,28 @@ namespace ObdaVia.Voip
         /// </summary>
         IAsyncOperation<int> AcceptCallAsymmetric(bool isMicrophoneOn, bool isCameraOn);
         IAsyncOperation<int> RejectCall();
+        IAsyncOperation<int> RejectCallWithoutCallContext(string callId, bool isGroupCall, VoipBridgeJid peerJid, VoipBridgeJid callCreatorJid, string reason, uint retryCount, uint registration);
+        IAsyncOperation<int> CheckOngoingCall(string callId, VoipBridgeJid peerDeviceJid);
+        IAsyncOperation<int> NotifyDeviceIdentityChangedOrDeleted(VoipBridgeJid peerJid, bool isDeleted);
         IAsyncOperation<int> EndCall(CallEndParams callEndParams);
+        IAsyncOperation<int> TransferCallStart(string rootCallId, VoipBridgeJid rootCallCreator, VoipBridgeJid peerActiveDevice, string callId, bool hasVideo);
         IAsyncOperation<int> SubmitFieldStatsWithUserRating(CallEndSurvey callEndSurvey);
         IAsyncOperation<int> SetMute(bool enabled);
+        void HandleUIViewChange(VoipSelectedUIView view, VoipBridgeJid peerJid);
+        IAsyncOperation<int> RequestPeerMute(VoipBridgeJid peerJid);
+        IAsyncOperation<int> AcceptUnknownPeerVideoUpgrade(VoipBridgeJid peerJid);
+        IAsyncOperation<int> RequestRemoveCallParticipant(VoipBridgeJid peerJid);
         IAsyncOperation<int> SetNetworkType(VoipNetworkType netType);
         int SetCallbacks(IVoipCallbacks callbacks);
         IVoipCallbacks GetCallbacks();
         void ClearUniverstalMuteState();
         void QueueOfflineResumeEvent(bool isActive);
         string GetVoipParam(string argument);
+        IAsyncOperation<int> OnIncomingSignalOffer(XmlNode xmlNode, VoipNativeMsgInfo msgInfo, VoipNativeOfferInfo offerInfo, VoipBridgeJid jid);
+        IAsyncOperation<int> OnIncomingSignalAck(XmlNode xmlNode, VoipNativeAckInfo ackInfo, VoipBridgeJid jid);
+        IAsyncOperation<int> OnIncomingSignalMsg(XmlNode xmlNode, VoipNativeMsgInfo msgInfo, VoipBridgeJid jid);
+        IAsyncOperation<int> OnIncomingSignalReceipt(XmlNode xmlNode, VoipBridgeJid jid);
+        IAsyncOperation<int> ResendingOfferOnDecryptionFailure(VoipBridgeJid peerJid, string callId);
         IAsyncOperation<int> StartVideoPreview(string callId, string selfJid);
         IAsyncOperation<string> GetVideoInfoString();
         IAsyncOperation<int> SetCameraOrientation(int rotationDegrees);
@@ -56,13 +71,29 @@ namespace ObdaVia.Voip
         IAsyncOperation<int> SetDevicePerformanceClass(VoipDevicePerformanceClass deviceClass, string deviceClassStr);
         void SetVoipNetworkParam(string pStr, int direction);
         IAsyncOperation<int> SetMicMuteKeyEnabled(bool enabled);
+        IAsyncOperation<int> UpdateParticipantsRxSubscription(VoipBridgeJid[] participants, int[] videoQuality, uint numParticipants);
         IAsyncOperation<int> SetResetAfterActivate(bool enabled);
+        IAsyncOperation<int> SendRekeyRequest(VoipBridgeJid peerJid, int retry);
+        CallInfo GetCallInfo();
+        CallLinkInfo GetCallLinkInfo();
+        CallParticipantDetailInfo[] GetCallInfoParticipants();
         IDeviceManager GetDeviceManager();
         IMediaManager GetMediaManager();
+        IAsyncOperation<int> StartPrecall(VoipBridgeGroupParticipant[] groupParticipants, string callId, bool hasVideo, string groupJid, bool isLightweight, string scheduledId);
+        IAsyncOperation<int> StartGroupCall(VoipBridgeGroupParticipant[] groupParticipants, string callId, bool hasVideo, bool isLidCall, string username);
+        IAsyncOperation<int> StartGroupCall(VoipBridgeGroupParticipant[] groupParticipants, string callId, bool hasVideo, string groupJid, bool isLightweight, string scheduledId, bool isLidCall, string username);
+        IAsyncOperation<int> InviteToCall(VoipBridgeGroupParticipant invitedParticipant);
+        IAsyncOperation<int> SendWave(VoipBridgeGroupParticipant participant);
+        IAsyncOperation<int> PreviewCallLink(CallLinkParams callLinkParams);
+        IAsyncOperation<int> PreviewAndJoinCallLink(CallLinkParams callLinkParams);
         IAsyncOperation<int> JoinCallLink();
+        IAsyncOperation<int> CreateCallLink(CallLinkCreateParams callLinkCreateParams);
+        IAsyncOperation<int> WaitingRoomAdmit(VoipBridgeJid peerJid);
+        IAsyncOperation<int> WaitingRoomDeny(VoipBridgeJid peerJid);
         IAsyncOperation<int> WaitingRoomAdmitAll();
         IAsyncOperation<int> WaitingRoomToggle(bool waitingRoomEnabled, string linkToken, bool isVideoEnabled);
         IAsyncOperation<int> WaitingRoomToggleActiveCall(bool waitingRoomEnabled);
+        CallReplayerFieldstats GetCallReplayerFieldStats();
         int GetFrameCount(string jid);
         /// <summary>
         /// Both arguments are in milliseconds, as their names state.

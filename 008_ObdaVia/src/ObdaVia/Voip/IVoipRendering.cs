@@ -5,6 +5,11 @@ namespace ObdaVia.Voip
 {
     public interface IVoipRendering
     {
+        void MultiSwapChain_SetParticipantSwapChainAndView(SwapChainPanel swapChainPanel, VoipBridgeSwapChainParams scp, VoipBridgeSwapChainViewParams vp, VoipBridgeJid participantJid);
+        void MultiSwapChain_DestroyParticipantSwapChainAndView(VoipBridgeJid participantJid);
+        void MultiSwapChain_SetScreenShareSwapChainAndView(SwapChainPanel swapChainPanel, VoipBridgeSwapChainParams scp, VoipBridgeSwapChainViewParams vp, VoipBridgeJid sharerJid);
+        void MultiSwapChain_DestroyScreenShareSwapChainAndView(VoipBridgeJid sharerJid);
+
         void MultiSwapChain_SetScreenSharePreviewSwapChainAndView(SwapChainPanel swapChainPanel, VoipBridgeSwapChainParams scp, VoipBridgeSwapChainViewParams vp);
         void MultiSwapChain_DestroyScreenSharePreviewSwapChainAndView();
         void MultiSwapChain_RendererClearContext();
@@ -14,6 +19,7 @@ namespace ObdaVia.Voip
         /// </summary>
         IAsyncOperation<int> SetPreviewAspectRatioAsync(double ratio);
         void SetRendererScaleInterpolation(ScaleInterpolationAlgorithm interpolationType);
+        IAsyncOperation<ScreenShareDeviceStats> GetScreenShareDeviceStats();
         void SetVideoSuperResolutionEnabled(bool enabled);
         /// <summary>
         /// Availability is reported as an int code, not a bool.
@@ -21,6 +27,7 @@ namespace ObdaVia.Voip
         int GetVideoSuperResolutionAvailability();
         void StartVideoSuperResolutionAvailabilityProbe();
         void LogVideoSuperResolutionFrameStats();
+        VsrDebugStats GetVideoSuperResolutionDebugStats();
         /// <summary>
         /// Units follow the names: onTimeSec is in seconds, and the two Init values are in
         /// milliseconds.

@@ -9,11 +9,6 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipFactoryPublicNonVirtuals))]
     public sealed partial class VoipFactory : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private interface __IVoipFactoryPublicNonVirtuals
-        {
-            IVoip GetVoip(bool deviceManagerStatefulEnumeration, bool voipAsyncOperationManager, VoipLogLevel logLevel, bool useCachedMediaManager, bool useWinRTRenderer, bool useMockCaptureDrivers, int asyncOpTimeout);
-        }
-
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipFactoryPublicNonVirtuals => _inner;
         /// <summary>
@@ -155,20 +150,6 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipNativeAckInfoPublicNonVirtuals))]
     public sealed partial class VoipNativeAckInfo : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private interface __IVoipNativeAckInfoPublicNonVirtuals
-        {
-            string error
-            {
-                get;
-                set;
-            }
-            string type
-            {
-                get;
-                set;
-            }
-        }
-
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipNativeAckInfoPublicNonVirtuals => _inner;
         /// <summary>
@@ -279,35 +260,6 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipNativeMsgInfoPublicNonVirtuals))]
     public sealed partial class VoipNativeMsgInfo : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private interface __IVoipNativeMsgInfoPublicNonVirtuals
-        {
-            long e
-            {
-                get;
-                set;
-            }
-            bool offline
-            {
-                get;
-                set;
-            }
-            string platform
-            {
-                get;
-                set;
-            }
-            long t
-            {
-                get;
-                set;
-            }
-            string version
-            {
-                get;
-                set;
-            }
-        }
-
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipNativeMsgInfoPublicNonVirtuals => _inner;
         /// <summary>
@@ -439,15 +391,6 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipNativeOfferInfoPublicNonVirtuals))]
     public sealed partial class VoipNativeOfferInfo : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
-        private interface __IVoipNativeOfferInfoPublicNonVirtuals
-        {
-            bool isNotContact
-            {
-                get;
-                set;
-            }
-        }
-
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipNativeOfferInfoPublicNonVirtuals => _inner;
         /// <summary>

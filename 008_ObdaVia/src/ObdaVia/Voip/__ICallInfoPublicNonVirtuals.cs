@@ -219,5 +219,11 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        ObdaVia.Voip.VoipBridgeJid CreatorJid { get; set; }
+        ObdaVia.Voip.CallParticipantDetailInfo[] Participants { get; set; }
+        ObdaVia.Voip.ScreenSharerInfo ScreenSharerInfo { get; set; }
+        ObdaVia.Voip.VoipBridgeJid[] WaitingRoomUsers { get; set; }
     }
 }

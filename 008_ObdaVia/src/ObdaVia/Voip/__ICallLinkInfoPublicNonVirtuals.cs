@@ -27,5 +27,10 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.CallLinkParams CallLinkParams { get; set; }
+        global::ObdaVia.Voip.CallParticipantDetailInfo CallParticipantDetailInfo { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid CreatorJid { get; set; }
     }
 }

@@ -22,5 +22,8 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.CallLinkInfo CallLinkInfo { get; set; }
     }
 }

@@ -102,5 +102,10 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        GroupInfo GroupInfo { get; set; }
+        VoipBridgeJid GroupJid { get; set; }
+        VoipBridgeJid PeerUserJid { get; set; }
     }
 }

@@ -37,5 +37,9 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid CallCreatorJid { get; set; }
+        global::ObdaVia.Voip.CallSummaryUser[] Users { get; set; }
     }
 }

@@ -17,5 +17,9 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid Jid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid PhoneJid { get; set; }
     }
 }

@@ -80,5 +80,14 @@ namespace ObdaVia.Voip
             get;
             set;
         }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid CallCreatorDeviceJid { get; set; }
+        global::ObdaVia.Voip.CallParticipantInfo[] CallParticipantInfos { get; set; }
+        global::ObdaVia.Voip.CallSummaryEvent CallSummary { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid GroupJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid InitialPeerJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid LinkCreatorJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid[] ParticipantUserJids { get; set; }
     }
 }

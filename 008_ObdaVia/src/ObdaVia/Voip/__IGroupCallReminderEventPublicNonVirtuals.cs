@@ -31,5 +31,10 @@ namespace ObdaVia.Voip
         bool IsVideoCall { get; set; }
         string CallId { get; set; }
         ServerReminderType ServerReminderType { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid CallCreatorJid { get; set; }
+        global::ObdaVia.Voip.CallParticipantInfo[] Participants { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid[] WaitingRoomUsers { get; set; }
     }
 }

@@ -27,5 +27,8 @@ namespace ObdaVia.Voip
         /// check.
         /// </summary>
         int TransactionId { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.CallParticipantInfo[] Participants { get; set; }
     }
 }

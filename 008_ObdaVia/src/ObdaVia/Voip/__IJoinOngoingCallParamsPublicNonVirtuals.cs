@@ -36,5 +36,10 @@ namespace ObdaVia.Voip
         bool HasVideo { get; set; }
         uint NumParticipants { get; set; }
         string CallId { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid CallCreator { get; set; }
+        global::ObdaVia.Voip.VoipBridgeGroupParticipant[] GroupParticipants { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid InitialPeerJid { get; set; }
     }
 }

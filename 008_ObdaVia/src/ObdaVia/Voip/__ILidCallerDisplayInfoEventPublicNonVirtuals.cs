@@ -24,5 +24,8 @@ namespace ObdaVia.Voip
         /// This is a signed int, so a negative count is representable.
         /// </summary>
         int NumParticipants { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.LidUserInitInfo[] lidUserInitInfo { get; set; }
     }
 }

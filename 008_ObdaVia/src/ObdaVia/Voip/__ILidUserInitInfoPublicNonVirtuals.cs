@@ -27,5 +27,9 @@ namespace ObdaVia.Voip
         /// </summary>
         AccountKind accountKind { get; set; }
         string displayName { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid lidUserJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid pnUserJid { get; set; }
     }
 }

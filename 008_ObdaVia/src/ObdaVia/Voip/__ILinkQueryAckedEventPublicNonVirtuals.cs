@@ -29,5 +29,9 @@ namespace ObdaVia.Voip
         uint Error { get; set; }
         string LinkCreatorUsername { get; set; }
         string LinkToken { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid LinkCreatorJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid LinkCreatorPhoneJid { get; set; }
     }
 }

@@ -27,5 +27,8 @@ namespace ObdaVia.Voip
         ScreenShareEndReason EndReason { get; set; }
         ScreenShareVersion Version { get; set; }
         ScreenShareState State { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid ScreenSharerJid { get; set; }
     }
 }

@@ -32,5 +32,8 @@ namespace ObdaVia.Voip
         bool SsVideoDecodeStarted { get; set; }
         ScreenShareVersion SharerVersion { get; set; }
         ScreenShareState State { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid Jid { get; set; }
     }
 }

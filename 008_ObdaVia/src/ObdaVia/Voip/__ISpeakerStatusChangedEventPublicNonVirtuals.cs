@@ -25,5 +25,8 @@ namespace ObdaVia.Voip
         /// before indexing, and expect that it may be empty.
         /// </summary>
         int[] AudioLevels { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid[] ParticipantUserJids { get; set; }
     }
 }

@@ -27,5 +27,10 @@ namespace ObdaVia.Voip
         /// CallId marshals as an HSTRING, so null and empty arrive identically.
         /// </summary>
         string CallId { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid[] DJids { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid PeerJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid PhoneNumberJid { get; set; }
     }
 }

@@ -26,5 +26,9 @@ namespace ObdaVia.Voip
         /// RootCallId is an HSTRING, so an empty value cannot be told apart from a missing one.
         /// </summary>
         string RootCallId { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid PeerActiveDevice { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid RootCallCreator { get; set; }
     }
 }

@@ -25,5 +25,8 @@ namespace ObdaVia.Voip
         /// </summary>
         int ErrorCode { get; set; }
         string CallId { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid RemoveeJid { get; set; }
     }
 }

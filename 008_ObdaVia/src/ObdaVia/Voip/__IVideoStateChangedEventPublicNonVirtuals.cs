@@ -26,5 +26,8 @@ namespace ObdaVia.Voip
         /// other.
         /// </summary>
         bool CallMediaStateChanged { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid Jid { get; set; }
     }
 }

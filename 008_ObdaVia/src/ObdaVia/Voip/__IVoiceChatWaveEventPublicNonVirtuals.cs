@@ -28,5 +28,9 @@ namespace ObdaVia.Voip
         OfferSilenceReason SilenceReason { get; set; }
         string GroupJid { get; set; }
         string CallId { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.CallParticipantInfo[] Participants { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid PeerUserJid { get; set; }
     }
 }

@@ -21,5 +21,10 @@ namespace ObdaVia.Voip
     internal interface __IVoipBridgeGroupParticipantPublicNonVirtuals
     {
         string username { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.VoipBridgeJid[] deviceJids { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid lidUserJid { get; set; }
+        global::ObdaVia.Voip.VoipBridgeJid pnUserJid { get; set; }
     }
 }

@@ -21,5 +21,8 @@ namespace ObdaVia.Voip
     internal interface __IXmlAttrPublicNonVirtuals
     {
         string name { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.XmlValue value { get; set; }
     }
 }

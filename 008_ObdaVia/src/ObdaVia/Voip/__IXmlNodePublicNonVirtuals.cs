@@ -25,5 +25,9 @@ namespace ObdaVia.Voip
         /// </summary>
         byte[] content { get; set; }
         string name { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        global::ObdaVia.Voip.XmlAttr[] attributes { get; set; }
+        global::ObdaVia.Voip.XmlNode[] children { get; set; }
     }
 }

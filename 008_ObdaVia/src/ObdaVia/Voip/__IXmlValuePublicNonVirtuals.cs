@@ -21,5 +21,8 @@ namespace ObdaVia.Voip
     internal interface __IXmlValuePublicNonVirtuals
     {
         string str { get; set; }
+        // Restored: the class body and the ABI half use these members; their slots are not in the
+        // sources, so they follow the known ones.
+        VoipBridgeJid jid { get; set; }
     }
 }

@@ -21,14 +21,14 @@ namespace ABI.ObdaVia.Voip
         /// null before disposing.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.CallReplayerFieldstats obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.CallReplayerFieldstats>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __ICallReplayerFieldstatsPublicNonVirtualsMethods.IID, true) : null;
+        public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.CallReplayerFieldstats obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.CallReplayerFieldstats>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __ICallReplayerFieldstatsPublicNonVirtualsMethods.IID, true) : null;
         /// <summary>
         /// Unlike CreateMarshaler, null is not checked here and goes straight to the helper.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.CallReplayerFieldstats obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __ICallReplayerFieldstatsPublicNonVirtualsMethods.IID, true);
+        public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.CallReplayerFieldstats obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __ICallReplayerFieldstatsPublicNonVirtualsMethods.IID, true);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static unsafe IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static unsafe IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         /// <summary>
         /// Delegates to the projected class's own FromAbi, so this wrapper adds no lifetime
         /// handling of its own.
@@ -61,7 +61,7 @@ namespace ABI.ObdaVia.Voip
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static unsafe (int length, IntPtr data) FromManagedArray(global::ObdaVia.Voip.CallReplayerFieldstats[] array) => MarshalInterfaceHelper<global::ObdaVia.Voip.CallReplayerFieldstats>.FromManagedArray(array, (o) => FromManaged(o));
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static unsafe void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static unsafe void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
 
         /// <summary>
         /// Releases every element marshaler created by CreateMarshalerArray and should be paired

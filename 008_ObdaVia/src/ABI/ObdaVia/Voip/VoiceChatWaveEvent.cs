@@ -19,7 +19,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Unlike CreateMarshaler this has no null check; FromManaged guards it before calling.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoiceChatWaveEvent obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoiceChatWaveEventPublicNonVirtualsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoiceChatWaveEvent obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoiceChatWaveEventPublicNonVirtualsMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::ObdaVia.Voip.VoiceChatWaveEvent FromAbi(nint thisPtr) => global::ObdaVia.Voip.VoiceChatWaveEvent.FromAbi(thisPtr);
         /// <summary>
@@ -55,7 +55,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Wraps a native object in the projected class without creating a new native instance.
         /// </summary>
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::ObdaVia.Voip.VoiceChatWaveEvent(inspectable.ObjRef);
         }

@@ -18,7 +18,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// No null check here; FromManaged supplies it.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipBridgeGroupParticipant obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipBridgeGroupParticipantPublicNonVirtualsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipBridgeGroupParticipant obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipBridgeGroupParticipantPublicNonVirtualsMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::ObdaVia.Voip.VoipBridgeGroupParticipant FromAbi(nint thisPtr) => global::ObdaVia.Voip.VoipBridgeGroupParticipant.FromAbi(thisPtr);
         /// <summary>
@@ -53,7 +53,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Builds the managed wrapper around an existing native object reference.
         /// </summary>
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::ObdaVia.Voip.VoipBridgeGroupParticipant(inspectable.ObjRef);
         }

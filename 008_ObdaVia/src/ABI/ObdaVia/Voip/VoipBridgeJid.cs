@@ -18,7 +18,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Callers must rule out null first, as FromManaged does.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipBridgeJid obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipBridgeJidPublicNonVirtualsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipBridgeJid obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipBridgeJidPublicNonVirtualsMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::ObdaVia.Voip.VoipBridgeJid FromAbi(nint thisPtr) => global::ObdaVia.Voip.VoipBridgeJid.FromAbi(thisPtr);
         /// <summary>
@@ -52,7 +52,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Wraps the native reference; no new native id is created.
         /// </summary>
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::ObdaVia.Voip.VoipBridgeJid(inspectable.ObjRef);
         }

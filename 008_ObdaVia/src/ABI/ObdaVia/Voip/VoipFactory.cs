@@ -17,7 +17,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// No null check; FromManaged performs it first.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipFactory obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipFactoryPublicNonVirtualsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipFactory obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipFactoryPublicNonVirtualsMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::ObdaVia.Voip.VoipFactory FromAbi(nint thisPtr) => global::ObdaVia.Voip.VoipFactory.FromAbi(thisPtr);
         /// <summary>
@@ -53,7 +53,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Wraps an existing native factory reference; no new native factory is made.
         /// </summary>
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::ObdaVia.Voip.VoipFactory(inspectable.ObjRef);
         }

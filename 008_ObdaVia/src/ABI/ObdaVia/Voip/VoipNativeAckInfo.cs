@@ -18,7 +18,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Does not check for null; FromManaged guards it.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipNativeAckInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipNativeAckInfoPublicNonVirtualsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.VoipNativeAckInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IVoipNativeAckInfoPublicNonVirtualsMethods.IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? default : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::ObdaVia.Voip.VoipNativeAckInfo FromAbi(nint thisPtr) => global::ObdaVia.Voip.VoipNativeAckInfo.FromAbi(thisPtr);
         /// <summary>
@@ -51,7 +51,7 @@ namespace ABI.ObdaVia.Voip
         /// <summary>
         /// Wraps the given native reference in the managed projection.
         /// </summary>
-        public override object CreateInstance(WinRT.IInspectable inspectable)
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {
             return new global::ObdaVia.Voip.VoipNativeAckInfo(inspectable.ObjRef);
         }

@@ -1,0 +1,116 @@
+#pragma warning disable 0612, 0618, 0649, 0169
+namespace ABI.ObdaVia
+{
+    public static unsafe partial class IWAStreamMethods
+    {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x2A, 0x69, 0xE9, 0xA4, 0x43, 0x68, 0xB3, 0x4D, 0xBD, 0x20, 0xA9, 0x77, 0xBD, 0x87, 0xEB, 0x3E };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe ulong GetFlags(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            ulong __result = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            __result = __retval;
+            return __result;
+        }
+
+        public static unsafe long GetPosition(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            long __retval = default;
+            long __result = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            __result = __retval;
+            return __result;
+        }
+
+        public static unsafe long Seek(global::WinRT.IObjectReference _obj, long Offset, int Whence)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            long __retval = default;
+            long __result = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, long*, int>**)ThisPtr)[8](ThisPtr, Offset, Whence, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            __result = __retval;
+            return __result;
+        }
+
+        public static unsafe long GetLength(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            long __retval = default;
+            long __result = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            __result = __retval;
+            return __result;
+        }
+
+        public static unsafe void SetLength(global::WinRT.IObjectReference _obj, long Length)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int>**)ThisPtr)[10](ThisPtr, Length));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void Write(global::WinRT.IObjectReference _obj, byte buffer, int Offset, int Length)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int, int, int>**)ThisPtr)[11](ThisPtr, buffer, Offset, Length));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe int Read(global::WinRT.IObjectReference _obj, byte buf, int Offset, int Length)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval = default;
+            int __result = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int, int, int*, int>**)ThisPtr)[12](ThisPtr, buf, Offset, Length, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            __result = __retval;
+            return __result;
+        }
+
+        public static unsafe void Flush(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void DisposeImpl(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[14](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe global::ObdaVia.IWAStream Clone(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            global::ObdaVia.IWAStream __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.DisposeAbi(__retval);
+            }
+        }
+    }
+}

@@ -1,0 +1,211 @@
+#pragma warning disable 0612, 0618, 0649, 0169
+namespace ABI.ObdaVia.Voip
+{
+    public static unsafe partial class IVoipCallbacksMethods
+    {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x9D, 0x06, 0xB1, 0xC7, 0x10, 0x5F, 0xEE, 0x32, 0x99, 0x2A, 0x59, 0xDB, 0x89, 0x09, 0xB7, 0xDF };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
+        public static unsafe void OnEvent(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipEvent ev, object data)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __data = default;
+            try
+            {
+                __data = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.VoipEvent, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, ev, global::WinRT.MarshalInspectable<object>.GetAbi(__data)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__data);
+            }
+        }
+
+        public static unsafe void OnSignalingXMPP(global::WinRT.IObjectReference _obj, string peerJid, string callId, global::ObdaVia.Voip.XmlNode payload)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __peerJid = null;
+            global::WinRT.MarshalString __callId = null;
+            global::WinRT.ObjectReferenceValue __payload = default;
+            try
+            {
+                __peerJid = global::WinRT.MarshalString.CreateMarshaler(peerJid);
+                __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
+                __payload = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshaler2(payload);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__peerJid), global::WinRT.MarshalString.GetAbi(__callId), global::WinRT.MarshalInspectable<object>.GetAbi(__payload)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__peerJid);
+                global::WinRT.MarshalString.DisposeMarshaler(__callId);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__payload);
+            }
+        }
+
+        public static unsafe void OnOfflineResumeEvent(global::WinRT.IObjectReference _obj, bool isActive)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[8](ThisPtr, (byte)(isActive ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe bool GetManagedCallProperties(global::WinRT.IObjectReference _obj, out global::ObdaVia.Voip.ManagedCallProperties managedProps)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            managedProps = default;
+            global::ABI.ObdaVia.Voip.ManagedCallProperties __managedProps = default;
+            byte __retval = default;
+            bool __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.ManagedCallProperties*, byte*, int>**)ThisPtr)[9](ThisPtr, &__managedProps, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                managedProps = global::ABI.ObdaVia.Voip.ManagedCallProperties.FromAbi(__managedProps);
+                __result = __retval != 0;
+                return __result;
+            }
+            finally
+            {
+                global::ABI.ObdaVia.Voip.ManagedCallProperties.DisposeAbi(__managedProps);
+            }
+        }
+
+        public static unsafe byte GetRandomBytes(global::WinRT.IObjectReference _obj, int length)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            byte __result = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, byte*, int>**)ThisPtr)[10](ThisPtr, length, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            __result = __retval;
+            return __result;
+        }
+
+        public static unsafe void CallKeysFromCipherKeyV2(global::WinRT.IObjectReference _obj, string jid, byte cipherKey, out byte srtpBytes, out byte p2pBytes)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            srtpBytes = default;
+            p2pBytes = default;
+            global::WinRT.MarshalString __jid = null;
+            byte __srtpBytes = default;
+            byte __p2pBytes = default;
+            try
+            {
+                __jid = global::WinRT.MarshalString.CreateMarshaler(jid);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, byte*, byte*, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalString.GetAbi(__jid), cipherKey, &__srtpBytes, &__p2pBytes));
+                global::System.GC.KeepAlive(_obj);
+                srtpBytes = __srtpBytes;
+                p2pBytes = __p2pBytes;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__jid);
+            }
+        }
+
+        public static unsafe uint GetSecureSSRC(global::WinRT.IObjectReference _obj, string callId, string identifier, uint ssrcTag)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __callId = null;
+            global::WinRT.MarshalString __identifier = null;
+            uint __retval = default;
+            uint __result = default;
+            try
+            {
+                __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
+                __identifier = global::WinRT.MarshalString.CreateMarshaler(identifier);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, uint, uint*, int>**)ThisPtr)[12](ThisPtr, global::WinRT.MarshalString.GetAbi(__callId), global::WinRT.MarshalString.GetAbi(__identifier), ssrcTag, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                __result = __retval;
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__callId);
+                global::WinRT.MarshalString.DisposeMarshaler(__identifier);
+            }
+        }
+
+        public static unsafe bool GetIsKnownContact(global::WinRT.IObjectReference _obj, string jid)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __jid = null;
+            byte __retval = default;
+            bool __result = default;
+            try
+            {
+                __jid = global::WinRT.MarshalString.CreateMarshaler(jid);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(__jid), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                __result = __retval != 0;
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__jid);
+            }
+        }
+
+        public static unsafe global::ObdaVia.Voip.CallApplicationSettings GetApplicationSettings(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::ABI.ObdaVia.Voip.CallApplicationSettings __retval = default;
+            global::ObdaVia.Voip.CallApplicationSettings __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.CallApplicationSettings*, int>**)ThisPtr)[14](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::ABI.ObdaVia.Voip.CallApplicationSettings.FromAbi(__retval);
+                return __result;
+            }
+            finally
+            {
+                global::ABI.ObdaVia.Voip.CallApplicationSettings.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void ComputeHmacSha256(global::WinRT.IObjectReference _obj, byte data, byte key, out byte digest)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            digest = default;
+            byte __digest = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, byte*, int>**)ThisPtr)[15](ThisPtr, data, key, &__digest));
+            global::System.GC.KeepAlive(_obj);
+            digest = __digest;
+        }
+
+        public static unsafe void ComputeHkdfSha256(global::WinRT.IObjectReference _obj, byte salt, byte ikm, byte info, int okmLen, out byte okm)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            okm = default;
+            byte __okm = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, byte, int, byte*, int>**)ThisPtr)[16](ThisPtr, salt, ikm, info, okmLen, &__okm));
+            global::System.GC.KeepAlive(_obj);
+            okm = __okm;
+        }
+
+        public static unsafe void OnNativeError(global::WinRT.IObjectReference _obj, string errorMessage)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __errorMessage = null;
+            try
+            {
+                __errorMessage = global::WinRT.MarshalString.CreateMarshaler(errorMessage);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalString.GetAbi(__errorMessage)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__errorMessage);
+            }
+        }
+    }
+}
