@@ -6,6 +6,11 @@ using System;using System.Collections.Concurrent;using System.Diagnostics.CodeAn
     public sealed partial class RegexPcre : global::System.IDisposable,
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_RegexPcre;
+        private global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Falls back to the native object's pointer when _inner is unset, so identity checks still
         /// have a pointer to compare.
@@ -152,6 +157,10 @@ using System;using System.Collections.Concurrent;using System.Diagnostics.CodeAn
     public sealed partial class RegexPcreMatch :
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_IRegexPcreMatchFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Same fallback as the other wrappers: uses the native object's pointer when _inner is
         /// unset.
@@ -279,6 +288,11 @@ using System;using System.Collections.Concurrent;using System.Diagnostics.CodeAn
     public sealed partial class Resampler : global::ObdaVia.ISoundSource,
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::WinRT.IObjectReference ___objRef_global__ObdaVia_ISoundSource;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia___IResamplerFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// ThisPtr backs equality and hashing, so it must give the same pointer for a given native
         /// object.
@@ -421,6 +435,11 @@ using System;using System.Collections.Concurrent;using System.Diagnostics.CodeAn
     public sealed partial class SchedulerFlushJob : global::ObdaVia.IAction,
         global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::WinRT.IObjectReference ___objRef_global__ObdaVia_IAction;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_SchedulerFlushJob;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>

@@ -6,6 +6,8 @@ namespace ObdaVia
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.AmrAudioSource))]
     public sealed partial class AmrAudioSource : global::ObdaVia.ISoundSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_IAmrAudioSourceFactory;
         private global::System.IntPtr ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         /// <summary>
         /// Every ISoundSource call goes through _inner, which both constructors set to the

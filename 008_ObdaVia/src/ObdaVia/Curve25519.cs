@@ -14,6 +14,10 @@ namespace ObdaVia
     [global::WinRT.ProjectedRuntimeClass(typeof(ICurve25519))]
     public sealed partial class Curve25519 : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Curve25519;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 #nullable disable
         /// <summary>
         /// Raw pointer of the wrapped native interface. Equality and hashing below compare this

@@ -6,6 +6,11 @@ namespace ObdaVia;
 [global::WinRT.ProjectedRuntimeClassAttribute(typeof(__IDecoderThreadPublicNonVirtuals))]
 public sealed partial class DecoderThread : ISoundSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
 {
+    private global::WinRT.IObjectReference _inner = null;
+    private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_DecoderThread;
+    private global::WinRT.IObjectReference ___objRef_global__ObdaVia_ISoundSource;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     /// <summary>
     /// Resolves to the activated inner reference when set; otherwise falls back to the native
     /// object, so identity and hashing below always compare the same native pointer.

@@ -14,6 +14,11 @@ namespace ObdaVia
     [global::WinRT.ProjectedRuntimeClass(typeof(IGraphicsCapturePickerHelper))]
     public sealed partial class GraphicsCapturePickerHelper : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_GraphicsCapturePickerHelper;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_IGraphicsCapturePickerHelperStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 #nullable disable
         /// <summary>
         /// Raw pointer of the wrapped native interface. ==, Equals and GetHashCode all rely on it.

@@ -14,6 +14,10 @@ namespace ObdaVia
     [global::WinRT.ProjectedRuntimeClass(typeof(ILogger))]
     public sealed partial class Logger : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Logger;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 #nullable disable
         /// <summary>
         /// Pointer of the wrapped native interface; used as the identity for equality and hashing.

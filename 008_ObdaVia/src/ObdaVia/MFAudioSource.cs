@@ -15,6 +15,10 @@ namespace ObdaVia
     [global::WinRT.ProjectedRuntimeClass(typeof(ISoundSource))]
     public sealed partial class MFAudioSource : global::ObdaVia.ISoundSource, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_IMFAudioSourceFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 #nullable disable
         /// <summary>
         /// Raw pointer of the wrapped ISoundSource, used as the identity for ==, Equals and

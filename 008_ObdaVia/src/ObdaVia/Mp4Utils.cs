@@ -19,6 +19,10 @@ namespace ObdaVia
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::ObdaVia.IMp4Utils))]
     public sealed partial class Mp4Utils : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Mp4Utils;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Prefers the wrapped reference when one was set by a constructor; otherwise falls back to
         /// the native object the runtime holds for this wrapper, so identity checks still get a

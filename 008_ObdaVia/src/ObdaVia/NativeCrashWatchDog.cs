@@ -8,6 +8,11 @@ namespace ObdaVia
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::ObdaVia.INativeCrashWatchDog))]
     public sealed partial class NativeCrashWatchDog : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_INativeCrashWatchDogFactory;
+        private global::WinRT.IObjectReference ___objRef_global__System_IDisposable;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Resolves to the native pointer used for equality, hashing and ComWrappers registration.
         /// It falls back to the IWinRTObject native object when _inner is unset.

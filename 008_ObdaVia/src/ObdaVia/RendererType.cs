@@ -2,7 +2,6 @@ using ABI.ObdaVia;
 using System;
 using System.Runtime.InteropServices;
 using Windows.Foundation;
-using Windows.Foundation.Metadata;
 using WinRT;
 
 namespace ObdaVia

@@ -21,7 +21,7 @@ namespace ABI.ObdaVia
 {
     using global::System;
 
-    public static class IDeviceTestVideoMethods
+    public static partial class IDeviceTestVideoMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.IDeviceTestVideo.AbiToProjectionVftablePtr;
     }

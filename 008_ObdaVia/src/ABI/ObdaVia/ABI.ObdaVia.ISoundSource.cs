@@ -103,7 +103,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Exposes the vtable pointer that native callers see for managed ISoundSource objects.
     /// </summary>
-    public static class ISoundSourceMethods
+    public static partial class ISoundSourceMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.ISoundSource.AbiToProjectionVftablePtr;
     }

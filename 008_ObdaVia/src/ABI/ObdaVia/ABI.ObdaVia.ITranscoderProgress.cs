@@ -28,7 +28,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Exposes the vtable pointer native code uses to call a managed progress listener.
     /// </summary>
-    public static class ITranscoderProgressMethods
+    public static partial class ITranscoderProgressMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.ITranscoderProgress.AbiToProjectionVftablePtr;
     }

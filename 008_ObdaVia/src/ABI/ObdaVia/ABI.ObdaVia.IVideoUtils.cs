@@ -124,7 +124,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Exposes the vtable pointer that native callers see for managed IVideoUtils objects.
     /// </summary>
-    public static class IVideoUtilsMethods
+    public static partial class IVideoUtilsMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.IVideoUtils.AbiToProjectionVftablePtr;
     }

@@ -28,7 +28,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Exposes the vtable pointer native code uses to call a managed scheduler.
     /// </summary>
-    public static class IWASchedulerMethods
+    public static partial class IWASchedulerMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.IWAScheduler.AbiToProjectionVftablePtr;
     }

@@ -189,7 +189,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Exposes the vtable pointer that native callers see for managed IWAStream objects.
     /// </summary>
-    public static class IWAStreamMethods
+    public static partial class IWAStreamMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.IWAStream.AbiToProjectionVftablePtr;
     }

@@ -28,7 +28,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Exposes the vtable pointer native code uses to call a managed IWamGlobalCallbacks.
     /// </summary>
-    public static class IWamGlobalCallbacksMethods
+    public static partial class IWamGlobalCallbacksMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.IWamGlobalCallbacks.AbiToProjectionVftablePtr;
     }

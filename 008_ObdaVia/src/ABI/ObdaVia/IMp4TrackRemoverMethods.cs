@@ -68,18 +68,24 @@ namespace ABI.ObdaVia
             return __result;
         }
 
-        public static unsafe void RemoveTracks(global::WinRT.IObjectReference _obj, int ids, string outputFilename)
+        public static unsafe void RemoveTracks(global::WinRT.IObjectReference _obj, int[] ids, string outputFilename)
         {
             var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<int>.MarshalerArray __ids = default;
+            int __ids_length = default;
+            global::System.IntPtr __ids_data = default;
             global::WinRT.MarshalString __outputFilename = null;
             try
             {
+                __ids = global::WinRT.MarshalBlittable<int>.CreateMarshalerArray(ids);
+                (__ids_length, __ids_data) = global::WinRT.MarshalBlittable<int>.GetAbiArray(__ids);
                 __outputFilename = global::WinRT.MarshalString.CreateMarshaler(outputFilename);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, ids, global::WinRT.MarshalString.GetAbi(__outputFilename)));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __ids_length, __ids_data, global::WinRT.MarshalString.GetAbi(__outputFilename)));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
+                global::WinRT.MarshalBlittable<int>.DisposeMarshalerArray(__ids);
                 global::WinRT.MarshalString.DisposeMarshaler(__outputFilename);
             }
         }
@@ -116,7 +122,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IMp4TrackRemover).TypeHandle);
             return global::ABI.ObdaVia.IMp4TrackRemoverMethods.GetTrackId(_obj, index);
         }
-        void global::ObdaVia.IMp4TrackRemover.RemoveTracks(int ids, string outputFilename)
+        void global::ObdaVia.IMp4TrackRemover.RemoveTracks(int[] ids, string outputFilename)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IMp4TrackRemover).TypeHandle);
             global::ABI.ObdaVia.IMp4TrackRemoverMethods.RemoveTracks(_obj, ids, outputFilename);

@@ -53,7 +53,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Public access point to the vtable pointer for code outside this assembly.
     /// </summary>
-    public static class INativeCrashHandlerMethods
+    public static partial class INativeCrashHandlerMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INativeCrashHandler.AbiToProjectionVftablePtr;
     }

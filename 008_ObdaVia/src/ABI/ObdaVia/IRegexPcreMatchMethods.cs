@@ -12,15 +12,23 @@ namespace ABI.ObdaVia
             }
         }
 
-        public static unsafe int GetRange(global::WinRT.IObjectReference _obj)
+        public static unsafe int[] GetRange(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            int __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            int[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<int>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<int>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
         public static unsafe int GetGroupCount(global::WinRT.IObjectReference _obj)
@@ -34,15 +42,23 @@ namespace ABI.ObdaVia
             return __result;
         }
 
-        public static unsafe int GetGroup(global::WinRT.IObjectReference _obj, int idx)
+        public static unsafe int[] GetGroup(global::WinRT.IObjectReference _obj, int idx)
         {
             var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            int __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int*, int>**)ThisPtr)[8](ThisPtr, idx, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            int[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int*, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, idx, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<int>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<int>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
         public static unsafe void DisposeImpl(global::WinRT.IObjectReference _obj)
@@ -57,7 +73,7 @@ namespace ABI.ObdaVia
     [global::System.Runtime.InteropServices.Guid("6445B0D5-7E8D-5CC0-A601-EC0899170560")]
     internal interface IRegexPcreMatch : global::ObdaVia.IRegexPcreMatch
     {
-        int global::ObdaVia.IRegexPcreMatch.GetRange()
+        int[] global::ObdaVia.IRegexPcreMatch.GetRange()
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IRegexPcreMatch).TypeHandle);
             return global::ABI.ObdaVia.IRegexPcreMatchMethods.GetRange(_obj);
@@ -67,7 +83,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IRegexPcreMatch).TypeHandle);
             return global::ABI.ObdaVia.IRegexPcreMatchMethods.GetGroupCount(_obj);
         }
-        int global::ObdaVia.IRegexPcreMatch.GetGroup(int idx)
+        int[] global::ObdaVia.IRegexPcreMatch.GetGroup(int idx)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IRegexPcreMatch).TypeHandle);
             return global::ABI.ObdaVia.IRegexPcreMatchMethods.GetGroup(_obj, idx);

@@ -63,22 +63,46 @@ namespace ABI.ObdaVia
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe void Write(global::WinRT.IObjectReference _obj, byte buffer, int Offset, int Length)
+        public static unsafe void Write(global::WinRT.IObjectReference _obj, byte[] buffer, int Offset, int Length)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int, int, int>**)ThisPtr)[11](ThisPtr, buffer, Offset, Length));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __buffer = default;
+            int __buffer_length = default;
+            global::System.IntPtr __buffer_data = default;
+            try
+            {
+                __buffer = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buffer);
+                (__buffer_length, __buffer_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buffer);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int>**)ThisPtr)[11](ThisPtr, __buffer_length, __buffer_data, Offset, Length));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__buffer);
+            }
         }
 
-        public static unsafe int Read(global::WinRT.IObjectReference _obj, byte buf, int Offset, int Length)
+        public static unsafe int Read(global::WinRT.IObjectReference _obj, byte[] buf, int Offset, int Length)
         {
             var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __buf = default;
+            int __buf_length = default;
+            global::System.IntPtr __buf_data = default;
             int __retval = default;
             int __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int, int, int*, int>**)ThisPtr)[12](ThisPtr, buf, Offset, Length, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            try
+            {
+                __buf = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buf);
+                (__buf_length, __buf_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buf);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int*, int>**)ThisPtr)[12](ThisPtr, __buf_length, __buf_data, Offset, Length, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                __result = __retval;
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__buf);
+            }
         }
 
         public static unsafe void Flush(global::WinRT.IObjectReference _obj)

@@ -12,15 +12,23 @@ namespace ABI.ObdaVia
             }
         }
 
-        public static unsafe byte Rotate(global::WinRT.IObjectReference _obj)
+        public static unsafe byte[] Rotate(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
         public static unsafe void TestUiAction(global::WinRT.IObjectReference _obj)
@@ -81,7 +89,7 @@ namespace ABI.ObdaVia
     [global::System.Runtime.InteropServices.Guid("B5F14E8D-8269-5562-9F8E-6B3840EEC5FD")]
     internal interface IWamGlobalBufferStatics : global::ObdaVia.IWamGlobalBufferStatics
     {
-        byte global::ObdaVia.IWamGlobalBufferStatics.Rotate()
+        byte[] global::ObdaVia.IWamGlobalBufferStatics.Rotate()
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IWamGlobalBufferStatics).TypeHandle);
             return global::ABI.ObdaVia.IWamGlobalBufferStaticsMethods.Rotate(_obj);

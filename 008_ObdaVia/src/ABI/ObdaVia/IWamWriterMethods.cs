@@ -49,15 +49,23 @@ namespace ABI.ObdaVia
             }
         }
 
-        public static unsafe byte GetBytes(global::WinRT.IObjectReference _obj)
+        public static unsafe byte[] GetBytes(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
         public static unsafe void Start(global::WinRT.IObjectReference _obj, uint eventCode, int weight)
@@ -99,7 +107,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IWamWriter).TypeHandle);
             global::ABI.ObdaVia.IWamWriterMethods.ChangeValueString(_obj, code, str);
         }
-        byte global::ObdaVia.IWamWriter.GetBytes()
+        byte[] global::ObdaVia.IWamWriter.GetBytes()
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IWamWriter).TypeHandle);
             return global::ABI.ObdaVia.IWamWriterMethods.GetBytes(_obj);

@@ -298,7 +298,7 @@ namespace ABI.ObdaVia
 
     #pragma warning disable CSWINRT3001, CA1416, CA1420, 8500
     #pragma warning disable CS8500
-    public static class @IActionMethods
+    public static partial class @IActionMethods
     {
         /// <summary>
         /// Forwards to the vtable pointer held on the interface type.
@@ -390,7 +390,7 @@ namespace ABI.ObdaVia
 
     #pragma warning disable CSWINRT3001, CA1416, CA1420, 8500
     #pragma warning disable CS8500
-    public static class @IMp4UtilsMetadataReceiverMethods
+    public static partial class @IMp4UtilsMetadataReceiverMethods
     {
         /// <summary>
         /// Forwards to the receiver's vtable pointer.
@@ -442,7 +442,7 @@ namespace ABI.ObdaVia
 
     #pragma warning disable CSWINRT3001, CA1416, CA1420, 8500
     #pragma warning disable CS8500
-    public static class @IMp4UtilsOpenCallbackMethods
+    public static partial class @IMp4UtilsOpenCallbackMethods
     {
         /// <summary>
         /// Forwards to the open callback's vtable pointer.
@@ -496,7 +496,7 @@ namespace ABI.ObdaVia
 
     #pragma warning disable CSWINRT3001, CA1416, CA1420, 8500
     #pragma warning disable CS8500
-    public static class @IMp4UtilsWriteCallbackMethods
+    public static partial class @IMp4UtilsWriteCallbackMethods
     {
         /// <summary>
         /// Forwards to the write callback's vtable pointer.
@@ -511,7 +511,7 @@ namespace ABI.ObdaVia
 {
     #pragma warning disable CSWINRT3001, CA1416, CA1420, 8500
     #pragma warning disable CS8500
-    public static class @ISampleSinkMethods
+    public static partial class @ISampleSinkMethods
     {
         /// <summary>
         /// Forwards to the vtable pointer held on the ISampleSink ABI type.

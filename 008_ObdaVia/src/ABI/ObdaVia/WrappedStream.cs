@@ -19,7 +19,7 @@ namespace ABI.ObdaVia
     /// Exposes the vtable pointer so that code registering WrappedStream with COM can find it
     /// without naming the interface type.
     /// </summary>
-    public static class WrappedStreamMethods
+    public static partial class WrappedStreamMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr {
             get => WrappedStream.AbiToProjectionVftablePtr;

@@ -219,15 +219,29 @@ namespace ABI.ObdaVia
             }
         }
 
-        public static unsafe byte ScaleImage(global::WinRT.IObjectReference _obj, byte Buffer, uint Width, uint Height, uint Stride, uint DesiredWidth, uint DesiredHeight)
+        public static unsafe byte[] ScaleImage(global::WinRT.IObjectReference _obj, byte[] Buffer, uint Width, uint Height, uint Stride, uint DesiredWidth, uint DesiredHeight)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, uint, uint, uint, uint, uint, byte*, int>**)ThisPtr)[26](ThisPtr, Buffer, Width, Height, Stride, DesiredWidth, DesiredHeight, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __Buffer = default;
+            int __Buffer_length = default;
+            global::System.IntPtr __Buffer_data = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                __Buffer = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(Buffer);
+                (__Buffer_length, __Buffer_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__Buffer);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, uint, uint, uint, uint, uint, int*, global::System.IntPtr*, int>**)ThisPtr)[26](ThisPtr, __Buffer_length, __Buffer_data, Width, Height, Stride, DesiredWidth, DesiredHeight, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__Buffer);
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
         public static unsafe void Crash(global::WinRT.IObjectReference _obj, int crashType, string dummy)
@@ -351,7 +365,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__IMiscCppPublicNonVirtuals).TypeHandle);
             return global::ABI.ObdaVia.__IMiscCppPublicNonVirtualsMethods.ComErrorToWinRtString(_obj, inputHr);
         }
-        byte global::ObdaVia.__IMiscCppPublicNonVirtuals.ScaleImage(byte Buffer, uint Width, uint Height, uint Stride, uint DesiredWidth, uint DesiredHeight)
+        byte[] global::ObdaVia.__IMiscCppPublicNonVirtuals.ScaleImage(byte[] Buffer, uint Width, uint Height, uint Stride, uint DesiredWidth, uint DesiredHeight)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__IMiscCppPublicNonVirtuals).TypeHandle);
             return global::ABI.ObdaVia.__IMiscCppPublicNonVirtualsMethods.ScaleImage(_obj, Buffer, Width, Height, Stride, DesiredWidth, DesiredHeight);

@@ -19,11 +19,23 @@ namespace ABI.ObdaVia
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe void OnSamples(global::WinRT.IObjectReference _obj, byte buf)
+        public static unsafe void OnSamples(global::WinRT.IObjectReference _obj, byte[] buf)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, buf));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __buf = default;
+            int __buf_length = default;
+            global::System.IntPtr __buf_data = default;
+            try
+            {
+                __buf = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buf);
+                (__buf_length, __buf_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buf);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __buf_length, __buf_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__buf);
+            }
         }
 
         public static unsafe void Flush(global::WinRT.IObjectReference _obj)
@@ -33,15 +45,23 @@ namespace ABI.ObdaVia
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe byte GetBuffer(global::WinRT.IObjectReference _obj)
+        public static unsafe byte[] GetBuffer(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
         public static unsafe void DisposeImpl(global::WinRT.IObjectReference _obj)
@@ -61,7 +81,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__IOpusEncPublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__IOpusEncPublicNonVirtualsMethods.Initialize(_obj, Params);
         }
-        void global::ObdaVia.__IOpusEncPublicNonVirtuals.OnSamples(byte buf)
+        void global::ObdaVia.__IOpusEncPublicNonVirtuals.OnSamples(byte[] buf)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__IOpusEncPublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__IOpusEncPublicNonVirtualsMethods.OnSamples(_obj, buf);
@@ -71,7 +91,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__IOpusEncPublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__IOpusEncPublicNonVirtualsMethods.Flush(_obj);
         }
-        byte global::ObdaVia.__IOpusEncPublicNonVirtuals.GetBuffer()
+        byte[] global::ObdaVia.__IOpusEncPublicNonVirtuals.GetBuffer()
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__IOpusEncPublicNonVirtuals).TypeHandle);
             return global::ABI.ObdaVia.__IOpusEncPublicNonVirtualsMethods.GetBuffer(_obj);

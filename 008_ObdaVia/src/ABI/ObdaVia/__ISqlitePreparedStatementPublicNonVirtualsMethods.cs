@@ -37,19 +37,25 @@ namespace ABI.ObdaVia
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe void Bind(global::WinRT.IObjectReference _obj, int index, int bindType, object value, byte bytes)
+        public static unsafe void Bind(global::WinRT.IObjectReference _obj, int index, int bindType, object value, byte[] bytes)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __bytes = default;
+            int __bytes_length = default;
+            global::System.IntPtr __bytes_data = default;
             try
             {
                 __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, global::System.IntPtr, byte, int>**)ThisPtr)[9](ThisPtr, index, bindType, global::WinRT.MarshalInspectable<object>.GetAbi(__value), bytes));
+                __bytes = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(bytes);
+                (__bytes_length, __bytes_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__bytes);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, index, bindType, global::WinRT.MarshalInspectable<object>.GetAbi(__value), __bytes_length, __bytes_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__bytes);
             }
         }
 
@@ -164,19 +170,22 @@ namespace ABI.ObdaVia
             }
         }
 
-        public static unsafe void FillColumns(global::WinRT.IObjectReference _obj, int colStart, int colEnd, object data)
+        public static unsafe void FillColumns(global::WinRT.IObjectReference _obj, int colStart, int colEnd, object[] data)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __data = default;
+            global::WinRT.MarshalInterfaceHelper<object>.MarshalerArray __data = default;
+            int __data_length = default;
+            global::System.IntPtr __data_data = default;
             try
             {
-                __data = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(data);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, colStart, colEnd, global::WinRT.MarshalInspectable<object>.GetAbi(__data)));
+                __data = global::WinRT.MarshalInterface<object>.CreateMarshalerArray(data);
+                (__data_length, __data_data) = global::WinRT.MarshalInterface<object>.GetAbiArray(__data);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, colStart, colEnd, __data_length, __data_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__data);
+                global::WinRT.MarshalInterface<object>.DisposeMarshalerArray(__data);
             }
         }
     }
@@ -200,7 +209,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__ISqlitePreparedStatementPublicNonVirtualsMethods.Reset(_obj);
         }
-        void global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals.Bind(int index, int bindType, object value, byte bytes)
+        void global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals.Bind(int index, int bindType, object value, byte[] bytes)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__ISqlitePreparedStatementPublicNonVirtualsMethods.Bind(_obj, index, bindType, value, bytes);
@@ -240,7 +249,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals).TypeHandle);
             return global::ABI.ObdaVia.__ISqlitePreparedStatementPublicNonVirtualsMethods.GetSql(_obj);
         }
-        void global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals.FillColumns(int colStart, int colEnd, object data)
+        void global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals.FillColumns(int colStart, int colEnd, object[] data)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePreparedStatementPublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__ISqlitePreparedStatementPublicNonVirtualsMethods.FillColumns(_obj, colStart, colEnd, data);

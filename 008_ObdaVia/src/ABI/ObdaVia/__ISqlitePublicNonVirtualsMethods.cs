@@ -19,22 +19,28 @@ namespace ABI.ObdaVia
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe void Open(global::WinRT.IObjectReference _obj, string filename, global::ObdaVia.SqliteOpenFlags flags, string vfs, byte secret)
+        public static unsafe void Open(global::WinRT.IObjectReference _obj, string filename, global::ObdaVia.SqliteOpenFlags flags, string vfs, byte[] secret)
         {
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __filename = null;
             global::WinRT.MarshalString __vfs = null;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __secret = default;
+            int __secret_length = default;
+            global::System.IntPtr __secret_data = default;
             try
             {
                 __filename = global::WinRT.MarshalString.CreateMarshaler(filename);
                 __vfs = global::WinRT.MarshalString.CreateMarshaler(vfs);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ObdaVia.SqliteOpenFlags, global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__filename), flags, global::WinRT.MarshalString.GetAbi(__vfs), secret));
+                __secret = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(secret);
+                (__secret_length, __secret_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__secret);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::ObdaVia.SqliteOpenFlags, global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__filename), flags, global::WinRT.MarshalString.GetAbi(__vfs), __secret_length, __secret_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
                 global::WinRT.MarshalString.DisposeMarshaler(__filename);
                 global::WinRT.MarshalString.DisposeMarshaler(__vfs);
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__secret);
             }
         }
 
@@ -139,11 +145,23 @@ namespace ABI.ObdaVia
             return __result;
         }
 
-        public static unsafe void ChangeDbSecret(global::WinRT.IObjectReference _obj, byte newDbSecret)
+        public static unsafe void ChangeDbSecret(global::WinRT.IObjectReference _obj, byte[] newDbSecret)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[18](ThisPtr, newDbSecret));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __newDbSecret = default;
+            int __newDbSecret_length = default;
+            global::System.IntPtr __newDbSecret_data = default;
+            try
+            {
+                __newDbSecret = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(newDbSecret);
+                (__newDbSecret_length, __newDbSecret_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__newDbSecret);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[18](ThisPtr, __newDbSecret_length, __newDbSecret_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__newDbSecret);
+            }
         }
 
         public static unsafe void GetMemoryDetails(global::WinRT.IObjectReference _obj, int memType, out long current, out int highwater, bool resetflag)
@@ -208,7 +226,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__ISqlitePublicNonVirtualsMethods.DisposeImpl(_obj);
         }
-        void global::ObdaVia.__ISqlitePublicNonVirtuals.Open(string filename, global::ObdaVia.SqliteOpenFlags flags, string vfs, byte secret)
+        void global::ObdaVia.__ISqlitePublicNonVirtuals.Open(string filename, global::ObdaVia.SqliteOpenFlags flags, string vfs, byte[] secret)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__ISqlitePublicNonVirtualsMethods.Open(_obj, filename, flags, vfs, secret);
@@ -263,7 +281,7 @@ namespace ABI.ObdaVia
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePublicNonVirtuals).TypeHandle);
             return global::ABI.ObdaVia.__ISqlitePublicNonVirtualsMethods.IsInTransaction(_obj);
         }
-        void global::ObdaVia.__ISqlitePublicNonVirtuals.ChangeDbSecret(byte newDbSecret)
+        void global::ObdaVia.__ISqlitePublicNonVirtuals.ChangeDbSecret(byte[] newDbSecret)
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.__ISqlitePublicNonVirtuals).TypeHandle);
             global::ABI.ObdaVia.__ISqlitePublicNonVirtualsMethods.ChangeDbSecret(_obj, newDbSecret);

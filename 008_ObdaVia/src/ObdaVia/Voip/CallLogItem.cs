@@ -12,6 +12,10 @@ namespace ObdaVia.Voip
     [global::WinRT.WindowsRuntimeTypeAttribute("ObdaVia.Voip")]
     public sealed partial class CallLogItem : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_CallLogItem;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Wraps one native entry of the kind held in CallLogInfo.GroupCallLogs, carrying a raw JID
         /// and a result. ThisPtr uses _inner when it is set and otherwise the IWinRTObject native

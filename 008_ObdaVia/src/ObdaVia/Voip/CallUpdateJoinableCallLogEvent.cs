@@ -9,6 +9,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__ICallUpdateJoinableCallLogEventPublicNonVirtuals))]
     public sealed partial class CallUpdateJoinableCallLogEvent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_CallUpdateJoinableCallLogEvent;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Every property accessor passes this reference to the native getter or setter. It is
         /// simply _inner, the class interface obtained at construction.

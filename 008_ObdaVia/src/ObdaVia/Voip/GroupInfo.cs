@@ -11,6 +11,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(global::ObdaVia.Voip.__IGroupInfoPublicNonVirtuals))]
     public sealed partial class GroupInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_GroupInfo;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IGroupInfoPublicNonVirtuals => _inner;
         private static global::WinRT.IObjectReference _objRef_global__ObdaVia_Voip_GroupInfo

@@ -9,6 +9,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipFactoryPublicNonVirtuals))]
     public sealed partial class VoipFactory : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_VoipFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipFactoryPublicNonVirtuals => _inner;
         /// <summary>
@@ -150,6 +153,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipNativeAckInfoPublicNonVirtuals))]
     public sealed partial class VoipNativeAckInfo : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_VoipNativeAckInfo;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipNativeAckInfoPublicNonVirtuals => _inner;
         /// <summary>
@@ -260,6 +266,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipNativeMsgInfoPublicNonVirtuals))]
     public sealed partial class VoipNativeMsgInfo : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_VoipNativeMsgInfo;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipNativeMsgInfoPublicNonVirtuals => _inner;
         /// <summary>
@@ -391,6 +400,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipNativeOfferInfoPublicNonVirtuals))]
     public sealed partial class VoipNativeOfferInfo : System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_VoipNativeOfferInfo;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private WinRT.IObjectReference _inner = null;
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___IVoipNativeOfferInfoPublicNonVirtuals => _inner;
         /// <summary>

@@ -16,6 +16,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(global::ObdaVia.Voip.__ICallSummaryUserPublicNonVirtuals))]
     public sealed unsafe partial class CallSummaryUser: global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_CallSummaryUser;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr { get => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr; }
         private WinRT.IObjectReference _objRef_global__ObdaVia_Voip___ICallSummaryUserPublicNonVirtuals => _inner;
         private static WinRT.IObjectReference _objRef_global__ObdaVia_Voip_CallSummaryUser

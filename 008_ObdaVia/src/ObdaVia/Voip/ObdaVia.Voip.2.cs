@@ -6,6 +6,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(global::ObdaVia.Voip.__ICallReplayerFieldstatsPublicNonVirtuals))]
     public sealed partial class CallReplayerFieldstats : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_CallReplayerFieldstats;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Managed view of one native per-call statistics object; every property below reads or
         /// writes through it. This pointer is the identity used by ==, Equals and GetHashCode.
@@ -257,6 +261,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(global::ObdaVia.Voip.__ICallStateChangedEventArgsPublicNonVirtuals))]
     public sealed partial class CallStateChangedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_CallStateChangedEventArgs;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Managed view of one native state-change argument; identity, equality and hashing follow
         /// this pointer as in the stats class.

@@ -13,6 +13,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(ObdaVia.Voip.__IDecryptionFailureEventPublicNonVirtuals))]
     public sealed partial class DecryptionFailureEvent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_DecryptionFailureEvent;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The operators, Equals and GetHashCode all compare this native pointer, so two wrappers
         /// over one native object are equal. A null wrapper maps to zero, so null equals only null.

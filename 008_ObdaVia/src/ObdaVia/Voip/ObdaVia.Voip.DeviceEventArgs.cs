@@ -13,6 +13,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(ObdaVia.Voip.__IDeviceEventArgsPublicNonVirtuals))]
     public sealed partial class DeviceEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_DeviceEventArgs;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The equality operators and GetHashCode use this pointer, so equality means the same
         /// native object, not equal field values.

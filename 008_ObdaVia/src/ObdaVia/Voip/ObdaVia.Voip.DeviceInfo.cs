@@ -13,6 +13,10 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(ObdaVia.Voip.__IDeviceInfoPublicNonVirtuals))]
     public sealed partial class DeviceInfo : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_DeviceInfo;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity source for the equality operators, Equals and GetHashCode. Two wrappers are
         /// equal only when they share this pointer, and a null wrapper counts as zero.

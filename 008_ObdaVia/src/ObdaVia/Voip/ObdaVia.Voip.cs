@@ -19,6 +19,10 @@ namespace ObdaVia.Voip
     [ProjectedRuntimeClass(typeof(global::ObdaVia.Voip.__IAudioDeviceStatsPublicNonVirtuals))]
     public sealed partial class AudioDeviceStats : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, IDynamicInterfaceCastable, IUnmanagedVirtualMethodTableProvider
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_AudioDeviceStats;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Pointer to the underlying COM object.
         /// </summary>

@@ -8,6 +8,10 @@ namespace ObdaVia.Voip
     [global::ABI.ObdaVia.Voip.ScreenContentEventRcwFactory]
     public sealed partial class ScreenContentEvent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_ScreenContentEvent;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity is the native pointer, not the managed reference, so two wrappers over the same
         /// native object count as equal and hash alike.
@@ -157,6 +161,10 @@ namespace ObdaVia.Voip
     [global::ABI.ObdaVia.Voip.ScreenShareDeviceStatsRcwFactory]
     public sealed partial class ScreenShareDeviceStats : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_ScreenShareDeviceStats;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity is the native pointer, not the managed reference, so two wrappers over the same
         /// native object count as equal and hash alike.
@@ -387,6 +395,10 @@ namespace ObdaVia.Voip
     [global::ABI.ObdaVia.Voip.ScreenShareEventRcwFactory]
     public sealed partial class ScreenShareEvent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_ScreenShareEvent;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Identity is the native pointer, not the managed reference, so two wrappers over the same
         /// native object count as equal and hash alike.

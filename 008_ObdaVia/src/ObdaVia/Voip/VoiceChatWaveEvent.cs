@@ -12,6 +12,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoiceChatWaveEventPublicNonVirtuals))]
     public sealed partial class VoiceChatWaveEvent : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable        , global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider        
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The wrapped native pointer; two wrappers are equal exactly when these pointers match, so
         /// equality means same native object, not same field values.

@@ -12,6 +12,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipBridgeGroupParticipantPublicNonVirtuals))]
     public sealed partial class VoipBridgeGroupParticipant : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable        , global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider        
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// The wrapped native pointer; equality and hashing use it, so two wrappers match only when
         /// they share one native object.

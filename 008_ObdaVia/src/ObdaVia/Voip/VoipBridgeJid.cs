@@ -12,6 +12,9 @@ namespace ObdaVia.Voip
     [global::WinRT.ProjectedRuntimeClass(typeof(__IVoipBridgeJidPublicNonVirtuals))]
     public sealed partial class VoipBridgeJid : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable        , global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider        
     {
+        private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         /// <summary>
         /// Equality and hashing compare this native pointer, not property values.
         /// </summary>

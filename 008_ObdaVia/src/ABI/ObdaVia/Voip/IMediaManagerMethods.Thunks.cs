@@ -80,21 +80,22 @@ namespace ABI.ObdaVia.Voip
             return __result;
         }
 
-        public static unsafe global::ObdaVia.Voip.HresultFailure GetHresultFailures(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.HresultFailure[] GetHresultFailures(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::ABI.ObdaVia.Voip.HresultFailure __retval = default;
-            global::ObdaVia.Voip.HresultFailure __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.HresultFailure[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.HresultFailure*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.HresultFailure.FromAbi(__retval);
+                __result = global::WinRT.MarshalNonBlittable<global::ObdaVia.Voip.HresultFailure>.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::ABI.ObdaVia.Voip.HresultFailure.DisposeAbi(__retval);
+                global::WinRT.MarshalNonBlittable<global::ObdaVia.Voip.HresultFailure>.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 

@@ -10,7 +10,7 @@ namespace ABI.ObdaVia.Voip
     /// <summary>
     /// Exposes the media manager vtable pointer next to the method helpers.
     /// </summary>
-    public static class IMediaManagerMethods
+    public static partial class IMediaManagerMethods
     {
         /// <summary>
         /// This is read from IMediaManager each time it is accessed, so both always refer to the

@@ -78,36 +78,54 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe byte GetRandomBytes(global::WinRT.IObjectReference _obj, int length)
+        public static unsafe byte[] GetRandomBytes(global::WinRT.IObjectReference _obj, int length)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, byte*, int>**)ThisPtr)[10](ThisPtr, length, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int*, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, length, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
-        public static unsafe void CallKeysFromCipherKeyV2(global::WinRT.IObjectReference _obj, string jid, byte cipherKey, out byte srtpBytes, out byte p2pBytes)
+        public static unsafe void CallKeysFromCipherKeyV2(global::WinRT.IObjectReference _obj, string jid, byte[] cipherKey, out byte[] srtpBytes, out byte[] p2pBytes)
         {
             var ThisPtr = _obj.ThisPtr;
             srtpBytes = default;
             p2pBytes = default;
             global::WinRT.MarshalString __jid = null;
-            byte __srtpBytes = default;
-            byte __p2pBytes = default;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __cipherKey = default;
+            int __cipherKey_length = default;
+            global::System.IntPtr __cipherKey_data = default;
+            int __srtpBytes_length = default;
+            global::System.IntPtr __srtpBytes_data = default;
+            int __p2pBytes_length = default;
+            global::System.IntPtr __p2pBytes_data = default;
             try
             {
                 __jid = global::WinRT.MarshalString.CreateMarshaler(jid);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, byte*, byte*, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalString.GetAbi(__jid), cipherKey, &__srtpBytes, &__p2pBytes));
+                __cipherKey = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(cipherKey);
+                (__cipherKey_length, __cipherKey_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__cipherKey);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr, int*, global::System.IntPtr*, int*, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalString.GetAbi(__jid), __cipherKey_length, __cipherKey_data, &__srtpBytes_length, &__srtpBytes_data, &__p2pBytes_length, &__p2pBytes_data));
                 global::System.GC.KeepAlive(_obj);
-                srtpBytes = __srtpBytes;
-                p2pBytes = __p2pBytes;
+                srtpBytes = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__srtpBytes_length, __srtpBytes_data));
+                p2pBytes = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__p2pBytes_length, __p2pBytes_data));
             }
             finally
             {
                 global::WinRT.MarshalString.DisposeMarshaler(__jid);
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__cipherKey);
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__srtpBytes_length, __srtpBytes_data));
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__p2pBytes_length, __p2pBytes_data));
             }
         }
 
@@ -172,24 +190,70 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe void ComputeHmacSha256(global::WinRT.IObjectReference _obj, byte data, byte key, out byte digest)
+        public static unsafe void ComputeHmacSha256(global::WinRT.IObjectReference _obj, byte[] data, byte[] key, out byte[] digest)
         {
             var ThisPtr = _obj.ThisPtr;
             digest = default;
-            byte __digest = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, byte*, int>**)ThisPtr)[15](ThisPtr, data, key, &__digest));
-            global::System.GC.KeepAlive(_obj);
-            digest = __digest;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __data = default;
+            int __data_length = default;
+            global::System.IntPtr __data_data = default;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __key = default;
+            int __key_length = default;
+            global::System.IntPtr __key_data = default;
+            int __digest_length = default;
+            global::System.IntPtr __digest_data = default;
+            try
+            {
+                __data = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(data);
+                (__data_length, __data_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__data);
+                __key = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(key);
+                (__key_length, __key_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__key);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, __data_length, __data_data, __key_length, __key_data, &__digest_length, &__digest_data));
+                global::System.GC.KeepAlive(_obj);
+                digest = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__digest_length, __digest_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__data);
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__key);
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__digest_length, __digest_data));
+            }
         }
 
-        public static unsafe void ComputeHkdfSha256(global::WinRT.IObjectReference _obj, byte salt, byte ikm, byte info, int okmLen, out byte okm)
+        public static unsafe void ComputeHkdfSha256(global::WinRT.IObjectReference _obj, byte[] salt, byte[] ikm, byte[] info, int okmLen, out byte[] okm)
         {
             var ThisPtr = _obj.ThisPtr;
             okm = default;
-            byte __okm = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, byte, int, byte*, int>**)ThisPtr)[16](ThisPtr, salt, ikm, info, okmLen, &__okm));
-            global::System.GC.KeepAlive(_obj);
-            okm = __okm;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __salt = default;
+            int __salt_length = default;
+            global::System.IntPtr __salt_data = default;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __ikm = default;
+            int __ikm_length = default;
+            global::System.IntPtr __ikm_data = default;
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __info = default;
+            int __info_length = default;
+            global::System.IntPtr __info_data = default;
+            int __okm_length = default;
+            global::System.IntPtr __okm_data = default;
+            try
+            {
+                __salt = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(salt);
+                (__salt_length, __salt_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__salt);
+                __ikm = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(ikm);
+                (__ikm_length, __ikm_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__ikm);
+                __info = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(info);
+                (__info_length, __info_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__info);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int, int*, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, __salt_length, __salt_data, __ikm_length, __ikm_data, __info_length, __info_data, okmLen, &__okm_length, &__okm_data));
+                global::System.GC.KeepAlive(_obj);
+                okm = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__okm_length, __okm_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__salt);
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__ikm);
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__info);
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__okm_length, __okm_data));
+            }
         }
 
         public static unsafe void OnNativeError(global::WinRT.IObjectReference _obj, string errorMessage)

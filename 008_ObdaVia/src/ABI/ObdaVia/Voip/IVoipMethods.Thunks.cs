@@ -954,23 +954,32 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::Windows.Foundation.IAsyncOperation<int> UpdateParticipantsRxSubscription(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid participants, int videoQuality, uint numParticipants)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<int> UpdateParticipantsRxSubscription(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid[] participants, int[] videoQuality, uint numParticipants)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __participants = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeJid>.MarshalerArray __participants = default;
+            int __participants_length = default;
+            global::System.IntPtr __participants_data = default;
+            global::WinRT.MarshalBlittable<int>.MarshalerArray __videoQuality = default;
+            int __videoQuality_length = default;
+            global::System.IntPtr __videoQuality_data = default;
             global::System.IntPtr __retval = default;
             global::Windows.Foundation.IAsyncOperation<int> __result = default;
             try
             {
-                __participants = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(participants);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, uint, global::System.IntPtr*, int>**)ThisPtr)[54](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__participants), videoQuality, numParticipants, &__retval));
+                __participants = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshalerArray(participants);
+                (__participants_length, __participants_data) = global::ABI.ObdaVia.Voip.VoipBridgeJid.GetAbiArray(__participants);
+                __videoQuality = global::WinRT.MarshalBlittable<int>.CreateMarshalerArray(videoQuality);
+                (__videoQuality_length, __videoQuality_data) = global::WinRT.MarshalBlittable<int>.GetAbiArray(__videoQuality);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[54](ThisPtr, __participants_length, __participants_data, __videoQuality_length, __videoQuality_data, numParticipants, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__participants);
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeMarshalerArray(__participants);
+                global::WinRT.MarshalBlittable<int>.DisposeMarshalerArray(__videoQuality);
                 global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.DisposeAbi(__retval);
             }
         }
@@ -1050,21 +1059,22 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.CallParticipantDetailInfo GetCallInfoParticipants(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.CallParticipantDetailInfo[] GetCallInfoParticipants(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallParticipantDetailInfo __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.CallParticipantDetailInfo[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[59](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[59](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
@@ -1104,10 +1114,12 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartPrecall(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant groupParticipants, string callId, bool hasVideo, string groupJid, bool isLightweight, string scheduledId)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartPrecall(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant[] groupParticipants, string callId, bool hasVideo, string groupJid, bool isLightweight, string scheduledId)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __groupParticipants = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeGroupParticipant>.MarshalerArray __groupParticipants = default;
+            int __groupParticipants_length = default;
+            global::System.IntPtr __groupParticipants_data = default;
             global::WinRT.MarshalString __callId = null;
             global::WinRT.MarshalString __groupJid = null;
             global::WinRT.MarshalString __scheduledId = null;
@@ -1115,18 +1127,19 @@ namespace ABI.ObdaVia.Voip
             global::Windows.Foundation.IAsyncOperation<int> __result = default;
             try
             {
-                __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshaler2(groupParticipants);
+                __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(groupParticipants);
+                (__groupParticipants_length, __groupParticipants_data) = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.GetAbiArray(__groupParticipants);
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 __groupJid = global::WinRT.MarshalString.CreateMarshaler(groupJid);
                 __scheduledId = global::WinRT.MarshalString.CreateMarshaler(scheduledId);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[62](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__groupParticipants), global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), global::WinRT.MarshalString.GetAbi(__groupJid), (byte)(isLightweight ? 1 : 0), global::WinRT.MarshalString.GetAbi(__scheduledId), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[62](ThisPtr, __groupParticipants_length, __groupParticipants_data, global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), global::WinRT.MarshalString.GetAbi(__groupJid), (byte)(isLightweight ? 1 : 0), global::WinRT.MarshalString.GetAbi(__scheduledId), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__groupParticipants);
+                global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.DisposeMarshalerArray(__groupParticipants);
                 global::WinRT.MarshalString.DisposeMarshaler(__callId);
                 global::WinRT.MarshalString.DisposeMarshaler(__groupJid);
                 global::WinRT.MarshalString.DisposeMarshaler(__scheduledId);
@@ -1134,37 +1147,42 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartGroupCall(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant groupParticipants, string callId, bool hasVideo, bool isLidCall, string username)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartGroupCall(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant[] groupParticipants, string callId, bool hasVideo, bool isLidCall, string username)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __groupParticipants = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeGroupParticipant>.MarshalerArray __groupParticipants = default;
+            int __groupParticipants_length = default;
+            global::System.IntPtr __groupParticipants_data = default;
             global::WinRT.MarshalString __callId = null;
             global::WinRT.MarshalString __username = null;
             global::System.IntPtr __retval = default;
             global::Windows.Foundation.IAsyncOperation<int> __result = default;
             try
             {
-                __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshaler2(groupParticipants);
+                __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(groupParticipants);
+                (__groupParticipants_length, __groupParticipants_data) = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.GetAbiArray(__groupParticipants);
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 __username = global::WinRT.MarshalString.CreateMarshaler(username);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[63](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__groupParticipants), global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), (byte)(isLidCall ? 1 : 0), global::WinRT.MarshalString.GetAbi(__username), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, byte, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[63](ThisPtr, __groupParticipants_length, __groupParticipants_data, global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), (byte)(isLidCall ? 1 : 0), global::WinRT.MarshalString.GetAbi(__username), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__groupParticipants);
+                global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.DisposeMarshalerArray(__groupParticipants);
                 global::WinRT.MarshalString.DisposeMarshaler(__callId);
                 global::WinRT.MarshalString.DisposeMarshaler(__username);
                 global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartGroupCall(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant groupParticipants, string callId, bool hasVideo, string groupJid, bool isLightweight, string scheduledId, bool isLidCall, string username)
+        public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartGroupCall(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant[] groupParticipants, string callId, bool hasVideo, string groupJid, bool isLightweight, string scheduledId, bool isLidCall, string username)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __groupParticipants = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeGroupParticipant>.MarshalerArray __groupParticipants = default;
+            int __groupParticipants_length = default;
+            global::System.IntPtr __groupParticipants_data = default;
             global::WinRT.MarshalString __callId = null;
             global::WinRT.MarshalString __groupJid = null;
             global::WinRT.MarshalString __scheduledId = null;
@@ -1173,19 +1191,20 @@ namespace ABI.ObdaVia.Voip
             global::Windows.Foundation.IAsyncOperation<int> __result = default;
             try
             {
-                __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshaler2(groupParticipants);
+                __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(groupParticipants);
+                (__groupParticipants_length, __groupParticipants_data) = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.GetAbiArray(__groupParticipants);
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 __groupJid = global::WinRT.MarshalString.CreateMarshaler(groupJid);
                 __scheduledId = global::WinRT.MarshalString.CreateMarshaler(scheduledId);
                 __username = global::WinRT.MarshalString.CreateMarshaler(username);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[63](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__groupParticipants), global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), global::WinRT.MarshalString.GetAbi(__groupJid), (byte)(isLightweight ? 1 : 0), global::WinRT.MarshalString.GetAbi(__scheduledId), (byte)(isLidCall ? 1 : 0), global::WinRT.MarshalString.GetAbi(__username), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[63](ThisPtr, __groupParticipants_length, __groupParticipants_data, global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), global::WinRT.MarshalString.GetAbi(__groupJid), (byte)(isLightweight ? 1 : 0), global::WinRT.MarshalString.GetAbi(__scheduledId), (byte)(isLidCall ? 1 : 0), global::WinRT.MarshalString.GetAbi(__username), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__groupParticipants);
+                global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.DisposeMarshalerArray(__groupParticipants);
                 global::WinRT.MarshalString.DisposeMarshaler(__callId);
                 global::WinRT.MarshalString.DisposeMarshaler(__groupJid);
                 global::WinRT.MarshalString.DisposeMarshaler(__scheduledId);

@@ -8,7 +8,7 @@ namespace ABI.ObdaVia.Voip
     /// Exposes the vtable that lets native code call into managed implementations of
     /// IVoipCallbacks.
     /// </summary>
-    public static class IVoipCallbacksMethods
+    public static partial class IVoipCallbacksMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.Voip.IVoipCallbacks.AbiToProjectionVftablePtr;
     }
@@ -194,7 +194,7 @@ namespace ABI.ObdaVia.Voip
     /// <summary>
     /// Same vtable accessor pattern as IVoipCallbacksMethods, for IVoipRendering.
     /// </summary>
-    public static class IVoipRenderingMethods
+    public static partial class IVoipRenderingMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.ObdaVia.Voip.IVoipRendering.AbiToProjectionVftablePtr;
     }

@@ -790,37 +790,41 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.CallParticipantDetailInfo get_Participants(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.CallParticipantDetailInfo[] get_Participants(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallParticipantDetailInfo __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.CallParticipantDetailInfo[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[80](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[80](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_Participants(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallParticipantDetailInfo value)
+        public static unsafe void set_Participants(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallParticipantDetailInfo[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.CallParticipantDetailInfo>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[81](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[81](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.DisposeMarshalerArray(__value);
             }
         }
 
@@ -858,37 +862,41 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.VoipBridgeJid get_WaitingRoomUsers(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.VoipBridgeJid[] get_WaitingRoomUsers(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.VoipBridgeJid[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[84](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[84](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_WaitingRoomUsers(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid value)
+        public static unsafe void set_WaitingRoomUsers(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeJid>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[85](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.VoipBridgeJid.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[85](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -1378,7 +1386,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__ICallInfoPublicNonVirtualsMethods.set_CreatorJid(_obj, value);
             }
         }
-        global::ObdaVia.Voip.CallParticipantDetailInfo global::ObdaVia.Voip.__ICallInfoPublicNonVirtuals.Participants
+        global::ObdaVia.Voip.CallParticipantDetailInfo[] global::ObdaVia.Voip.__ICallInfoPublicNonVirtuals.Participants
         {
             get
             {
@@ -1404,7 +1412,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__ICallInfoPublicNonVirtualsMethods.set_ScreenSharerInfo(_obj, value);
             }
         }
-        global::ObdaVia.Voip.VoipBridgeJid global::ObdaVia.Voip.__ICallInfoPublicNonVirtuals.WaitingRoomUsers
+        global::ObdaVia.Voip.VoipBridgeJid[] global::ObdaVia.Voip.__ICallInfoPublicNonVirtuals.WaitingRoomUsers
         {
             get
             {

@@ -226,37 +226,41 @@ namespace ABI.ObdaVia.Voip
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe global::ObdaVia.Voip.CallLogItem get_GroupCallLogs(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.CallLogItem[] get_GroupCallLogs(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallLogItem __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.CallLogItem[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[28](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[28](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallLogItem.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.CallLogItem.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.CallLogItem.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_GroupCallLogs(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallLogItem value)
+        public static unsafe void set_GroupCallLogs(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallLogItem[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.CallLogItem>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.CallLogItem.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[29](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.CallLogItem.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.CallLogItem.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[29](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.CallLogItem.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -408,7 +412,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__ICallLogInfoPublicNonVirtualsMethods.set_TxBytes(_obj, value);
             }
         }
-        global::ObdaVia.Voip.CallLogItem global::ObdaVia.Voip.__ICallLogInfoPublicNonVirtuals.GroupCallLogs
+        global::ObdaVia.Voip.CallLogItem[] global::ObdaVia.Voip.__ICallLogInfoPublicNonVirtuals.GroupCallLogs
         {
             get
             {

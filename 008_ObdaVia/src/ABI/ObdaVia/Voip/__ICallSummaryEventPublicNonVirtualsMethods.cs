@@ -134,37 +134,41 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.CallSummaryUser get_Users(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.CallSummaryUser[] get_Users(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallSummaryUser __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.CallSummaryUser[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallSummaryUser.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.CallSummaryUser.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.CallSummaryUser.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_Users(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallSummaryUser value)
+        public static unsafe void set_Users(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallSummaryUser[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.CallSummaryUser>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.CallSummaryUser.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.CallSummaryUser.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.CallSummaryUser.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[17](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.CallSummaryUser.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -238,7 +242,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__ICallSummaryEventPublicNonVirtualsMethods.set_CallCreatorJid(_obj, value);
             }
         }
-        global::ObdaVia.Voip.CallSummaryUser global::ObdaVia.Voip.__ICallSummaryEventPublicNonVirtuals.Users
+        global::ObdaVia.Voip.CallSummaryUser[] global::ObdaVia.Voip.__ICallSummaryEventPublicNonVirtuals.Users
         {
             get
             {

@@ -204,71 +204,79 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.CallParticipantInfo get_Participants(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.CallParticipantInfo[] get_Participants(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallParticipantInfo __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.CallParticipantInfo[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[22](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[22](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallParticipantInfo.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.CallParticipantInfo.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.CallParticipantInfo.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_Participants(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallParticipantInfo value)
+        public static unsafe void set_Participants(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.CallParticipantInfo[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.CallParticipantInfo>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.CallParticipantInfo.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[23](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.CallParticipantInfo.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.CallParticipantInfo.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[23](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.CallParticipantInfo.DisposeMarshalerArray(__value);
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.VoipBridgeJid get_WaitingRoomUsers(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.VoipBridgeJid[] get_WaitingRoomUsers(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.VoipBridgeJid[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[24](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[24](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_WaitingRoomUsers(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid value)
+        public static unsafe void set_WaitingRoomUsers(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeJid>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[25](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.VoipBridgeJid.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[25](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -381,7 +389,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__IGroupCallReminderEventPublicNonVirtualsMethods.set_CallCreatorJid(_obj, value);
             }
         }
-        global::ObdaVia.Voip.CallParticipantInfo global::ObdaVia.Voip.__IGroupCallReminderEventPublicNonVirtuals.Participants
+        global::ObdaVia.Voip.CallParticipantInfo[] global::ObdaVia.Voip.__IGroupCallReminderEventPublicNonVirtuals.Participants
         {
             get
             {
@@ -394,7 +402,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__IGroupCallReminderEventPublicNonVirtualsMethods.set_Participants(_obj, value);
             }
         }
-        global::ObdaVia.Voip.VoipBridgeJid global::ObdaVia.Voip.__IGroupCallReminderEventPublicNonVirtuals.WaitingRoomUsers
+        global::ObdaVia.Voip.VoipBridgeJid[] global::ObdaVia.Voip.__IGroupCallReminderEventPublicNonVirtuals.WaitingRoomUsers
         {
             get
             {

@@ -308,37 +308,41 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.VoipBridgeGroupParticipant get_GroupParticipants(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.VoipBridgeGroupParticipant[] get_GroupParticipants(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeGroupParticipant __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.VoipBridgeGroupParticipant[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[30](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[30](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_GroupParticipants(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant value)
+        public static unsafe void set_GroupParticipants(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeGroupParticipant[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeGroupParticipant>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[31](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[31](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.DisposeMarshalerArray(__value);
             }
         }
 
@@ -537,7 +541,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__IJoinOngoingCallParamsPublicNonVirtualsMethods.set_CallCreator(_obj, value);
             }
         }
-        global::ObdaVia.Voip.VoipBridgeGroupParticipant global::ObdaVia.Voip.__IJoinOngoingCallParamsPublicNonVirtuals.GroupParticipants
+        global::ObdaVia.Voip.VoipBridgeGroupParticipant[] global::ObdaVia.Voip.__IJoinOngoingCallParamsPublicNonVirtuals.GroupParticipants
         {
             get
             {

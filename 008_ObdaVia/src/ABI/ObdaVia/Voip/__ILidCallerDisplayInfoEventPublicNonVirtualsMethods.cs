@@ -30,37 +30,41 @@ namespace ABI.ObdaVia.Voip
             global::System.GC.KeepAlive(_obj);
         }
 
-        public static unsafe global::ObdaVia.Voip.LidUserInitInfo get_lidUserInitInfo(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.LidUserInitInfo[] get_lidUserInitInfo(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.LidUserInitInfo __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.LidUserInitInfo[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.LidUserInitInfo.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.LidUserInitInfo.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.LidUserInitInfo.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_lidUserInitInfo(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.LidUserInitInfo value)
+        public static unsafe void set_lidUserInitInfo(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.LidUserInitInfo[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.LidUserInitInfo>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.LidUserInitInfo.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.LidUserInitInfo.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.LidUserInitInfo.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.LidUserInitInfo.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -82,7 +86,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__ILidCallerDisplayInfoEventPublicNonVirtualsMethods.set_NumParticipants(_obj, value);
             }
         }
-        global::ObdaVia.Voip.LidUserInitInfo global::ObdaVia.Voip.__ILidCallerDisplayInfoEventPublicNonVirtuals.lidUserInitInfo
+        global::ObdaVia.Voip.LidUserInitInfo[] global::ObdaVia.Voip.__ILidCallerDisplayInfoEventPublicNonVirtuals.lidUserInitInfo
         {
             get
             {

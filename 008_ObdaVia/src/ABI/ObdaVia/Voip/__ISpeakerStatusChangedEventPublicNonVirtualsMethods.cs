@@ -12,55 +12,79 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe int get_AudioLevels(global::WinRT.IObjectReference _obj)
+        public static unsafe int[] get_AudioLevels(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            int __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
-        }
-
-        public static unsafe void set_AudioLevels(global::WinRT.IObjectReference _obj, int value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>**)ThisPtr)[7](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
-        }
-
-        public static unsafe global::ObdaVia.Voip.VoipBridgeJid get_ParticipantUserJids(global::WinRT.IObjectReference _obj)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            int[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                __result = global::WinRT.MarshalBlittable<int>.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalBlittable<int>.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_ParticipantUserJids(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid value)
+        public static unsafe void set_AudioLevels(global::WinRT.IObjectReference _obj, int[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalBlittable<int>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::WinRT.MarshalBlittable<int>.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::WinRT.MarshalBlittable<int>.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::WinRT.MarshalBlittable<int>.DisposeMarshalerArray(__value);
+            }
+        }
+
+        public static unsafe global::ObdaVia.Voip.VoipBridgeJid[] get_ParticipantUserJids(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.VoipBridgeJid[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+
+        public static unsafe void set_ParticipantUserJids(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.VoipBridgeJid[] value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.VoipBridgeJid>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
+            try
+            {
+                __value = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.VoipBridgeJid.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value_length, __value_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::ABI.ObdaVia.Voip.VoipBridgeJid.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -69,7 +93,7 @@ namespace ABI.ObdaVia.Voip
     [global::System.Runtime.InteropServices.Guid("91696830-F9D3-33B5-9619-A6C345FFF4D0")]
     internal interface __ISpeakerStatusChangedEventPublicNonVirtuals : global::ObdaVia.Voip.__ISpeakerStatusChangedEventPublicNonVirtuals
     {
-        int global::ObdaVia.Voip.__ISpeakerStatusChangedEventPublicNonVirtuals.AudioLevels
+        int[] global::ObdaVia.Voip.__ISpeakerStatusChangedEventPublicNonVirtuals.AudioLevels
         {
             get
             {
@@ -82,7 +106,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__ISpeakerStatusChangedEventPublicNonVirtualsMethods.set_AudioLevels(_obj, value);
             }
         }
-        global::ObdaVia.Voip.VoipBridgeJid global::ObdaVia.Voip.__ISpeakerStatusChangedEventPublicNonVirtuals.ParticipantUserJids
+        global::ObdaVia.Voip.VoipBridgeJid[] global::ObdaVia.Voip.__ISpeakerStatusChangedEventPublicNonVirtuals.ParticipantUserJids
         {
             get
             {

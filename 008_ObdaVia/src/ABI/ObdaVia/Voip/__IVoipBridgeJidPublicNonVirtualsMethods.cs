@@ -12,22 +12,42 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe byte get_tcToken(global::WinRT.IObjectReference _obj)
+        public static unsafe byte[] get_tcToken(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
-        public static unsafe void set_tcToken(global::WinRT.IObjectReference _obj, byte value)
+        public static unsafe void set_tcToken(global::WinRT.IObjectReference _obj, byte[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
+            try
+            {
+                __value = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value_length, __value_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__value);
+            }
         }
 
         public static unsafe int get_agentId(global::WinRT.IObjectReference _obj)
@@ -157,7 +177,7 @@ namespace ABI.ObdaVia.Voip
     [global::System.Runtime.InteropServices.Guid("CB14CC9E-EE7C-3A51-ACBF-BF40E9778311")]
     internal interface __IVoipBridgeJidPublicNonVirtuals : global::ObdaVia.Voip.__IVoipBridgeJidPublicNonVirtuals
     {
-        byte global::ObdaVia.Voip.__IVoipBridgeJidPublicNonVirtuals.tcToken
+        byte[] global::ObdaVia.Voip.__IVoipBridgeJidPublicNonVirtuals.tcToken
         {
             get
             {

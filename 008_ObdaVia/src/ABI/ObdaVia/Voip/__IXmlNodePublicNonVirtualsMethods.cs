@@ -12,22 +12,42 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe byte get_content(global::WinRT.IObjectReference _obj)
+        public static unsafe byte[] get_content(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            byte __result = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            byte[] __result = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __result;
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeAbiArray((__retval_length, __retval_data));
+            }
         }
 
-        public static unsafe void set_content(global::WinRT.IObjectReference _obj, byte value)
+        public static unsafe void set_content(global::WinRT.IObjectReference _obj, byte[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>**)ThisPtr)[7](ThisPtr, value));
-            global::System.GC.KeepAlive(_obj);
+            global::WinRT.MarshalBlittable<byte>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
+            try
+            {
+                __value = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value_length, __value_data));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__value);
+            }
         }
 
         public static unsafe string get_name(global::WinRT.IObjectReference _obj)
@@ -64,71 +84,79 @@ namespace ABI.ObdaVia.Voip
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.XmlAttr get_attributes(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.XmlAttr[] get_attributes(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.XmlAttr __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.XmlAttr[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.XmlAttr.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.XmlAttr.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.XmlAttr.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_attributes(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.XmlAttr value)
+        public static unsafe void set_attributes(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.XmlAttr[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.XmlAttr>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.XmlAttr.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.XmlAttr.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.XmlAttr.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[11](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.XmlAttr.DisposeMarshalerArray(__value);
             }
         }
 
-        public static unsafe global::ObdaVia.Voip.XmlNode get_children(global::WinRT.IObjectReference _obj)
+        public static unsafe global::ObdaVia.Voip.XmlNode[] get_children(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.XmlNode __result = default;
+            int __retval_length = default;
+            global::System.IntPtr __retval_data = default;
+            global::ObdaVia.Voip.XmlNode[] __result = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.XmlNode.FromAbi(__retval);
+                __result = global::ABI.ObdaVia.Voip.XmlNode.FromAbiArray((__retval_length, __retval_data));
                 return __result;
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::ABI.ObdaVia.Voip.XmlNode.DisposeAbiArray((__retval_length, __retval_data));
             }
         }
 
-        public static unsafe void set_children(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.XmlNode value)
+        public static unsafe void set_children(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.XmlNode[] value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalInterfaceHelper<global::ObdaVia.Voip.XmlNode>.MarshalerArray __value = default;
+            int __value_length = default;
+            global::System.IntPtr __value_data = default;
             try
             {
-                __value = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __value = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshalerArray(value);
+                (__value_length, __value_data) = global::ABI.ObdaVia.Voip.XmlNode.GetAbiArray(__value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int>**)ThisPtr)[13](ThisPtr, __value_length, __value_data));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::ABI.ObdaVia.Voip.XmlNode.DisposeMarshalerArray(__value);
             }
         }
     }
@@ -137,7 +165,7 @@ namespace ABI.ObdaVia.Voip
     [global::System.Runtime.InteropServices.Guid("D4B5617C-12CB-323A-A4A3-05FA27818DF7")]
     internal interface __IXmlNodePublicNonVirtuals : global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals
     {
-        byte global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals.content
+        byte[] global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals.content
         {
             get
             {
@@ -163,7 +191,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__IXmlNodePublicNonVirtualsMethods.set_name(_obj, value);
             }
         }
-        global::ObdaVia.Voip.XmlAttr global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals.attributes
+        global::ObdaVia.Voip.XmlAttr[] global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals.attributes
         {
             get
             {
@@ -176,7 +204,7 @@ namespace ABI.ObdaVia.Voip
                 global::ABI.ObdaVia.Voip.__IXmlNodePublicNonVirtualsMethods.set_attributes(_obj, value);
             }
         }
-        global::ObdaVia.Voip.XmlNode global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals.children
+        global::ObdaVia.Voip.XmlNode[] global::ObdaVia.Voip.__IXmlNodePublicNonVirtuals.children
         {
             get
             {

@@ -1,0 +1,38 @@
+namespace ABI.ObdaVia
+{
+    /// <summary>
+    /// ABI-side marshaling helpers for the projected VideoUtilsGif runtime class; every member forwards to the
+    /// C#/WinRT helpers with the IID of the class's default interface.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public unsafe struct VideoUtilsGif
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.VideoUtilsGif obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.VideoUtilsGif>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.IVideoUtilsGifMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.VideoUtilsGif obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.IVideoUtilsGifMethods.IID);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::ObdaVia.VideoUtilsGif FromAbi(nint thisPtr) => global::ObdaVia.VideoUtilsGif.FromAbi(thisPtr);
+        public static nint FromManaged(global::ObdaVia.VideoUtilsGif obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.MarshalerArray CreateMarshalerArray(global::ObdaVia.VideoUtilsGif[] array) => global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.GetAbiArray(box);
+        public static global::ObdaVia.VideoUtilsGif[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::ObdaVia.VideoUtilsGif[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::ObdaVia.VideoUtilsGif[] array) => global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::ObdaVia.VideoUtilsGif>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class VideoUtilsGifRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        /// <summary>
+        /// Wraps the existing object reference of the given inspectable rather than creating a new
+        /// native object.
+        /// </summary>
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::ObdaVia.VideoUtilsGif(inspectable.ObjRef);
+        }
+    }
+}
