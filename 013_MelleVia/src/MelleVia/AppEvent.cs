@@ -1,5 +1,5 @@
 using System;
-using DorraBex.Wam.Enum;
+using static DorraBex.Wam.Enum;
 
 namespace MelleVia
 {

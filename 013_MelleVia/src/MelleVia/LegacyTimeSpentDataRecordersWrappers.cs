@@ -1,7 +1,7 @@
 namespace MelleVia
 {
     using System;
-    using DorraBex.Wam.Event;
+    using static DorraBex.Wam.Event;
     using DorraBex;
 
     /// <summary>

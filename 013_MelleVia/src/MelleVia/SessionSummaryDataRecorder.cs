@@ -2,7 +2,7 @@ namespace MelleVia
 {
     using System;
     using System.IO;
-    using DorraBex.Wam.Event;
+    using static DorraBex.Wam.Event;
     using System.Runtime.CompilerServices;
 	    using DorraBex;
 
@@ -55,8 +55,9 @@ namespace MelleVia
             public static bool TryDeserialize(byte[] data, out SessionSummary result)
             {
                 result = null;
-                // Null or empty input gives false with a null result.
-                if (data == null || data.Length <= 0)
+                // Null input, or one shorter than the 33 bytes Serialize writes, gives false with a
+                // null result.
+                if (data == null || data.Length < 33)
                 {
                     return false;
                 }

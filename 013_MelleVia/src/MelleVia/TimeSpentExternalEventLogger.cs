@@ -4,8 +4,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using DorraBex;
 using DorraBex.Models.TimeSpendManager;
-using DorraBex.Wam.Enum;
-using DorraBex.Wam.Event;
+using static DorraBex.Wam.Enum;
+using static DorraBex.Wam.Event;
 
 #pragma warning disable SA1601 // Partial elements should be documented
 

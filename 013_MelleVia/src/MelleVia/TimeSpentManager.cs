@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reactive.Disposables;
 using DorraBex;
 using DorraBex.Models.TimeSpendManager;
-using DorraBex.Wam.Enum;
+using static DorraBex.Wam.Enum;
 using MelleVia;
 
 namespace MelleVia
@@ -23,7 +23,7 @@ namespace MelleVia
             return "" + timeSpentSecs;
         }
 
-        public static string ToLogSecs(DateTime dateTime)
+        public static string ToLogSecs(this DateTime dateTime)
         {
             return ToLogSecs(dateTime.ToUnixTime());
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DorraBex;
-using MelleVia.TimeSpentManager;
+using static MelleVia.TimeSpentManager;
 
 namespace MelleVia
 {

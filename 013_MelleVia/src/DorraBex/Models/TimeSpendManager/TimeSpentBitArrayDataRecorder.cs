@@ -1,5 +1,5 @@
 using MelleVia;
-using MelleVia.TimeSpentManager;
+using static MelleVia.TimeSpentManager;
 using System;
 using System.Threading.Tasks;
 using System.Threading;

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Text;
-using DorraBex.Wam.Enum;
+using static DorraBex.Wam.Enum;
 using MelleVia;
-using MelleVia.TimeSpentManager;
+using static MelleVia.TimeSpentManager;
 
 namespace DorraBex.Models.TimeSpendManager
 {

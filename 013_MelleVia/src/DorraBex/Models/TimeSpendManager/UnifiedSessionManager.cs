@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 using MelleVia;
-using MelleVia.TimeSpentManager;
+using static MelleVia.TimeSpentManager;
 using static System.Reactive.Linq.Observable;
 
 namespace DorraBex.Models.TimeSpendManager
