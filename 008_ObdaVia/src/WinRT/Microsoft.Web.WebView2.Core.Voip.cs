@@ -149,6 +149,15 @@ namespace ABI.ObdaVia {
     /* Delegate Action */
     public static partial class DelegateAction
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xCB, 0xB5, 0x38, 0x67, 0x2A, 0xC1, 0x82, 0x5F, 0x8D, 0xA9, 0x12, 0x6F, 0x7B, 0x54, 0xB5, 0x90 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
@@ -203,6 +212,15 @@ namespace ABI.ObdaVia.Voip {
     /* Delegate DeviceChangedEventHandler */
     public static partial class DeviceChangedEventHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x69, 0x7F, 0x40, 0x85, 0x4C, 0xAB, 0x7D, 0x3E, 0xAC, 0x51, 0x51, 0x6F, 0xA0, 0x11, 0xB1, 0x2E };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
@@ -239,6 +257,15 @@ namespace ABI.ObdaVia.Voip {
     /* Delegate DeviceStatusChangedEventHandler */
     public static partial class DeviceStatusChangedEventHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0xBB, 0x81, 0xFE, 0x91, 0x99, 0x7C, 0xC5, 0x3D, 0x96, 0xDB, 0x4F, 0x2E, 0x2A, 0x9D, 0x82, 0x26 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
@@ -275,6 +302,15 @@ namespace ABI.ObdaVia.Voip {
     /* Delegate ScreenShareItemSizeChangedHandler */
     public static partial class ScreenShareItemSizeChangedHandler
     {
+        public static ref readonly global::System.Guid IID
+        {
+            get
+            {
+                global::System.ReadOnlySpan<byte> data = new byte[] { 0x2C, 0xA8, 0x02, 0x9C, 0xD2, 0x9A, 0x96, 0x3C, 0xA0, 0x6E, 0x15, 0xF5, 0xD5, 0x31, 0xEC, 0x57 };
+                return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, global::System.Guid>(ref global::System.Runtime.InteropServices.MemoryMarshal.GetReference(data));
+            }
+        }
+
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
@@ -318,6 +354,8 @@ namespace ObdaVia.Voip
     public sealed partial class XmlValue : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
     {
         private global::WinRT.IObjectReference _inner = null;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private static global::WinRT.IObjectReference ___objRef_global__ObdaVia_Voip_XmlValue;
         private IntPtr ThisPtr
         {

@@ -28,13 +28,13 @@ namespace ABI.ObdaVia
         /// A null input gives a null reference. preferUnwrapping lets an object that already wraps
         /// a native pointer hand that pointer back instead of being wrapped again.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.NativeCrashWatchDog obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.NativeCrashWatchDog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.INativeCrashWatchDogMethods.IID, preferUnwrapping: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.NativeCrashWatchDog obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.NativeCrashWatchDog>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.INativeCrashWatchDogMethods.IID, unwrapObject: true) : null;
 
         /// <summary>
         /// Returns a value-type reference the caller must dispose. It is used by FromManaged and by
         /// the array helpers.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.NativeCrashWatchDog obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.INativeCrashWatchDogMethods.IID, preferUnwrapping: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.NativeCrashWatchDog obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.INativeCrashWatchDogMethods.IID, unwrapObject: true);
 
         /// <summary>
         /// A null reference maps to a null pointer, not an exception.

@@ -28,12 +28,12 @@ namespace ABI.ObdaVia
         /// A null input gives a null reference. preferUnwrapping reuses the native pointer of an
         /// object that already wraps one.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Resampler obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.Resampler>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.__IResamplerPublicNonVirtualsMethods.IID, preferUnwrapping: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Resampler obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.Resampler>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.__IResamplerPublicNonVirtualsMethods.IID, unwrapObject: true) : null;
 
         /// <summary>
         /// The caller owns the returned reference and must dispose it.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Resampler obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.__IResamplerPublicNonVirtualsMethods.IID, preferUnwrapping: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Resampler obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.__IResamplerPublicNonVirtualsMethods.IID, unwrapObject: true);
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 

@@ -28,13 +28,13 @@ namespace ABI.ObdaVia
         /// A null input gives a null reference. preferUnwrapping returns the existing native
         /// pointer when the object already wraps one, instead of creating a new wrapper.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.SchedulerFlushJob obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.SchedulerFlushJob>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.__ISchedulerFlushJobPublicNonVirtualsMethods.IID, preferUnwrapping: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.SchedulerFlushJob obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.SchedulerFlushJob>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.ObdaVia.__ISchedulerFlushJobPublicNonVirtualsMethods.IID, unwrapObject: true) : null;
 
         /// <summary>
         /// The caller owns the returned reference and must dispose it; FromManaged detaches it
         /// instead.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.SchedulerFlushJob obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.__ISchedulerFlushJobPublicNonVirtualsMethods.IID, preferUnwrapping: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.SchedulerFlushJob obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.ObdaVia.__ISchedulerFlushJobPublicNonVirtualsMethods.IID, unwrapObject: true);
 
         /// <summary>
         /// A null reference maps to a null pointer.

@@ -19,8 +19,8 @@ using global::WinRT;
         /// interface IID, and identity is kept so the same object maps back to the same native
         /// pointer.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceEventArgs obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.DeviceEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IDeviceEventArgsPublicNonVirtualsMethods.IID, preserveObjectIdentity: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __IDeviceEventArgsPublicNonVirtualsMethods.IID, preserveObjectIdentity: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceEventArgs obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.DeviceEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IDeviceEventArgsPublicNonVirtualsMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __IDeviceEventArgsPublicNonVirtualsMethods.IID, unwrapObject: true);
         /// <summary>
         /// A null reference yields a zero pointer, so callers can pass an optional value without
         /// checking it first.
@@ -90,8 +90,8 @@ using global::WinRT;
         /// Null input gives null. Marshaling goes through the default interface IID, and identity
         /// is kept.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceInfo obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.DeviceInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IDeviceInfoPublicNonVirtualsMethods.IID, preserveObjectIdentity: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __IDeviceInfoPublicNonVirtualsMethods.IID, preserveObjectIdentity: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceInfo obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.DeviceInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IDeviceInfoPublicNonVirtualsMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __IDeviceInfoPublicNonVirtualsMethods.IID, unwrapObject: true);
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::ObdaVia.Voip.DeviceInfo FromAbi(IntPtr thisPtr) => global::ObdaVia.Voip.DeviceInfo.FromAbi(thisPtr);
@@ -141,9 +141,9 @@ using global::WinRT;
         /// A null delegate gives a null marshaler, not a failure. Object identity is kept, so the
         /// same managed delegate maps back to the same native object.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceStatusChangedEventHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, preserveObjectIdentity: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceStatusChangedEventHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, unwrapObject: true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceStatusChangedEventHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, preserveObjectIdentity: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceStatusChangedEventHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, unwrapObject: true);
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::ObdaVia.Voip.DeviceStatusChangedEventHandler>.GetAbi(value);
         public static global::ObdaVia.Voip.DeviceStatusChangedEventHandler FromAbi(IntPtr nativeDelegate) => MarshalDelegate.FromAbi<global::ObdaVia.Voip.DeviceStatusChangedEventHandler>(nativeDelegate);
         public static global::ObdaVia.Voip.DeviceStatusChangedEventHandler CreateRcw(IntPtr ptr)
@@ -218,8 +218,8 @@ using global::WinRT;
         /// Null input gives null. Marshaling goes through the default interface IID, and identity
         /// is kept.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceStatusEventArgs obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.DeviceStatusEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IDeviceStatusEventArgsPublicNonVirtualsMethods.IID, preserveObjectIdentity: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceStatusEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __IDeviceStatusEventArgsPublicNonVirtualsMethods.IID, preserveObjectIdentity: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceStatusEventArgs obj) => obj is not null ? MarshalInspectable<global::ObdaVia.Voip.DeviceStatusEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IDeviceStatusEventArgsPublicNonVirtualsMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceStatusEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, __IDeviceStatusEventArgsPublicNonVirtualsMethods.IID, unwrapObject: true);
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::ObdaVia.Voip.DeviceStatusEventArgs FromAbi(IntPtr thisPtr) => global::ObdaVia.Voip.DeviceStatusEventArgs.FromAbi(thisPtr);
@@ -270,9 +270,9 @@ using global::WinRT;
         /// A null delegate gives a null marshaler. Object identity is kept, so the same managed
         /// delegate round-trips to the same native object.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceChangedEventHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, preserveObjectIdentity: true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.DeviceChangedEventHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, unwrapObject: true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceChangedEventHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, preserveObjectIdentity: true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.DeviceChangedEventHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, unwrapObject: true);
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::ObdaVia.Voip.DeviceChangedEventHandler>.GetAbi(value);
         public static global::ObdaVia.Voip.DeviceChangedEventHandler FromAbi(IntPtr nativeDelegate) => MarshalDelegate.FromAbi<global::ObdaVia.Voip.DeviceChangedEventHandler>(nativeDelegate);
         public static global::ObdaVia.Voip.DeviceChangedEventHandler CreateRcw(IntPtr ptr)

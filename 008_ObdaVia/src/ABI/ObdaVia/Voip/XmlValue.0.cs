@@ -14,8 +14,8 @@ namespace ABI.ObdaVia.Voip
         /// A null object gives a null reference rather than a marshaler, so callers must allow for
         /// null before passing the result on.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.XmlValue obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.Voip.XmlValue>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IXmlValuePublicNonVirtualsMethods.IID, trackerOwner: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.XmlValue obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IXmlValuePublicNonVirtualsMethods.IID, trackerOwner: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.Voip.XmlValue obj) => obj is not null ? global::WinRT.MarshalInspectable<global::ObdaVia.Voip.XmlValue>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, __IXmlValuePublicNonVirtualsMethods.IID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::ObdaVia.Voip.XmlValue obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, __IXmlValuePublicNonVirtualsMethods.IID, unwrapObject: true);
         /// <summary>
         /// A null reference maps to IntPtr.Zero, so a null XmlValue crosses the boundary as a null
         /// pointer.
