@@ -1,6 +1,6 @@
 using Microsoft.UI.Xaml.Controls;
 using DorraBex.Design;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 namespace DorraBex;
 
 public class CallHistoryListContextMenuFlyout : WaFlyout<ICallHistoryListContextMenuVm>

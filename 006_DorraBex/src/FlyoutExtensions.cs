@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.UI.Xaml.Controls;
-using Strings;
+using static DorraBex.Strings;
 using DorraBex.Data;
 using DorraBex.Design;
 using SimpleCommand = DorraBex.SimpleCommand;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using DorraBex.RichTextFormatting.Processors;
-using DorraBex.Formatting;
 
 namespace DorraBex
 {

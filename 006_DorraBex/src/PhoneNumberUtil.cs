@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using DorraBex.DataModels;
 
 namespace DorraBex
 {

@@ -1,6 +1,6 @@
 using System;
 using DorraBex.Design;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex
 {

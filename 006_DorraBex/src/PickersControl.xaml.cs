@@ -7,7 +7,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using DorraBex.Design;
 using DorraBex.Tools;
-using DorraBex.Tools.FluentPresentation;
+using static DorraBex.Tools.FluentPresentation;
 using DorraBex.UtilsFrontend;
 
 namespace DorraBex

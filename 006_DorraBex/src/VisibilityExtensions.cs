@@ -1,6 +1,5 @@
 using System;
 using Microsoft.UI.Xaml;
-using DorraBex.Design.Tools;
 
 namespace DorraBex
 {

@@ -2,7 +2,7 @@ using DorraBex.UtilsFrontend;
 using DorraBex.Design;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
-using Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex.CommonOps
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PollProperties = DorraBex.MessageProperties.PollProperties;
-using LiveLocationProperties = DorraBex.MessageProperties.LiveLocationProperties;
 
 namespace DorraBex.Data;
 

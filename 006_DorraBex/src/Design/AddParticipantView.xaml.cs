@@ -10,12 +10,8 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading.Tasks;
 using Windows.Foundation;
-using DorraBex.Core.Model;
-using DorraBex.Core.Extensions;
 using DorraBex.Data;
-using DorraBex.NativeInterfaces;
-using DorraBex.Protocol;
-using DorraBex.DI;
+using static DorraBex.NativeInterfaces;
 using DorraBex.UtilsFrontend;
 
 #nullable enable

@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using DorraBex.Data;
 using DorraBex.Design;
-using DorraBex.WaCollections;
 
 namespace DorraBex.Design;
 public class ClearDeleteChatDialog {

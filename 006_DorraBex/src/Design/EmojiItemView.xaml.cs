@@ -6,7 +6,6 @@ using Windows.Foundation.Metadata;
 using Windows.System;
 using DorraBex;
 using DorraBex.Controls;
-using DorraBex.CommonWindowsUI;
 using DorraBex.UtilsFrontend;
 
 namespace DorraBex.Design;

@@ -5,12 +5,10 @@ using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
-using DorraBex.PickersControl;
-using DorraBex.QuickEmoji;
+using static DorraBex.PickersControl;
 using DorraBex.Tools;
 using DorraBex.Tools.FluentPopup;
 using DorraBex.UtilsFrontend;
-using DorraBex.WaCollections;
 
 namespace DorraBex.Design
 {

@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Windows.Foundation;
-using DorraBex.Tool;
 using DorraBex.UtilsFrontend;
 
 namespace DorraBex.Design;

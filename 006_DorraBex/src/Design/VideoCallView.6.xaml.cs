@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using DorraBex.UtilsFrontend;
-using DorraBexWin.VM;
 using Windows.Foundation;
 
 namespace DorraBex.Design;

@@ -10,8 +10,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Windows.Foundation;
 using Windows.Graphics.DirectX;
-using DorraBex.Calling.Video;
-using DorraBex.ChatControls;
 using DorraBex.Controls;
 using DorraBex.Design.Voip;
 using DorraBex.Tools;

@@ -4,19 +4,11 @@ using System.Linq;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
-using DorraBex.ProtocolUtils.Strings;
-using DorraBex.RowModels;
 using DorraBex.UtilsFrontend;
 using MelleVia;
-using DorraBex.ProtocolUtils;
-using DorraBex.WaCollections;
-using DorraBex.WAExtensions;
 using ObdaVia;
-using DorraBex.DBServiceModels;
 using Windows.System;
-using MelleVia.FileTransfer;
 using DorraBex.WamEvent.Util;
-using DorraBex.SyroRoHQs.Local;
 
 namespace DorraBex.Design
 {

@@ -5,8 +5,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Media;
-using DorraBex.DataModels;
-using DorraBex.Design.ViewsProviderImpl;
 using DorraBex.ProtoBuf;
 
 namespace DorraBex.Tools

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.UI.Xaml.Documents;
-using DorraBex.Design.ColorEmojiResources;
-using DorraBex.Design.ViewsProviderImpl;
 
 namespace DorraBex.Tools
 {

@@ -3,7 +3,6 @@ using Microsoft.UI.Xaml.Controls;
 using System.ComponentModel;
 using System;
 using System.Linq;
-using DorraBex.Models;
 using DorraBex;
 using System.Runtime.CompilerServices;
 

@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using DorraBex;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex.Design.Components
 {

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
-using DorraBex.Strings;
+using static DorraBex.Strings;
 
 namespace DorraBex.Design.Components.Dialogs;
 
