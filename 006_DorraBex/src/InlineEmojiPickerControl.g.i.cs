@@ -9,10 +9,8 @@ namespace DorraBex
     partial class InlineEmojiPickerControl : global::Microsoft.UI.Xaml.Controls.UserControl
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::DorraBex.EmojiListView EmojiList;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool _contentLoaded;
 
         /// <summary>

@@ -9,7 +9,6 @@ namespace DorraBex
     partial class MenuFlyoutItemWithSubtext : global::Microsoft.UI.Xaml.Controls.Grid
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool _contentLoaded;
 
         /// <summary>

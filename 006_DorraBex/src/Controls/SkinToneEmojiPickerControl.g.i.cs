@@ -9,10 +9,8 @@ namespace DorraBex.Controls
     partial class SkinToneEmojiPickerControl : global::Microsoft.UI.Xaml.Controls.UserControl
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::DorraBex.Controls.EmojiVariantListView SkinToneEmojiList;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool _contentLoaded;
 
         /// <summary>

@@ -9,10 +9,8 @@ namespace DorraBex.Design
     partial class BotSystemMessageDialogView : global::Microsoft.UI.Xaml.Controls.Grid
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::Microsoft.UI.Xaml.Controls.TextBlock Title;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool _contentLoaded;
 
         /// <summary>

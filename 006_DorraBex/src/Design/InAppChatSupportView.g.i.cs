@@ -9,13 +9,10 @@ namespace DorraBex.Design
     partial class InAppChatSupportView : global::Microsoft.UI.Xaml.Controls.Grid
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::Microsoft.UI.Xaml.Media.SolidColorBrush OverlayBrush;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::Microsoft.UI.Xaml.Controls.TextBox UserMessage;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool _contentLoaded;
 
         /// <summary>

@@ -9,13 +9,10 @@ namespace DorraBex.Design
     partial class ProfilerReportView : global::Microsoft.UI.Xaml.Controls.Grid
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::Microsoft.UI.Xaml.Controls.TextBox FilterBox;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::Microsoft.UI.Xaml.Controls.TextBlock Result;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool _contentLoaded;
 
         /// <summary>
