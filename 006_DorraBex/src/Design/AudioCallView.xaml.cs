@@ -256,7 +256,7 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         return isForeground ? MutedForegroundBrush : MutedBackgroundBrush;
     }
 
-    private string GetCallingText(ExtendedCallState callState, BindableInt connectedPeers, ObdaVia.CallLinkState callLinkState, bool isInWaitingRoom)
+    private string GetCallingText(ExtendedCallState callState, BindableInt connectedPeers, ObdaVia.Voip.CallLinkState callLinkState, bool isInWaitingRoom)
     {
         return CallViewExtensions.GetCallStateDescription(this, callState, callLinkState, connectedPeers.Value,
             ViewModel?.IsGroupCall ?? false, ViewModel?.DisplayLobbyTimeout ?? false, false, isInWaitingRoom);
@@ -266,19 +266,19 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
     {
         switch (callState.State)
         {
-            case ObdaVia.CallState.kRinging:
-            case ObdaVia.CallState.kRelayBinding:
-            case ObdaVia.CallState.kRelayAllocating:
-            case ObdaVia.CallState.kActiveTransition:
-            case ObdaVia.CallState.kPresentingInCallLobby:
-            case ObdaVia.CallState.kReconnecting:
-            case ObdaVia.CallState.kLinking:
-            case ObdaVia.CallState.kJoiningLink:
+            case ObdaVia.Voip.CallState.kRinging:
+            case ObdaVia.Voip.CallState.kRelayBinding:
+            case ObdaVia.Voip.CallState.kRelayAllocating:
+            case ObdaVia.Voip.CallState.kActiveTransition:
+            case ObdaVia.Voip.CallState.kPresentingInCallLobby:
+            case ObdaVia.Voip.CallState.kReconnecting:
+            case ObdaVia.Voip.CallState.kLinking:
+            case ObdaVia.Voip.CallState.kJoiningLink:
                 // In these connecting states the calling panel shows only for group calls;
                 // GetParticipantListVisibility returns the inverse, so the two never show
                 // together.
                 return isGroupCall.ToVisibility();
-            case ObdaVia.CallState.kTerminating:
+            case ObdaVia.Voip.CallState.kTerminating:
                 // While terminating, a group call with no connected peers still shows the calling
                 // panel.
                 return ((connectedPeers < 1) && isGroupCall).ToVisibility();
@@ -294,19 +294,19 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
             // Note - We check the Call State in addition to the states for when the participant list becomes visible,
             // because the user could have joined a call without video enabled (more common for groups), but then navigated
             // to SettingsLobbyLayout where the call state would also be AudioConnected.
-            case ObdaVia.CallState.kNone:
+            case ObdaVia.Voip.CallState.kNone:
             // kNone is included here but not in GetCallingPanelVisibility, so in kNone a group
             // call hides both the calling panel and the participant list.
-            case ObdaVia.CallState.kRinging:
-            case ObdaVia.CallState.kRelayBinding:
-            case ObdaVia.CallState.kRelayAllocating:
-            case ObdaVia.CallState.kActiveTransition:
-            case ObdaVia.CallState.kPresentingInCallLobby:
-            case ObdaVia.CallState.kReconnecting:
-            case ObdaVia.CallState.kLinking:
-            case ObdaVia.CallState.kJoiningLink:
+            case ObdaVia.Voip.CallState.kRinging:
+            case ObdaVia.Voip.CallState.kRelayBinding:
+            case ObdaVia.Voip.CallState.kRelayAllocating:
+            case ObdaVia.Voip.CallState.kActiveTransition:
+            case ObdaVia.Voip.CallState.kPresentingInCallLobby:
+            case ObdaVia.Voip.CallState.kReconnecting:
+            case ObdaVia.Voip.CallState.kLinking:
+            case ObdaVia.Voip.CallState.kJoiningLink:
                 return isGroupCall.ToInvertedVisibility();
-            case ObdaVia.CallState.kTerminating:
+            case ObdaVia.Voip.CallState.kTerminating:
                 return ((connectedPeers < 1) && isGroupCall).ToInvertedVisibility();
             default:
                 return Visibility.Visible;
@@ -320,11 +320,11 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         return (callState.IsEnded && this.ViewModel?.DisplayCallOfferFailedControls == true) ? new Thickness(0,0,0,67) : new Thickness(0);
     }
 
-    private string GetCallLinkCreatorName(ObdaVia.CallLinkState callLinkState, ExtendedCallState callState)
+    private string GetCallLinkCreatorName(ObdaVia.Voip.CallLinkState callLinkState, ExtendedCallState callState)
     {
         return (callLinkState switch
         {
-            ObdaVia.CallLinkState.kStateValid or ObdaVia.CallLinkState.kStateExpired or ObdaVia.CallLinkState.kStateRevoked or ObdaVia.CallLinkState.kStateDisabled
+            ObdaVia.Voip.CallLinkState.kStateValid or ObdaVia.Voip.CallLinkState.kStateExpired or ObdaVia.Voip.CallLinkState.kStateRevoked or ObdaVia.Voip.CallLinkState.kStateDisabled
                     => (this.ViewModel?.CallLinkCreatorName.IsNotEmpty == false
                     ? UIEncodedString.FromUnicode(this.Strings.CallLinkCallHeader)
                     : UIEncodedString.FromUnicode(Strings.WaStrings._CreatorCallLink_Audio(this.ViewModel?.CallLinkCreatorName ?? string.Empty))),
@@ -332,7 +332,7 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         });
     }
 
-    public Visibility GetDeviceSwitchedBannerVisibility(bool isMuted, ObdaVia.DeviceInfo deviceInfo)
+    public Visibility GetDeviceSwitchedBannerVisibility(bool isMuted, ObdaVia.Voip.DeviceInfo deviceInfo)
     {
         if (isMuted && deviceInfo is not null)
         {
@@ -399,11 +399,11 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         return MutedBackgroundBrush;
     }
 
-    private Visibility GetLobbyDeviceControlsVisibility(ExtendedCallState callState, ObdaVia.CallLinkState callLinkState, bool isInWaitingRoom)
+    private Visibility GetLobbyDeviceControlsVisibility(ExtendedCallState callState, ObdaVia.Voip.CallLinkState callLinkState, bool isInWaitingRoom)
     {
         // For links that need approval, lobby device controls show only once the user is in the
         // waiting room.
-        if (callState.State.IsInLobby() && callLinkState == ObdaVia.CallLinkState.kStateNeedApproval)
+        if (callState.State.IsInLobby() && callLinkState == ObdaVia.Voip.CallLinkState.kStateNeedApproval)
         {
             return (isInWaitingRoom).ToVisibility();
         }

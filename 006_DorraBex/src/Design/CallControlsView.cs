@@ -16,6 +16,7 @@ using MelleVia.Voip.Metrics;
 using static MelleVia.Voip.Metrics.ScreenShareMetrics;
 using Microsoft.UI.Xaml.Input;
 using ObdaVia;
+using ObdaVia.Voip;
 using DorraBex.ProtoBuf;
 using Windows.Graphics.Capture;
 using System.Runtime.InteropServices;

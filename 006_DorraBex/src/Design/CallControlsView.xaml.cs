@@ -216,7 +216,7 @@ public sealed partial class CallControlsView
             return false;
         }
 
-        if (Vm.CallState.State != ObdaVia.CallState.CONNECTED)
+        if (Vm.CallState.State != ObdaVia.Voip.CallState.CONNECTED)
         {
             return false;
         }
@@ -349,7 +349,7 @@ public sealed partial class CallControlsView
         }
 
         // disallow screen sharing during call states that might happen after a peer answers
-        if (callState.State != ObdaVia.CallState.CONNECTED)
+        if (callState.State != ObdaVia.Voip.CallState.CONNECTED)
         {
             return false;
         }
@@ -378,7 +378,7 @@ public sealed partial class CallControlsView
         {
             if (inCalling.CallingNotificationVersion > 0)
             {
-                if (inCalling.CallState.State == ObdaVia.CallState.OFFERED)
+                if (inCalling.CallState.State == ObdaVia.Voip.CallState.OFFERED)
                 {
                     return Visibility.Collapsed;
                 }

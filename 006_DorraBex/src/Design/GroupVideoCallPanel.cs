@@ -7,6 +7,7 @@ using Windows.Foundation;
 using DorraBex;
 using MelleVia;
 using ObdaVia;
+using ObdaVia.Voip;
 
 namespace DorraBex.Design;
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 
 using ObdaVia;
+using ObdaVia.Voip;
 
 using DorraBex.Design.Voip;
 using DorraBex.Tools;

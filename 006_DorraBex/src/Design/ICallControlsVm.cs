@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Windows.Graphics.Capture;
 
 using ObdaVia;
+using ObdaVia.Voip;
 
 namespace DorraBex.Design
 {

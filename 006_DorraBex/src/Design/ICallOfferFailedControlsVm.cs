@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 
 using ObdaVia;
+using ObdaVia.Voip;
 
 using Microsoft.UI.Xaml;
 

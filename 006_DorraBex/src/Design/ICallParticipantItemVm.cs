@@ -1,3 +1,4 @@
+using ObdaVia.Voip;
 using System.Threading.Tasks;
 
 namespace DorraBex.Design

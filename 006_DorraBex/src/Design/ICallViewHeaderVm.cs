@@ -1,6 +1,7 @@
 using System.ComponentModel;
 
 using ObdaVia;
+using ObdaVia.Voip;
 
 namespace DorraBex.Design
 {

@@ -81,7 +81,7 @@ namespace DorraBex.Design
         int MaxParticipantsInPageSS { get; set; }
 
         Microsoft.UI.Xaml.CornerRadius GetCornerRadius { get; }
-        ObdaVia.CallLinkState CallLinkState { get; }
+        ObdaVia.Voip.CallLinkState CallLinkState { get; }
         UserJid CallLinkCreatorJid { get; }
         UIEncodedString CallLinkCreatorName { get; }
         bool IsInWaitingRoom { get; }
@@ -107,9 +107,9 @@ namespace DorraBex.Design
 
         IWaitingRoomRequestsBannerVm WaitingRoomRequestsBannerViewModel { get; }
 
-        ObdaVia.DeviceInfo CurrentCameraSwitchedDevice { get; }
+        ObdaVia.Voip.DeviceInfo CurrentCameraSwitchedDevice { get; }
 
-        ObdaVia.DeviceInfo CurrentMicSwitchedDevice { get; }
+        ObdaVia.Voip.DeviceInfo CurrentMicSwitchedDevice { get; }
 
         IVoipBannerVm ScreenShareStoppedBannerVm { get; }
 
@@ -173,7 +173,7 @@ namespace DorraBex.Design
         /// <summary>
         /// Used in single swap chain mode to drop the view of a participant who left.
         /// </summary>
-        void SingleSwapChain_RemoveParticipantView(ObdaVia.VoipBridgeJid removedParticipantJid);
+        void SingleSwapChain_RemoveParticipantView(ObdaVia.Voip.VoipBridgeJid removedParticipantJid);
 
         MelleVia.Voip.Metrics.VoipMetrics VoipMetrics { get; }
 

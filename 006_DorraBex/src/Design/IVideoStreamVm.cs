@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml.Controls;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using ObdaVia;
+using ObdaVia.Voip;
 
 namespace DorraBex.Design
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using MelleVia.Voip.Metrics;
 using ObdaVia;
+using ObdaVia.Voip;
 using Windows.Media.Capture;
 using Windows.Graphics.Capture;
 

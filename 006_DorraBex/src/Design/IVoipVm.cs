@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using ObdaVia;
+using ObdaVia.Voip;
 
 namespace DorraBex.Design
 {
