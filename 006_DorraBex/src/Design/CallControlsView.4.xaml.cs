@@ -21,57 +21,7 @@ namespace DorraBex.Design
 {
     public sealed partial class CallControlsView : UserControl, INotifyPropertyChanged
     {
-        private async Task<GraphicsCaptureItem> PickScreenSharingSourceAsync()
-        {
-            if (_screenSharePicker == null)
-            {
-                FailuresService.Count("PickScreenSharingSourceAsync: _screenSharePicker is null", nameof(PickScreenSharingSourceAsync));
-                return null;
-            }
-
-            try
-            {
-                if (!_isScreenSharePickerParentSet)
-                {
-                    try
-                    {
-                        IntPtr currentWindow = User32.GetActiveWindow();
-                        if (GraphicsCapturePickerHelper.SetParentWindow(currentWindow, _screenSharePicker))
-                        {
-                            _isScreenSharePickerParentSet = true;
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        FailuresService.Count(ex, "Failed to set parent window for screen share picker", nameof(PickScreenSharingSourceAsync));
-                    }
-                }
-
-                IsScreenSharePickerOpen = true;
-                // The picker needs an owner window before it can be shown; parenting is retried on
-                // each pick until SetParentWindow reports success, and a failure here is only
-                // counted so the picker still opens.
-                var item = await _screenSharePicker?.PickSingleItemAsync();
-
-                // Reached only when the pick completes without throwing, so cancelling the picker
-                // still counts as an opened picker and returns null.
-                IsScreenSharePickerOpen = false;
-                ScreenShareMetrics.ReportUserOpenedPicker();
-
-                return item;
-            }
-            catch (Exception ex)
-            {
-                // Any failure while picking is counted and reported to the user with a dialog,
-                // then the method returns null instead of rethrowing.
-                FailuresService.Count(ex, "Failed to select a source for screen sharing using the picker", nameof(PickScreenSharingSourceAsync));
-                await DialogExtensions.ShowDialogOk(this, string.Empty, Strings.FailedToSelectScreenShareSource);
-            }
-
-            return null;
-        }
-
-        private async Task StopScreenSharingAsync()
+        public async Task StopScreenSharingAsync()
         {
             if (!Vm.IsScreenSharing)
             {

@@ -1,3 +1,8 @@
+using System;
+using System.ComponentModel;
+using System.Threading.Tasks;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using UtilsFrontend = DorraBex.UtilsFrontend;
 using Microsoft.Graphics.Canvas;
 using Windows.Devices.Sensors;
@@ -21,7 +26,6 @@ using DorraBex.ProtoBuf;
 using Windows.Graphics.Capture;
 using System.Runtime.InteropServices;
 using WindowsLegacyApi;
-using static MelleVia.AppTracker;
 using static MelleVia.AppTracker;
 using dEW = DorraBex.DispatcherExtensions;
 

@@ -227,12 +227,6 @@ public sealed partial class CallControlsView
         return true;
     }
 
-    public async Task StopScreenSharingAsync()
-    {
-        var callWindow = OwnerViewHelper.GetParentOwnerWindow(this, GetType().Name);
-        await callWindow.StopScreenSharingAsync();
-    }
-
     public bool IsKeyboardFocused()
     {
         return false;
