@@ -58,8 +58,8 @@ namespace DorraBex
                         // append any text between mention targets
                         var mentionAccessibilityString = MentionsProcessor.GetMentionString(topmost.Jid);
 
-                        // Mentions without a resolvable string are left as the original text and
-                        // reported, since the slice is not flushed.
+                        // Mentions without a resolvable string are kept as their original text
+                        // (the slice up to the mention's end is appended) and reported.
                         if (!string.IsNullOrWhiteSpace(mentionAccessibilityString))
                         {
                             stringBuilder.Append(displayedText.Substring(leftBoundary, rightBoundary - leftBoundary));
@@ -69,6 +69,7 @@ namespace DorraBex
                         }
                         else
                         {
+                            stringBuilder.Append(displayedText.Substring(leftBoundary, rightBoundary + mentionLength - leftBoundary));
                             Log.Warn($"Mention:{topmost.Jid?.ToLogString()}");
                             FailuresService.Investigate("unexpected non PN mention", nameof(RemoveUserSpecificMentions));
                         }

@@ -23,7 +23,8 @@ namespace DorraBex
             resultPhoneNumber = string.Empty;
             cii = null;
 
-            string numberOnly = enteredPhoneNumber.Replace("\\D", "").Trim();
+            // Separators (spaces, dashes, brackets) go; a '+' is kept only as the first character.
+            string numberOnly = Regex.Replace(Regex.Replace(enteredPhoneNumber, @"[^\d+]", ""), @"(?<!^)\+", "");
 
             // Ensure '+' is actually at the beginning instead of just using Contains('+')
             if (numberOnly.Length >= 1 && numberOnly.StartsWith("+"))
