@@ -23,7 +23,7 @@ namespace DorraBex
         public void Dispatch(object state, SendOrPostCallback handler)
         {
             // The closure captures state, so the handler receives it when the queued work runs.
-            _coreDispatcher.Dispatch(() => handler(state));
+            _ = _coreDispatcher.RunAsync(CoreDispatcherPriority.Normal, () => handler(state));
         }
 
         #endregion
