@@ -31,6 +31,60 @@ namespace DorraBex.Design
             this.ListView = (global::Microsoft.UI.Xaml.Controls.ListView)this.FindName("ListView");
 
             this.ListView.SelectionChanged += ListView_OnSelectionChanged;
+
+            var bindings = new CrashLogsView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface ICrashLogsView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private ICrashLogsView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class CrashLogsView_obj1_Bindings : ICrashLogsView_Bindings
+        {
+            private readonly CrashLogsView _dataRoot;
+            private bool _isTracking;
+
+            public CrashLogsView_obj1_Bindings(CrashLogsView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ShouldWrap()
+                ((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Children[1]).HorizontalScrollBarVisibility = root.ShouldWrap();
+                // Selection.Title
+                if (root.Selection != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Children[1]).Content).Children[0]).Text = root.Selection.Title;
+                // Selection.Content
+                if (root.Selection != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Children[1]).Content).Children[1]).Text = root.Selection.Content;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+            }
         }
     }
 }

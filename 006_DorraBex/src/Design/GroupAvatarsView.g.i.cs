@@ -56,6 +56,89 @@ namespace DorraBex.Design
             this.NumAvatars = (global::Microsoft.UI.Xaml.VisualStateGroup)this.FindName("NumAvatars");
             this.Three = (global::Microsoft.UI.Xaml.VisualState)this.FindName("Three");
             this.Two = (global::Microsoft.UI.Xaml.VisualState)this.FindName("Two");
+
+            var bindings = new GroupAvatarsView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IGroupAvatarsView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IGroupAvatarsView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class GroupAvatarsView_obj1_Bindings : IGroupAvatarsView_Bindings
+        {
+            private readonly GroupAvatarsView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public GroupAvatarsView_obj1_Bindings(GroupAvatarsView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // AvatarAt(ViewModel.GroupParticipantAvatars, 2), Mode=OneWay
+                if (root.ViewModel != null) root.ThirdAvatar.ViewModel = root.AvatarAt(root.ViewModel.GroupParticipantAvatars, 2);
+                // AvatarAt(ViewModel.GroupParticipantAvatars, 1), Mode=OneWay
+                if (root.ViewModel != null) root.SecondAvatar.ViewModel = root.AvatarAt(root.ViewModel.GroupParticipantAvatars, 1);
+                // AvatarAt(ViewModel.GroupParticipantAvatars, 0), Mode=OneWay
+                if (root.ViewModel != null) root.FirstAvatar.ViewModel = root.AvatarAt(root.ViewModel.GroupParticipantAvatars, 0);
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // AvatarAt(ViewModel.GroupParticipantAvatars, 2)
+                if ((all || e.PropertyName == "GroupParticipantAvatars") && root.ViewModel != null) root.ThirdAvatar.ViewModel = root.AvatarAt(root.ViewModel.GroupParticipantAvatars, 2);
+                // AvatarAt(ViewModel.GroupParticipantAvatars, 1)
+                if ((all || e.PropertyName == "GroupParticipantAvatars") && root.ViewModel != null) root.SecondAvatar.ViewModel = root.AvatarAt(root.ViewModel.GroupParticipantAvatars, 1);
+                // AvatarAt(ViewModel.GroupParticipantAvatars, 0)
+                if ((all || e.PropertyName == "GroupParticipantAvatars") && root.ViewModel != null) root.FirstAvatar.ViewModel = root.AvatarAt(root.ViewModel.GroupParticipantAvatars, 0);
+            }
         }
     }
 }

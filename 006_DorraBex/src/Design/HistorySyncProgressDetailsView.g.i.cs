@@ -25,6 +25,81 @@ namespace DorraBex.Design
 
             global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///DorraBex.Design/Design/HistorySyncProgressDetailsView.xaml");
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
+
+            var bindings = new HistorySyncProgressDetailsView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IHistorySyncProgressDetailsView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IHistorySyncProgressDetailsView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class HistorySyncProgressDetailsView_obj1_Bindings : IHistorySyncProgressDetailsView_Bindings
+        {
+            private readonly HistorySyncProgressDetailsView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public HistorySyncProgressDetailsView_obj1_Bindings(HistorySyncProgressDetailsView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.Items, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.ListView)root.Children[0]).ItemsSource = root.ViewModel.Items;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.Items
+                if ((all || e.PropertyName == "Items") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.ListView)root.Children[0]).ItemsSource = root.ViewModel.Items;
+            }
         }
     }
 }

@@ -41,6 +41,111 @@ namespace DorraBex.Design
             this.VmsList = (global::Microsoft.UI.Xaml.Controls.ListView)this.FindName("VmsList");
             this.EntitiesList = (global::Microsoft.UI.Xaml.Controls.ListView)this.FindName("EntitiesList");
             this.OtherList = (global::Microsoft.UI.Xaml.Controls.ListView)this.FindName("OtherList");
+
+            var bindings = new MemoryReportView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IMemoryReportView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IMemoryReportView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class MemoryReportView_obj1_Bindings : IMemoryReportView_Bindings
+        {
+            private readonly MemoryReportView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+            private long _backToken0 = -1;
+
+            public MemoryReportView_obj1_Bindings(MemoryReportView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+                if (_backToken0 < 0 && _dataRoot.ToggleSwitch != null)
+                {
+                    _backToken0 = _dataRoot.ToggleSwitch.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, (_, _) =>
+                    {
+                        var root = _dataRoot;
+                        if (root.ViewModel != null) root.ViewModel.IsOn = root.ToggleSwitch.IsOn;
+                    });
+                }
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.IsOn, Mode=TwoWay
+                if (root.ViewModel != null) root.ToggleSwitch.IsOn = root.ViewModel.IsOn;
+                // ViewModel.Views, Mode=OneWay
+                if (root.ViewModel != null) root.ViewsList.ItemsSource = root.ViewModel.Views;
+                // ViewModel.Vms, Mode=OneWay
+                if (root.ViewModel != null) root.VmsList.ItemsSource = root.ViewModel.Vms;
+                // ViewModel.Entities, Mode=OneWay
+                if (root.ViewModel != null) root.EntitiesList.ItemsSource = root.ViewModel.Entities;
+                // ViewModel.Other, Mode=OneWay
+                if (root.ViewModel != null) root.OtherList.ItemsSource = root.ViewModel.Other;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+                if (_backToken0 >= 0)
+                {
+                    _dataRoot.ToggleSwitch.UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, _backToken0);
+                    _backToken0 = -1;
+                }
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.IsOn
+                if ((all || e.PropertyName == "IsOn") && root.ViewModel != null) root.ToggleSwitch.IsOn = root.ViewModel.IsOn;
+                // ViewModel.Views
+                if ((all || e.PropertyName == "Views") && root.ViewModel != null) root.ViewsList.ItemsSource = root.ViewModel.Views;
+                // ViewModel.Vms
+                if ((all || e.PropertyName == "Vms") && root.ViewModel != null) root.VmsList.ItemsSource = root.ViewModel.Vms;
+                // ViewModel.Entities
+                if ((all || e.PropertyName == "Entities") && root.ViewModel != null) root.EntitiesList.ItemsSource = root.ViewModel.Entities;
+                // ViewModel.Other
+                if ((all || e.PropertyName == "Other") && root.ViewModel != null) root.OtherList.ItemsSource = root.ViewModel.Other;
+            }
         }
     }
 }

@@ -25,6 +25,103 @@ namespace DorraBex.Design
 
             global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///DorraBex.Design/Design/VideoParticipantMuteStateView.xaml");
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
+
+            var bindings = new VideoParticipantMuteStateView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        /// <summary>
+        /// IComponentConnector: the markup names no element and wires no event, so no element is
+        /// connected by id; the bindings are set up by InitializeComponent.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void Connect(int connectionId, object target)
+        {
+            this._contentLoaded = true;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::Microsoft.UI.Xaml.Markup.IComponentConnector GetBindingConnector(int connectionId, object target)
+        {
+            return null;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IVideoParticipantMuteStateView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IVideoParticipantMuteStateView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class VideoParticipantMuteStateView_obj1_Bindings : IVideoParticipantMuteStateView_Bindings
+        {
+            private readonly VideoParticipantMuteStateView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedVm;
+
+            public VideoParticipantMuteStateView_obj1_Bindings(VideoParticipantMuteStateView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // GetMicVisibility(Vm.IsMuted), Mode=OneWay
+                if (root.Vm != null) ((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Visibility = root.GetMicVisibility(root.Vm.IsMuted);
+                // Vm.IsMuted, Mode=OneWay
+                if (root.Vm != null) ((global::Microsoft.UI.Xaml.Controls.Image)((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Children[0]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.Vm.IsMuted);
+                if (_isTracking)
+                {
+                    TrackVm(root.Vm as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackVm(null);
+            }
+
+            private void TrackVm(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedVm, source))
+                    return;
+                if (_trackedVm != null)
+                    _trackedVm.PropertyChanged -= OnVmPropertyChanged;
+                _trackedVm = source;
+                if (_trackedVm != null)
+                    _trackedVm.PropertyChanged += OnVmPropertyChanged;
+            }
+
+            private void OnVmPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // GetMicVisibility(Vm.IsMuted)
+                if ((all || e.PropertyName == "IsMuted") && root.Vm != null) ((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Visibility = root.GetMicVisibility(root.Vm.IsMuted);
+                // Vm.IsMuted
+                if ((all || e.PropertyName == "IsMuted") && root.Vm != null) ((global::Microsoft.UI.Xaml.Controls.Image)((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Children[0]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.Vm.IsMuted);
+            }
         }
     }
 }

@@ -35,6 +35,89 @@ namespace DorraBex.Design.DebugFeatures
             ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.Page)this).Content)).Content)).Children[5])).Children[1]).Click += OnReadExampleBool;
             ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.Page)this).Content)).Content)).Children[5])).Children[2]).Click += OnReadExampleInt;
             ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)((global::Microsoft.UI.Xaml.Controls.Page)this).Content)).Content)).Children[5])).Children[3]).Click += OnReadExampleString;
+
+            var bindings = new MetaConfigDebugPage_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IMetaConfigDebugPage_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IMetaConfigDebugPage_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class MetaConfigDebugPage_obj1_Bindings : IMetaConfigDebugPage_Bindings
+        {
+            private readonly MetaConfigDebugPage _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public MetaConfigDebugPage_obj1_Bindings(MetaConfigDebugPage dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.LastReadResult, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)root.Content).Content).Children[2]).Text = root.ViewModel.LastReadResult;
+                // ViewModel.ConfigsText, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)root.Content).Content).Children[3]).Text = root.ViewModel.ConfigsText;
+                // ViewModel.ExposuresText, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)root.Content).Content).Children[4]).Text = root.ViewModel.ExposuresText;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.LastReadResult
+                if ((all || e.PropertyName == "LastReadResult") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)root.Content).Content).Children[2]).Text = root.ViewModel.LastReadResult;
+                // ViewModel.ConfigsText
+                if ((all || e.PropertyName == "ConfigsText") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)root.Content).Content).Children[3]).Text = root.ViewModel.ConfigsText;
+                // ViewModel.ExposuresText
+                if ((all || e.PropertyName == "ExposuresText") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.ScrollViewer)root.Content).Content).Children[4]).Text = root.ViewModel.ExposuresText;
+            }
         }
     }
 }
