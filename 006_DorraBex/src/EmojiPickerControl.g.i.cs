@@ -49,6 +49,115 @@ namespace DorraBex
             this.EmojiCategories.ItemClick += EmojiCategory_OnItemClick;
             this.MainGridView.ItemClick += OnItemClick;
             this.SearchGridView.ItemClick += OnItemClick;
+
+            var bindings = new EmojiPickerControl_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IEmojiPickerControl_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IEmojiPickerControl_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class EmojiPickerControl_obj1_Bindings : IEmojiPickerControl_Bindings
+        {
+            private readonly EmojiPickerControl _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedSearchViewModel;
+
+            public EmojiPickerControl_obj1_Bindings(EmojiPickerControl dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.AllCategories, Mode=OneWay
+                if (root.ViewModel != null) root.EmojiCategoriesSource.Source = root.ViewModel.AllCategories;
+                // AlwaysOpaqueSideEffectConverter(ViewModel.SearchViewModel.Results), Mode=OneWay
+                ((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Opacity = root.ViewModel != null && root.ViewModel.SearchViewModel != null ? root.AlwaysOpaqueSideEffectConverter(root.ViewModel.SearchViewModel.Results) : 1;
+                // ViewModel.AllCategories, Mode=OneWay
+                if (root.ViewModel != null) root.EmojiCategories.ItemsSource = root.ViewModel.AllCategories;
+                // EmojiCategoriesSource.View, Mode=OneWay
+                root.MainGridView.ItemsSource = root.EmojiCategoriesSource.View;
+                // ViewModel.SearchViewModel.Results, Mode=OneWay
+                if (root.ViewModel != null && root.ViewModel.SearchViewModel != null) root.SearchGridView.ItemsSource = root.ViewModel.SearchViewModel.Results;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                    TrackSearchViewModel(root.ViewModel?.SearchViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+                TrackSearchViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.AllCategories
+                if ((all || e.PropertyName == "AllCategories") && root.ViewModel != null) root.EmojiCategoriesSource.Source = root.ViewModel.AllCategories;
+                // ViewModel.AllCategories
+                if ((all || e.PropertyName == "AllCategories") && root.ViewModel != null) root.EmojiCategories.ItemsSource = root.ViewModel.AllCategories;
+            }
+
+            private void TrackSearchViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedSearchViewModel, source))
+                    return;
+                if (_trackedSearchViewModel != null)
+                    _trackedSearchViewModel.PropertyChanged -= OnSearchViewModelPropertyChanged;
+                _trackedSearchViewModel = source;
+                if (_trackedSearchViewModel != null)
+                    _trackedSearchViewModel.PropertyChanged += OnSearchViewModelPropertyChanged;
+            }
+
+            private void OnSearchViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // AlwaysOpaqueSideEffectConverter(ViewModel.SearchViewModel.Results)
+                if ((all || e.PropertyName == "Results") && true) ((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Opacity = root.ViewModel != null && root.ViewModel.SearchViewModel != null ? root.AlwaysOpaqueSideEffectConverter(root.ViewModel.SearchViewModel.Results) : 1;
+                // ViewModel.SearchViewModel.Results
+                if ((all || e.PropertyName == "Results") && root.ViewModel != null && root.ViewModel.SearchViewModel != null) root.SearchGridView.ItemsSource = root.ViewModel.SearchViewModel.Results;
+            }
         }
     }
 }

@@ -31,6 +31,81 @@ namespace DorraBex
             this.EmojiList = (global::DorraBex.EmojiListView)this.FindName("EmojiList");
 
             this.EmojiList.ItemClick += OnItemClick;
+
+            var bindings = new InlineEmojiPickerControl_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IInlineEmojiPickerControl_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IInlineEmojiPickerControl_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class InlineEmojiPickerControl_obj1_Bindings : IInlineEmojiPickerControl_Bindings
+        {
+            private readonly InlineEmojiPickerControl _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public InlineEmojiPickerControl_obj1_Bindings(InlineEmojiPickerControl dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.Results, Mode=OneWay
+                if (root.ViewModel != null) root.EmojiList.ItemsSource = root.ViewModel.Results;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.Results
+                if ((all || e.PropertyName == "Results") && root.ViewModel != null) root.EmojiList.ItemsSource = root.ViewModel.Results;
+            }
         }
     }
 }

@@ -35,6 +35,60 @@ namespace DorraBex
             this.IconColumn = (global::Microsoft.UI.Xaml.Controls.ColumnDefinition)this.FindName("IconColumn");
             this.IconRoot = (global::Microsoft.UI.Xaml.Controls.FontIcon)this.FindName("IconRoot");
             this.Label = (global::Microsoft.UI.Xaml.Controls.TextBlock)this.FindName("Label");
+
+            var bindings = new LongTextItem_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface ILongTextItem_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private ILongTextItem_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class LongTextItem_obj1_Bindings : ILongTextItem_Bindings
+        {
+            private readonly LongTextItem _dataRoot;
+            private bool _isTracking;
+
+            public LongTextItem_obj1_Bindings(LongTextItem dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.IconFontFamily
+                if (root.ViewModel != null) root.IconRoot.FontFamily = root.ViewModel.IconFontFamily;
+                // ViewModel.Icon
+                if (root.ViewModel != null) root.IconRoot.Glyph = root.ViewModel.Icon;
+                // ViewModel.Text
+                if (root.ViewModel != null) root.Label.Text = root.ViewModel.Text;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+            }
         }
     }
 }

@@ -25,6 +25,89 @@ namespace DorraBex
 
             global::System.Uri resourceLocator = new global::System.Uri("ms-appx:///DorraBex.Design/MenuFlyoutItemWithSubtext.xaml");
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
+
+            var bindings = new MenuFlyoutItemWithSubtext_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IMenuFlyoutItemWithSubtext_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IMenuFlyoutItemWithSubtext_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class MenuFlyoutItemWithSubtext_obj1_Bindings : IMenuFlyoutItemWithSubtext_Bindings
+        {
+            private readonly MenuFlyoutItemWithSubtext _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public MenuFlyoutItemWithSubtext_obj1_Bindings(MenuFlyoutItemWithSubtext dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.Text, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Text = root.ViewModel.Text;
+                // ViewModel.Subtext, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[1]).Text = root.ViewModel.Subtext;
+                // ViewModel.IconSource, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Media.ImageBrush)((global::Microsoft.UI.Xaml.Controls.Border)root.Children[1]).Background).ImageSource = root.ViewModel.IconSource;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.Text
+                if ((all || e.PropertyName == "Text") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Text = root.ViewModel.Text;
+                // ViewModel.Subtext
+                if ((all || e.PropertyName == "Subtext") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[1]).Text = root.ViewModel.Subtext;
+                // ViewModel.IconSource
+                if ((all || e.PropertyName == "IconSource") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Media.ImageBrush)((global::Microsoft.UI.Xaml.Controls.Border)root.Children[1]).Background).ImageSource = root.ViewModel.IconSource;
+            }
         }
     }
 }

@@ -42,6 +42,105 @@ namespace DorraBex
             this.Loaded += PickersControl_OnLoaded;
             ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.Grid)((global::Microsoft.UI.Xaml.Controls.Panel)this.RootContainer).Children[1])).Children[0]).Tapped += OnTappedPicker;
             this.SearchHeader.GotFocus += SearchHeader_OnGotFocus;
+
+            var bindings = new PickersControl_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IPickersControl_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IPickersControl_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class PickersControl_obj1_Bindings : IPickersControl_Bindings
+        {
+            private readonly PickersControl _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedSelectedPickerViewModel;
+            private long _backToken0 = -1;
+
+            public PickersControl_obj1_Bindings(PickersControl dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+                if (_backToken0 < 0 && ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)_dataRoot.RootContainer.Children[1]).Children[0]) != null)
+                {
+                    _backToken0 = ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)_dataRoot.RootContainer.Children[1]).Children[0]).RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, (_, _) =>
+                    {
+                        var root = _dataRoot;
+                        root.SelectedPickerViewModel = ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)root.RootContainer.Children[1]).Children[0]).SelectedItem as global::DorraBex.IInputPickerViewModelBase;
+                    });
+                }
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // AvailablePickers
+                ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)root.RootContainer.Children[1]).Children[0]).ItemsSource = root.AvailablePickers;
+                // SelectedPickerViewModel, Mode=TwoWay
+                ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)root.RootContainer.Children[1]).Children[0]).SelectedItem = root.SelectedPickerViewModel;
+                // IsPickersSelectorVisible
+                ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)root.RootContainer.Children[1]).Children[0]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.IsPickersSelectorVisible);
+                // SelectedPickerViewModel, Mode=OneWay
+                root.SearchHeader.ViewModel = root.SelectedPickerViewModel;
+                // SelectedPickerViewModel.CanUseSearch, Mode=OneWay
+                if (root.SelectedPickerViewModel != null) root.SearchHeader.Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.SelectedPickerViewModel.CanUseSearch);
+                // SelectedPickerViewModel, Mode=OneWay
+                root.PickerPresenter.Content = root.SelectedPickerViewModel;
+                if (_isTracking)
+                {
+                    TrackSelectedPickerViewModel(root.SelectedPickerViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackSelectedPickerViewModel(null);
+                if (_backToken0 >= 0)
+                {
+                    ((global::Microsoft.UI.Xaml.Controls.ListView)((global::Microsoft.UI.Xaml.Controls.Grid)_dataRoot.RootContainer.Children[1]).Children[0]).UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, _backToken0);
+                    _backToken0 = -1;
+                }
+            }
+
+            private void TrackSelectedPickerViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedSelectedPickerViewModel, source))
+                    return;
+                if (_trackedSelectedPickerViewModel != null)
+                    _trackedSelectedPickerViewModel.PropertyChanged -= OnSelectedPickerViewModelPropertyChanged;
+                _trackedSelectedPickerViewModel = source;
+                if (_trackedSelectedPickerViewModel != null)
+                    _trackedSelectedPickerViewModel.PropertyChanged += OnSelectedPickerViewModelPropertyChanged;
+            }
+
+            private void OnSelectedPickerViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // SelectedPickerViewModel.CanUseSearch
+                if ((all || e.PropertyName == "CanUseSearch") && root.SelectedPickerViewModel != null) root.SearchHeader.Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.SelectedPickerViewModel.CanUseSearch);
+            }
         }
     }
 }

@@ -37,6 +37,121 @@ namespace DorraBex.Controls
             this.ResultEmojiList = (global::DorraBex.Controls.EmojiVariantListView)this.FindName("ResultEmojiList");
 
             this.ResultEmojiList.ItemClick += ResultEmojiList_OnItemClick;
+
+            var bindings = new MultiSkinToneEmojiPickerControl_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IMultiSkinToneEmojiPickerControl_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IMultiSkinToneEmojiPickerControl_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class MultiSkinToneEmojiPickerControl_obj1_Bindings : IMultiSkinToneEmojiPickerControl_Bindings
+        {
+            private readonly MultiSkinToneEmojiPickerControl _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+            private long _backToken0 = -1;
+            private long _backToken1 = -1;
+
+            public MultiSkinToneEmojiPickerControl_obj1_Bindings(MultiSkinToneEmojiPickerControl dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+                if (_backToken0 < 0 && _dataRoot.LeftSkinToneEmojiList != null)
+                {
+                    _backToken0 = _dataRoot.LeftSkinToneEmojiList.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (_, _) =>
+                    {
+                        var root = _dataRoot;
+                        root.LeftIdx = root.LeftSkinToneEmojiList.SelectedIndex;
+                    });
+                }
+                if (_backToken1 < 0 && _dataRoot.RightSkinToneEmojiList != null)
+                {
+                    _backToken1 = _dataRoot.RightSkinToneEmojiList.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, (_, _) =>
+                    {
+                        var root = _dataRoot;
+                        root.RightIdx = root.RightSkinToneEmojiList.SelectedIndex;
+                    });
+                }
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.LeftSkinToneVariants, Mode=OneWay
+                if (root.ViewModel != null) root.LeftSkinToneEmojiList.ItemsSource = root.ViewModel.LeftSkinToneVariants;
+                // LeftIdx, Mode=TwoWay
+                root.LeftSkinToneEmojiList.SelectedIndex = root.LeftIdx;
+                // ViewModel.RightSkinToneVariants, Mode=OneWay
+                if (root.ViewModel != null) root.RightSkinToneEmojiList.ItemsSource = root.ViewModel.RightSkinToneVariants;
+                // RightIdx, Mode=TwoWay
+                root.RightSkinToneEmojiList.SelectedIndex = root.RightIdx;
+                // ViewModel.ResultVariants, Mode=OneWay
+                if (root.ViewModel != null) root.ResultEmojiList.ItemsSource = root.ViewModel.ResultVariants;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+                if (_backToken0 >= 0)
+                {
+                    _dataRoot.LeftSkinToneEmojiList.UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, _backToken0);
+                    _backToken0 = -1;
+                }
+                if (_backToken1 >= 0)
+                {
+                    _dataRoot.RightSkinToneEmojiList.UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedIndexProperty, _backToken1);
+                    _backToken1 = -1;
+                }
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.LeftSkinToneVariants
+                if ((all || e.PropertyName == "LeftSkinToneVariants") && root.ViewModel != null) root.LeftSkinToneEmojiList.ItemsSource = root.ViewModel.LeftSkinToneVariants;
+                // ViewModel.RightSkinToneVariants
+                if ((all || e.PropertyName == "RightSkinToneVariants") && root.ViewModel != null) root.RightSkinToneEmojiList.ItemsSource = root.ViewModel.RightSkinToneVariants;
+                // ViewModel.ResultVariants
+                if ((all || e.PropertyName == "ResultVariants") && root.ViewModel != null) root.ResultEmojiList.ItemsSource = root.ViewModel.ResultVariants;
+            }
         }
     }
 }

@@ -31,6 +31,81 @@ namespace DorraBex.Controls
             this.SkinToneEmojiList = (global::DorraBex.Controls.EmojiVariantListView)this.FindName("SkinToneEmojiList");
 
             this.SkinToneEmojiList.Loaded += SkinToneEmojiList_OnLoaded;
+
+            var bindings = new SkinToneEmojiPickerControl_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface ISkinToneEmojiPickerControl_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private ISkinToneEmojiPickerControl_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class SkinToneEmojiPickerControl_obj1_Bindings : ISkinToneEmojiPickerControl_Bindings
+        {
+            private readonly SkinToneEmojiPickerControl _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public SkinToneEmojiPickerControl_obj1_Bindings(SkinToneEmojiPickerControl dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.EmojiVariants, Mode=OneWay
+                if (root.ViewModel != null) root.SkinToneEmojiList.ItemsSource = root.ViewModel.EmojiVariants;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.EmojiVariants
+                if ((all || e.PropertyName == "EmojiVariants") && root.ViewModel != null) root.SkinToneEmojiList.ItemsSource = root.ViewModel.EmojiVariants;
+            }
         }
     }
 }

@@ -70,6 +70,76 @@ namespace DorraBex.Design
             this.List.SelectionChanged += OnSelectionChanged;
             this.QueryTextBox.SizeChanged += QueryTextBox_SizeChanged;
             this.AddParticipantButton.Click += OnAddParticipantClick;
+
+            var bindings = new AddParticipantView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IAddParticipantView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IAddParticipantView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class AddParticipantView_obj1_Bindings : IAddParticipantView_Bindings
+        {
+            private readonly AddParticipantView _dataRoot;
+            private bool _isTracking;
+            private long _backToken0 = -1;
+
+            public AddParticipantView_obj1_Bindings(AddParticipantView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+                if (_backToken0 < 0 && _dataRoot.QueryTextBox != null)
+                {
+                    _backToken0 = _dataRoot.QueryTextBox.RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, (_, _) =>
+                    {
+                        var root = _dataRoot;
+                        if (root.QueryTextBox != null) root.List.Query = root.QueryTextBox.Text;
+                    });
+                }
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // QueryTextBox.Text, Mode=OneWay
+                if (root.QueryTextBox != null) root.List.Query = root.QueryTextBox.Text;
+                // Strings.GroupAddParticipants
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.HeaderPanel.Children[0]).Children[1]).Text = root.Strings.GroupAddParticipants;
+                // Strings.Search
+                root.QueryTextBox.PlaceholderText = root.Strings.Search;
+                // SlidingTransform
+                ((global::Microsoft.UI.Xaml.Controls.Grid)((global::Microsoft.UI.Xaml.Controls.Grid)root.Content).Children[2]).RenderTransform = root.SlidingTransform;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                if (_backToken0 >= 0)
+                {
+                    _dataRoot.QueryTextBox.UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, _backToken0);
+                    _backToken0 = -1;
+                }
+            }
         }
     }
 }

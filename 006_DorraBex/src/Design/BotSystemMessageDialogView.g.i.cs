@@ -29,6 +29,64 @@ namespace DorraBex.Design
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
 
             this.Title = (global::Microsoft.UI.Xaml.Controls.TextBlock)this.FindName("Title");
+
+            var bindings = new BotSystemMessageDialogView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IBotSystemMessageDialogView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IBotSystemMessageDialogView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class BotSystemMessageDialogView_obj1_Bindings : IBotSystemMessageDialogView_Bindings
+        {
+            private readonly BotSystemMessageDialogView _dataRoot;
+            private bool _isTracking;
+
+            public BotSystemMessageDialogView_obj1_Bindings(BotSystemMessageDialogView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // GetTitleText
+                root.Title.Text = root.GetTitleText;
+                // GetBenefit1TitleText
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[1]).Text = root.GetBenefit1TitleText;
+                // GetBenefit1Text
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[2]).Text = root.GetBenefit1Text;
+                // GetBenefit2TitleText
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[3]).Text = root.GetBenefit2TitleText;
+                // GetBenefit2Text
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[4]).Text = root.GetBenefit2Text;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+            }
         }
     }
 }

@@ -41,6 +41,105 @@ namespace DorraBex.Design
             this.Icon = (global::DorraBex.Design.AvatarView)this.FindName("Icon");
             this.Title = (global::Microsoft.UI.Xaml.Controls.TextBlock)this.FindName("Title");
             this.Subtitle = (global::Microsoft.UI.Xaml.Controls.RichTextBlock)this.FindName("Subtitle");
+
+            var bindings = new ContactListCellView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IContactListCellView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IContactListCellView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class ContactListCellView_obj1_Bindings : IContactListCellView_Bindings
+        {
+            private readonly ContactListCellView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public ContactListCellView_obj1_Bindings(ContactListCellView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.Avatar, Mode=OneWay
+                if (root.ViewModel != null) root.Icon.ViewModel = root.ViewModel.Avatar;
+                // ViewModel.IsEphemeralChat, Mode=OneWay
+                if (root.ViewModel != null) ((global::DorraBex.Design.EphemeralLabelView)root.Children[1]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.ViewModel.IsEphemeralChat);
+                // ViewModel.TitleHighlight, Mode=OneWay
+                if (root.ViewModel != null) global::DorraBex.Tools.AttachedHighlight.SetRange(root.Title, root.ViewModel.TitleHighlight);
+                // ViewModel.Title, Mode=OneWay
+                if (root.ViewModel != null) ((global::Microsoft.UI.Xaml.Documents.Run)root.Title.Inlines[0]).Text = root.ViewModel.Title;
+                // ViewModel.IsTitlePhoneNumber, Mode=OneWay
+                if (root.ViewModel != null) global::DorraBex.Tools.AttachedIsPhoneNumber.SetIsPhoneNumber(((global::Microsoft.UI.Xaml.Documents.Run)root.Title.Inlines[0]), root.ViewModel.IsTitlePhoneNumber);
+                // ViewModel.SubtitleHighlight, Mode=OneWay
+                if (root.ViewModel != null) global::DorraBex.Tools.AttachedHighlight.SetRange(root.Subtitle, root.ViewModel.SubtitleHighlight);
+                // GetSubtitle(ViewModel.Subtitle, IsEnabled), Mode=OneWay
+                if (root.ViewModel != null) global::DorraBex.Tools.RichText.SetSource(root.Subtitle, root.GetSubtitle(root.ViewModel.Subtitle, root.IsEnabled));
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.Avatar
+                if ((all || e.PropertyName == "Avatar") && root.ViewModel != null) root.Icon.ViewModel = root.ViewModel.Avatar;
+                // ViewModel.IsEphemeralChat
+                if ((all || e.PropertyName == "IsEphemeralChat") && root.ViewModel != null) ((global::DorraBex.Design.EphemeralLabelView)root.Children[1]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.ViewModel.IsEphemeralChat);
+                // ViewModel.TitleHighlight
+                if ((all || e.PropertyName == "TitleHighlight") && root.ViewModel != null) global::DorraBex.Tools.AttachedHighlight.SetRange(root.Title, root.ViewModel.TitleHighlight);
+                // ViewModel.Title
+                if ((all || e.PropertyName == "Title") && root.ViewModel != null) ((global::Microsoft.UI.Xaml.Documents.Run)root.Title.Inlines[0]).Text = root.ViewModel.Title;
+                // ViewModel.IsTitlePhoneNumber
+                if ((all || e.PropertyName == "IsTitlePhoneNumber") && root.ViewModel != null) global::DorraBex.Tools.AttachedIsPhoneNumber.SetIsPhoneNumber(((global::Microsoft.UI.Xaml.Documents.Run)root.Title.Inlines[0]), root.ViewModel.IsTitlePhoneNumber);
+                // ViewModel.SubtitleHighlight
+                if ((all || e.PropertyName == "SubtitleHighlight") && root.ViewModel != null) global::DorraBex.Tools.AttachedHighlight.SetRange(root.Subtitle, root.ViewModel.SubtitleHighlight);
+                // GetSubtitle(ViewModel.Subtitle, IsEnabled)
+                if ((all || e.PropertyName == "Subtitle") && root.ViewModel != null) global::DorraBex.Tools.RichText.SetSource(root.Subtitle, root.GetSubtitle(root.ViewModel.Subtitle, root.IsEnabled));
+            }
         }
     }
 }

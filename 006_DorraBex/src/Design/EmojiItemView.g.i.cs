@@ -34,6 +34,81 @@ namespace DorraBex.Design
             this.Icon = (global::Microsoft.UI.Xaml.Controls.FontIcon)this.FindName("Icon");
 
             this.EmojiKeywordsTooltip.Opened += OnKeywordsTooltipOpened;
+
+            var bindings = new EmojiItemView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IEmojiItemView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IEmojiItemView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class EmojiItemView_obj1_Bindings : IEmojiItemView_Bindings
+        {
+            private readonly EmojiItemView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public EmojiItemView_obj1_Bindings(EmojiItemView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.EmojiChar.Codepoints, Mode=OneWay
+                if (root.ViewModel != null) root.Icon.Glyph = root.ViewModel.EmojiChar.Codepoints;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.EmojiChar.Codepoints
+                if ((all || e.PropertyName == "EmojiChar") && root.ViewModel != null) root.Icon.Glyph = root.ViewModel.EmojiChar.Codepoints;
+            }
         }
     }
 }

@@ -37,6 +37,58 @@ namespace DorraBex.Design
             this.EmojiGrid = (global::DorraBex.EmojiPickerControl)this.FindName("EmojiGrid");
 
             this.Loaded += EmojiPickerStandalone_OnLoaded;
+
+            var bindings = new EmojiPickerStandalone_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IEmojiPickerStandalone_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IEmojiPickerStandalone_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class EmojiPickerStandalone_obj1_Bindings : IEmojiPickerStandalone_Bindings
+        {
+            private readonly EmojiPickerStandalone _dataRoot;
+            private bool _isTracking;
+
+            public EmojiPickerStandalone_obj1_Bindings(EmojiPickerStandalone dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel, Mode=OneWay
+                root.SearchHeader.ViewModel = root.ViewModel;
+                // ViewModel, Mode=OneWay
+                root.EmojiGrid.ViewModel = root.ViewModel;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+            }
         }
     }
 }

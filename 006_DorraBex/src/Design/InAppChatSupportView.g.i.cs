@@ -37,6 +37,98 @@ namespace DorraBex.Design
             ((global::Microsoft.UI.Xaml.Documents.Hyperlink)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)this).Children[0])).Children[0])).Children[4])).Children[0])).Inlines[0]).Click += SupportViaEmail;
             ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.Grid)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)this).Children[0])).Children[1])).Children[0]).Click += CancelButton_OnClick;
             ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.Grid)((global::Microsoft.UI.Xaml.Controls.Panel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.Panel)this).Children[0])).Children[1])).Children[1]).Click += SubmitButton_OnClick;
+
+            var bindings = new InAppChatSupportView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IInAppChatSupportView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IInAppChatSupportView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class InAppChatSupportView_obj1_Bindings : IInAppChatSupportView_Bindings
+        {
+            private readonly InAppChatSupportView _dataRoot;
+            private bool _isTracking;
+            private long _backToken0 = -1;
+
+            public InAppChatSupportView_obj1_Bindings(InAppChatSupportView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+                if (_backToken0 < 0 && ((global::Microsoft.UI.Xaml.Controls.CheckBox)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)_dataRoot.Children[0]).Children[0]).Children[3]).Children[0]) != null)
+                {
+                    _backToken0 = ((global::Microsoft.UI.Xaml.Controls.CheckBox)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)_dataRoot.Children[0]).Children[0]).Children[3]).Children[0]).RegisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, (_, _) =>
+                    {
+                        var root = _dataRoot;
+                        root.AreLogsIncluded = ((global::Microsoft.UI.Xaml.Controls.CheckBox)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Children[0]).IsChecked == true;
+                    });
+                }
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // Strings.InAppSupportDialogHeader
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[0]).Text = root.Strings.InAppSupportDialogHeader;
+                // Strings.InAppSupportDialogInputPlaceholder
+                root.UserMessage.PlaceholderText = root.Strings.InAppSupportDialogInputPlaceholder;
+                // Strings.InAppSupportMetaAiText
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[2]).Text = root.Strings.InAppSupportMetaAiText;
+                // ShowOptionalDebugInfo
+                ((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.ShowOptionalDebugInfo);
+                // Strings.InAppSupportCheckboxText
+                ((global::Microsoft.UI.Xaml.Controls.CheckBox)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Children[0]).Content = root.Strings.InAppSupportCheckboxText;
+                // AreLogsIncluded, Mode=TwoWay
+                ((global::Microsoft.UI.Xaml.Controls.CheckBox)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Children[0]).IsChecked = root.AreLogsIncluded;
+                // Strings.InAppSupportDorraBexResponseInfo
+                ((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Children[1]).Text = root.Strings.InAppSupportDorraBexResponseInfo;
+                // Strings.InAppSupportTechnicalDetailInfo
+                ((global::Microsoft.UI.Xaml.Documents.Run)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Children[2]).Inlines[0]).Text = root.Strings.InAppSupportTechnicalDetailInfo;
+                // Strings.InAppSupportLearnMore
+                ((global::Microsoft.UI.Xaml.Documents.Run)((global::Microsoft.UI.Xaml.Documents.Hyperlink)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[3]).Children[2]).Inlines[1]).Inlines[0]).Text = root.Strings.InAppSupportLearnMore;
+                // HideOptionalDebugInfo
+                ((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[4]).Visibility = global::DorraBex.VisibilityExtensions.ToVisibility(root.HideOptionalDebugInfo);
+                // Strings.InAppSupportGetSupportViaEmail
+                ((global::Microsoft.UI.Xaml.Documents.Run)((global::Microsoft.UI.Xaml.Documents.Hyperlink)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[4]).Children[0]).Inlines[0]).Inlines[0]).Text = root.Strings.InAppSupportGetSupportViaEmail;
+                // Strings.InAppSupportDebugInfo
+                ((global::Microsoft.UI.Xaml.Documents.Run)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[4]).Children[0]).Inlines[1]).Text = root.Strings.InAppSupportDebugInfo;
+                // Strings.InAppSupportLearnMore
+                ((global::Microsoft.UI.Xaml.Documents.Run)((global::Microsoft.UI.Xaml.Documents.Hyperlink)((global::Microsoft.UI.Xaml.Controls.TextBlock)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[0]).Children[4]).Children[0]).Inlines[2]).Inlines[0]).Text = root.Strings.InAppSupportLearnMore;
+                // Strings.InAppSupportCancelButton
+                ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Grid)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[1]).Children[0]).Content = root.Strings.InAppSupportCancelButton;
+                // Strings.InAppSupportSendButton
+                ((global::Microsoft.UI.Xaml.Controls.Button)((global::Microsoft.UI.Xaml.Controls.Grid)((global::Microsoft.UI.Xaml.Controls.StackPanel)root.Children[0]).Children[1]).Children[1]).Content = root.Strings.InAppSupportSendButton;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                if (_backToken0 >= 0)
+                {
+                    ((global::Microsoft.UI.Xaml.Controls.CheckBox)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)((global::Microsoft.UI.Xaml.Controls.StackPanel)_dataRoot.Children[0]).Children[0]).Children[3]).Children[0]).UnregisterPropertyChangedCallback(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, _backToken0);
+                    _backToken0 = -1;
+                }
+            }
         }
     }
 }

@@ -35,6 +35,139 @@ namespace DorraBex.Design
             this.OnCallStateChangedCallback = (global::DorraBex.Design.BindCallbackObject)this.Resources["OnCallStateChangedCallback"];
 
             this.OnCallStateChangedCallback.Changed += OnCallStateChanged;
+
+            var bindings = new VoipView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IVoipView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IVoipView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class VoipView_obj1_Bindings : IVoipView_Bindings
+        {
+            private readonly VoipView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedViewModel;
+
+            public VoipView_obj1_Bindings(VoipView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.CallState, Mode=OneWay
+                if (root.ViewModel != null) root.OnCallStateChangedCallback.Value = root.ViewModel.CallState;
+                // IsAudio(ViewModel.Type, ViewModel.CallState) (x:Load), Mode=OneWay
+                if (root.ViewModel != null) SetAudioLoad(root.IsAudio(root.ViewModel.Type, root.ViewModel.CallState));
+                // ViewModel.AudioVm
+                if (root.Audio != null && root.ViewModel != null) root.Audio.ViewModel = root.ViewModel.AudioVm;
+                // IsVideo(ViewModel.Type) (x:Load), Mode=OneWay
+                if (root.ViewModel != null) SetVideoLoad(root.IsVideo(root.ViewModel.Type));
+                // IsAccepted
+                if (root.Video != null) root.Video.IsAccepted = root.IsAccepted;
+                // ViewModel.VideoVm
+                if (root.Video != null && root.ViewModel != null) root.Video.ViewModel = root.ViewModel.VideoVm;
+                if (_isTracking)
+                {
+                    TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackViewModel(null);
+            }
+
+            private void TrackViewModel(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedViewModel, source))
+                    return;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _trackedViewModel = source;
+                if (_trackedViewModel != null)
+                    _trackedViewModel.PropertyChanged += OnViewModelPropertyChanged;
+            }
+
+            private void OnViewModelPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // ViewModel.CallState
+                if ((all || e.PropertyName == "CallState") && root.ViewModel != null) root.OnCallStateChangedCallback.Value = root.ViewModel.CallState;
+                // IsAudio(ViewModel.Type, ViewModel.CallState) (x:Load)
+                if ((all || e.PropertyName == "Type" || e.PropertyName == "CallState") && root.ViewModel != null) SetAudioLoad(root.IsAudio(root.ViewModel.Type, root.ViewModel.CallState));
+                // IsVideo(ViewModel.Type) (x:Load)
+                if ((all || e.PropertyName == "Type") && root.ViewModel != null) SetVideoLoad(root.IsVideo(root.ViewModel.Type));
+            }
+
+            private void SetAudioLoad(bool load)
+            {
+                var root = _dataRoot;
+                if (load && root.Audio == null)
+                {
+                    root.Audio = (global::DorraBex.Design.AudioCallView)root.FindName("Audio");
+                    if (root.Audio != null)
+                    {
+                        root.Audio.Loaded += root.OnAudioLoaded;
+                        // ViewModel.AudioVm
+                        if (root.ViewModel != null) root.Audio.ViewModel = root.ViewModel.AudioVm;
+                    }
+                }
+                else if (!load && root.Audio != null)
+                {
+                    root.Audio.Loaded -= root.OnAudioLoaded;
+                    global::Microsoft.UI.Xaml.Markup.XamlMarkupHelper.UnloadObject(root.Audio);
+                    root.Audio = null;
+                }
+            }
+
+            private void SetVideoLoad(bool load)
+            {
+                var root = _dataRoot;
+                if (load && root.Video == null)
+                {
+                    root.Video = (global::DorraBex.Design.VideoCallView)root.FindName("Video");
+                    if (root.Video != null)
+                    {
+                        root.Video.Loaded += root.OnVideoLoaded;
+                        // IsAccepted
+                        root.Video.IsAccepted = root.IsAccepted;
+                        // ViewModel.VideoVm
+                        if (root.ViewModel != null) root.Video.ViewModel = root.ViewModel.VideoVm;
+                    }
+                }
+                else if (!load && root.Video != null)
+                {
+                    root.Video.Loaded -= root.OnVideoLoaded;
+                    global::Microsoft.UI.Xaml.Markup.XamlMarkupHelper.UnloadObject(root.Video);
+                    root.Video = null;
+                }
+            }
         }
     }
 }

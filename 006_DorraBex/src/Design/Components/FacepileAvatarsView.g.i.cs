@@ -56,6 +56,103 @@ namespace DorraBex.Design.Components
             this.ThirdAvatar = (global::DorraBex.Design.AvatarView)this.FindName("ThirdAvatar");
             this.MoreParticipantCountGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("MoreParticipantCountGrid");
             this.ParticipantCount = (global::Microsoft.UI.Xaml.Controls.TextBlock)this.FindName("ParticipantCount");
+
+            var bindings = new FacepileAvatarsView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IFacepileAvatarsView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IFacepileAvatarsView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class FacepileAvatarsView_obj1_Bindings : IFacepileAvatarsView_Bindings
+        {
+            private readonly FacepileAvatarsView _dataRoot;
+            private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedRoot;
+
+            public FacepileAvatarsView_obj1_Bindings(FacepileAvatarsView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // AvatarAt(AvatarsList, 0), Mode=OneWay
+                root.FirstAvatar.ViewModel = root.AvatarAt(root.AvatarsList, 0);
+                // AvatarAt(AvatarsList, 1), Mode=OneWay
+                root.SecondAvatar.ViewModel = root.AvatarAt(root.AvatarsList, 1);
+                // GetThirdAvatarVisibility(AvatarsList), Mode=OneWay
+                root.ThirdAvatarGrid.Visibility = root.GetThirdAvatarVisibility(root.AvatarsList);
+                // AvatarAt(AvatarsList, 2), Mode=OneWay
+                root.ThirdAvatar.ViewModel = root.AvatarAt(root.AvatarsList, 2);
+                // GetParticipantCountVisibility(AvatarsList), Mode=OneWay
+                root.MoreParticipantCountGrid.Visibility = root.GetParticipantCountVisibility(root.AvatarsList);
+                // GetAvatarsListCount(AvatarsList), Mode=OneWay
+                root.ParticipantCount.Text = root.GetAvatarsListCount(root.AvatarsList);
+                // wa:FontSizes.Instance.Size14, Mode=OneWay
+                root.ParticipantCount.FontSize = global::DorraBex.FontSizes.Instance.Size14;
+                if (_isTracking)
+                {
+                    TrackRoot(root as global::System.ComponentModel.INotifyPropertyChanged);
+                }
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+                TrackRoot(null);
+            }
+
+            private void TrackRoot(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedRoot, source))
+                    return;
+                if (_trackedRoot != null)
+                    _trackedRoot.PropertyChanged -= OnRootPropertyChanged;
+                _trackedRoot = source;
+                if (_trackedRoot != null)
+                    _trackedRoot.PropertyChanged += OnRootPropertyChanged;
+            }
+
+            private void OnRootPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                // AvatarAt(AvatarsList, 0)
+                if ((all || e.PropertyName == "AvatarsList") && true) root.FirstAvatar.ViewModel = root.AvatarAt(root.AvatarsList, 0);
+                // AvatarAt(AvatarsList, 1)
+                if ((all || e.PropertyName == "AvatarsList") && true) root.SecondAvatar.ViewModel = root.AvatarAt(root.AvatarsList, 1);
+                // GetThirdAvatarVisibility(AvatarsList)
+                if ((all || e.PropertyName == "AvatarsList") && true) root.ThirdAvatarGrid.Visibility = root.GetThirdAvatarVisibility(root.AvatarsList);
+                // AvatarAt(AvatarsList, 2)
+                if ((all || e.PropertyName == "AvatarsList") && true) root.ThirdAvatar.ViewModel = root.AvatarAt(root.AvatarsList, 2);
+                // GetParticipantCountVisibility(AvatarsList)
+                if ((all || e.PropertyName == "AvatarsList") && true) root.MoreParticipantCountGrid.Visibility = root.GetParticipantCountVisibility(root.AvatarsList);
+                // GetAvatarsListCount(AvatarsList)
+                if ((all || e.PropertyName == "AvatarsList") && true) root.ParticipantCount.Text = root.GetAvatarsListCount(root.AvatarsList);
+            }
         }
     }
 }
