@@ -11,5 +11,7 @@ namespace DorraBex.Design
         Selected = 3,
         PointerOverSelected = 4,
         PressedSelected = 5,
+        PressedPointerOver = 6,
+        SelectedPointerOver = 7,
     }
 }

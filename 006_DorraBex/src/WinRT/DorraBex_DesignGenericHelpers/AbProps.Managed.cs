@@ -15,6 +15,12 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         /// depends on it.
         /// </summary>
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<global::Microsoft.UI.Xaml.FrameworkElement, global::System.IntPtr>.InitCcw(
+                &Do_Abi_First_0);
+        }
         /// <summary>
         /// This method is called directly through a native stdcall pointer. Its only contract is
         /// the integer result, and the returned enumerator is wrapped for the caller with
@@ -51,6 +57,12 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<global::Microsoft.UI.Xaml.Controls.MenuFlyoutItemBase, global::System.IntPtr>.InitCcw(
+                &Do_Abi_First_0);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_First_0(nint thisPtr, nint* __return_value__)
         {
@@ -75,6 +87,15 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::System.Collections.Generic.IEnumerable<object>, global::System.IntPtr>.InitCcw(
+                &Do_Abi_GetAt_0,
+                &Do_Abi_get_Size_1,
+                &Do_Abi_IndexOf_2,
+                &Do_Abi_GetMany_3);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetAt_0(nint thisPtr, uint index, nint* __return_value__)
         {
@@ -187,6 +208,12 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<global::Microsoft.UI.Xaml.Controls.Control, global::System.IntPtr>.InitCcw(
+                &Do_Abi_First_0);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_First_0(nint thisPtr, nint* __return_value__)
         {
@@ -211,6 +238,12 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<global::System.ComponentModel.INotifyPropertyChanged, global::System.IntPtr>.InitCcw(
+                &Do_Abi_First_0);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_First_0(nint thisPtr, nint* __return_value__)
         {
@@ -235,6 +268,12 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<char, ushort>.InitCcw(
+                &Do_Abi_First_0);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_First_0(nint thisPtr, nint* __return_value__)
         {
@@ -259,6 +298,15 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Microsoft.UI.Xaml.Media.Animation.Timeline, global::System.IntPtr>.InitCcw(
+                &Do_Abi_GetAt_0,
+                &Do_Abi_get_Size_1,
+                &Do_Abi_IndexOf_2,
+                &Do_Abi_GetMany_3);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_GetAt_0(nint thisPtr, uint index, nint* __return_value__)
         {
@@ -356,6 +404,12 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumerableMethods<string, global::System.IntPtr>.InitCcw(
+                &Do_Abi_First_0);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_First_0(nint thisPtr, nint* __return_value__)
         {
@@ -380,6 +434,15 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumeratorMethods<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation, global::System.IntPtr>.InitCcw(
+                &Do_Abi_get_Current_0,
+                &Do_Abi_get_HasCurrent_1,
+                &Do_Abi_MoveNext_2,
+                &Do_Abi_GetMany_3);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_MoveNext_2(nint thisPtr, byte* __return_value__)
         {
@@ -479,6 +542,15 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IEnumeratorMethods<object, global::System.IntPtr>.InitCcw(
+                &Do_Abi_get_Current_0,
+                &Do_Abi_get_HasCurrent_1,
+                &Do_Abi_MoveNext_2,
+                &Do_Abi_GetMany_3);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_MoveNext_2(nint thisPtr, byte* __return_value__)
         {
@@ -570,6 +642,38 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IReadOnlyListMethods<global::Microsoft.UI.Xaml.Documents.TextRange, global::Microsoft.UI.Xaml.Documents.TextRange>.InitCcw(
+                &Do_Abi_GetAt_0,
+                &Do_Abi_get_Size_1,
+                &Do_Abi_IndexOf_2,
+                &Do_Abi_GetMany_3);
+        }
+        /// <summary>
+        /// TextRange is a blittable struct, so the element is written to the caller's buffer as it is.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetAt_0(nint thisPtr, uint index, global::Microsoft.UI.Xaml.Documents.TextRange* __return_value__)
+        {
+            global::Microsoft.UI.Xaml.Documents.TextRange __retval = default;
+
+            *__return_value__ = default;
+
+            try
+            {
+                __retval = ABI.System.Collections.Generic.IReadOnlyListMethods<global::Microsoft.UI.Xaml.Documents.TextRange>.Abi_GetAt_0(thisPtr, index);
+                *__return_value__ = __retval;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
         /// <summary>
         /// TextRange crosses the boundary by value as a struct, so value needs no conversion,
         /// unlike the pointer-based elements of the other lists.
@@ -648,6 +752,15 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.IReadOnlyListMethods<string, global::System.IntPtr>.InitCcw(
+                &Do_Abi_GetAt_0,
+                &Do_Abi_get_Size_1,
+                &Do_Abi_IndexOf_2,
+                &Do_Abi_GetMany_3);
+        }
         /// <summary>
         /// Strings are returned as WinRT string handles created by MarshalString.
         /// </summary>
@@ -747,6 +860,13 @@ namespace WinRT.DorraBex_DesignGenericHelpers
         internal static bool Initialized => _initialized;
 
         private static readonly bool _initialized = Init();
+
+        private static unsafe bool Init()
+        {
+            return global::ABI.System.Collections.Generic.KeyValuePairMethods<object, global::System.IntPtr, object, global::System.IntPtr>.InitCcw(
+                &Do_Abi_get_Key_0,
+                &Do_Abi_get_Value_1);
+        }
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Key_0(nint thisPtr, nint* __return_value__)
         {
