@@ -7,7 +7,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using static DorraBex.PickersControl;
 using DorraBex.Tools;
-using DorraBex.Tools.FluentPopup;
+using static DorraBex.Tools.FluentPopup;
 using DorraBex.UtilsFrontend;
 
 namespace DorraBex.Design
