@@ -161,6 +161,22 @@ namespace ABI.ObdaVia {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            /// <summary>
+            /// Calls the native delegate's Invoke, vtable slot 3 after IUnknown.
+            /// </summary>
+            public unsafe void Invoke()
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                }
+                finally
+                {
+                }
+            }
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
@@ -224,6 +240,28 @@ namespace ABI.ObdaVia.Voip {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            /// <summary>
+            /// Calls the native delegate's Invoke, vtable slot 3 after IUnknown.
+            /// </summary>
+            public unsafe void Invoke(global::ObdaVia.Voip.IDeviceManager sender, global::ObdaVia.Voip.DeviceEventArgs args)
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                global::WinRT.ObjectReferenceValue __args = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IDeviceManager>.CreateMarshaler2(sender);
+                    __args = global::ABI.ObdaVia.Voip.DeviceEventArgs.CreateMarshaler2(args);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+                }
+            }
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
@@ -269,6 +307,28 @@ namespace ABI.ObdaVia.Voip {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            /// <summary>
+            /// Calls the native delegate's Invoke, vtable slot 3 after IUnknown.
+            /// </summary>
+            public unsafe void Invoke(global::ObdaVia.Voip.IDeviceManager sender, global::ObdaVia.Voip.DeviceStatusEventArgs args)
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                global::WinRT.ObjectReferenceValue __args = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IDeviceManager>.CreateMarshaler2(sender);
+                    __args = global::ABI.ObdaVia.Voip.DeviceStatusEventArgs.CreateMarshaler2(args);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+                }
+            }
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 
@@ -314,6 +374,28 @@ namespace ABI.ObdaVia.Voip {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+
+            /// <summary>
+            /// Calls the native delegate's Invoke, vtable slot 3 after IUnknown.
+            /// </summary>
+            public unsafe void Invoke(global::ObdaVia.Voip.IDeviceManager sender, global::ObdaVia.Voip.ScreenShareItemSizeChangedEventArgs args)
+            {
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::WinRT.ObjectReferenceValue __sender = default;
+                global::WinRT.ObjectReferenceValue __args = default;
+                try
+                {
+                    __sender = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IDeviceManager>.CreateMarshaler2(sender);
+                    __args = global::ABI.ObdaVia.Voip.ScreenShareItemSizeChangedEventArgs.CreateMarshaler2(args);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__sender), global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+                }
+            }
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 

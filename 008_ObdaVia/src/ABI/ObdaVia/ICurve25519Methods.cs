@@ -46,7 +46,7 @@ namespace ABI.ObdaVia
             global::System.IntPtr __PrivKey_data = default;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            byte[] __result = default;
+            byte[] __return_value__ = default;
             try
             {
                 __PubKey = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(PubKey);
@@ -55,8 +55,8 @@ namespace ABI.ObdaVia
                 (__PrivKey_length, __PrivKey_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__PrivKey);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __PubKey_length, __PubKey_data, __PrivKey_length, __PrivKey_data, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {
@@ -77,7 +77,7 @@ namespace ABI.ObdaVia
             global::System.IntPtr __SignKey_data = default;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            byte[] __result = default;
+            byte[] __return_value__ = default;
             try
             {
                 __Message = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(Message);
@@ -86,8 +86,8 @@ namespace ABI.ObdaVia
                 (__SignKey_length, __SignKey_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__SignKey);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, __Message_length, __Message_data, __SignKey_length, __SignKey_data, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {
@@ -110,7 +110,7 @@ namespace ABI.ObdaVia
             int __SignKey_length = default;
             global::System.IntPtr __SignKey_data = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __Message = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(Message);
@@ -121,8 +121,8 @@ namespace ABI.ObdaVia
                 (__SignKey_length, __SignKey_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__SignKey);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, byte*, int>**)ThisPtr)[9](ThisPtr, __Message_length, __Message_data, __Signature_length, __Signature_data, __SignKey_length, __SignKey_data, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {
@@ -136,22 +136,22 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe int GetSignLength(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[11](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
     }
 

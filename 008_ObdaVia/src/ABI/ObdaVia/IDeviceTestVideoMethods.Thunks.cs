@@ -39,13 +39,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, deviceType, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -57,13 +57,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -17,14 +17,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __obj = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __obj = global::ABI.Windows.Graphics.Capture.GraphicsCapturePicker.CreateMarshaler2(obj);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, hwnd, global::WinRT.MarshalInspectable<object>.GetAbi(__obj), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {

@@ -16,11 +16,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Mp4AudioStreamType __retval = default;
-            global::ObdaVia.Mp4AudioStreamType __result = default;
+            global::ObdaVia.Mp4AudioStreamType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Mp4AudioStreamType*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_AudioStreamType(global::WinRT.IObjectReference _obj, global::ObdaVia.Mp4AudioStreamType value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Mp4AudioSubType __retval = default;
-            global::ObdaVia.Mp4AudioSubType __result = default;
+            global::ObdaVia.Mp4AudioSubType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Mp4AudioSubType*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_AudioSubtype(global::WinRT.IObjectReference _obj, global::ObdaVia.Mp4AudioSubType value)
@@ -52,11 +52,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.MediaContainerType __retval = default;
-            global::ObdaVia.MediaContainerType __result = default;
+            global::ObdaVia.MediaContainerType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.MediaContainerType*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_Container(global::WinRT.IObjectReference _obj, global::ObdaVia.MediaContainerType value)
@@ -70,11 +70,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_FormatProblemsFound(global::WinRT.IObjectReference _obj, bool value)
@@ -88,11 +88,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Mp4VideoStreamType __retval = default;
-            global::ObdaVia.Mp4VideoStreamType __result = default;
+            global::ObdaVia.Mp4VideoStreamType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Mp4VideoStreamType*, int>**)ThisPtr)[14](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_VideoStreamType(global::WinRT.IObjectReference _obj, global::ObdaVia.Mp4VideoStreamType value)

@@ -13,14 +13,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __cb = default;
             global::System.IntPtr __retval = default;
-            global::System.IDisposable __result = default;
+            global::System.IDisposable __return_value__ = default;
             try
             {
                 __cb = global::WinRT.MarshalInterface<global::ObdaVia.IMp4UtilsOpenCallback>.CreateMarshaler2(cb);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__cb), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::System.IDisposable>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::System.IDisposable>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -36,7 +36,7 @@ namespace ABI.ObdaVia
             global::WinRT.MarshalString __outputFilename = null;
             global::WinRT.ObjectReferenceValue __onPreliminaryCheckCompleted = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __inputFilename = global::WinRT.MarshalString.CreateMarshaler(inputFilename);
@@ -44,8 +44,8 @@ namespace ABI.ObdaVia
                 __onPreliminaryCheckCompleted = global::WinRT.MarshalInterface<global::ObdaVia.IAction>.CreateMarshaler2(onPreliminaryCheckCompleted);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__inputFilename), global::WinRT.MarshalString.GetAbi(__outputFilename), (byte)(downloadScenario ? 1 : 0), global::WinRT.MarshalInspectable<object>.GetAbi(__onPreliminaryCheckCompleted), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {
@@ -130,14 +130,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __path = null;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Mp4MediaType __result = default;
+            global::ObdaVia.Mp4MediaType __return_value__ = default;
             try
             {
                 __path = global::WinRT.MarshalString.CreateMarshaler(path);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, global::WinRT.MarshalString.GetAbi(__path), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Mp4MediaType.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Mp4MediaType.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -152,15 +152,15 @@ namespace ABI.ObdaVia
             global::WinRT.MarshalString __path = null;
             global::WinRT.ObjectReferenceValue __file = default;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Mp4MediaType __result = default;
+            global::ObdaVia.Mp4MediaType __return_value__ = default;
             try
             {
                 __path = global::WinRT.MarshalString.CreateMarshaler(path);
                 __file = global::WinRT.MarshalInterface<global::ObdaVia.WrappedStorageFile>.CreateMarshaler2(file);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(__path), global::WinRT.MarshalInspectable<object>.GetAbi(__file), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Mp4MediaType.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Mp4MediaType.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -215,11 +215,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, byte*, int>**)ThisPtr)[16](ThisPtr, hrresult, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe bool IsWaAnimGif(global::WinRT.IObjectReference _obj, string inputFile)
@@ -227,14 +227,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __inputFile = null;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __inputFile = global::WinRT.MarshalString.CreateMarshaler(inputFile);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalString.GetAbi(__inputFile), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {
@@ -266,14 +266,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __stream = default;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             try
             {
                 __stream = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.CreateMarshaler2(stream);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int*, int>**)ThisPtr)[19](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__stream), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {
@@ -308,14 +308,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __inputFile = null;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Mp4TrackRemover __result = default;
+            global::ObdaVia.Mp4TrackRemover __return_value__ = default;
             try
             {
                 __inputFile = global::WinRT.MarshalString.CreateMarshaler(inputFile);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[21](ThisPtr, global::WinRT.MarshalString.GetAbi(__inputFile), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Mp4TrackRemover.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Mp4TrackRemover.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -17,14 +17,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __filename = null;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.IWAStream __result = default;
+            global::ObdaVia.IWAStream __return_value__ = default;
             try
             {
                 __filename = global::WinRT.MarshalString.CreateMarshaler(filename);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__filename), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -19,15 +19,15 @@ namespace ABI.ObdaVia
             int __buf_length = default;
             global::System.IntPtr __buf_data = default;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             try
             {
                 __buf = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buf);
                 (__buf_length, __buf_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buf);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, byte, ulong, int*, int>**)ThisPtr)[6](ThisPtr, __buf_length, __buf_data, (byte)(isSeekPoint ? 1 : 0), timestamp, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {

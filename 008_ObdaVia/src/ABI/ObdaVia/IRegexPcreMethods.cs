@@ -40,14 +40,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __input = null;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.RegexPcreMatch __result = default;
+            global::ObdaVia.RegexPcreMatch __return_value__ = default;
             try
             {
                 __input = global::WinRT.MarshalString.CreateMarshaler(input);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__input), offset, length, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.RegexPcreMatch.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.RegexPcreMatch.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -19,15 +19,15 @@ namespace ABI.ObdaVia
             int __buffer_length = default;
             global::System.IntPtr __buffer_data = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __buffer = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buffer);
                 (__buffer_length, __buffer_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buffer);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, long, long, byte*, int>**)ThisPtr)[6](ThisPtr, __buffer_length, __buffer_data, timestamp, duration, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {

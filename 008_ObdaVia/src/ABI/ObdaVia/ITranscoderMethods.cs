@@ -112,15 +112,15 @@ namespace ABI.ObdaVia
             global::System.IntPtr __buffer_data = default;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            byte[] __result = default;
+            byte[] __return_value__ = default;
             try
             {
                 __buffer = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buffer);
                 (__buffer_length, __buffer_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buffer);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, __buffer_length, __buffer_data, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {
@@ -133,11 +133,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.FRAME_ATTRIBUTES __retval = default;
-            global::ObdaVia.FRAME_ATTRIBUTES __result = default;
+            global::ObdaVia.FRAME_ATTRIBUTES __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.FRAME_ATTRIBUTES*, int>**)ThisPtr)[16](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
     }
 }

@@ -23,11 +23,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[7](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe bool GetFrame(global::WinRT.IObjectReference _obj, global::ObdaVia.ISampleSink Sink)
@@ -35,14 +35,14 @@ namespace ABI.ObdaVia
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __Sink = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __Sink = global::WinRT.MarshalInterface<global::ObdaVia.ISampleSink>.CreateMarshaler2(Sink);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__Sink), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {
@@ -54,22 +54,22 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.FRAME_ATTRIBUTES __retval = default;
-            global::ObdaVia.FRAME_ATTRIBUTES __result = default;
+            global::ObdaVia.FRAME_ATTRIBUTES __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.FRAME_ATTRIBUTES*, int>**)ThisPtr)[9](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe long GetStride(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void Seek(global::WinRT.IObjectReference _obj, long Ticks)
@@ -83,11 +83,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
     }
 }

@@ -16,44 +16,44 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             ulong __retval = default;
-            ulong __result = default;
+            ulong __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe long GetPosition(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[7](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe long Seek(global::WinRT.IObjectReference _obj, long Offset, int Whence)
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, long*, int>**)ThisPtr)[8](ThisPtr, Offset, Whence, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe long GetLength(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[9](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void SetLength(global::WinRT.IObjectReference _obj, long Length)
@@ -89,15 +89,15 @@ namespace ABI.ObdaVia
             int __buf_length = default;
             global::System.IntPtr __buf_data = default;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             try
             {
                 __buf = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(buf);
                 (__buf_length, __buf_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__buf);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int*, int>**)ThisPtr)[12](ThisPtr, __buf_length, __buf_data, Offset, Length, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {
@@ -123,13 +123,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.IWAStream __result = default;
+            global::ObdaVia.IWAStream __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -16,13 +16,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.IWAStream __result = default;
+            global::ObdaVia.IWAStream __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.IWAStream>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

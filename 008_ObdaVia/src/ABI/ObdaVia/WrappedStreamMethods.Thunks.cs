@@ -16,44 +16,44 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe int Read(global::WinRT.IObjectReference _obj, long Buf, int Length)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, int*, int>**)ThisPtr)[7](ThisPtr, Buf, Length, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe long Seek(global::WinRT.IObjectReference _obj, long Offset, int Whence)
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, long*, int>**)ThisPtr)[8](ThisPtr, Offset, Whence, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe int Write(global::WinRT.IObjectReference _obj, long Buf, int Length)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, int*, int>**)ThisPtr)[9](ThisPtr, Buf, Length, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void DisposeImpl(global::WinRT.IObjectReference _obj)
@@ -67,11 +67,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[11](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
     }
 }

@@ -16,11 +16,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ReactionState __retval = default;
-            global::ObdaVia.Voip.ReactionState __result = default;
+            global::ObdaVia.Voip.ReactionState __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ReactionState*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_ReactionState(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ReactionState value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             uint __retval = default;
-            uint __result = default;
+            uint __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_CallReaction(global::WinRT.IObjectReference _obj, uint value)

@@ -23,11 +23,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[7](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void Reset(global::WinRT.IObjectReference _obj)
@@ -63,24 +63,24 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe object GetColumn(global::WinRT.IObjectReference _obj, int col)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            object __result = default;
+            object __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, col, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -94,12 +94,12 @@ namespace ABI.ObdaVia
             result = default;
             long __result = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, long*, byte*, int>**)ThisPtr)[12](ThisPtr, col, &__result, &__retval));
             global::System.GC.KeepAlive(_obj);
             result = __result;
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe bool GetColumnDoubleValue(global::WinRT.IObjectReference _obj, int col, out double result)
@@ -108,25 +108,25 @@ namespace ABI.ObdaVia
             result = default;
             double __result = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, double*, byte*, int>**)ThisPtr)[13](ThisPtr, col, &__result, &__retval));
             global::System.GC.KeepAlive(_obj);
             result = __result;
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe string GetColumnName(global::WinRT.IObjectReference _obj, int col)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, col, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -138,13 +138,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -156,13 +156,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

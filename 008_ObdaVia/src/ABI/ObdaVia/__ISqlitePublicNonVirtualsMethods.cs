@@ -55,13 +55,13 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -87,44 +87,44 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe int GetChangeCount(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[13](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe int GetTotalChangeCount(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[14](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe long GetLastRowId(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[15](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void Checkpoint(global::WinRT.IObjectReference _obj, global::ObdaVia.SqliteCheckpointType checkpointType)
@@ -138,11 +138,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[17](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void ChangeDbSecret(global::WinRT.IObjectReference _obj, byte[] newDbSecret)
@@ -181,11 +181,11 @@ namespace ABI.ObdaVia
         {
             var ThisPtr = _obj.ThisPtr;
             long __retval = default;
-            long __result = default;
+            long __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>**)ThisPtr)[20](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe global::ObdaVia.SqlitePreparedStatement PrepareStatement(global::WinRT.IObjectReference _obj, string sqlTextParam, out int tailOffset, out global::ObdaVia.SqlitePreparedStatement @out)
@@ -197,7 +197,7 @@ namespace ABI.ObdaVia
             int __tailOffset = default;
             global::System.IntPtr __out = default;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.SqlitePreparedStatement __result = default;
+            global::ObdaVia.SqlitePreparedStatement __return_value__ = default;
             try
             {
                 __sqlTextParam = global::WinRT.MarshalString.CreateMarshaler(sqlTextParam);
@@ -205,8 +205,8 @@ namespace ABI.ObdaVia
                 global::System.GC.KeepAlive(_obj);
                 tailOffset = __tailOffset;
                 @out = global::ABI.ObdaVia.SqlitePreparedStatement.FromAbi(__out);
-                __result = global::ABI.ObdaVia.SqlitePreparedStatement.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.SqlitePreparedStatement.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -66,7 +66,7 @@ namespace ABI.ObdaVia.Voip
 
         public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInspectable<global::ObdaVia.Voip.AudioDeviceStats>.DisposeAbi(abi);
 
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::ObdaVia.Voip.AudioDeviceStats>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 
     /// <summary>

@@ -16,13 +16,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::ObdaVia.Voip.DeviceInfo>> __result = default;
+            global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::ObdaVia.Voip.DeviceInfo>> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, deviceType, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::ObdaVia.Voip.DeviceInfo>>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IList<global::ObdaVia.Voip.DeviceInfo>>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -35,14 +35,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __cameraId = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncAction __result = default;
+            global::Windows.Foundation.IAsyncAction __return_value__ = default;
             try
             {
                 __cameraId = global::WinRT.MarshalString.CreateMarshaler(cameraId);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__cameraId), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -57,15 +57,15 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __captureId = null;
             global::WinRT.MarshalString __playbackId = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncAction __result = default;
+            global::Windows.Foundation.IAsyncAction __return_value__ = default;
             try
             {
                 __captureId = global::WinRT.MarshalString.CreateMarshaler(captureId);
                 __playbackId = global::WinRT.MarshalString.CreateMarshaler(playbackId);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__captureId), global::WinRT.MarshalString.GetAbi(__playbackId), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -79,13 +79,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncAction __result = default;
+            global::Windows.Foundation.IAsyncAction __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -97,13 +97,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<bool> __result = default;
+            global::Windows.Foundation.IAsyncOperation<bool> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -115,13 +115,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<bool> __result = default;
+            global::Windows.Foundation.IAsyncOperation<bool> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -133,13 +133,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<bool> __result = default;
+            global::Windows.Foundation.IAsyncOperation<bool> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[18](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -151,13 +151,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<bool> __result = default;
+            global::Windows.Foundation.IAsyncOperation<bool> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[19](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -169,13 +169,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr*, int>**)ThisPtr)[20](ThisPtr, deviceType, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -187,13 +187,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr*, int>**)ThisPtr)[21](ThisPtr, deviceType, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -12,11 +12,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
     }
 

@@ -63,14 +63,14 @@ namespace ABI.ObdaVia.Voip
             managedProps = default;
             global::ABI.ObdaVia.Voip.ManagedCallProperties __managedProps = default;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.ManagedCallProperties*, byte*, int>**)ThisPtr)[9](ThisPtr, &__managedProps, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 managedProps = global::ABI.ObdaVia.Voip.ManagedCallProperties.FromAbi(__managedProps);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {
@@ -83,13 +83,13 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            byte[] __result = default;
+            byte[] __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int*, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, length, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {
@@ -135,15 +135,15 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __callId = null;
             global::WinRT.MarshalString __identifier = null;
             uint __retval = default;
-            uint __result = default;
+            uint __return_value__ = default;
             try
             {
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 __identifier = global::WinRT.MarshalString.CreateMarshaler(identifier);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, uint, uint*, int>**)ThisPtr)[12](ThisPtr, global::WinRT.MarshalString.GetAbi(__callId), global::WinRT.MarshalString.GetAbi(__identifier), ssrcTag, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {
@@ -157,14 +157,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __jid = null;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             try
             {
                 __jid = global::WinRT.MarshalString.CreateMarshaler(jid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(__jid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval != 0;
-                return __result;
+                __return_value__ = __retval != 0;
+                return __return_value__;
             }
             finally
             {
@@ -176,13 +176,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ABI.ObdaVia.Voip.CallApplicationSettings __retval = default;
-            global::ObdaVia.Voip.CallApplicationSettings __result = default;
+            global::ObdaVia.Voip.CallApplicationSettings __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.CallApplicationSettings*, int>**)ThisPtr)[14](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallApplicationSettings.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.CallApplicationSettings.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -16,22 +16,22 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe int Deinitialize(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[7](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<int> StartCallMD(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.StartCallMDParams offerParams)
@@ -39,14 +39,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __offerParams = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __offerParams = global::ABI.ObdaVia.Voip.StartCallMDParams.CreateMarshaler2(offerParams);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__offerParams), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -60,14 +60,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __joinOngoingCallParams = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __joinOngoingCallParams = global::ABI.ObdaVia.Voip.JoinOngoingCallParams.CreateMarshaler2(joinOngoingCallParams);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__joinOngoingCallParams), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -80,13 +80,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -98,13 +98,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, global::System.IntPtr*, int>**)ThisPtr)[11](ThisPtr, (byte)(isMicrophoneOn ? 1 : 0), (byte)(isCameraOn ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -116,13 +116,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -138,7 +138,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __callCreatorJid = default;
             global::WinRT.MarshalString __reason = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
@@ -147,8 +147,8 @@ namespace ABI.ObdaVia.Voip
                 __reason = global::WinRT.MarshalString.CreateMarshaler(reason);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, uint, uint, global::System.IntPtr*, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(__callId), (byte)(isGroupCall ? 1 : 0), global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), global::WinRT.MarshalInspectable<object>.GetAbi(__callCreatorJid), global::WinRT.MarshalString.GetAbi(__reason), retryCount, registration, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -166,15 +166,15 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __callId = null;
             global::WinRT.ObjectReferenceValue __peerDeviceJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 __peerDeviceJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerDeviceJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, global::WinRT.MarshalString.GetAbi(__callId), global::WinRT.MarshalInspectable<object>.GetAbi(__peerDeviceJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -189,14 +189,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), (byte)(isDeleted ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -210,14 +210,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::ABI.ObdaVia.Voip.CallEndParams.Marshaler __callEndParams = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callEndParams = global::ABI.ObdaVia.Voip.CallEndParams.CreateMarshaler(callEndParams);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.CallEndParams, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, global::ABI.ObdaVia.Voip.CallEndParams.GetAbi(__callEndParams), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -234,7 +234,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __peerActiveDevice = default;
             global::WinRT.MarshalString __callId = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __rootCallId = global::WinRT.MarshalString.CreateMarshaler(rootCallId);
@@ -243,8 +243,8 @@ namespace ABI.ObdaVia.Voip
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalString.GetAbi(__rootCallId), global::WinRT.MarshalInspectable<object>.GetAbi(__rootCallCreator), global::WinRT.MarshalInspectable<object>.GetAbi(__peerActiveDevice), global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -261,14 +261,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::ABI.ObdaVia.Voip.CallEndSurvey.Marshaler __callEndSurvey = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callEndSurvey = global::ABI.ObdaVia.Voip.CallEndSurvey.CreateMarshaler(callEndSurvey);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.ObdaVia.Voip.CallEndSurvey, global::System.IntPtr*, int>**)ThisPtr)[18](ThisPtr, global::ABI.ObdaVia.Voip.CallEndSurvey.GetAbi(__callEndSurvey), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -281,13 +281,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[19](ThisPtr, (byte)(enabled ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -316,14 +316,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[21](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -337,14 +337,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[22](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -358,14 +358,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[23](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -378,13 +378,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.VoipNetworkType, global::System.IntPtr*, int>**)ThisPtr)[24](ThisPtr, netType, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -397,14 +397,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __callbacks = default;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             try
             {
                 __callbacks = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IVoipCallbacks>.CreateMarshaler2(callbacks);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int*, int>**)ThisPtr)[25](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__callbacks), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {
@@ -416,13 +416,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.IVoipCallbacks __result = default;
+            global::ObdaVia.Voip.IVoipCallbacks __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[26](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IVoipCallbacks>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IVoipCallbacks>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -449,14 +449,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __argument = null;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 __argument = global::WinRT.MarshalString.CreateMarshaler(argument);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[29](ThisPtr, global::WinRT.MarshalString.GetAbi(__argument), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -473,7 +473,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __offerInfo = default;
             global::WinRT.ObjectReferenceValue __jid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __xmlNode = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshaler2(xmlNode);
@@ -482,8 +482,8 @@ namespace ABI.ObdaVia.Voip
                 __jid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(jid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[30](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__xmlNode), global::WinRT.MarshalInspectable<object>.GetAbi(__msgInfo), global::WinRT.MarshalInspectable<object>.GetAbi(__offerInfo), global::WinRT.MarshalInspectable<object>.GetAbi(__jid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -502,7 +502,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __ackInfo = default;
             global::WinRT.ObjectReferenceValue __jid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __xmlNode = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshaler2(xmlNode);
@@ -510,8 +510,8 @@ namespace ABI.ObdaVia.Voip
                 __jid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(jid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[31](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__xmlNode), global::WinRT.MarshalInspectable<object>.GetAbi(__ackInfo), global::WinRT.MarshalInspectable<object>.GetAbi(__jid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -529,7 +529,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __msgInfo = default;
             global::WinRT.ObjectReferenceValue __jid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __xmlNode = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshaler2(xmlNode);
@@ -537,8 +537,8 @@ namespace ABI.ObdaVia.Voip
                 __jid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(jid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[32](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__xmlNode), global::WinRT.MarshalInspectable<object>.GetAbi(__msgInfo), global::WinRT.MarshalInspectable<object>.GetAbi(__jid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -555,15 +555,15 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __xmlNode = default;
             global::WinRT.ObjectReferenceValue __jid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __xmlNode = global::ABI.ObdaVia.Voip.XmlNode.CreateMarshaler2(xmlNode);
                 __jid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(jid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[33](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__xmlNode), global::WinRT.MarshalInspectable<object>.GetAbi(__jid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -579,15 +579,15 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::WinRT.MarshalString __callId = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[34](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), global::WinRT.MarshalString.GetAbi(__callId), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -603,15 +603,15 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __callId = null;
             global::WinRT.MarshalString __selfJid = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callId = global::WinRT.MarshalString.CreateMarshaler(callId);
                 __selfJid = global::WinRT.MarshalString.CreateMarshaler(selfJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[35](ThisPtr, global::WinRT.MarshalString.GetAbi(__callId), global::WinRT.MarshalString.GetAbi(__selfJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -625,13 +625,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<string> __result = default;
+            global::Windows.Foundation.IAsyncOperation<string> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[36](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<string>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -643,13 +643,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr*, int>**)ThisPtr)[37](ThisPtr, rotationDegrees, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -661,13 +661,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, float, float, byte, global::System.IntPtr*, int>**)ThisPtr)[38](ThisPtr, batteryDrop, batteryPct, (byte)(isCharging ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -679,13 +679,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[39](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -697,13 +697,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[40](ThisPtr, (byte)(on ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -716,14 +716,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __item = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __item = global::ABI.Windows.Graphics.Capture.GraphicsCaptureItem.CreateMarshaler2(item);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[41](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__item), (byte)(on ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -737,14 +737,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __item = default;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             try
             {
                 __item = global::ABI.Windows.Graphics.Capture.GraphicsCaptureItem.CreateMarshaler2(item);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte, int*, int>**)ThisPtr)[42](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__item), (byte)(on ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {
@@ -756,13 +756,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[43](ThisPtr, (byte)(on ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -774,13 +774,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[44](ThisPtr, (byte)(isHandRaised ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -793,14 +793,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __reaction = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __reaction = global::WinRT.MarshalString.CreateMarshaler(reaction);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[45](ThisPtr, global::WinRT.MarshalString.GetAbi(__reaction), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -813,13 +813,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[46](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -831,13 +831,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[47](ThisPtr, (byte)(isCameraOn ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -849,13 +849,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.UpgradeRequestEndReason, global::System.IntPtr*, int>**)ThisPtr)[48](ThisPtr, reason, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -867,13 +867,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.UpgradeRequestEndReason, global::System.IntPtr*, int>**)ThisPtr)[49](ThisPtr, reason, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -885,13 +885,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int, global::System.IntPtr*, int>**)ThisPtr)[50](ThisPtr, width, height, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -904,14 +904,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __deviceClassStr = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __deviceClassStr = global::WinRT.MarshalString.CreateMarshaler(deviceClassStr);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.VoipDevicePerformanceClass, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[51](ThisPtr, deviceClass, global::WinRT.MarshalString.GetAbi(__deviceClassStr), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -940,13 +940,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[53](ThisPtr, (byte)(enabled ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -964,7 +964,7 @@ namespace ABI.ObdaVia.Voip
             int __videoQuality_length = default;
             global::System.IntPtr __videoQuality_data = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __participants = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshalerArray(participants);
@@ -973,8 +973,8 @@ namespace ABI.ObdaVia.Voip
                 (__videoQuality_length, __videoQuality_data) = global::WinRT.MarshalBlittable<int>.GetAbiArray(__videoQuality);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, global::System.IntPtr, uint, global::System.IntPtr*, int>**)ThisPtr)[54](ThisPtr, __participants_length, __participants_data, __videoQuality_length, __videoQuality_data, numParticipants, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -988,13 +988,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[55](ThisPtr, (byte)(enabled ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1007,14 +1007,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr*, int>**)ThisPtr)[56](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), retry, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1027,13 +1027,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallInfo __result = default;
+            global::ObdaVia.Voip.CallInfo __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[57](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallInfo.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.CallInfo.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1045,13 +1045,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallLinkInfo __result = default;
+            global::ObdaVia.Voip.CallLinkInfo __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[58](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallLinkInfo.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.CallLinkInfo.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1064,13 +1064,13 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            global::ObdaVia.Voip.CallParticipantDetailInfo[] __result = default;
+            global::ObdaVia.Voip.CallParticipantDetailInfo[] __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[59](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {
@@ -1082,13 +1082,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.IDeviceManager __result = default;
+            global::ObdaVia.Voip.IDeviceManager __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[60](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IDeviceManager>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IDeviceManager>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1100,13 +1100,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.IMediaManager __result = default;
+            global::ObdaVia.Voip.IMediaManager __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[61](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IMediaManager>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IMediaManager>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1124,7 +1124,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __groupJid = null;
             global::WinRT.MarshalString __scheduledId = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(groupParticipants);
@@ -1134,8 +1134,8 @@ namespace ABI.ObdaVia.Voip
                 __scheduledId = global::WinRT.MarshalString.CreateMarshaler(scheduledId);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[62](ThisPtr, __groupParticipants_length, __groupParticipants_data, global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), global::WinRT.MarshalString.GetAbi(__groupJid), (byte)(isLightweight ? 1 : 0), global::WinRT.MarshalString.GetAbi(__scheduledId), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1156,7 +1156,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __callId = null;
             global::WinRT.MarshalString __username = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(groupParticipants);
@@ -1165,8 +1165,8 @@ namespace ABI.ObdaVia.Voip
                 __username = global::WinRT.MarshalString.CreateMarshaler(username);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, byte, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[63](ThisPtr, __groupParticipants_length, __groupParticipants_data, global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), (byte)(isLidCall ? 1 : 0), global::WinRT.MarshalString.GetAbi(__username), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1188,7 +1188,7 @@ namespace ABI.ObdaVia.Voip
             global::WinRT.MarshalString __scheduledId = null;
             global::WinRT.MarshalString __username = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __groupParticipants = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshalerArray(groupParticipants);
@@ -1199,8 +1199,8 @@ namespace ABI.ObdaVia.Voip
                 __username = global::WinRT.MarshalString.CreateMarshaler(username);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[63](ThisPtr, __groupParticipants_length, __groupParticipants_data, global::WinRT.MarshalString.GetAbi(__callId), (byte)(hasVideo ? 1 : 0), global::WinRT.MarshalString.GetAbi(__groupJid), (byte)(isLightweight ? 1 : 0), global::WinRT.MarshalString.GetAbi(__scheduledId), (byte)(isLidCall ? 1 : 0), global::WinRT.MarshalString.GetAbi(__username), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1218,14 +1218,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __invitedParticipant = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __invitedParticipant = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshaler2(invitedParticipant);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[65](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__invitedParticipant), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1239,14 +1239,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __participant = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __participant = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.CreateMarshaler2(participant);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[66](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__participant), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1260,14 +1260,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __callLinkParams = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callLinkParams = global::ABI.ObdaVia.Voip.CallLinkParams.CreateMarshaler2(callLinkParams);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[67](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__callLinkParams), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1281,14 +1281,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __callLinkParams = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callLinkParams = global::ABI.ObdaVia.Voip.CallLinkParams.CreateMarshaler2(callLinkParams);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[68](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__callLinkParams), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1301,13 +1301,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[69](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1320,14 +1320,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __callLinkCreateParams = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __callLinkCreateParams = global::ABI.ObdaVia.Voip.CallLinkCreateParams.CreateMarshaler2(callLinkCreateParams);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[70](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__callLinkCreateParams), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1341,14 +1341,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[71](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1362,14 +1362,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.ObjectReferenceValue __peerJid = default;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __peerJid = global::ABI.ObdaVia.Voip.VoipBridgeJid.CreateMarshaler2(peerJid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[72](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__peerJid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1382,13 +1382,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[73](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1401,14 +1401,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __linkToken = null;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 __linkToken = global::WinRT.MarshalString.CreateMarshaler(linkToken);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[74](ThisPtr, (byte)(waitingRoomEnabled ? 1 : 0), global::WinRT.MarshalString.GetAbi(__linkToken), (byte)(isVideoEnabled ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1421,13 +1421,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[75](ThisPtr, (byte)(waitingRoomEnabled ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1439,13 +1439,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.CallReplayerFieldstats __result = default;
+            global::ObdaVia.Voip.CallReplayerFieldstats __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[76](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.CallReplayerFieldstats.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.CallReplayerFieldstats.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -1458,14 +1458,14 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             global::WinRT.MarshalString __jid = null;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             try
             {
                 __jid = global::WinRT.MarshalString.CreateMarshaler(jid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int*, int>**)ThisPtr)[77](ThisPtr, global::WinRT.MarshalString.GetAbi(__jid), &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = __retval;
-                return __result;
+                __return_value__ = __retval;
+                return __return_value__;
             }
             finally
             {

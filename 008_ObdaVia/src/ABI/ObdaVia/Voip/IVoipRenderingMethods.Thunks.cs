@@ -132,13 +132,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<int> __result = default;
+            global::Windows.Foundation.IAsyncOperation<int> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, double, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, ratio, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<int>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -157,13 +157,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::Windows.Foundation.IAsyncOperation<global::ObdaVia.Voip.ScreenShareDeviceStats> __result = default;
+            global::Windows.Foundation.IAsyncOperation<global::ObdaVia.Voip.ScreenShareDeviceStats> __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[16](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::ObdaVia.Voip.ScreenShareDeviceStats>>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::ObdaVia.Voip.ScreenShareDeviceStats>>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -182,11 +182,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[18](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void StartVideoSuperResolutionAvailabilityProbe(global::WinRT.IObjectReference _obj)
@@ -207,13 +207,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VsrDebugStats __result = default;
+            global::ObdaVia.Voip.VsrDebugStats __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[21](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VsrDebugStats.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.VsrDebugStats.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -16,11 +16,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.DeviceType __retval = default;
-            global::ObdaVia.Voip.DeviceType __result = default;
+            global::ObdaVia.Voip.DeviceType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_DeviceType(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.DeviceType value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.DeviceEventType __retval = default;
-            global::ObdaVia.Voip.DeviceEventType __result = default;
+            global::ObdaVia.Voip.DeviceEventType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceEventType*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_EventType(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.DeviceEventType value)
@@ -52,13 +52,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.DeviceInfo __result = default;
+            global::ObdaVia.Voip.DeviceInfo __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.DeviceInfo.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.DeviceInfo.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -16,11 +16,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_IsDeviceSwitch(global::WinRT.IObjectReference _obj, bool value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_JoinAndAccept(global::WinRT.IObjectReference _obj, bool value)
@@ -52,13 +52,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[10](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -86,11 +86,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_IsLightweight(global::WinRT.IObjectReference _obj, bool value)
@@ -104,13 +104,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[14](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -138,11 +138,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[16](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_CallCreatorIsNotContact(global::WinRT.IObjectReference _obj, bool value)
@@ -156,11 +156,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             uint __retval = default;
-            uint __result = default;
+            uint __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[18](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_InitialGroupTransactionId(global::WinRT.IObjectReference _obj, uint value)
@@ -174,13 +174,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[20](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -208,11 +208,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[22](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_HasVideo(global::WinRT.IObjectReference _obj, bool value)
@@ -226,11 +226,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             uint __retval = default;
-            uint __result = default;
+            uint __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[24](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_NumParticipants(global::WinRT.IObjectReference _obj, uint value)
@@ -244,13 +244,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            string __result = default;
+            string __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[26](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalString.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalString.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -278,13 +278,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            global::ObdaVia.Voip.VoipBridgeJid __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[28](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
@@ -313,13 +313,13 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            global::ObdaVia.Voip.VoipBridgeGroupParticipant[] __result = default;
+            global::ObdaVia.Voip.VoipBridgeGroupParticipant[] __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[30](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.VoipBridgeGroupParticipant.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {
@@ -350,13 +350,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            global::ObdaVia.Voip.VoipBridgeJid __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[32](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

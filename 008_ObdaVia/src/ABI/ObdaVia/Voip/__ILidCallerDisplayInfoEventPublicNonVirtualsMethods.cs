@@ -16,11 +16,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_NumParticipants(global::WinRT.IObjectReference _obj, int value)
@@ -35,13 +35,13 @@ namespace ABI.ObdaVia.Voip
             var ThisPtr = _obj.ThisPtr;
             int __retval_length = default;
             global::System.IntPtr __retval_data = default;
-            global::ObdaVia.Voip.LidUserInitInfo[] __result = default;
+            global::ObdaVia.Voip.LidUserInitInfo[] __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.LidUserInitInfo.FromAbiArray((__retval_length, __retval_data));
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.LidUserInitInfo.FromAbiArray((__retval_length, __retval_data));
+                return __return_value__;
             }
             finally
             {

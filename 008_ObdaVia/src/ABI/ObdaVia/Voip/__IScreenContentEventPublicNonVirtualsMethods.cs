@@ -16,11 +16,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ScreenContentType __retval = default;
-            global::ObdaVia.Voip.ScreenContentType __result = default;
+            global::ObdaVia.Voip.ScreenContentType __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ScreenContentType*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_ContentType(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ScreenContentType value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            int __result = default;
+            int __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_ContentDetectorVersion(global::WinRT.IObjectReference _obj, int value)

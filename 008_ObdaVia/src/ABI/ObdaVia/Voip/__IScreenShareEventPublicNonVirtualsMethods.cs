@@ -16,11 +16,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ScreenShareEndReason __retval = default;
-            global::ObdaVia.Voip.ScreenShareEndReason __result = default;
+            global::ObdaVia.Voip.ScreenShareEndReason __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ScreenShareEndReason*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_EndReason(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ScreenShareEndReason value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ScreenShareVersion __retval = default;
-            global::ObdaVia.Voip.ScreenShareVersion __result = default;
+            global::ObdaVia.Voip.ScreenShareVersion __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ScreenShareVersion*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_Version(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ScreenShareVersion value)
@@ -52,11 +52,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ScreenShareState __retval = default;
-            global::ObdaVia.Voip.ScreenShareState __result = default;
+            global::ObdaVia.Voip.ScreenShareState __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ScreenShareState*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_State(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ScreenShareState value)
@@ -70,13 +70,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            global::ObdaVia.Voip.VoipBridgeJid __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[12](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

@@ -16,11 +16,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             uint __retval = default;
-            uint __result = default;
+            uint __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_SsVideoHeight(global::WinRT.IObjectReference _obj, uint value)
@@ -34,11 +34,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             uint __retval = default;
-            uint __result = default;
+            uint __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_SsVideoWidth(global::WinRT.IObjectReference _obj, uint value)
@@ -52,11 +52,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_SsVideoRenderStarted(global::WinRT.IObjectReference _obj, bool value)
@@ -70,11 +70,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_SsVideoCodecPaused(global::WinRT.IObjectReference _obj, bool value)
@@ -88,11 +88,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[14](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_SsVideoDecodePaused(global::WinRT.IObjectReference _obj, bool value)
@@ -106,11 +106,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            bool __result = default;
+            bool __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[16](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval != 0;
-            return __result;
+            __return_value__ = __retval != 0;
+            return __return_value__;
         }
 
         public static unsafe void set_SsVideoDecodeStarted(global::WinRT.IObjectReference _obj, bool value)
@@ -124,11 +124,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ScreenShareVersion __retval = default;
-            global::ObdaVia.Voip.ScreenShareVersion __result = default;
+            global::ObdaVia.Voip.ScreenShareVersion __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ScreenShareVersion*, int>**)ThisPtr)[18](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_SharerVersion(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ScreenShareVersion value)
@@ -142,11 +142,11 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::ObdaVia.Voip.ScreenShareState __retval = default;
-            global::ObdaVia.Voip.ScreenShareState __result = default;
+            global::ObdaVia.Voip.ScreenShareState __return_value__ = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.ScreenShareState*, int>**)ThisPtr)[20](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            __result = __retval;
-            return __result;
+            __return_value__ = __retval;
+            return __return_value__;
         }
 
         public static unsafe void set_State(global::WinRT.IObjectReference _obj, global::ObdaVia.Voip.ScreenShareState value)
@@ -160,13 +160,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.VoipBridgeJid __result = default;
+            global::ObdaVia.Voip.VoipBridgeJid __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[22](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::ABI.ObdaVia.Voip.VoipBridgeJid.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {

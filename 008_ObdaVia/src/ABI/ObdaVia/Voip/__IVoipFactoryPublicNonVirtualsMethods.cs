@@ -16,13 +16,13 @@ namespace ABI.ObdaVia.Voip
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
-            global::ObdaVia.Voip.IVoip __result = default;
+            global::ObdaVia.Voip.IVoip __return_value__ = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, byte, global::ObdaVia.Voip.VoipLogLevel, byte, byte, byte, int, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, (byte)(deviceManagerStatefulEnumeration ? 1 : 0), (byte)(voipAsyncOperationManager ? 1 : 0), logLevel, (byte)(useCachedMediaManager ? 1 : 0), (byte)(useWinRTRenderer ? 1 : 0), (byte)(useMockCaptureDrivers ? 1 : 0), asyncOpTimeout, &__retval));
                 global::System.GC.KeepAlive(_obj);
-                __result = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IVoip>.FromAbi(__retval);
-                return __result;
+                __return_value__ = global::WinRT.MarshalInterface<global::ObdaVia.Voip.IVoip>.FromAbi(__retval);
+                return __return_value__;
             }
             finally
             {
