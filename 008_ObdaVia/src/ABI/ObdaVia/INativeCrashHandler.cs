@@ -26,7 +26,7 @@ namespace ABI.ObdaVia
         /// Must not let an exception escape back into native code, because it runs while the native
         /// component is reporting a crash.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs=new System.Type[] {typeof(CallConvStdcall)})]
+        [UnmanagedCallersOnly(CallConvs=new global::System.Type[] {typeof(CallConvStdcall)})]
         [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
         private static int Do_Abi_OnNativeCrash_0(IntPtr thisPtr, IntPtr minidumpID, byte succeeded)
         {
@@ -53,7 +53,7 @@ namespace ABI.ObdaVia
     /// <summary>
     /// Public access point to the vtable pointer for code outside this assembly.
     /// </summary>
-    public static class INativeCrashHandlerMethods
+    public static partial class INativeCrashHandlerMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => INativeCrashHandler.AbiToProjectionVftablePtr;
     }
