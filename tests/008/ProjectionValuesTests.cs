@@ -3,6 +3,8 @@ using Xunit;
 
 namespace DorraBex.Tests.Projection
 {
+    using Assert = Xunit.Assert;
+
     public class ProjectionValuesTests
     {
         /// <summary>
