@@ -10,6 +10,12 @@ namespace ABI.ObdaVia
     internal interface ISampleSink : global::ObdaVia.ISampleSink
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ISampleSink()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISampleSink), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, long, long, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnSampleAvailable_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_OnSampleAvailable_0(global::System.IntPtr thisPtr, int __bufferSize, global::System.IntPtr buffer, long timestamp, long duration, byte* result)
         {

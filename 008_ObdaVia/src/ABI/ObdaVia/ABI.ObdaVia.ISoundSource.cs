@@ -10,6 +10,34 @@ namespace ABI.ObdaVia
     internal interface ISoundSource : global::ObdaVia.ISoundSource
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ISoundSource()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISoundSource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.AudioMetadata*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetMetadata_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong, long, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_FillBuffer_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Seek_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetPosition_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_GetDuration_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_DisposeImpl_5;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetMetadata_0(global::System.IntPtr thisPtr, global::ObdaVia.AudioMetadata* result)
+        {
+            global::ObdaVia.AudioMetadata __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.ISoundSource>(thisPtr).GetMetadata();
+                *result = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_FillBuffer_1(global::System.IntPtr thisPtr, ulong buf, long length, byte* result)
         {
@@ -91,7 +119,8 @@ namespace ABI.ObdaVia
             return 0;
         }
         /// <summary>
-        /// GetMetadata has no native entry point here, only this managed-to-native forwarder.
+        /// Managed callers of a native-backed source go the other way, through the object reference
+        /// kept for this interface type.
         /// </summary>
         global::ObdaVia.AudioMetadata global::ObdaVia.ISoundSource.GetMetadata() => global::ABI.ObdaVia.ISoundSourceMethods.GetMetadata(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.ISoundSource).TypeHandle));
         bool global::ObdaVia.ISoundSource.FillBuffer(ulong buf, long length) => global::ABI.ObdaVia.ISoundSourceMethods.FillBuffer(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.ISoundSource).TypeHandle), buf, length);

@@ -10,6 +10,18 @@ namespace ABI.ObdaVia
     internal interface IVideoUtils : global::ObdaVia.IVideoUtils
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IVideoUtils()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVideoUtils), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_DisposeImpl_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetDuration_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetFrame_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.FRAME_ATTRIBUTES*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetFrameAttributes_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_GetStride_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Seek_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_IsGif_6;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_DisposeImpl_0(global::System.IntPtr thisPtr)
         {
@@ -58,10 +70,23 @@ namespace ABI.ObdaVia
             }
             return 0;
         }
-        /// <summary>
-        /// The entry point is numbered 4, but no native entry for GetFrameAttributes appears in
-        /// this set of methods.
-        /// </summary>
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetFrameAttributes_3(global::System.IntPtr thisPtr, global::ObdaVia.FRAME_ATTRIBUTES* result)
+        {
+            global::ObdaVia.FRAME_ATTRIBUTES __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.IVideoUtils>(thisPtr).GetFrameAttributes();
+                *result = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetStride_4(global::System.IntPtr thisPtr, long* result)
         {
@@ -113,9 +138,6 @@ namespace ABI.ObdaVia
         void global::ObdaVia.IVideoUtils.DisposeImpl() => global::ABI.ObdaVia.IVideoUtilsMethods.DisposeImpl(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IVideoUtils).TypeHandle));
         long global::ObdaVia.IVideoUtils.GetDuration() => global::ABI.ObdaVia.IVideoUtilsMethods.GetDuration(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IVideoUtils).TypeHandle));
         bool global::ObdaVia.IVideoUtils.GetFrame(global::ObdaVia.ISampleSink Sink) => global::ABI.ObdaVia.IVideoUtilsMethods.GetFrame(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IVideoUtils).TypeHandle), Sink);
-        /// <summary>
-        /// GetFrameAttributes is only available on the managed-to-native side.
-        /// </summary>
         global::ObdaVia.FRAME_ATTRIBUTES global::ObdaVia.IVideoUtils.GetFrameAttributes() => global::ABI.ObdaVia.IVideoUtilsMethods.GetFrameAttributes(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IVideoUtils).TypeHandle));
         long global::ObdaVia.IVideoUtils.GetStride() => global::ABI.ObdaVia.IVideoUtilsMethods.GetStride(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IVideoUtils).TypeHandle));
         void global::ObdaVia.IVideoUtils.Seek(long Ticks) => global::ABI.ObdaVia.IVideoUtilsMethods.Seek(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::ObdaVia.IVideoUtils).TypeHandle), Ticks);

@@ -9,6 +9,12 @@ namespace ABI.ObdaVia
     internal interface IWAScheduler : global::ObdaVia.IWAScheduler
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IWAScheduler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IWAScheduler), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Schedule_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_Schedule_0(global::System.IntPtr thisPtr, global::System.IntPtr Action)
         {

@@ -11,6 +11,21 @@ namespace ABI.ObdaVia
     internal interface IWAStream : global::ObdaVia.IWAStream
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IWAStream()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IWAStream), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 10);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetFlags_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetPosition_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int, long*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Seek_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetLength_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, long, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetLength_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Write_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, global::System.IntPtr, int, int, int*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_Read_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_Flush_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_DisposeImpl_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_Clone_9;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetFlags_0(global::System.IntPtr thisPtr, ulong* result)
         {

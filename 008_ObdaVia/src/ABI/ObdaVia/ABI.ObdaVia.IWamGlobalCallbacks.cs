@@ -9,6 +9,12 @@ namespace ABI.ObdaVia
     internal interface IWamGlobalCallbacks : global::ObdaVia.IWamGlobalCallbacks
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IWamGlobalCallbacks()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IWamGlobalCallbacks), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnRotateRequested_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_OnRotateRequested_0(global::System.IntPtr thisPtr, byte isSending)
         {

@@ -26,6 +26,15 @@ namespace ABI.ObdaVia
         /// exposed to native code through it.
         /// </summary>
         static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IDeviceTestVideo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDeviceTestVideo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, double, double, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_VoipDeviceTestVideo_CreateNewSwapChainPanel_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, double, double, double, double, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_VoipDeviceTestVideo_UpdateParticipantViews_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ObdaVia.Voip.DeviceType, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_VoipDeviceTestVideo_StartVideoCapture_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_VoipDeviceTestVideo_StopVideoCapture_3;
+        }
 
         /// <summary>
         /// Entry point called from native code: exceptions must not cross this boundary, so each

@@ -21,6 +21,12 @@ namespace ABI.ObdaVia
         /// Vtable that native code uses to call OnNativeCrash on a managed handler.
         /// </summary>
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe INativeCrashHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(INativeCrashHandler), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnNativeCrash_0;
+        }
 
         /// <summary>
         /// Must not let an exception escape back into native code, because it runs while the native

@@ -122,6 +122,12 @@ namespace ABI.ObdaVia
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe DelegateAction()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(DelegateAction), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::WinRT.IObjectReference CreateMarshaler(global::ObdaVia.DelegateAction managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, IID, true) : null;
 
@@ -275,6 +281,12 @@ namespace ABI.ObdaVia
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IAction()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAction), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Perform_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Perform_0(nint thisPtr)
         {
@@ -322,6 +334,14 @@ namespace ABI.ObdaVia
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IMp4UtilsMetadataReceiver()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMp4UtilsMetadataReceiver), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int, int, int, int, int, float, int*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnAudioMetadata_0;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_OnMetadataComplete_1;
+            ((delegate* unmanaged[Stdcall]<nint, int, int, float, float, int, int*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_OnVideoMetadata_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_OnAudioMetadata_0(nint thisPtr, int sampleRate, int channels, int bitsPerSample, int bytesPerSecond, int blockAlign, float duration, int* result)
         {
@@ -414,6 +434,12 @@ namespace ABI.ObdaVia
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IMp4UtilsOpenCallback()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMp4UtilsOpenCallback), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Open_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Open_0(nint thisPtr, nint filename, nint* result)
         {
@@ -466,6 +492,12 @@ namespace ABI.ObdaVia
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IMp4UtilsWriteCallback()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMp4UtilsWriteCallback), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int, nint, byte, ulong, int*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Write_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Write_0(nint thisPtr, int __bufSize, nint buf, byte isSeekPoint, ulong timestamp, int* result)
         {

@@ -29,6 +29,18 @@ namespace ABI.ObdaVia
         /// the wrong method.
         /// </summary>
         public static unsafe readonly nint AbiToProjectionVftablePtr;
+        static unsafe WrappedStorageFile()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(WrappedStorageFile), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Open_0;
+            ((delegate* unmanaged[Stdcall]<nint, long*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Position_1;
+            ((delegate* unmanaged[Stdcall]<nint, uint, int, int*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Read_2;
+            ((delegate* unmanaged[Stdcall]<nint, long, int, long*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Seek_3;
+            ((delegate* unmanaged[Stdcall]<nint, uint, int, int*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Write_4;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_DisposeImpl_5;
+            ((delegate* unmanaged[Stdcall]<nint, long*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_Length_6;
+        }
 
         /// <summary>
         /// Called from native code, so no exception may escape: every failure becomes an HRESULT

@@ -39,6 +39,17 @@ namespace ABI.ObdaVia
         /// standard COM and WinRT slots.
         /// </summary>
         public static unsafe readonly nint AbiToProjectionVftablePtr;
+        static unsafe WrappedStream()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(WrappedStream), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, long*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Position_0;
+            ((delegate* unmanaged[Stdcall]<nint, long, int, int*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Read_1;
+            ((delegate* unmanaged[Stdcall]<nint, long, int, long*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Seek_2;
+            ((delegate* unmanaged[Stdcall]<nint, long, int, int*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Write_3;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_DisposeImpl_4;
+            ((delegate* unmanaged[Stdcall]<nint, long*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Length_5;
+        }
 
         /// <summary>
         /// Same contract as every entry point here: zero the out value, catch everything, and

@@ -2,6 +2,9 @@ using Windows.Foundation;
 
 namespace ObdaVia.Voip
 {
+    [global::WinRT.WindowsRuntimeType("ObdaVia.Voip")]
+    [global::System.Runtime.InteropServices.Guid("FAE95154-ECFB-3399-A4AA-B8361143BEDE")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.Voip.IDeviceManager))]
     public interface IDeviceManager
     {
         IAsyncOperation<global::System.Collections.Generic.IList<DeviceInfo>> GetDeviceListAsync(DeviceType deviceType);

@@ -2,6 +2,9 @@ using Windows.Foundation;
 
 namespace ObdaVia.Voip
 {
+    [global::WinRT.WindowsRuntimeType("ObdaVia.Voip")]
+    [global::System.Runtime.InteropServices.Guid("CB4E5B13-0A09-391D-B0BF-472066E42962")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.Voip.IMediaManager))]
     public interface IMediaManager
     {
         /// <summary>

@@ -7,6 +7,9 @@ namespace ObdaVia.Voip
     /// <summary>
     /// Extends IVoipRendering, so any implementation must also supply every rendering member.
     /// </summary>
+    [global::WinRT.WindowsRuntimeType("ObdaVia.Voip")]
+    [global::System.Runtime.InteropServices.Guid("B4B58DC3-A0C9-3007-A661-E68E0366D3C2")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.Voip.IVoip))]
     public interface IVoip : IVoipRendering
     {
         int Initialize();

@@ -3,6 +3,9 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace ObdaVia.Voip
 {
+    [global::WinRT.WindowsRuntimeType("ObdaVia.Voip")]
+    [global::System.Runtime.InteropServices.Guid("6206E7F3-45A4-32EA-9D4B-95B0AB3E9790")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.ObdaVia.Voip.IVoipRendering))]
     public interface IVoipRendering
     {
         void MultiSwapChain_SetParticipantSwapChainAndView(SwapChainPanel swapChainPanel, VoipBridgeSwapChainParams scp, VoipBridgeSwapChainViewParams vp, VoipBridgeJid participantJid);

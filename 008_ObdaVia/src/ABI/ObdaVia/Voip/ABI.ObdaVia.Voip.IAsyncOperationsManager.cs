@@ -28,6 +28,12 @@ namespace ABI.ObdaVia.Voip
     internal interface IAsyncOperationsManager : global::ObdaVia.Voip.IAsyncOperationsManager
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IAsyncOperationsManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IAsyncOperationsManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetStats_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_GetStats_0(IntPtr thisPtr)

@@ -17,6 +17,22 @@ namespace ABI.ObdaVia.Voip
         /// method below is one of its entries.
         /// </summary>
         public static new readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IMediaManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IMediaManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 11);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_RequestForPermissionAsync_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr, byte, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_RequestForPermissionAsync_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CameraTryRecreateMediaCaptureObjectAsync_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetLastErrorHresult_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_GetHresultFailures_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_ClearHresultFailures_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_TearDown_6;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_SetAsyncTimeout_7;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SetCachedConfig_8;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_GetCameraPermissionsTimeMs_9;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_ClearCameraPermissionsTime_10;
+        }
 
         /// <summary>
         /// Entry point called directly by native code with the stdcall convention, so no exception
@@ -113,6 +129,25 @@ namespace ABI.ObdaVia.Voip
             {
                 __result = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IMediaManager>(thisPtr).GetLastErrorHresult();
                 *__returnValue = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetHresultFailures_4(global::System.IntPtr thisPtr, int* __returnValueSize, global::System.IntPtr* __returnValue)
+        {
+            global::ObdaVia.Voip.HresultFailure[] __result = default;
+            *__returnValueSize = default;
+            *__returnValue = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IMediaManager>(thisPtr).GetHresultFailures();
+                (*__returnValueSize, *__returnValue) = global::WinRT.MarshalNonBlittable<global::ObdaVia.Voip.HresultFailure>.FromManagedArray(__result);
             }
             catch (global::System.Exception __exception__)
             {

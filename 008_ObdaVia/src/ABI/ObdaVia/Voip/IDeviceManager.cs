@@ -21,6 +21,28 @@ namespace ABI.ObdaVia.Voip
         /// breaks every native caller.
         /// </summary>
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IDeviceManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDeviceManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 17);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ObdaVia.Voip.DeviceType, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetDeviceListAsync_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SelectCameraAsync_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SelectAudioDeviceAsync_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_UpdateInternalCaptureDeviceAsync_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_DeviceChanged_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_DeviceChanged_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_StartDeviceWatchingAsync_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_StopDeviceWatchingAsync_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_add_DeviceStatusChanged_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_remove_DeviceStatusChanged_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_add_ScreenShareItemSizeChanged_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_remove_ScreenShareItemSizeChanged_11;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_StartDeviceStatusWatchingAsync_12;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_StopDeviceStatusWatchingAsync_13;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ObdaVia.Voip.DeviceType, IntPtr*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_GetSelectedDevice_14;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ObdaVia.Voip.DeviceType, IntPtr*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_GetDefaultDevice_15;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_ScreenShareUpdateGraphicsCaptureItemSize_16;
+        }
 
         /// <summary>
         /// Native code calls this entry point directly with the stdcall convention. A managed

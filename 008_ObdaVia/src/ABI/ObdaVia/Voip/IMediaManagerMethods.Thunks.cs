@@ -39,7 +39,7 @@ namespace ABI.ObdaVia.Voip
             try
             {
                 __deviceId = global::WinRT.MarshalString.CreateMarshaler(deviceId);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, deviceType, global::WinRT.MarshalString.GetAbi(__deviceId), (byte)(force ? 1 : 0), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ObdaVia.Voip.DeviceType, global::System.IntPtr, byte, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, deviceType, global::WinRT.MarshalString.GetAbi(__deviceId), (byte)(force ? 1 : 0), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 __return_value__ = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
                 return __return_value__;

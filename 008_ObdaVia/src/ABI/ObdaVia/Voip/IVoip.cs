@@ -15,6 +15,85 @@ internal unsafe interface IVoip : global::ObdaVia.Voip.IVoip, global::ObdaVia.Vo
     /// shifts every later method onto the wrong native call.
     /// </summary>
     public static readonly nint AbiToProjectionVftablePtr;
+    static unsafe IVoip()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVoip), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 74);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Initialize_0;
+        ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Deinitialize_1;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_StartCallMD_2;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_JoinOngoingCall_3;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_AcceptCall_4;
+        ((delegate* unmanaged[Stdcall]<nint, byte, byte, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_AcceptCallAsymmetric_5;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_RejectCall_6;
+        ((delegate* unmanaged[Stdcall]<nint, nint, byte, nint, nint, nint, uint, uint, nint*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_RejectCallWithoutCallContext_7;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_CheckOngoingCall_8;
+        ((delegate* unmanaged[Stdcall]<nint, nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_NotifyDeviceIdentityChangedOrDeleted_9;
+        ((delegate* unmanaged[Stdcall]<nint, global::ABI.ObdaVia.Voip.CallEndParams, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_EndCall_10;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_TransferCallStart_11;
+        ((delegate* unmanaged[Stdcall]<nint, global::ABI.ObdaVia.Voip.CallEndSurvey, nint*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_SubmitFieldStatsWithUserRating_12;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_SetMute_13;
+        ((delegate* unmanaged[Stdcall]<nint, global::ObdaVia.Voip.VoipSelectedUIView, nint, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_HandleUIViewChange_14;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_RequestPeerMute_15;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_AcceptUnknownPeerVideoUpgrade_16;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_RequestRemoveCallParticipant_17;
+        ((delegate* unmanaged[Stdcall]<nint, global::ObdaVia.Voip.VoipNetworkType, nint*, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_SetNetworkType_18;
+        ((delegate* unmanaged[Stdcall]<nint, nint, int*, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_SetCallbacks_19;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_GetCallbacks_20;
+        ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_ClearUniverstalMuteState_21;
+        ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_QueueOfflineResumeEvent_22;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_GetVoipParam_23;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_OnIncomingSignalOffer_24;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_OnIncomingSignalAck_25;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[32] = &Do_Abi_OnIncomingSignalMsg_26;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[33] = &Do_Abi_OnIncomingSignalReceipt_27;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[34] = &Do_Abi_ResendingOfferOnDecryptionFailure_28;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[35] = &Do_Abi_StartVideoPreview_29;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[36] = &Do_Abi_GetVideoInfoString_30;
+        ((delegate* unmanaged[Stdcall]<nint, int, nint*, int>*)AbiToProjectionVftablePtr)[37] = &Do_Abi_SetCameraOrientation_31;
+        ((delegate* unmanaged[Stdcall]<nint, float, float, byte, nint*, int>*)AbiToProjectionVftablePtr)[38] = &Do_Abi_SetBatteryState_32;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[39] = &Do_Abi_RequestVideoUpgrade_33;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[40] = &Do_Abi_TurnCamera_34;
+        ((delegate* unmanaged[Stdcall]<nint, nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[41] = &Do_Abi_ShareScreen_35;
+        ((delegate* unmanaged[Stdcall]<nint, nint, byte, int*, int>*)AbiToProjectionVftablePtr)[42] = &Do_Abi_ShareScreenSync_36;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[43] = &Do_Abi_ShareScreenAudio_37;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[44] = &Do_Abi_RaiseHand_38;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[45] = &Do_Abi_React_39;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[46] = &Do_Abi_AcceptVideoUpgrade_40;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[47] = &Do_Abi_AcceptVideoUpgradeAsymmetric_41;
+        ((delegate* unmanaged[Stdcall]<nint, global::ObdaVia.Voip.UpgradeRequestEndReason, nint*, int>*)AbiToProjectionVftablePtr)[48] = &Do_Abi_RejectVideoUpgrade_42;
+        ((delegate* unmanaged[Stdcall]<nint, global::ObdaVia.Voip.UpgradeRequestEndReason, nint*, int>*)AbiToProjectionVftablePtr)[49] = &Do_Abi_CancelVideoUpgrade_43;
+        ((delegate* unmanaged[Stdcall]<nint, int, int, nint*, int>*)AbiToProjectionVftablePtr)[50] = &Do_Abi_SetScreenSize_44;
+        ((delegate* unmanaged[Stdcall]<nint, global::ObdaVia.Voip.VoipDevicePerformanceClass, nint, nint*, int>*)AbiToProjectionVftablePtr)[51] = &Do_Abi_SetDevicePerformanceClass_45;
+        ((delegate* unmanaged[Stdcall]<nint, nint, int, int>*)AbiToProjectionVftablePtr)[52] = &Do_Abi_SetVoipNetworkParam_46;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[53] = &Do_Abi_SetMicMuteKeyEnabled_47;
+        ((delegate* unmanaged[Stdcall]<nint, int, nint, int, nint, uint, nint*, int>*)AbiToProjectionVftablePtr)[54] = &Do_Abi_UpdateParticipantsRxSubscription_48;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[55] = &Do_Abi_SetResetAfterActivate_49;
+        ((delegate* unmanaged[Stdcall]<nint, nint, int, nint*, int>*)AbiToProjectionVftablePtr)[56] = &Do_Abi_SendRekeyRequest_50;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[57] = &Do_Abi_GetCallInfo_51;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[58] = &Do_Abi_GetCallLinkInfo_52;
+        ((delegate* unmanaged[Stdcall]<nint, int*, nint*, int>*)AbiToProjectionVftablePtr)[59] = &Do_Abi_GetCallInfoParticipants_53;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[60] = &Do_Abi_GetDeviceManager_54;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[61] = &Do_Abi_GetMediaManager_55;
+        ((delegate* unmanaged[Stdcall]<nint, int, nint, nint, byte, nint, byte, nint, nint*, int>*)AbiToProjectionVftablePtr)[62] = &Do_Abi_StartPrecall_56;
+        ((delegate* unmanaged[Stdcall]<nint, int, nint, nint, byte, byte, nint, nint*, int>*)AbiToProjectionVftablePtr)[63] = &Do_Abi_StartGroupCall_57;
+        ((delegate* unmanaged[Stdcall]<nint, int, nint, nint, byte, nint, byte, nint, byte, nint, nint*, int>*)AbiToProjectionVftablePtr)[64] = &Do_Abi_StartGroupCall_58;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[65] = &Do_Abi_InviteToCall_59;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[66] = &Do_Abi_SendWave_60;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[67] = &Do_Abi_PreviewCallLink_61;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[68] = &Do_Abi_PreviewAndJoinCallLink_62;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[69] = &Do_Abi_JoinCallLink_63;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[70] = &Do_Abi_CreateCallLink_64;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[71] = &Do_Abi_WaitingRoomAdmit_65;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[72] = &Do_Abi_WaitingRoomDeny_66;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[73] = &Do_Abi_WaitingRoomAdmitAll_67;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[74] = &Do_Abi_WaitingRoomToggle_68;
+        ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[75] = &Do_Abi_WaitingRoomToggleActiveCall_69;
+        ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[76] = &Do_Abi_GetCallReplayerFieldStats_70;
+        ((delegate* unmanaged[Stdcall]<nint, nint, int*, int>*)AbiToProjectionVftablePtr)[77] = &Do_Abi_GetFrameCount_71;
+        ((delegate* unmanaged[Stdcall]<nint, int, int, int>*)AbiToProjectionVftablePtr)[78] = &Do_Abi_SetHealthCheckDelayAndPeriod_72;
+        ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[79] = &Do_Abi_MediaManagerTearDown_73;
+    }
 
     /// <summary>
     /// UnmanagedCallersOnly with stdcall means native code reaches this only through a function
@@ -1099,6 +1178,26 @@ internal unsafe interface IVoip : global::ObdaVia.Voip.IVoip, global::ObdaVia.Vo
         {
             __retval = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoip>(thisPtr).GetCallLinkInfo();
             *__returnValue = global::ABI.ObdaVia.Voip.CallLinkInfo.FromManaged(__retval);
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
+
+        return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static int Do_Abi_GetCallInfoParticipants_53(nint thisPtr, int* __returnValueSize, nint* __returnValue)
+    {
+        global::ObdaVia.Voip.CallParticipantDetailInfo[] __retval = default;
+        *__returnValueSize = default;
+        *__returnValue = default;
+        try
+        {
+            __retval = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoip>(thisPtr).GetCallInfoParticipants();
+            (*__returnValueSize, *__returnValue) = global::ABI.ObdaVia.Voip.CallParticipantDetailInfo.FromManagedArray(__retval);
         }
         catch (global::System.Exception __exception__)
         {

@@ -21,6 +21,23 @@ namespace ABI.ObdaVia.Voip
     interface IVoipCallbacks : global::ObdaVia.Voip.IVoipCallbacks
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IVoipCallbacks()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVoipCallbacks), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 12);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ObdaVia.Voip.VoipEvent, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnEvent_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_OnSignalingXMPP_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_OnOfflineResumeEvent_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ABI.ObdaVia.Voip.ManagedCallProperties*, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetManagedCallProperties_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, int*, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_GetRandomBytes_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int, IntPtr, int*, IntPtr*, int*, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_CallKeysFromCipherKeyV2_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, uint, uint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_GetSecureSSRC_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_GetIsKnownContact_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::ABI.ObdaVia.Voip.CallApplicationSettings*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_GetApplicationSettings_8;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int, IntPtr, int*, IntPtr*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_ComputeHmacSha256_9;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int, IntPtr, int, IntPtr, int, int*, IntPtr*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_ComputeHkdfSha256_10;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_OnNativeError_11;
+        }
         /// <summary>
         /// Stdcall matches the WinRT ABI convention that native callers use for every vtable slot,
         /// so each entry point keeps this attribute.
@@ -79,6 +96,66 @@ namespace ABI.ObdaVia.Voip
             return 0;
         }
         [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private unsafe static int Do_Abi_GetManagedCallProperties_3(IntPtr thisPtr, global::ABI.ObdaVia.Voip.ManagedCallProperties* managedProps, byte* __return_value__)
+        {
+            global::ObdaVia.Voip.ManagedCallProperties __managedProps = default;
+            bool __retval = default;
+            *managedProps = default;
+            *__return_value__ = default;
+            try
+            {
+                __retval = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).GetManagedCallProperties(out __managedProps);
+                *managedProps = global::ABI.ObdaVia.Voip.ManagedCallProperties.FromManaged(__managedProps);
+                *__return_value__ = (byte)(__retval ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private unsafe static int Do_Abi_GetRandomBytes_4(IntPtr thisPtr, int length, int* __return_value__Size, IntPtr* __return_value__)
+        {
+            byte[] __retval = default;
+            *__return_value__Size = default;
+            *__return_value__ = default;
+            try
+            {
+                __retval = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).GetRandomBytes(length);
+                (*__return_value__Size, *__return_value__) = MarshalBlittable<byte>.FromManagedArray(__retval);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private unsafe static int Do_Abi_CallKeysFromCipherKeyV2_5(IntPtr thisPtr, IntPtr jid, int __cipherKeySize, IntPtr cipherKey, int* __srtpBytesSize, IntPtr* srtpBytes, int* __p2pBytesSize, IntPtr* p2pBytes)
+        {
+            byte[] __srtpBytes = default;
+            byte[] __p2pBytes = default;
+            *__srtpBytesSize = default;
+            *srtpBytes = default;
+            *__p2pBytesSize = default;
+            *p2pBytes = default;
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).CallKeysFromCipherKeyV2(MarshalString.FromAbi(jid), MarshalBlittable<byte>.FromAbiArray((__cipherKeySize, cipherKey)), out __srtpBytes, out __p2pBytes);
+                (*__srtpBytesSize, *srtpBytes) = MarshalBlittable<byte>.FromManagedArray(__srtpBytes);
+                (*__p2pBytesSize, *p2pBytes) = MarshalBlittable<byte>.FromManagedArray(__p2pBytes);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private unsafe static int Do_Abi_GetSecureSSRC_6(IntPtr thisPtr, IntPtr callId, IntPtr identifier, uint ssrcTag, uint* __return_value__)
         {
             uint __retval = default;
@@ -106,6 +183,59 @@ namespace ABI.ObdaVia.Voip
             {
                 __retval = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).GetIsKnownContact(MarshalString.FromAbi(jid));
                 *__return_value__ = (byte)(__retval ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private unsafe static int Do_Abi_GetApplicationSettings_8(IntPtr thisPtr, global::ABI.ObdaVia.Voip.CallApplicationSettings* __return_value__)
+        {
+            global::ObdaVia.Voip.CallApplicationSettings __retval = default;
+            *__return_value__ = default;
+            try
+            {
+                __retval = global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).GetApplicationSettings();
+                *__return_value__ = global::ABI.ObdaVia.Voip.CallApplicationSettings.FromManaged(__retval);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private unsafe static int Do_Abi_ComputeHmacSha256_9(IntPtr thisPtr, int __dataSize, IntPtr data, int __keySize, IntPtr key, int* __digestSize, IntPtr* digest)
+        {
+            byte[] __digest = default;
+            *__digestSize = default;
+            *digest = default;
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).ComputeHmacSha256(MarshalBlittable<byte>.FromAbiArray((__dataSize, data)), MarshalBlittable<byte>.FromAbiArray((__keySize, key)), out __digest);
+                (*__digestSize, *digest) = MarshalBlittable<byte>.FromManagedArray(__digest);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
+        private unsafe static int Do_Abi_ComputeHkdfSha256_10(IntPtr thisPtr, int __saltSize, IntPtr salt, int __ikmSize, IntPtr ikm, int __infoSize, IntPtr info, int okmLen, int* __okmSize, IntPtr* okm)
+        {
+            byte[] __okm = default;
+            *__okmSize = default;
+            *okm = default;
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::ObdaVia.Voip.IVoipCallbacks>(thisPtr).ComputeHkdfSha256(MarshalBlittable<byte>.FromAbiArray((__saltSize, salt)), MarshalBlittable<byte>.FromAbiArray((__ikmSize, ikm)), MarshalBlittable<byte>.FromAbiArray((__infoSize, info)), okmLen, out __okm);
+                (*__okmSize, *okm) = MarshalBlittable<byte>.FromManagedArray(__okm);
             }
             catch (global::System.Exception __exception__)
             {

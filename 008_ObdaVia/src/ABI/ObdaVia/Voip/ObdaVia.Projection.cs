@@ -137,6 +137,12 @@ using global::WinRT;
     public static partial class DeviceStatusChangedEventHandler
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe DeviceStatusChangedEventHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(DeviceStatusChangedEventHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         /// <summary>
         /// A null delegate gives a null marshaler, not a failure. Object identity is kept, so the
         /// same managed delegate maps back to the same native object.
@@ -266,6 +272,12 @@ using global::WinRT;
     public static partial class DeviceChangedEventHandler
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe DeviceChangedEventHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(DeviceChangedEventHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         /// <summary>
         /// A null delegate gives a null marshaler. Object identity is kept, so the same managed
         /// delegate round-trips to the same native object.

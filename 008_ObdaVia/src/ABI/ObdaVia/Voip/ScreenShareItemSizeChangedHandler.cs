@@ -44,6 +44,12 @@ namespace ABI.ObdaVia.Voip
         /// being set before any delegate is marshaled.
         /// </summary>
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe ScreenShareItemSizeChangedHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ScreenShareItemSizeChangedHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
 
         /// <summary>
         /// A null delegate yields a null reference instead of a native wrapper.

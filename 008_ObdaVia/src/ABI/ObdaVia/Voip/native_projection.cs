@@ -17,6 +17,29 @@ namespace ABI.ObdaVia.Voip
         /// match the native interface, so reordering or inserting methods shifts every later slot.
         /// </summary>
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IVoipRendering()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVoipRendering), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 18);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::ObdaVia.Voip.VoipBridgeSwapChainParams, global::ABI.ObdaVia.Voip.VoipBridgeSwapChainViewParams, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_MultiSwapChain_SetParticipantSwapChainAndView_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_MultiSwapChain_DestroyParticipantSwapChainAndView_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::ObdaVia.Voip.VoipBridgeSwapChainParams, global::ABI.ObdaVia.Voip.VoipBridgeSwapChainViewParams, nint, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_MultiSwapChain_SetScreenShareSwapChainAndView_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_MultiSwapChain_DestroyScreenShareSwapChainAndView_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::ObdaVia.Voip.VoipBridgeSwapChainParams, global::ABI.ObdaVia.Voip.VoipBridgeSwapChainViewParams, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_MultiSwapChain_SetScreenSharePreviewSwapChainAndView_4;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_MultiSwapChain_DestroyScreenSharePreviewSwapChainAndView_5;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_MultiSwapChain_RendererClearContext_6;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_RendererHandleCallEnded_7;
+            ((delegate* unmanaged[Stdcall]<nint, double, nint*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SetPreviewAspectRatioAsync_8;
+            ((delegate* unmanaged[Stdcall]<nint, global::ObdaVia.Voip.ScaleInterpolationAlgorithm, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_SetRendererScaleInterpolation_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_GetScreenShareDeviceStats_10;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_SetVideoSuperResolutionEnabled_11;
+            ((delegate* unmanaged[Stdcall]<nint, int*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_GetVideoSuperResolutionAvailability_12;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_StartVideoSuperResolutionAvailabilityProbe_13;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_LogVideoSuperResolutionFrameStats_14;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_GetVideoSuperResolutionDebugStats_15;
+            ((delegate* unmanaged[Stdcall]<nint, byte, byte, int, int, int, int, int, int, byte, nint, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_SetVsrCallMetrics_16;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int, int, nint, int, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_SetCpuGpuCallMetrics_17;
+        }
 
         /// <summary>
         /// Each entry point resolves thisPtr to its managed object, converts the ABI arguments and
