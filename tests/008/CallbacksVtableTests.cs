@@ -39,5 +39,21 @@ namespace DorraBex.Tests.Projection
             global::ABI.ObdaVia.Voip.IVoipCallbacksMethods.ComputeHkdfSha256(objRef, new byte[] { 1 }, new byte[] { 2 }, new byte[] { 3 }, 5, out var okm);
             Assert.Equal(5, okm.Length);
         }
+
+        /// <summary>
+        /// A device-change handler the app subscribes is handed to the engine as a delegate
+        /// pointer; the engine's raise goes through its Invoke slot to the managed handler.
+        /// </summary>
+        [Fact]
+        public void EngineRaisedDeviceChangeReachesTheManagedHandlerThroughItsVtable()
+        {
+            var raised = 0;
+            global::ObdaVia.Voip.DeviceChangedEventHandler handler = (sender, args) => raised++;
+            var pointer = global::ABI.ObdaVia.Voip.DeviceChangedEventHandler.FromManaged(handler);
+
+            global::ABI.ObdaVia.Voip.DeviceChangedEventHandler.CreateRcw(pointer)(null, null);
+
+            Assert.Equal(1, raised);
+        }
     }
 }
