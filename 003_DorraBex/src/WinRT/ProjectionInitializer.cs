@@ -53,7 +53,7 @@ namespace WinRT
         /// The attribute keeps the delegate marshaler type details available for trimmed or AOT
         /// builds, where reflection alone would not find them.
         /// </summary>
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.GenericDelegateTypeDetails<ABI.WinRTAdapter.EventHandler_FrequentContactsRequestMarshaler>))]
+        [global::WinRT.WinRTExposedType(typeof(global::WinRT.DelegateTypeDetails<global::WinRTAdapter.EventHandler_FrequentContactsRequest>))]
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_FrequentContactsRequest>
         {
             public EventState(System.IntPtr obj, int index) : base(obj, index) { }
@@ -82,7 +82,7 @@ namespace WinRT
 
         protected override ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_Int64> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
 
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.GenericDelegateTypeDetails<ABI.WinRTAdapter.EventHandler_Int64Marshaler>))]
+        [global::WinRT.WinRTExposedType(typeof(global::WinRT.DelegateTypeDetails<global::WinRTAdapter.EventHandler_Int64>))]
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_Int64>
         {
             public EventState(System.IntPtr obj, int index) : base(obj, index) { }
@@ -110,7 +110,7 @@ namespace WinRT
 
         protected override ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
 
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.GenericDelegateTypeDetails<ABI.WinRTAdapter.EventHandlerMarshaler>))]
+        [global::WinRT.WinRTExposedType(typeof(global::WinRT.DelegateTypeDetails<global::WinRTAdapter.EventHandler>))]
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler>
         {
             public EventState(System.IntPtr obj, int index) : base(obj, index) { }
@@ -134,7 +134,7 @@ namespace WinRT
 
         protected override ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_String> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
 
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.GenericDelegateTypeDetails<ABI.WinRTAdapter.EventHandler_StringMarshaler>))]
+        [global::WinRT.WinRTExposedType(typeof(global::WinRT.DelegateTypeDetails<global::WinRTAdapter.EventHandler_String>))]
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_String>
         {
             public EventState(System.IntPtr obj, int index) : base(obj, index) { }
@@ -158,7 +158,7 @@ namespace WinRT
 
         protected override ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_FrequentChatsForSharingRequest> CreateEventSourceState() => new EventState(ObjectReference.ThisPtr, Index);
 
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.GenericDelegateTypeDetails<ABI.WinRTAdapter.EventHandler_FrequentChatsForSharingRequestMarshaler>))]
+        [global::WinRT.WinRTExposedType(typeof(global::WinRT.DelegateTypeDetails<global::WinRTAdapter.EventHandler_FrequentChatsForSharingRequest>))]
         private sealed class EventState : ABI.WinRT.Interop.EventSourceState<global::WinRTAdapter.EventHandler_FrequentChatsForSharingRequest>
         {
             public EventState(System.IntPtr obj, int index) : base(obj, index) { }

@@ -8,26 +8,6 @@ namespace WinRTAdapter
     using WinRT;
     using WinRT.Interop;
 
-    /// <summary>
-    /// Calls the web client makes into the native shell for feature-flag configs, exposure
-    /// acknowledgement and version lookup.
-    /// </summary>
-    public interface IAbPropsBridgeToNative
-    {
-        void SetConfigs(string version, string jsonConfigs);
-        void AcknowledgeExposure(string key);
-        string GetVersion();
-        void Subscribe(IAbPropsBridgeToWeb web);
-    }
-
-    /// <summary>
-    /// Callback the native side uses to tell the web client that an exposure was logged.
-    /// </summary>
-    public interface IAbPropsBridgeToWeb
-    {
-        void NotifyExposureLogged(string key);
-    }
-
     [WinRT.WindowsRuntimeTypeAttribute("WinRTAdapter")]
     [WinRT.WindowsRuntimeHelperType(typeof(ABI.WinRTAdapter.AbPropsBridge))]
     [ABI.WinRTAdapter.AbPropsBridgeRcwFactory]

@@ -12,4 +12,5 @@ internal interface ILifecycleBridge
     /// </summary>
     public event EventHandler ConnectEvent;
     public event EventHandler DisconnectEvent;
+    public event EventHandler_For_WnsToken UpdateNotificationsTokenEvent;
 }

@@ -9,16 +9,16 @@ namespace WinRTAdapter
     [WinRT.WindowsRuntimeHelperType(typeof(ABI.WinRTAdapter.IVoipSignalingBridgeToNative))]
     public interface IVoipSignalingBridgeToNative
     {
-        void NotifyDeviceIdentityChangedOrDeleted(string peerJid, bool isDeleted);
         void HandleIncomingSignalingOffer(string xmlNodeBase64, string msgPlatform, string msgVersion, long msgE, long msgT, bool msgOffline, bool isOfferNotContact, string peerJid, string tcTokenB64, string ringtoneId);
-        void HandleIncomingSignalingMessage(string xmlNodeBase64, string msgPlatform, string msgVersion, long msgE, long msgT, bool msgOffline, string peerJid, string tcTokenB64);
         /// <summary>
         /// The timestamp is a long, so millisecond values do not overflow.
         /// </summary>
         void SetIncomingOfferReceivedMs(long offerReceivedMs);
+        void HandleIncomingSignalingMessage(string xmlNodeBase64, string msgPlatform, string msgVersion, long msgE, long msgT, bool msgOffline, string peerJid, string tcTokenB64);
         void HandleIncomingSignalingAck(string xmlNodeBase64, string ackInfoError, string ackInfoType, string peerJid, string tcTokenB64);
         void HandleIncomingSignalingReceipt(string xmlNodeBase64, string peerJid, string tcTokenB64);
         void ResendOfferOnDecryptionFailure(string peerJid, string callId);
         void ResendEncRekeyRetry(string peerJid, int retryCount);
+        void NotifyDeviceIdentityChangedOrDeleted(string peerJid, bool isDeleted);
     }
 }

@@ -16,6 +16,9 @@ namespace WinRTAdapter
         void RequestDeviceJidList(string peerJid);
         void RequestPhoneNumberJid(string lidJid);
         void RequestLidJid(string phoneNumberJid);
+        void HandleVoipCall(VoipCallEventArgs args);
+        void HandleSignalingXmpp(VoipSignalingXmppEventArgs args);
+        void HandleCallAgain(VoipCallAgainArgs args);
         void HandleLidCallerDisplayInfo(string payload);
         void RequestJoinCall(string callId);
         void RequestOngoingCallInfo();

@@ -33,7 +33,7 @@ namespace WinRTAdapter
         /// <summary>
         /// Both payloads are JSON text passed through as plain strings.
         /// </summary>
-        void NotifyGlobalsChanged(string globalsJson);
         void NotifyEventsSaved(string eventsJson);
+        void NotifyGlobalsChanged(string globalsJson);
     }
 }

@@ -7,17 +7,6 @@ namespace ABI.WinRTAdapter
 {
     /// <summary>The projection type.</summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal sealed class BrowserExtentionsBridgeRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
-    {
-        /// <inheritdoc />
-        public override object CreateInstance(global::WinRT.IInspectable inspectable) =>
-          new global::WinRTAdapter.BrowserExtentionsBridge(inspectable.ObjRef);
-    }
-}
-namespace ABI.WinRTAdapter
-{
-    /// <summary>The projection type.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ClientKeyBridge
     {
         /// <summary>
@@ -347,8 +336,6 @@ namespace ABI.WinRTAdapter
 namespace ABI.WinRTAdapter
 {
     /// <summary>The projection type.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("B8CCCFB8-71F5-574E-8912-EDEEB20D6359")]
     public static partial class EventHandler
     {
         /// <summary>

@@ -270,6 +270,17 @@ public static class WebViewExtensions
         }
     }
 
+    /// <summary>
+    /// Exposes a bridge object of the native WinRTAdapter component to the page as
+    /// chrome.webview.hostObjects[name]. WinRT objects carry no IDispatch, so the bridge is wrapped
+    /// by the dispatch adapter; a bridge registered without one gets an adapter of its own.
+    /// </summary>
+    public static void AddWinRTBridge(this CoreWebView2 core, string name, object bridge, Microsoft.Web.WebView2.Core.ICoreWebView2DispatchAdapter? adapter = null)
+    {
+        adapter ??= new WinRTAdapter.DispatchAdapter();
+        core.AddHostObjectToScript(name, adapter.WrapObject(bridge, adapter));
+    }
+
     public static void AddHeaderForEachRequest(this CoreWebView2 core, string header, string value)
     {
         try
