@@ -12,7 +12,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("EF263A8F-E156-5407-A883-85FA9BBE11DE")]
-    internal interface IClientKeyBridgeToNative : global::WinRTAdapter.IClientKeyBridgeToNative
+    internal partial interface IClientKeyBridgeToNative : global::WinRTAdapter.IClientKeyBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
         /// <summary>

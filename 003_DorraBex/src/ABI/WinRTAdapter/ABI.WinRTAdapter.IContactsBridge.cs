@@ -7,7 +7,7 @@ namespace ABI.WinRTAdapter
     /// <summary>
     /// Event plumbing for the contacts bridge, with one lazily created weak table per event.
     /// </summary>
-    internal static class IContactsBridgeMethods
+    internal static partial class IContactsBridgeMethods
     {
         /// <summary>
         /// Each table maps a projected object to its event source, so a source lives only as long

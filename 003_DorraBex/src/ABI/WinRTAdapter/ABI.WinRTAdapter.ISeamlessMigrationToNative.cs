@@ -7,9 +7,9 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("1f4b5c39-10f0-58eb-b364-db298672200c")]
-    unsafe interface ISeamlessMigrationToNative : global::WinRTAdapter.ISeamlessMigrationToNative
+    unsafe partial interface ISeamlessMigrationToNative : global::WinRTAdapter.ISeamlessMigrationToNative
     {
-        public static new readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static new readonly global::System.IntPtr AbiToProjectionVftablePtr;
         /// <summary>
         /// Entry point that native callers reach through the vtable. It returns an HRESULT, 0 on
         /// success. No exception may escape an UnmanagedCallersOnly method, because the process

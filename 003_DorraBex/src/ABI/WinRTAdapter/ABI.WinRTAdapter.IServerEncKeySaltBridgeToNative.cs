@@ -4,15 +4,15 @@ namespace ABI.WinRTAdapter
     /// Gives callers outside this file the vtable that exposes a managed implementation of the
     /// interface to native code.
     /// </summary>
-    public static class IServerEncKeySaltBridgeToNativeMethods
+    public static partial class IServerEncKeySaltBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IServerEncKeySaltBridgeToNative.AbiToProjectionVftablePtr;
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("a51f7515-2926-576a-961d-347711c511ee")]
-    unsafe interface IServerEncKeySaltBridgeToNative : global::WinRTAdapter.IServerEncKeySaltBridgeToNative
+    unsafe partial interface IServerEncKeySaltBridgeToNative : global::WinRTAdapter.IServerEncKeySaltBridgeToNative
     {
-        public static new readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static new readonly global::System.IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_SetServerEncKeySalt_0(nint thisPtr, nint serverEncKeySalt, nint* operation)
         {

@@ -1,14 +1,14 @@
 namespace ABI.WinRTAdapter
 {
-    public static class ISharesheetBridgeMethods
+    public static partial class ISharesheetBridgeMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.ISharesheetBridge.AbiToProjectionVftablePtr;
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("74e67a41-788f-5e00-83d3-4d27ede0be60")]
-    unsafe interface ISharesheetBridge : global::WinRTAdapter.ISharesheetBridge
+    unsafe partial interface ISharesheetBridge : global::WinRTAdapter.ISharesheetBridge
     {
-        public static new readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static new readonly global::System.IntPtr AbiToProjectionVftablePtr;
         /// <summary>
         /// ShareFile only starts the share and hands back an IAsyncAction. A 0 return means the
         /// action was created, not that the share finished.

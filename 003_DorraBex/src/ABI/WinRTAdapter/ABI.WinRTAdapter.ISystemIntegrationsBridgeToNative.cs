@@ -27,7 +27,7 @@ namespace ABI.WinRTAdapter
             return new global::WinRT._EventSource_global__WinRTAdapter_EventHandler_For_MessageNotificationAction(_obj, ((delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][6], ((delegate* unmanaged[Stdcall]<System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][7], 0);
         });
     }
-    public static class ISystemIntegrationsBridgeToNativeMethods
+    public static partial class ISystemIntegrationsBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.ISystemIntegrationsBridgeToNative.AbiToProjectionVftablePtr;
     }
@@ -37,9 +37,9 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("bc4dd76e-3a10-5d38-993e-b4ba75763add")]
-    unsafe interface ISystemIntegrationsBridgeToNative : global::WinRTAdapter.ISystemIntegrationsBridgeToNative
+    unsafe partial interface ISystemIntegrationsBridgeToNative : global::WinRTAdapter.ISystemIntegrationsBridgeToNative
     {
-        public static new readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static new readonly global::System.IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_CloseMessageNotification_0(nint thisPtr, nint key, nint tag)
         {

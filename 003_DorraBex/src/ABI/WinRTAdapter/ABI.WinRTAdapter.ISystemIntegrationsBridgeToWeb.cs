@@ -1,6 +1,6 @@
 namespace ABI.WinRTAdapter
 {
-    public static class ISystemIntegrationsBridgeToWebMethods
+    public static partial class ISystemIntegrationsBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.ISystemIntegrationsBridgeToWeb.AbiToProjectionVftablePtr;
     }
@@ -9,9 +9,9 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("d930d08b-e676-5f90-8cba-ddb3f76140c9")]
-    unsafe interface ISystemIntegrationsBridgeToWeb : global::WinRTAdapter.ISystemIntegrationsBridgeToWeb
+    unsafe partial interface ISystemIntegrationsBridgeToWeb : global::WinRTAdapter.ISystemIntegrationsBridgeToWeb
     {
-        public static new readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static new readonly global::System.IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_MessageNotificationAction_0(nint thisPtr, nint args)
         {

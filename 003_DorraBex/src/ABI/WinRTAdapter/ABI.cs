@@ -16,7 +16,7 @@ namespace ABI.WinRTAdapter
     using global::Microsoft.Windows.PushNotifications;
     [DynamicInterfaceCastableImplementation]
     [Guid("C6739490-25B9-55DC-9824-D86C7C047F2C")]
-    unsafe interface IAbPropsBridgeToNative : global::WinRTAdapter.IAbPropsBridgeToNative
+    unsafe partial interface IAbPropsBridgeToNative : global::WinRTAdapter.IAbPropsBridgeToNative
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         
@@ -150,7 +150,7 @@ namespace ABI.WinRTAdapter
     /// Exposes the vtable pointer used when a managed implementation of the web-side interface is
     /// handed to native code.
     /// </summary>
-    public static class IAbPropsBridgeToWebMethods
+    public static partial class IAbPropsBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr
         {
@@ -162,7 +162,7 @@ namespace ABI.WinRTAdapter
     }
     [DynamicInterfaceCastableImplementation]
     [Guid("C9577790-6108-5E3B-83B2-DB15849C261D")]
-    unsafe interface IAbPropsBridgeToWeb : global::WinRTAdapter.IAbPropsBridgeToWeb
+    unsafe partial interface IAbPropsBridgeToWeb : global::WinRTAdapter.IAbPropsBridgeToWeb
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         
@@ -192,7 +192,7 @@ namespace ABI.WinRTAdapter
             ABI.WinRTAdapter.IAbPropsBridgeToWebMethods.NotifyExposureLogged(ThisPtr, key);
         }
     }
-    public static class IAdvBridgeToNativeMethods
+    public static partial class IAdvBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr
         {
@@ -204,7 +204,7 @@ namespace ABI.WinRTAdapter
     }
     [DynamicInterfaceCastableImplementation]
     [Guid("BF792BBF-45F9-505E-9F38-3354198005FA")]
-    unsafe interface IAdvBridgeToNative : global::WinRTAdapter.IAdvBridgeToNative
+    unsafe partial interface IAdvBridgeToNative : global::WinRTAdapter.IAdvBridgeToNative
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         
@@ -249,7 +249,7 @@ namespace ABI.WinRTAdapter
     /// Holds the per-object event sources for the activation-by-protocol event. Event registration
     /// needs this state, so it cannot be a plain pass-through call.
     /// </summary>
-    internal static class IAppActivationBridgeMethods
+    internal static partial class IAppActivationBridgeMethods
     {
         /// <summary>
         /// The table starts out null and is only created on first use.
@@ -278,7 +278,7 @@ namespace ABI.WinRTAdapter
         /// the native object in _obj. The native pointer is read lazily, only when a new entry is
         /// first created.
         /// </summary>
-        internal static unsafe ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_String> Get_HandleAppActivationViaProtocolEvent2(WinRT.IObjectReference _obj, object _thisObj)
+        internal static unsafe ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_String> Get_HandleAppActivationViaProtocolEvent2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             // The table is keyed by the managed wrapper object and holds it weakly, so each
             // wrapper gets exactly one EventSource, which goes away with it. Repeated
@@ -297,7 +297,7 @@ namespace ABI.WinRTAdapter
                 });
         }
     }
-    public static class IAppActivationBridgeToNativeMethods
+    public static partial class IAppActivationBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr
         {
@@ -309,7 +309,7 @@ namespace ABI.WinRTAdapter
     }
     [DynamicInterfaceCastableImplementation]
     [Guid("0E2AD5C4-C365-5FC7-AF64-3AC86FDF094D")]
-    unsafe interface IAppActivationBridgeToNative : global::WinRTAdapter.IAppActivationBridgeToNative
+    unsafe partial interface IAppActivationBridgeToNative : global::WinRTAdapter.IAppActivationBridgeToNative
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         
@@ -338,7 +338,7 @@ namespace ABI.WinRTAdapter
             ABI.WinRTAdapter.IAppActivationBridgeToNativeMethods.Subscribe(ThisPtr, web);
         }
     }
-    public static class IAppActivationBridgeToWebMethods
+    public static partial class IAppActivationBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr
         {
@@ -350,7 +350,7 @@ namespace ABI.WinRTAdapter
     }
     [DynamicInterfaceCastableImplementation]
     [Guid("FC14F1AF-6BBD-50C8-86FC-7FA1EA192787")]
-    unsafe interface IAppActivationBridgeToWeb : global::WinRTAdapter.IAppActivationBridgeToWeb
+    unsafe partial interface IAppActivationBridgeToWeb : global::WinRTAdapter.IAppActivationBridgeToWeb
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         
@@ -379,7 +379,7 @@ namespace ABI.WinRTAdapter
             ABI.WinRTAdapter.IAppActivationBridgeToWebMethods.HandleAppActivationViaProtocol(ThisPtr, url);
         }
     }
-    public static class IBrowserExtentionsBridgeToNativeMethods
+    public static partial class IBrowserExtentionsBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr
         {
@@ -391,7 +391,7 @@ namespace ABI.WinRTAdapter
     }
     [DynamicInterfaceCastableImplementation]
     [Guid("6512CCC4-A904-5B20-8464-BC4763B6A3EE")]
-    unsafe interface IBrowserExtentionsBridgeToNative : global::WinRTAdapter.IBrowserExtentionsBridgeToNative
+    unsafe partial interface IBrowserExtentionsBridgeToNative : global::WinRTAdapter.IBrowserExtentionsBridgeToNative
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         
@@ -654,7 +654,7 @@ namespace ABI.WinRTAdapter
     /// Exposes the vtable pointer for the client key interface when it is implemented in managed
     /// code.
     /// </summary>
-    public static class IClientKeyBridgeToNativeMethods
+    public static partial class IClientKeyBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr
         {

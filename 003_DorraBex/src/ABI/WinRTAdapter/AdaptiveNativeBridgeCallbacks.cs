@@ -14,7 +14,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("DC79F8CC-23F4-5573-BEC3-54BE9BDFAF5C")]
-    internal interface INativeAppStateBridgeToNative : global::WinRTAdapter.INativeAppStateBridgeToNative
+    internal partial interface INativeAppStateBridgeToNative : global::WinRTAdapter.INativeAppStateBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -275,7 +275,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("0631D170-7DC4-53E7-B3B0-560616DA68DF")]
-    internal interface INativeAppStateBridgeToWeb : global::WinRTAdapter.INativeAppStateBridgeToWeb
+    internal partial interface INativeAppStateBridgeToWeb : global::WinRTAdapter.INativeAppStateBridgeToWeb
     {
         /// <summary>
         /// Read by INativeAppStateBridgeToWebMethods.AbiToProjectionVftablePtr.
@@ -312,7 +312,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("0EE03816-5579-5CB4-B75D-FA83FA23C000")]
-    internal interface IPicturesBridgeToNative : global::WinRTAdapter.IPicturesBridgeToNative
+    internal partial interface IPicturesBridgeToNative : global::WinRTAdapter.IPicturesBridgeToNative
     {
         /// <summary>
         /// Read by IPicturesBridgeToNativeMethods.AbiToProjectionVftablePtr.
@@ -367,7 +367,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("8E440EE3-E838-5F81-B6EE-474AB8B94B73")]
-    internal interface IPicturesBridgeToWeb : global::WinRTAdapter.IPicturesBridgeToWeb
+    internal partial interface IPicturesBridgeToWeb : global::WinRTAdapter.IPicturesBridgeToWeb
     {
         /// <summary>
         /// Read by IPicturesBridgeToWebMethods.AbiToProjectionVftablePtr.

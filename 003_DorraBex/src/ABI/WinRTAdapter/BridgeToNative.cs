@@ -16,7 +16,7 @@ namespace ABI.WinRTAdapter
     /// Gives code outside this assembly the address of the managed-implementation vtable, for
     /// example to build a COM object that native code can call.
     /// </summary>
-    public static class IDebugFeaturesBridgeToNativeMethods
+    public static partial class IDebugFeaturesBridgeToNativeMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IDebugFeaturesBridgeToNative.AbiToProjectionVftablePtr;
     }
@@ -199,14 +199,14 @@ namespace ABI.WinRTAdapter
 
 namespace ABI.WinRTAdapter
 {
-    public static class IDebugFeaturesBridgeToWebMethods
+    public static partial class IDebugFeaturesBridgeToWebMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IDebugFeaturesBridgeToWeb.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.Guid("C41B7975-91BD-50BF-9F01-05C863970177")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
-    internal interface IDebugFeaturesBridgeToWeb : global::WinRTAdapter.IDebugFeaturesBridgeToWeb
+    internal partial interface IDebugFeaturesBridgeToWeb : global::WinRTAdapter.IDebugFeaturesBridgeToWeb
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
@@ -279,7 +279,7 @@ namespace ABI.WinRTAdapter
     /// Holds the per-object event sources used when managed code subscribes to events raised by the
     /// native bridge.
     /// </summary>
-    internal static class IDebugFeaturesBridgeMethods
+    internal static partial class IDebugFeaturesBridgeMethods
     {
         /// <summary>
         /// There is one table per event, keyed weakly by the projected object. Each object keeps a
@@ -370,7 +370,7 @@ namespace ABI.WinRTAdapter
 
 namespace ABI.WinRTAdapter
 {
-    public static class ILifecycleBridgeToNativeMethods
+    public static partial class ILifecycleBridgeToNativeMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ILifecycleBridgeToNative.AbiToProjectionVftablePtr;
     }

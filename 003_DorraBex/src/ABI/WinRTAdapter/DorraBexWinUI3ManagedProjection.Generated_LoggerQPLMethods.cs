@@ -7,7 +7,7 @@ using static global::WinRT.Interop.IUnknownVftbl;
 #nullable enable
 namespace ABI.WinRTAdapter
 {
-    internal static class ITcTokenBridgeMethods
+    internal static partial class ITcTokenBridgeMethods
     {
         private static volatile ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_String>>? _RequestUpdateEvent_ = null;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_String>> MakeRequestUpdateEventTable()
@@ -41,7 +41,7 @@ namespace ABI.WinRTAdapter
 }
 namespace ABI.WinRTAdapter
 {
-    public static class ITcTokenBridgeToNativeMethods
+    public static partial class ITcTokenBridgeToNativeMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => ITcTokenBridgeToNative.AbiToProjectionVftablePtr;
     }

@@ -12,7 +12,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("3A9240AF-4BF8-5210-8158-AD4B7DB3A61E")]
-    interface IContactsBridgeToNative : global::WinRTAdapter.IContactsBridgeToNative
+    partial interface IContactsBridgeToNative : global::WinRTAdapter.IContactsBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
         /// <summary>
@@ -178,7 +178,7 @@ namespace ABI.WinRTAdapter
     /// <summary>
     /// This exposes the vtable pointer so other code can reach it without naming the ABI interface.
     /// </summary>
-    public static class IContactsBridgeToNativeMethods
+    public static partial class IContactsBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr => IContactsBridgeToNative.AbiToProjectionVftablePtr;
     }

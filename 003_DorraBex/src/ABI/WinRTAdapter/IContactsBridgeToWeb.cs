@@ -11,7 +11,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("9AF367D1-D0B2-59FF-8E61-D1305AF8D75D")]
-    interface IContactsBridgeToWeb : global::WinRTAdapter.IContactsBridgeToWeb
+    partial interface IContactsBridgeToWeb : global::WinRTAdapter.IContactsBridgeToWeb
     {
         public static readonly nint AbiToProjectionVftablePtr;
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -77,7 +77,7 @@ namespace ABI.WinRTAdapter
             IContactsBridgeToWebMethods.RequestFrequentChatsForSharing(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IContactsBridgeToWeb).TypeHandle));
         }
     }
-    public static class IContactsBridgeToWebMethods
+    public static partial class IContactsBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr => IContactsBridgeToWeb.AbiToProjectionVftablePtr;
     }

@@ -12,7 +12,7 @@ using global::WinRTAdapter;
 
 namespace ABI.WinRTAdapter
 {
-    public static class ITouchpadFixToNativeMethods
+    public static partial class ITouchpadFixToNativeMethods
     {
         /// <summary>
         /// Exposes the ABI interface's vtable pointer through a static class for code that
@@ -22,7 +22,7 @@ namespace ABI.WinRTAdapter
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("DAF145ED-6109-580E-BAB9-59A0F3D756FD")]
-    interface ITouchpadFixToNative : global::WinRTAdapter.ITouchpadFixToNative
+    partial interface ITouchpadFixToNative : global::WinRTAdapter.ITouchpadFixToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 

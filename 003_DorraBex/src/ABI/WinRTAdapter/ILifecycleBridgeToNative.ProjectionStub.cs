@@ -10,7 +10,7 @@ namespace ABI.WinRTAdapter;
 /// </summary>
 [DynamicInterfaceCastableImplementation]
 [global::System.Runtime.InteropServices.Guid("2053755C-F4C9-537A-AC04-670B6A3ED5C2")]
-unsafe interface ILifecycleBridgeToNative : global::WinRTAdapter.ILifecycleBridgeToNative
+unsafe partial interface ILifecycleBridgeToNative : global::WinRTAdapter.ILifecycleBridgeToNative
 {
     /// <summary>
     /// Vtable handed to native callers when a managed object implements this interface, so the

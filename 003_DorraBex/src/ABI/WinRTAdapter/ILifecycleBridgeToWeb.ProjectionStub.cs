@@ -8,13 +8,13 @@ namespace ABI.WinRTAdapter;
 /// Exposes the vtable pointer so other projection code can build the native view of a managed
 /// ILifecycleBridgeToWeb.
 /// </summary>
-public static class ILifecycleBridgeToWebMethods
+public static partial class ILifecycleBridgeToWebMethods
 {
     public static global::System.IntPtr AbiToProjectionVftablePtr => ILifecycleBridgeToWeb.AbiToProjectionVftablePtr;
 }
 [DynamicInterfaceCastableImplementation]
 [global::System.Runtime.InteropServices.Guid("0E807FD2-A50E-557D-9FA7-F640B54D52D2")]
-unsafe interface ILifecycleBridgeToWeb : global::WinRTAdapter.ILifecycleBridgeToWeb
+unsafe partial interface ILifecycleBridgeToWeb : global::WinRTAdapter.ILifecycleBridgeToWeb
 {
     /// <summary>
     /// Vtable used when a managed object is handed to native code as ILifecycleBridgeToWeb.

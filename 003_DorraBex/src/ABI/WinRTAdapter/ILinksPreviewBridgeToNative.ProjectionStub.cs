@@ -8,13 +8,13 @@ namespace ABI.WinRTAdapter;
 /// Public accessor for the vtable that native callers use to reach a managed
 /// ILinksPreviewBridgeToNative.
 /// </summary>
-public static class ILinksPreviewBridgeToNativeMethods
+public static partial class ILinksPreviewBridgeToNativeMethods
 {
     public static global::System.IntPtr AbiToProjectionVftablePtr => ILinksPreviewBridgeToNative.AbiToProjectionVftablePtr;
 }
 [DynamicInterfaceCastableImplementation]
 [global::System.Runtime.InteropServices.Guid("5E1B10BC-534E-5BE7-A5F7-C1070963C5CF")]
-unsafe interface ILinksPreviewBridgeToNative : global::WinRTAdapter.ILinksPreviewBridgeToNative
+unsafe partial interface ILinksPreviewBridgeToNative : global::WinRTAdapter.ILinksPreviewBridgeToNative
 {
     static readonly global::System.IntPtr AbiToProjectionVftablePtr;
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

@@ -6,7 +6,7 @@ namespace ABI.WinRTAdapter;
 /// <summary>
 /// Publishes the vtable pointer that native code uses for IMediaFilesBridgeToNative.
 /// </summary>
-public static class IMediaFilesBridgeToNativeMethods
+public static partial class IMediaFilesBridgeToNativeMethods
 {
     public static global::System.IntPtr AbiToProjectionVftablePtr => IMediaFilesBridgeToNative.AbiToProjectionVftablePtr;
 }

@@ -15,7 +15,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("E8417FE7-5777-5710-8EC6-18AC9EA21DF3")]
-    internal unsafe interface IMediaTranscodingBridgeToNative : global::WinRTAdapter.IMediaTranscodingBridgeToNative
+    internal unsafe partial interface IMediaTranscodingBridgeToNative : global::WinRTAdapter.IMediaTranscodingBridgeToNative
     {
         /// <summary>
         /// Get the address of the managed to abi vtable for this ComWrapper interface.

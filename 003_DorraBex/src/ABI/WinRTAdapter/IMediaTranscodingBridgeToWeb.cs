@@ -23,7 +23,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("57B0054B-75B7-5CFA-9754-F0B1D8E7B395")]
-    internal unsafe interface IMediaTranscodingBridgeToWeb : global::WinRTAdapter.IMediaTranscodingBridgeToWeb
+    internal unsafe partial interface IMediaTranscodingBridgeToWeb : global::WinRTAdapter.IMediaTranscodingBridgeToWeb
     {
         /// <summary>
         /// Get the address of the managed to abi vtable for this ComWrapper interface.

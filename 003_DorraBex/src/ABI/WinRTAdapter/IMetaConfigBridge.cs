@@ -77,7 +77,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("7A13C6A0-C211-5FE0-A4A3-6B08969AAFA3")]
-    internal unsafe interface IMetaConfigBridgeToNative : global::WinRTAdapter.IMetaConfigBridgeToNative
+    internal unsafe partial interface IMetaConfigBridgeToNative : global::WinRTAdapter.IMetaConfigBridgeToNative
     {
         /// <summary>
         /// Get the address of the managed to abi vtable for this ComWrapper interface.
@@ -173,7 +173,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("51D4EC4D-FC85-5380-B953-91850342D229")]
-    internal unsafe interface IMetaConfigBridgeToWeb : global::WinRTAdapter.IMetaConfigBridgeToWeb
+    internal unsafe partial interface IMetaConfigBridgeToWeb : global::WinRTAdapter.IMetaConfigBridgeToWeb
     {
         /// <summary>
         /// Get the address of the managed to abi vtable for this ComWrapper interface.

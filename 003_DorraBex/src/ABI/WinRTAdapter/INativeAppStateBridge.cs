@@ -16,7 +16,7 @@ namespace ABI.WinRTAdapter
     /// Mirrors the exposure-event table for the app-state event. It uses the same lazy,
     /// race-tolerant initialization and one event source per object.
     /// </summary>
-    internal static class INativeAppStateBridgeMethods
+    internal static partial class INativeAppStateBridgeMethods
     {
         private static ConditionalWeakTable<object, EventSource<global::WinRTAdapter.EventHandler_String>> _AppStateChangedEvent
         {
@@ -51,7 +51,7 @@ namespace ABI.WinRTAdapter
     /// <summary>
     /// Only exposes the vtable address that the ComWrappers registration reads.
     /// </summary>
-    public static class INativeAppStateBridgeToNativeMethods
+    public static partial class INativeAppStateBridgeToNativeMethods
     {
         /// <summary>
         /// Get the address of the managed to abi vtable for this ComWrapper interface.

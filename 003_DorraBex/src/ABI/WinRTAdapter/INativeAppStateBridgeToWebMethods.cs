@@ -10,7 +10,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    public static class INativeAppStateBridgeToWebMethods
+    public static partial class INativeAppStateBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr
         {

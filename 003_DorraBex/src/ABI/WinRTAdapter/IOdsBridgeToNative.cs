@@ -9,14 +9,14 @@ namespace ABI.WinRTAdapter
     /// Exposes the vtable pointer that native callers use to reach the managed Subscribe
     /// implementation.
     /// </summary>
-    public static class IOdsBridgeToNativeMethods
+    public static partial class IOdsBridgeToNativeMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IOdsBridgeToNative.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("B21A2B9B-D576-5A19-BC98-2190F8AB5166")]
-    internal interface IOdsBridgeToNative : global::WinRTAdapter.IOdsBridgeToNative
+    internal partial interface IOdsBridgeToNative : global::WinRTAdapter.IOdsBridgeToNative
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

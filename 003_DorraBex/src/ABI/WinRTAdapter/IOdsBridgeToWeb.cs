@@ -5,14 +5,14 @@ namespace ABI.WinRTAdapter
     using global::System.Collections.Generic;
     using global::System.Runtime.InteropServices;
     using global::WinRT;
-    public static class IOdsBridgeToWebMethods
+    public static partial class IOdsBridgeToWebMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => IOdsBridgeToWeb.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [Guid("5A9464D9-607B-597D-9025-9D21DB5C4631")]
-    internal interface IOdsBridgeToWeb : global::WinRTAdapter.IOdsBridgeToWeb
+    internal partial interface IOdsBridgeToWeb : global::WinRTAdapter.IOdsBridgeToWeb
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

@@ -13,7 +13,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    internal static class IPicturesBridgeMethods
+    internal static partial class IPicturesBridgeMethods
     {
         private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_String>> _VerifyPictureEvent_;
 

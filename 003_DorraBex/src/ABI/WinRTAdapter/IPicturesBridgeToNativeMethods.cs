@@ -11,7 +11,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    public static class IPicturesBridgeToNativeMethods
+    public static partial class IPicturesBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr
         {

@@ -11,7 +11,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    public static class IPicturesBridgeToWebMethods
+    public static partial class IPicturesBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr
         {

@@ -13,7 +13,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    internal static class IPreferencesBridgeMethods
+    internal static partial class IPreferencesBridgeMethods
     {
         private static volatile ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler>> _EverythingRequested_;
 

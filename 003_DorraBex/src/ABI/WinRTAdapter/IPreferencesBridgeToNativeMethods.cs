@@ -11,7 +11,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    public static class IPreferencesBridgeToNativeMethods
+    public static partial class IPreferencesBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr
         {

@@ -17,7 +17,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("EE8DBC46-B844-5FCB-9E7C-FB6FB9F3321B")]
-    internal interface IScalingControlBridgeToNative : global::WinRTAdapter.IScalingControlBridgeToNative
+    internal partial interface IScalingControlBridgeToNative : global::WinRTAdapter.IScalingControlBridgeToNative
     {
         /// <summary>
         /// Native code calls this through the vtable using stdcall. The int returned is an HRESULT.
@@ -76,7 +76,7 @@ namespace ABI.WinRTAdapter
 }
 namespace ABI.WinRTAdapter
 {
-    public static class IScalingControlBridgeToWebMethods
+    public static partial class IScalingControlBridgeToWebMethods
     {
         /// <summary>
         /// This forwards to the interface's own field, so both names yield the same pointer.
@@ -95,7 +95,7 @@ namespace ABI.WinRTAdapter
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("C107E323-D145-5E87-8489-16E915F3740A")]
-    internal interface IScalingControlBridgeToWeb : global::WinRTAdapter.IScalingControlBridgeToWeb
+    internal partial interface IScalingControlBridgeToWeb : global::WinRTAdapter.IScalingControlBridgeToWeb
     {
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_ZoomIn_0(IntPtr thisPtr)
@@ -145,7 +145,7 @@ namespace ABI.WinRTAdapter
 }
 namespace ABI.WinRTAdapter
 {
-    public static class ISeamlessMigrationBridgeToWebMethods
+    public static partial class ISeamlessMigrationBridgeToWebMethods
     {
         public unsafe static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WinRTAdapter.ISeamlessMigrationBridgeToWeb.AbiToProjectionVftablePtr;
     }
@@ -161,7 +161,7 @@ namespace ABI.WinRTAdapter
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("F92C11FA-720E-51EE-B7F8-C996BF5D04C8")]
-    internal interface ISeamlessMigrationBridgeToWeb : global::WinRTAdapter.ISeamlessMigrationBridgeToWeb
+    internal partial interface ISeamlessMigrationBridgeToWeb : global::WinRTAdapter.ISeamlessMigrationBridgeToWeb
     {
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_SendUserPreferences_0(IntPtr thisPtr, IntPtr args)
@@ -192,7 +192,7 @@ namespace ABI.WinRTAdapter
 }
 namespace ABI.WinRTAdapter
 {
-    public static class ISeamlessMigrationToNativeMethods
+    public static partial class ISeamlessMigrationToNativeMethods
     {
         public unsafe static global::System.IntPtr AbiToProjectionVftablePtr => ABI.WinRTAdapter.ISeamlessMigrationToNative.AbiToProjectionVftablePtr;
     }

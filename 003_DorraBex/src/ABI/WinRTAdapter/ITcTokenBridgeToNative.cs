@@ -18,7 +18,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("649C16AA-622F-59D5-997A-E95A61DAD009")]
-    interface ITcTokenBridgeToNative : global::WinRTAdapter.ITcTokenBridgeToNative
+    partial interface ITcTokenBridgeToNative : global::WinRTAdapter.ITcTokenBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 

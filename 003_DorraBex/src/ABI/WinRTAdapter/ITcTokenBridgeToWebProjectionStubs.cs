@@ -12,7 +12,7 @@ using global::WinRTAdapter;
 
 namespace ABI.WinRTAdapter
 {
-    public static class ITcTokenBridgeToWebMethods
+    public static partial class ITcTokenBridgeToWebMethods
     {
         /// <summary>
         /// Forwards to the field on the ABI interface so callers need not name the nested ABI type.
@@ -21,7 +21,7 @@ namespace ABI.WinRTAdapter
     }
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("FD3BBE46-F1D2-59E3-8307-FB7B19B32AD6")]
-    interface ITcTokenBridgeToWeb : global::WinRTAdapter.ITcTokenBridgeToWeb
+    partial interface ITcTokenBridgeToWeb : global::WinRTAdapter.ITcTokenBridgeToWeb
     {
         public static readonly nint AbiToProjectionVftablePtr;
 

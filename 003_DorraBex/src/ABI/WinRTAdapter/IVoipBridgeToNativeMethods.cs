@@ -4,7 +4,7 @@ namespace ABI.WinRTAdapter;
 /// <summary>
 /// Static entry point giving native callers the interface's vtable pointer.
 /// </summary>
-public static class IVoipBridgeToNativeMethods
+public static partial class IVoipBridgeToNativeMethods
 {
     /// <summary>
     /// Forwards to IVoipBridgeToNative; holds no pointer of its own.

@@ -12,7 +12,7 @@ namespace ABI.WinRTAdapter
     /// so changing it breaks every caller built against the old one.
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation, global::System.Runtime.InteropServices.Guid("757705B5-3BD5-5860-A4C7-3536614E248D")]
-    internal interface IVoipBridgeToWeb : global::WinRTAdapter.IVoipBridgeToWeb
+    internal partial interface IVoipBridgeToWeb : global::WinRTAdapter.IVoipBridgeToWeb
     {
         /// <summary>
         /// Read from outside through IVoipBridgeToWebMethods, because this interface is internal.
@@ -266,7 +266,7 @@ namespace ABI.WinRTAdapter
     /// <summary>
     /// Public access point for the vtable pointer of the internal interface above.
     /// </summary>
-    public static class IVoipBridgeToWebMethods
+    public static partial class IVoipBridgeToWebMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IVoipBridgeToWeb.AbiToProjectionVftablePtr;
     }

@@ -10,7 +10,7 @@ namespace ABI.WinRTAdapter
     /// Native code finds it by this Guid, so the value must stay the same on both sides.
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation, global::System.Runtime.InteropServices.Guid("F964B574-5D35-5C7D-A390-0FA1CEEF2F7C")]
-    internal interface IVoipSignalingBridgeToNative : global::WinRTAdapter.IVoipSignalingBridgeToNative
+    internal partial interface IVoipSignalingBridgeToNative : global::WinRTAdapter.IVoipSignalingBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -191,7 +191,7 @@ namespace ABI.WinRTAdapter
     /// <summary>
     /// Public access point for the vtable pointer of the internal interface above.
     /// </summary>
-    public static class IVoipSignalingBridgeToNativeMethods
+    public static partial class IVoipSignalingBridgeToNativeMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IVoipSignalingBridgeToNative.AbiToProjectionVftablePtr;
 

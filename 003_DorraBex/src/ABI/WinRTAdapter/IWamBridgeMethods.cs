@@ -7,7 +7,7 @@ namespace ABI.WinRTAdapter
     /// Event plumbing for two string events. EventsSaved uses vtable slots 6 (add) and 7 (remove),
     /// and GlobalsChanged uses slots 8 and 9. Slots 0 to 5 belong to IUnknown and IInspectable.
     /// </summary>
-    internal static class IWamBridgeMethods
+    internal static partial class IWamBridgeMethods
     {
         /// <summary>
         /// Keeps one EventSource per projected object. The table holds the object weakly, so an

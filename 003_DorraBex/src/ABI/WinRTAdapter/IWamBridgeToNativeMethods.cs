@@ -5,7 +5,7 @@ namespace ABI.WinRTAdapter
     /// <summary>
     /// Public access to the internal interface's vtable pointer.
     /// </summary>
-    public static class IWamBridgeToNativeMethods
+    public static partial class IWamBridgeToNativeMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IWamBridgeToNative.AbiToProjectionVftablePtr;
     }

@@ -6,7 +6,7 @@ namespace ABI.WinRTAdapter
 {
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("EC9BE3DE-4E61-5271-878C-3F62C61A4E87")]
-    unsafe interface IVoipBridgeToNative : global::WinRTAdapter.IVoipBridgeToNative
+    unsafe partial interface IVoipBridgeToNative : global::WinRTAdapter.IVoipBridgeToNative
     {
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
 

@@ -10,7 +10,7 @@ namespace ABI.WinRTAdapter
     /// add/remove calls from the same managed wrapper reuse the same registration state instead of
     /// creating a new native subscription per lookup.
     /// </summary>
-    internal static class IVoipBridgeMethods 
+    internal static partial class IVoipBridgeMethods 
     {
         /// <summary>
         /// Volatile so a thread that reads a non-null table sees it fully constructed; the table is

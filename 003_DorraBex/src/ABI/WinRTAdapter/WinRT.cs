@@ -13,7 +13,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("9A69EC9E-7667-5BC3-B4EF-E1A1A07D9603")]
-    unsafe interface IPreferencesBridgeToNative : global::WinRTAdapter.IPreferencesBridgeToNative
+    unsafe partial interface IPreferencesBridgeToNative : global::WinRTAdapter.IPreferencesBridgeToNative
     {
         /// <summary>
         /// This holds the vtable that native code uses to reach managed implementers. The Do_Abi
@@ -124,14 +124,14 @@ namespace ABI.WinRTAdapter
     /// This static class only exposes the vtable pointer. The call helpers referenced elsewhere for
     /// this interface are defined alongside it.
     /// </summary>
-    public static class IPreferencesBridgeToWebMethods
+    public static partial class IPreferencesBridgeToWebMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IPreferencesBridgeToWeb.AbiToProjectionVftablePtr;
     }
 
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("3DF22ABF-808E-5E5F-9ADB-DD7285D378A7")]
-    unsafe interface IPreferencesBridgeToWeb : global::WinRTAdapter.IPreferencesBridgeToWeb
+    unsafe partial interface IPreferencesBridgeToWeb : global::WinRTAdapter.IPreferencesBridgeToWeb
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -156,14 +156,14 @@ namespace ABI.WinRTAdapter
         }
     }
 
-    public static class IRateAppBridgeToNativeMethods
+    public static partial class IRateAppBridgeToNativeMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IRateAppBridgeToNative.AbiToProjectionVftablePtr;
     }
 
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("A1363345-F023-5F02-BC05-429BF066792E")]
-    unsafe interface IRateAppBridgeToNative : global::WinRTAdapter.IRateAppBridgeToNative
+    unsafe partial interface IRateAppBridgeToNative : global::WinRTAdapter.IRateAppBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -220,14 +220,14 @@ namespace ABI.WinRTAdapter
         }
     }
 
-    public static class IRingtoneBridgeToNativeMethods
+    public static partial class IRingtoneBridgeToNativeMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IRingtoneBridgeToNative.AbiToProjectionVftablePtr;
     }
 
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("E36E5EDA-8409-5737-9802-FA0E372C5087")]
-    unsafe interface IRingtoneBridgeToNative : global::WinRTAdapter.IRingtoneBridgeToNative
+    unsafe partial interface IRingtoneBridgeToNative : global::WinRTAdapter.IRingtoneBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -252,14 +252,14 @@ namespace ABI.WinRTAdapter
         }
     }
 
-    public static class ISQLiteBridgeToNativeMethods
+    public static partial class ISQLiteBridgeToNativeMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.ISQLiteBridgeToNative.AbiToProjectionVftablePtr;
     }
 
     [DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("BC622911-B912-5972-8212-FC29A3FA3BBF")]
-    unsafe interface ISQLiteBridgeToNative : global::WinRTAdapter.ISQLiteBridgeToNative
+    unsafe partial interface ISQLiteBridgeToNative : global::WinRTAdapter.ISQLiteBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -290,7 +290,7 @@ namespace ABI.WinRTAdapter
         }
     }
 
-    internal static class IScalingControlBridgeMethods
+    internal static partial class IScalingControlBridgeMethods
     {
         /// <summary>
         /// This field is volatile so that a reader on another thread never sees a half-published
@@ -353,7 +353,7 @@ namespace ABI.WinRTAdapter
         }
     }
 
-    public static class IScalingControlBridgeToNativeMethods
+    public static partial class IScalingControlBridgeToNativeMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => global::ABI.WinRTAdapter.IScalingControlBridgeToNative.AbiToProjectionVftablePtr;
     }

@@ -16,7 +16,7 @@ namespace ABI.WinRTAdapter
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()]
     [global::System.Runtime.InteropServices.GuidAttribute("80B1F22C-FEAB-5F4D-A606-7F86BCB0F80F")]
-    internal interface IWamBridgeToNative : global::WinRTAdapter.IWamBridgeToNative
+    internal partial interface IWamBridgeToNative : global::WinRTAdapter.IWamBridgeToNative
     {
         /// <summary>
         /// Native code calls through this table into the Do_Abi methods. The _0 and _1 suffixes
@@ -77,7 +77,7 @@ namespace ABI.WinRTAdapter
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()]
     [global::System.Runtime.InteropServices.GuidAttribute("2CC3E4CF-7AD3-5538-BDF1-A6145B8B7E90")]
-    internal interface IWebUpdateBridgeToNative : global::WinRTAdapter.IWebUpdateBridgeToNative
+    internal partial interface IWebUpdateBridgeToNative : global::WinRTAdapter.IWebUpdateBridgeToNative
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -105,14 +105,14 @@ namespace ABI.WinRTAdapter
     /// Only the vtable pointer is exposed here. Calls go through the interface's own default
     /// implementation above.
     /// </summary>
-    public static class IWebUpdateBridgeToNativeMethods
+    public static partial class IWebUpdateBridgeToNativeMethods
     {
         public static nint AbiToProjectionVftablePtr => IWebUpdateBridgeToNative.AbiToProjectionVftablePtr;
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()]
     [global::System.Runtime.InteropServices.GuidAttribute("67731F43-3D00-5A2E-806A-47188D1175E3")]
-    internal interface IWamBridgeToWeb : global::WinRTAdapter.IWamBridgeToWeb
+    internal partial interface IWamBridgeToWeb : global::WinRTAdapter.IWamBridgeToWeb
     {
         public static readonly nint AbiToProjectionVftablePtr;
 
@@ -152,7 +152,7 @@ namespace ABI.WinRTAdapter
         void global::WinRTAdapter.IWamBridgeToWeb.NotifyGlobalsChanged(string globalsJson) => IWamBridgeToWebMethods.NotifyGlobalsChanged(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IWamBridgeToWeb).TypeHandle), globalsJson);
     }
 
-    public static class IWamBridgeToWebMethods
+    public static partial class IWamBridgeToWebMethods
     {
         public static nint AbiToProjectionVftablePtr => IWamBridgeToWeb.AbiToProjectionVftablePtr;
     }

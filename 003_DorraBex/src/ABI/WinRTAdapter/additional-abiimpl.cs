@@ -5,7 +5,7 @@ namespace ABI.WinRTAdapter {
     /// <summary>
     /// Holds the per-object event state for the ExposureLogged event on IAbPropsBridge.
     /// </summary>
-    internal static class IAbPropsBridgeMethods {
+    internal static partial class IAbPropsBridgeMethods {
         /// <summary>
         /// Keys are held weakly, so an entry does not keep its wrapper object alive. The field is
         /// volatile so that a table published by another thread is seen without a lock.
@@ -299,7 +299,7 @@ namespace ABI.WinRTAdapter {
     /// <summary>
     /// Exposes the IAbPropsBridgeToNative vtable pointer under a separate static class.
     /// </summary>
-    public static class IAbPropsBridgeToNativeMethods {
+    public static partial class IAbPropsBridgeToNativeMethods {
         /// <summary>
         /// This only forwards the pointer, so it always returns the same value as the source.
         /// </summary>
