@@ -11,6 +11,7 @@ namespace WinRTAdapter
     {
         int AppTheme { get; }
         int BannerNotificationDisplayMode { get; }
+        global::System.Collections.Generic.IList<CustomTone> CustomTones { get; }
         int DefaultNotificationTone { get; }
         int FontSize { get; }
         int GroupDefaultNotificationTone { get; }

@@ -16,7 +16,7 @@ namespace ABI.WinRTAdapter
     /// Keeps one event source per projected object for the exposure event. Every add and remove on
     /// the same object then shares the same state and registration tokens.
     /// </summary>
-    internal static class IMetaConfigBridgeMethods
+    internal static partial class IMetaConfigBridgeMethods
     {
         /// <summary>
         /// The table is built on first access instead of in a static initializer.

@@ -5,7 +5,7 @@ namespace ABI.WinRTAdapter
     using global::WinRT;
     using global::WinRT.Interop;
 
-    internal static class IOdsBridgeMethods
+    internal static partial class IOdsBridgeMethods
     {
         /// <summary>
         /// One event source per projected object, keyed weakly so the table never keeps the object

@@ -2675,15 +2675,22 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
-        public static unsafe int get_DefaultNotificationTone(global::WinRT.IObjectReference _obj)
+        public static unsafe global::System.Collections.Generic.IList<global::WinRTAdapter.CustomTone> get_CustomTones(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[8](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            return __retval;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::WinRTAdapter.CustomTone>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
         }
-        public static unsafe int get_FontSize(global::WinRT.IObjectReference _obj)
+        public static unsafe int get_DefaultNotificationTone(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
@@ -2691,7 +2698,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
-        public static unsafe int get_GroupDefaultNotificationTone(global::WinRT.IObjectReference _obj)
+        public static unsafe int get_FontSize(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
@@ -2699,15 +2706,15 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
-        public static unsafe bool get_IsAudiosAutodownloadEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe int get_GroupDefaultNotificationTone(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+            int __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[11](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
-            return __retval != 0;
+            return __retval;
         }
-        public static unsafe bool get_IsCallsNotificationEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsAudiosAutodownloadEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2715,7 +2722,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsDocumentsAutodownloadEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsCallsNotificationEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2723,7 +2730,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsDoodleEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsDocumentsAutodownloadEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2731,7 +2738,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsMessagesNotificationEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsDoodleEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2739,7 +2746,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsPhotosAutodownloadEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsMessagesNotificationEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2747,7 +2754,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsReactionsNotificationEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsPhotosAutodownloadEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2755,7 +2762,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsSecurityNotificationsEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsReactionsNotificationEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2763,7 +2770,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsStatusReactionsNotificationEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsSecurityNotificationsEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2771,7 +2778,7 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsTextPreviewForNotificationEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsStatusReactionsNotificationEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
@@ -2779,11 +2786,19 @@ namespace ABI.WinRTAdapter
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
-        public static unsafe bool get_IsVideosAutodownloadEnabled(global::WinRT.IObjectReference _obj)
+        public static unsafe bool get_IsTextPreviewForNotificationEnabled(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[21](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+        public static unsafe bool get_IsVideosAutodownloadEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[22](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -2793,7 +2808,7 @@ namespace ABI.WinRTAdapter
             nint __retval = default;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[22](ThisPtr, &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[23](ThisPtr, &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalString.FromAbi(__retval);
             }
@@ -2806,7 +2821,7 @@ namespace ABI.WinRTAdapter
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[23](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[24](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval != 0;
         }
@@ -2814,7 +2829,7 @@ namespace ABI.WinRTAdapter
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[24](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[25](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -2822,7 +2837,7 @@ namespace ABI.WinRTAdapter
         {
             var ThisPtr = _obj.ThisPtr;
             int __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[25](ThisPtr, &__retval));
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[26](ThisPtr, &__retval));
             global::System.GC.KeepAlive(_obj);
             return __retval;
         }
@@ -2833,6 +2848,7 @@ namespace ABI.WinRTAdapter
     {
         int global::WinRTAdapter.IUserPreferencesArgs.AppTheme => IUserPreferencesArgsMethods.get_AppTheme(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IUserPreferencesArgs).TypeHandle));
         int global::WinRTAdapter.IUserPreferencesArgs.BannerNotificationDisplayMode => IUserPreferencesArgsMethods.get_BannerNotificationDisplayMode(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IUserPreferencesArgs).TypeHandle));
+        global::System.Collections.Generic.IList<global::WinRTAdapter.CustomTone> global::WinRTAdapter.IUserPreferencesArgs.CustomTones => IUserPreferencesArgsMethods.get_CustomTones(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IUserPreferencesArgs).TypeHandle));
         int global::WinRTAdapter.IUserPreferencesArgs.DefaultNotificationTone => IUserPreferencesArgsMethods.get_DefaultNotificationTone(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IUserPreferencesArgs).TypeHandle));
         int global::WinRTAdapter.IUserPreferencesArgs.FontSize => IUserPreferencesArgsMethods.get_FontSize(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IUserPreferencesArgs).TypeHandle));
         int global::WinRTAdapter.IUserPreferencesArgs.GroupDefaultNotificationTone => IUserPreferencesArgsMethods.get_GroupDefaultNotificationTone(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IUserPreferencesArgs).TypeHandle));
@@ -4216,6 +4232,55 @@ namespace ABI.WinRTAdapter
             return __retval;
         }
     }
+    internal static partial class ISystemIntegrationsBridgeMethods
+    {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_For_MessageNotificationAction>> _MessageNotificationActionEvent_;
+    }
+    internal static partial class ILifecycleBridgeMethods
+    {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_For_WnsToken>> _UpdateNotificationsTokenEvent_;
+    }
+    internal static partial class ISeamlessMigrationBridgeMethods
+    {
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandler_For_SendUserPreferences>> _SendUserPreferencesEvent_;
+    }
+    internal static partial class IMetaConfigBridgeMethods
+    {
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
+    }
+    internal static partial class IOdsBridgeMethods
+    {
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
+    }
+    internal static partial class ISeamlessMigrationBridgeMethods
+    {
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
+    }
+    internal static partial class ISystemIntegrationsBridgeMethods
+    {
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
+    }
+    internal static partial class ILinksPreviewBridgeMethods
+    {
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
+    }
+    internal static partial class IMediaTranscodingBridgeMethods
+    {
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
+        private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandlerOnProgressChanged>> _OnProgressChangedEvent_;
+        internal static unsafe global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandlerOnProgressChanged> Get_OnProgressChangedEvent2(global::WinRT.IObjectReference _obj, object _thisObj)
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _OnProgressChangedEvent_, new global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::WinRTAdapter.EventHandlerOnProgressChanged>>(), null);
+            return _OnProgressChangedEvent_.GetValue(_thisObj, (key) =>
+            {
+                var ThisPtr = _obj.ThisPtr;
+                return new global::WinRT._EventSource_global__WinRTAdapter_EventHandlerOnProgressChanged(_obj,
+                    (*(delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[6],
+                    (*(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[7],
+                    0);
+            });
+        }
+    }
     internal static class IAbPropsBridgeFactoryMethods
     {
         public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
@@ -5035,5 +5100,667 @@ namespace ABI.WinRTAdapter
         global::Windows.Foundation.IAsyncOperation<bool> global::WinRTAdapter.IMediaFilesBridgeToNative.TryRequestSharedBufferForMediaFile(long requestId, long bufferSize) => IMediaFilesBridgeToNativeMethods.TryRequestSharedBufferForMediaFile(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IMediaFilesBridgeToNative).TypeHandle), requestId, bufferSize);
         global::Windows.Foundation.IAsyncOperation<bool> global::WinRTAdapter.IMediaFilesBridgeToNative.TrySaveMediaFileFromSharedBuffer(long bufferId, string fileHash, string suggestedFileName) => IMediaFilesBridgeToNativeMethods.TrySaveMediaFileFromSharedBuffer(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IMediaFilesBridgeToNative).TypeHandle), bufferId, fileHash, suggestedFileName);
         global::Windows.Foundation.IAsyncOperation<global::WinRTAdapter.SaveAsResult> global::WinRTAdapter.IMediaFilesBridgeToNative.TrySaveCachedMediaFileAs(string mediaFileHash, string suggestedFileName) => IMediaFilesBridgeToNativeMethods.TrySaveCachedMediaFileAs(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::WinRTAdapter.IMediaFilesBridgeToNative).TypeHandle), mediaFileHash, suggestedFileName);
+    }
+}
+namespace ABI.WinRTAdapter
+{
+    partial class EventHandler
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("B8CCCFB8-71F5-574E-8912-EDEEB20D6359");
+        static unsafe EventHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[3](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        private sealed partial class NativeDelegateWrapper
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke() => InvokeAbi(_nativeDelegate);
+        }
+    }
+    partial class EventHandlerOnProgressChanged
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("49A32D8E-3A7D-5049-A65C-2A227395DB73");
+        static unsafe EventHandlerOnProgressChanged()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandlerOnProgressChanged), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.ProgressInfo progressInfo)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __progressInfo = default;
+            try
+            {
+                __progressInfo = global::ABI.WinRTAdapter.ProgressInfo.CreateMarshaler2(progressInfo);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__progressInfo)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__progressInfo);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.ProgressInfo progressInfo) => InvokeAbi(_nativeDelegate, progressInfo);
+        }
+    }
+    partial class EventHandler_For_WnsToken
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        static unsafe EventHandler_For_WnsToken()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_WnsToken), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.WnsToken arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __arg = default;
+            try
+            {
+                __arg = global::ABI.WinRTAdapter.WnsToken.CreateMarshaler2(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.WnsToken arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_For_SendVoipSignalingXmpp
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        static unsafe EventHandler_For_SendVoipSignalingXmpp()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_SendVoipSignalingXmpp), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.VoipSignalingXmppEventArgs arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __arg = default;
+            try
+            {
+                __arg = global::ABI.WinRTAdapter.VoipSignalingXmppEventArgs.CreateMarshaler2(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.VoipSignalingXmppEventArgs arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_For_SendUserPreferences
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        static unsafe EventHandler_For_SendUserPreferences()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_SendUserPreferences), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.UserPreferencesArgs args)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __args = default;
+            try
+            {
+                __args = global::ABI.WinRTAdapter.UserPreferencesArgs.CreateMarshaler2(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.UserPreferencesArgs args) => InvokeAbi(_nativeDelegate, args);
+        }
+    }
+    partial class EventHandler_For_SendLidCallerDisplayInfoToJS
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        static unsafe EventHandler_For_SendLidCallerDisplayInfoToJS()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_SendLidCallerDisplayInfoToJS), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, string arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __arg = null;
+            try
+            {
+                __arg = global::WinRT.MarshalString.CreateMarshaler(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalString.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(string arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_For_RequestJoinCall
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("88EF3676-A905-5FB3-A742-17A94C49CEEA");
+        static unsafe EventHandler_For_RequestJoinCall()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_RequestJoinCall), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, string arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __arg = null;
+            try
+            {
+                __arg = global::WinRT.MarshalString.CreateMarshaler(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalString.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(string arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_For_MessageNotificationAction
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("B6F3AB01-8488-5557-90B6-FCF3E0EB24FE");
+        static unsafe EventHandler_For_MessageNotificationAction()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_MessageNotificationAction), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.MessageNotificationActionArgs args)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __args = default;
+            try
+            {
+                __args = global::ABI.WinRTAdapter.MessageNotificationActionArgs.CreateMarshaler2(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.MessageNotificationActionArgs args) => InvokeAbi(_nativeDelegate, args);
+        }
+    }
+    partial class EventHandler_For_ChangeCallInfo
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("DFFE2DE6-7BA6-5C00-87BE-1E56518BD8B5");
+        static unsafe EventHandler_For_ChangeCallInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_ChangeCallInfo), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.VoipCallEventArgs arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __arg = default;
+            try
+            {
+                __arg = global::ABI.WinRTAdapter.VoipCallEventArgs.CreateMarshaler2(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.VoipCallEventArgs arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_For_CallAgain
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("DAD0070E-D085-5A2A-B92C-E189942AD928");
+        static unsafe EventHandler_For_CallAgain()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_CallAgain), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, global::WinRTAdapter.VoipCallAgainArgs arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __arg = default;
+            try
+            {
+                __arg = global::ABI.WinRTAdapter.VoipCallAgainArgs.CreateMarshaler2(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(global::WinRTAdapter.VoipCallAgainArgs arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_String
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("85BC95BA-7B05-56E3-8CF9-E5E3BB65572E");
+        static unsafe EventHandler_String()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_String), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, string arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __arg = null;
+            try
+            {
+                __arg = global::WinRT.MarshalString.CreateMarshaler(arg);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[3](ThisPtr, global::WinRT.MarshalString.GetAbi(__arg)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__arg);
+            }
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(string arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_Int64
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("58463548-8896-5424-AA29-3012DC54CCCE");
+        static unsafe EventHandler_Int64()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_Int64), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, long, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, long arg)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, long, int>**)ThisPtr)[3](ThisPtr, arg));
+            global::System.GC.KeepAlive(_obj);
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(long arg) => InvokeAbi(_nativeDelegate, arg);
+        }
+    }
+    partial class EventHandler_FrequentContactsRequest
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("9C405AC8-C261-5941-AC38-DB820584729C");
+        static unsafe EventHandler_FrequentContactsRequest()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_FrequentContactsRequest), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, int, byte, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj, int count, bool includeVoipCallableOnly)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, byte, int>**)ThisPtr)[3](ThisPtr, count, (byte)(includeVoipCallableOnly ? 1 : 0)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke(int count, bool includeVoipCallableOnly) => InvokeAbi(_nativeDelegate, count, includeVoipCallableOnly);
+        }
+    }
+    partial class EventHandler_FrequentChatsForSharingRequest
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("600BFD58-D9D4-55D8-8A09-C34F170173DD");
+        static unsafe EventHandler_FrequentChatsForSharingRequest()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_FrequentChatsForSharingRequest), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((nint*)AbiToProjectionVftablePtr)[3] = (nint)(delegate* unmanaged[Stdcall]<nint, int>)&Do_Abi_Invoke;
+        }
+        internal static unsafe void InvokeAbi(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[3](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+        [global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject
+        {
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            {
+                _nativeDelegate = nativeDelegate;
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public void Invoke() => InvokeAbi(_nativeDelegate);
+        }
     }
 }
