@@ -61,7 +61,7 @@ namespace WinRTAdapter {
             // Registration needs ThisPtr, which reads _inner, so this must follow the assignment
             // above; doing so lets the same native object map back to this managed instance.
             WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace WinRTAdapter {
             // Must run after _inner is set because ThisPtr reads it; it maps the native object
             // back to this instance.
             WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static AppActivationBridge FromAbi(nint thisPtr) => thisPtr != default ? WinRT.MarshalInspectable<AppActivationBridge>.FromAbi(thisPtr) : null;

@@ -59,7 +59,7 @@ namespace WinRTAdapter {
             // Runs after _inner is assigned since ThisPtr depends on it; it links the native
             // object to this wrapper.
             WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            WinRT.ComWrappersHelper.Init(_inner, isAggregation: false);
+            WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         public static BrowserExtentionsBridge FromAbi(nint thisPtr) => thisPtr != default ? WinRT.MarshalInspectable<BrowserExtentionsBridge>.FromAbi(thisPtr) : null;

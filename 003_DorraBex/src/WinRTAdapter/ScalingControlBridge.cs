@@ -127,8 +127,8 @@ namespace WinRTAdapter
         /// Each add and remove goes through a helper built from the same reference and this object,
         /// so an unsubscribe matches the handler an earlier subscribe attached.
         /// </summary>
-        public event global::System.EventHandler ZoomInRequested { add => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomInRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Subscribe(value); remove => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomInRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Unsubscribe(value); }
-        public event global::System.EventHandler ZoomOutRequested { add => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomOutRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Subscribe(value); remove => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomOutRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Unsubscribe(value); }
+        public event global::WinRTAdapter.EventHandler ZoomInRequested { add => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomInRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Subscribe(value); remove => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomInRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Unsubscribe(value); }
+        public event global::WinRTAdapter.EventHandler ZoomOutRequested { add => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomOutRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Subscribe(value); remove => ABI.WinRTAdapter.IScalingControlBridgeMethods.Get_ZoomOutRequested2(_objRef_global__WinRTAdapter_IScalingControlBridge, this).Unsubscribe(value); }
         public void ShowScalingControl(double zoomFactor)
         {
             ABI.WinRTAdapter.IScalingControlBridgeToNativeMethods.ShowScalingControl(_objRef_global__WinRTAdapter_IScalingControlBridgeToNative, zoomFactor);

@@ -24,7 +24,7 @@ namespace ABI.WinRTAdapter
             // first members of the interface, here the add and remove accessors of the
             // MessageNotificationAction event. If the interface's member order changes, these
             // indices must change with it.
-            return new global::WinRT._EventSource_global__WinRTAdapter_EventHandler_For_MessageNotificationAction(_obj, ((delegate* unmanaged[Stdcall]<System.IntPtr, System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][6], ((delegate* unmanaged[Stdcall]<System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][7], 0);
+            return new global::WinRT._EventSource_global__WinRTAdapter_EventHandler_For_MessageNotificationAction(_obj, ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>**)ThisPtr)[0][6], ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>**)ThisPtr)[0][7], 0);
         });
     }
     public static partial class ISystemIntegrationsBridgeToNativeMethods

@@ -199,7 +199,7 @@ namespace ABI.WinRTAdapter
             // Registers marshaling support for the closed IAsyncOperation<AppLaunchSnapshot> type.
             // It runs before the try so that FromManaged below can produce an ABI pointer for this
             // generic instantiation.
-            GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WinRTAdapter_AppLaunchSnapshot.EnsureInitialized();
+            global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_WinRTAdapter_AppLaunchSnapshot.EnsureInitialized();
             global::Windows.Foundation.IAsyncOperation<global::WinRTAdapter.AppLaunchSnapshot> composabilityResult = default;
             *operation = default;
 

@@ -38,7 +38,7 @@ namespace ABI.WinRTAdapter
             // plus six more, one per method below. It is filled once in the static constructor and
             // shared by every object exposed through this interface.
             IntPtr __vftable = (IntPtr)NativeMemory.AllocZeroed((nuint)(sizeof(IInspectable.Vftbl) + 6 * sizeof(void*)));
-            *(IInspectable.Vftbl*)__vftable = IInspectable.Vftbl.AbiToProjectionVftbl;
+            *(IInspectable.Vftbl*)__vftable = IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<IntPtr, int>*)__vftable)[6] = &Do_Abi_SaveNativeLogs_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)__vftable)[7] = &Do_Abi_SendWebLogString_1;
             ((delegate* unmanaged[Stdcall]<IntPtr, int>*)__vftable)[8] = &Do_Abi_SendAdminRequestedLogs_2;

@@ -28,9 +28,9 @@ namespace ABI.WinRTAdapter
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
         public static global::WinRT.IObjectReference CreateMarshaler(global::WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS managedDelegate) => 
-            managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS.IID, isInspectable: true) : null;
+            managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS.IID, true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS managedDelegate) =>
-            global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, iid: global::ABI.WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS.IID, isInspectable: true);
+            global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS.IID, true);
 
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) =>
             global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_For_SendLidCallerDisplayInfoToJS>.GetAbi(value);

@@ -16,7 +16,7 @@ namespace ABI.WinRTAdapter
         {
             // Null input returns null without calling the helper. A non-null marshaler must be
             // released with DisposeMarshaler.
-            return obj is null ? null : global::WinRT.MarshalInspectable<global::WinRTAdapter.VoipSignalingXmppEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WinRTAdapter.IVoipSignalingXmppEventArgsMethods.IID, inner: true);
+            return obj is null ? null : global::WinRT.MarshalInspectable<global::WinRTAdapter.VoipSignalingXmppEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WinRTAdapter.IVoipSignalingXmppEventArgsMethods.IID, true);
         }
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.VoipSignalingXmppEventArgs obj)
         {

@@ -15,7 +15,7 @@ namespace ABI.WinRTAdapter
         {
             // Null input returns null before the helper is reached. A non-null marshaler must be
             // freed with DisposeMarshaler.
-            return obj is null ? null : global::WinRT.MarshalInspectable<global::WinRTAdapter.WnsToken>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WinRTAdapter.IWnsTokenMethods.IID, inner: true);
+            return obj is null ? null : global::WinRT.MarshalInspectable<global::WinRTAdapter.WnsToken>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.WinRTAdapter.IWnsTokenMethods.IID, true);
         }
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.WnsToken obj)
         {

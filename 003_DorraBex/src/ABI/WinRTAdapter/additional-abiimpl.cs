@@ -98,7 +98,7 @@ namespace ABI.WinRTAdapter {
         /// The result calls back into native code through the wrapped reference, not into a managed
         /// target.
         /// </summary>
-        public static global::WinRTAdapter.EventHandler_FrequentChatsForSharingRequest CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr)).Invoke;
+        public static global::WinRTAdapter.EventHandler_FrequentChatsForSharingRequest CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
         /// <summary>
         /// Detach hands the reference over to the caller, who must release it, for example through
         /// DisposeAbi.
@@ -168,7 +168,7 @@ namespace ABI.WinRTAdapter {
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.EventHandler_FrequentContactsRequest managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object) managedDelegate, IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? value.ThisPtr : default;
         public static global::WinRTAdapter.EventHandler_FrequentContactsRequest FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::WinRTAdapter.EventHandler_FrequentContactsRequest>(nativeDelegate);
-        public static global::WinRTAdapter.EventHandler_FrequentContactsRequest CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr)).Invoke;
+        public static global::WinRTAdapter.EventHandler_FrequentContactsRequest CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
         public static nint FromManaged(global::WinRTAdapter.EventHandler_FrequentContactsRequest managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_FrequentContactsRequest>.DisposeMarshaler(value);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_FrequentContactsRequest>.DisposeAbi(abi);
@@ -219,7 +219,7 @@ namespace ABI.WinRTAdapter {
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.EventHandler_Int64 managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object) managedDelegate, IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? value.ThisPtr : default;
         public static global::WinRTAdapter.EventHandler_Int64 FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::WinRTAdapter.EventHandler_Int64>(nativeDelegate);
-        public static global::WinRTAdapter.EventHandler_Int64 CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr)).Invoke;
+        public static global::WinRTAdapter.EventHandler_Int64 CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
         public static nint FromManaged(global::WinRTAdapter.EventHandler_Int64 managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_Int64>.DisposeMarshaler(value);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_Int64>.DisposeAbi(abi);
@@ -277,7 +277,7 @@ namespace ABI.WinRTAdapter {
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::WinRTAdapter.EventHandler_String managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object) managedDelegate, IID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? value.ThisPtr : default;
         public static global::WinRTAdapter.EventHandler_String FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::WinRTAdapter.EventHandler_String>(nativeDelegate);
-        public static global::WinRTAdapter.EventHandler_String CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr)).Invoke;
+        public static global::WinRTAdapter.EventHandler_String CreateRcw(nint ptr) => new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke;
         public static nint FromManaged(global::WinRTAdapter.EventHandler_String managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_String>.DisposeMarshaler(value);
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInterfaceHelper<global::WinRTAdapter.EventHandler_String>.DisposeAbi(abi);
