@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Scove.Sync;
-using Scove.Sync.Errors;
 using DorraBex.Networking;
 using DorraBex.Networking.Nodes;
-using DorraBex.Session;
-using DorraBex.Utilities;
 
 namespace DorraBex.Networking.Nodes
 {
@@ -241,6 +237,16 @@ namespace DorraBex.Networking.Nodes
             }
 
             return res;
+        }
+
+        /// <summary>
+        /// The attribute parsed through JidFactory; null when absent. Malformed text or a jid of
+        /// another kind than T throws.
+        /// </summary>
+        public T GetAttributeJid<T>(string attributeName) where T : Jid
+        {
+            string jidString = this.GetAttributeValue(attributeName);
+            return jidString != null ? (T)JidFactory.CreateNewJid(jidString) : null;
         }
 
         public DeviceJid GetAttributeDeviceJid(string attributeName)
