@@ -36,7 +36,8 @@ namespace DorraBex
       if (isUser)
       {
         var jidType = JidTypeResolver.DeprecatedGetJidType(chunk.AuxiliaryData);
-        isUser = jidType == JidTypeResolver.JidTypes.USER || jidType == JidTypeResolver.JidTypes.LID;
+        // A LID id resolves to User as well.
+        isUser = jidType == JidTypeResolver.JidTypes.User;
       }
 
       if (isUser && JidFactory.TryCreateUserJid(chunk.AuxiliaryData, out userJid))
@@ -56,7 +57,7 @@ namespace DorraBex
     {
       var isGroup = chunk.Type.HasFlag(RichTextFormat.GroupMention) &&
                     chunk.AuxiliaryData != null &&
-                    JidTypeResolver.DeprecatedGetJidType(chunk.AuxiliaryData) == JidTypeResolver.JidTypes.GROUP;
+                    JidTypeResolver.DeprecatedGetJidType(chunk.AuxiliaryData) == JidTypeResolver.JidTypes.Group;
       if (isGroup && JidFactory.TryCreateGroupJid(chunk.AuxiliaryData, out groupJid))
       {
         return true;
