@@ -200,8 +200,6 @@ namespace DorraBex {
      * - A full domain, localhost, an IP address or four labels, prefixed with a protocol, then an
      *   optional port and an optional path and/or query
      * - A relaxed domain with a port and optional path and/or query
-     * - Domain without protocol but that has been vetted to include a whitelisted TLD (currently
-     *   all IANA TLDs)
      */
     private const string WEB_URL_WITH_PROTOCOL =
           WORD_BOUNDARY_BEGIN +
