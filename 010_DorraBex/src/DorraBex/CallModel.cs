@@ -176,16 +176,16 @@ namespace DorraBex
             int createMs = stats?.CreateMs ?? -1;
             int epRegisterMs = stats?.EpRegisterMs ?? -1;
             voip.SetVsrCallMetrics(
-                vsrAvailable: vsrAvailable,
-                vsrEnabled: _vsrEverEnabled,
-                framesWithVsr: (int)framesWithVsr,
-                framesWithoutVsr: (int)framesWithoutVsr,
-                createMs: createMs,
-                epRegisterMs: epRegisterMs,
-                timesVsrEnabled: _vsrSession.TimesEnabled,
-                totalVsrOnMs: totalOnTimeSeconds * 1000,
-                hasNpu: npuInfo.HasNpu,
-                npuName: npuInfo.Name ?? string.Empty);
+                vsrAvailable,
+                _vsrEverEnabled,
+                (int)framesWithVsr,
+                (int)framesWithoutVsr,
+                createMs,
+                epRegisterMs,
+                _vsrSession.TimesEnabled,
+                totalOnTimeSeconds,
+                npuInfo.HasNpu,
+                npuInfo.Name ?? string.Empty);
         }
 
         public void PushHardwareInfoToNative()
@@ -308,7 +308,7 @@ namespace DorraBex
                 if (_cachedCallLinkCreaterJid == null)
                 {
                     JidFactory.TryCreateUserJid(GetCallLinkInfo().CreatorJid?.str ?? string.Empty, out _cachedCallLinkCreaterJid,
-                        nameForLog: "CallLinkCreatorJid");
+                        context: "CallLinkCreatorJid");
                 }
 
                 return _cachedCallLinkCreaterJid;
@@ -321,7 +321,7 @@ namespace DorraBex
         {
             get
             {
-                JidFactory.TryCreateUserJid(GetData().CreatorJid?.str ?? string.Empty, out var jid, nameForLog: "CallCreatorJid");
+                JidFactory.TryCreateUserJid(GetData().CreatorJid?.str ?? string.Empty, out var jid, context: "CallCreatorJid");
                 return jid;
             }
         }
@@ -510,7 +510,7 @@ namespace DorraBex
             .Select(jid =>
             {
                 JidFactory.TryCreateUserJid(jid?.str ?? string.Empty, out var userJid,
-                    nameForLog: "GetWaitingRoomUsers");
+                    context: "GetWaitingRoomUsers");
                 return userJid;
             })
             .Where(userJid => userJid != null)
@@ -724,7 +724,7 @@ namespace DorraBex
 
             MaybeSignalScreenShareAppUpdateNeeded(screenShareEvent);
 
-            if (JidFactory.TryCreateUserJid(screenShareEvent.ScreenSharerJid?.str, out var screenSharerJidObj, nameForLog: "HandleScreenShareEventAsync"))
+            if (JidFactory.TryCreateUserJid(screenShareEvent.ScreenSharerJid?.str, out var screenSharerJidObj, context: "HandleScreenShareEventAsync"))
             {
                 SetScreenSharerJid(screenSharerJidObj);
 

@@ -15,7 +15,6 @@ using static DorraBex.TaskExtensions;
 using static DorraBex.DispatcherExtensions;
 using DorraBex.Core;
 using DorraBex.Networking;
-using GroupVersion = DorraBex.NativeInterfaces.GroupVersion;
 using ObdaVia;
 using static DorraBex.AbProps;
 

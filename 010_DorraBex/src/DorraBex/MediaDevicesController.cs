@@ -312,13 +312,13 @@ public class MediaDevicesController
 			case DeviceType.VideoCapture:
 				if (VoipManaged.Instance != null)
 				{
-					await VoipManaged.Instance.TurnCamera(value: false);
+					await VoipManaged.Instance.TurnCamera(on: false);
 				}
 				break;
 			case DeviceType.AudioCapture:
 				if (VoipManaged.Instance != null)
 				{
-					await VoipManaged.Instance.SetMute(value: true);
+					await VoipManaged.Instance.SetMute(enabled: true);
 				}
 				break;
 			}

@@ -143,7 +143,7 @@ public class NameProvider : INameProvider
 
 	public bool IsEmpty => !_data.HasValue;
 
-	public UIEncodedString GetShortCommonName(bool skipPushName = true, bool skipAddressBookName = false)
+	public UIEncodedString GetShortCommonName(bool skipPushName, bool skipAddressBookName)
 	{
 		var firstName = this.FirstName;
 		if (!string.IsNullOrEmpty((string)firstName))
@@ -153,7 +153,7 @@ public class NameProvider : INameProvider
 		return GetCommonNameImpl(skipPushName, skipAddressBookName).Format();
 	}
 
-	public DescribedName GetCommonName(bool skipPushName = true, bool skipAddressBookName = false, bool addYouForMyName = true)
+	public DescribedName GetCommonName(bool skipPushName, bool skipAddressBookName, bool addYouForMyName = true)
 	{
 		if (!_myJidsManager.IsMe(this.Jid))
 		{

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.IO.Enumeration;
+using System.Linq;
 using System.Threading.Tasks;
 using Windows.Storage;
 using Windows.Storage.Streams;
@@ -700,6 +702,131 @@ namespace DorraBex
             {
                 new DirectoryInfo(fullPath).Delete();
             }
+        }
+
+        public Stream CreateFile(string filename)
+        {
+            return OpenFile(filename, FileMode.Create, FileAccess.ReadWrite);
+        }
+
+        /// <summary>
+        /// Names of the files in the pattern's folder that match its last segment, e.g.
+        /// "logs\*.txt". Known folders are listed through StorageFolder, other paths through
+        /// the file system.
+        /// </summary>
+        public string[] GetFileNames(string pattern)
+        {
+            string[] parts = MediaStorage.SplitFileNameAndPath(MediaStorage.RemoveFilePrefix(pattern));
+            WaMediaPathId folderId = WaMediaPathId.TryCreateFileId(parts[0]);
+            if (folderId != null && folderId.Root.FolderId != WaFolderIds.IsoStoreId)
+            {
+                return WaitRisky(async () =>
+                {
+                    StorageFolder folder = await GetSubFolderAsync(folderId);
+                    var files = await folder.GetFilesAsync();
+                    return files.Select(f => f.Name).Where(n => FileSystemName.MatchesSimpleExpression(parts[1], n)).ToArray();
+                }, "GetFileNames");
+            }
+            return new DirectoryInfo(MediaStorage.GetAbsolutePath(parts[0])).EnumerateFiles(parts[1]).Select(f => f.Name).ToArray();
+        }
+
+        public DateTime GetLastWriteTime(string filename)
+        {
+            string fullPath = MediaStorage.RemoveFilePrefix(filename);
+            WaMediaPathId fileId = WaMediaPathId.TryCreateFileId(fullPath);
+            if (fileId != null && fileId.Root.FolderId != WaFolderIds.IsoStoreId)
+            {
+                return WaitRisky(async () =>
+                {
+                    StorageFolder folder = await MediaStorage.GetStorageFolderAsync(fileId.Root.FolderId);
+                    StorageFile file = await folder.GetFileAsync(fileId.RelativeFilename);
+                    var properties = await file.GetBasicPropertiesAsync();
+                    return properties.DateModified.LocalDateTime;
+                }, "GetLastWriteTime");
+            }
+            var info = new FileInfo(MediaStorage.GetAbsolutePath(fullPath));
+            if (!info.Exists)
+            {
+                throw new FileNotFoundException(LogPrivacy.RedactFilePath(filename) + " not found");
+            }
+            return info.LastWriteTime;
+        }
+
+        public bool DirectoryExists(string path)
+        {
+            string fullPath = MediaStorage.RemoveFilePrefix(path);
+            WaMediaPathId fileId = WaMediaPathId.TryCreateFileId(fullPath);
+            if (fileId != null && fileId.Root.FolderId != WaFolderIds.IsoStoreId)
+            {
+                return WaitRisky(async () =>
+                {
+                    StorageFolder folder = await MediaStorage.GetStorageFolderAsync(fileId.Root.FolderId);
+                    return folder != null && await folder.TryGetItemAsync(fileId.RelativeFilename) is StorageFolder;
+                }, "DirectoryExists");
+            }
+            return new DirectoryInfo(MediaStorage.GetAbsolutePath(fullPath)).Exists;
+        }
+
+        /// <summary>
+        /// Known folders only rename in place, as MoveFile does; other paths move on disk.
+        /// </summary>
+        public void MoveDirectory(string src, string dst)
+        {
+            WaMediaPathId sourceId = WaMediaPathId.TryCreateFileId(MediaStorage.RemoveFilePrefix(src));
+            if (sourceId != null && sourceId.Root.FolderId != WaFolderIds.IsoStoreId)
+            {
+                MoveFile(src, dst);
+                return;
+            }
+            new DirectoryInfo(MediaStorage.GetAbsolutePath(src)).MoveTo(MediaStorage.GetAbsolutePath(dst));
+        }
+
+        /// <summary>
+        /// Names of the isolated store's top folders matching the pattern; errors give an empty
+        /// array.
+        /// </summary>
+        public string[] GetIsoStoreDirectoryNames(string pattern)
+        {
+            try
+            {
+                return new DirectoryInfo(Constants.IsoStorePath).EnumerateDirectories(pattern).Select(d => d.Name).ToArray();
+            }
+            catch (Exception)
+            {
+            }
+            return Array.Empty<string>();
+        }
+
+        private static async Task<StorageFolder> GetSubFolderAsync(WaMediaPathId folderId)
+        {
+            StorageFolder folder = await MediaStorage.GetStorageFolderAsync(folderId.Root.FolderId);
+            foreach (var part in MediaStorage.SplitPath(folderId.RelativeFilename))
+            {
+                folder = await folder.GetFolderAsync(part);
+            }
+            return folder;
+        }
+
+        private static T WaitRisky<T>(Func<Task<T>> work, string context)
+        {
+            T result = default;
+            Exception error = null;
+            TaskRiskyExtensions.WaitRiskySynchronousTask(new Func<Task>(async () =>
+            {
+                try
+                {
+                    result = await work();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            }), context);
+            if (error != null)
+            {
+                throw error;
+            }
+            return result;
         }
 
         public async Task<bool> RemoveDirectoryAsync(WaFolderIds folderId, string filename)

@@ -27,7 +27,7 @@ namespace DorraBex
             : this(
             filename,
             sync,
-            ObdaVia.SqliteOpenFlags.READWRITE | ObdaVia.SqliteOpenFlags.CREATE,
+            ObdaVia.SqliteOpenFlags.ReadWrite | ObdaVia.SqliteOpenFlags.Create,
             wal: true,
             busyTimeout: null,
             secretProvider: secretProvider)
@@ -285,6 +285,11 @@ namespace DorraBex
                     stmt.Step();
                 }
             }
+        }
+
+        protected void RunStatements(params string[] strings)
+        {
+            RunStatements((IEnumerable<string>)strings);
         }
 
         protected int GetSchemaVersion()

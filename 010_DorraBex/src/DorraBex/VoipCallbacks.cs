@@ -837,29 +837,29 @@ namespace DorraBex
                                         if (missedCallPayload.IsJoinableGroupCall && missedCallPayload.GroupInfo != null)
                                         {
                                             var missedGroupCallRecord = new VoipHandler.MissedCallRecord(
-                                                callId: missedCallPayload.CallId,
-                                                videoCall: missedCallPayload.IsVideoCall,
-                                                peerUserJid: peerUserJid,
-                                                participants: participantEntries,
-                                                peerGroupJid: peerGroupJid,
-                                                peerDeviceJid: peerDeviceJid,
-                                                callCreatorJid: peerUserJid,
-                                                groupTransactionId: missedCallPayload.GroupInfo.TransactionId,
-                                                isSilenced: isSilenced);
+                                                CallId: missedCallPayload.CallId,
+                                                HasVideo: missedCallPayload.IsVideoCall,
+                                                PeerJid: peerUserJid,
+                                                Participants: participantEntries,
+                                                GroupJid: peerGroupJid,
+                                                CallCreatorJid: peerDeviceJid,
+                                                InitialPeerJid: peerUserJid,
+                                                InitialGroupTransactionId: missedCallPayload.GroupInfo.TransactionId,
+                                                CallSilenced: isSilenced);
                                             _handler.AddMissedCallRecord(missedGroupCallRecord);
                                         }
                                         else
                                         {
                                             var missedCallRecord = new VoipHandler.MissedCallRecord(
-                                                callId: missedCallPayload.CallId,
-                                                videoCall: missedCallPayload.IsVideoCall,
-                                                peerUserJid: peerUserJid,
-                                                participants: participantEntries,
-                                                peerGroupJid: peerGroupJid,
-                                                peerDeviceJid: peerDeviceJid,
-                                                callCreatorJid: null,
-                                                groupTransactionId: null,
-                                                isSilenced: isSilenced);
+                                                CallId: missedCallPayload.CallId,
+                                                HasVideo: missedCallPayload.IsVideoCall,
+                                                PeerJid: peerUserJid,
+                                                Participants: participantEntries,
+                                                GroupJid: peerGroupJid,
+                                                CallCreatorJid: peerDeviceJid,
+                                                InitialPeerJid: null,
+                                                InitialGroupTransactionId: null,
+                                                CallSilenced: isSilenced);
                                             _handler.AddMissedCallRecord(missedCallRecord);
                                             // Always true inside this else unless the joinable
                                             // flag came without group info; 1:1 calls list the
@@ -1309,11 +1309,11 @@ namespace DorraBex
 
                             WhenGroupCallReminder.OnNext(new GroupCallReminderEventArgs(
                                 callId: groupCallReminderEvent.CallId,
-                                participantCount: 1,
-                                linkToken: groupCallReminderEvent.LinkToken,
-                                videoCall: groupCallReminderEvent.IsVideoCall,
-                                mostRecentlyJoinedParticipant: _firstPeerConvoJid,
-                                secondMostRecentlyJoinedParticipant: null,
+                                connectedParticipantCount: 1,
+                                callLinkToken: groupCallReminderEvent.LinkToken,
+                                isVideoCall: groupCallReminderEvent.IsVideoCall,
+                                firstPeerConvoJid: _firstPeerConvoJid,
+                                secondPeerConvoJid: null,
                                 serverReminderType: groupCallReminderEvent.ServerReminderType,
                                 guestDisplayNames: this.GetGuestDisplayNames([_firstPeerConvoJid])
                             ));
@@ -1329,11 +1329,11 @@ namespace DorraBex
 
                             WhenGroupCallReminder.OnNext(new GroupCallReminderEventArgs(
                                 callId: groupCallReminderEvent.CallId,
-                                participantCount: groupCallReminderEvent.Participants.Count(),
-                                linkToken: groupCallReminderEvent.LinkToken,
-                                videoCall: groupCallReminderEvent.IsVideoCall,
-                                mostRecentlyJoinedParticipant: mostRecentParticipantConvoJid,
-                                secondMostRecentlyJoinedParticipant: _firstPeerConvoJid,
+                                connectedParticipantCount: groupCallReminderEvent.Participants.Count(),
+                                callLinkToken: groupCallReminderEvent.LinkToken,
+                                isVideoCall: groupCallReminderEvent.IsVideoCall,
+                                firstPeerConvoJid: mostRecentParticipantConvoJid,
+                                secondPeerConvoJid: _firstPeerConvoJid,
                                 serverReminderType: groupCallReminderEvent.ServerReminderType,
                                 guestDisplayNames: this.GetGuestDisplayNames([
                                     mostRecentParticipantConvoJid, _firstPeerConvoJid])
@@ -1353,11 +1353,11 @@ namespace DorraBex
 
                             WhenGroupCallReminder.OnNext(new GroupCallReminderEventArgs(
                                 callId: groupCallReminderEvent.CallId,
-                                participantCount: groupCallReminderEvent.WaitingRoomUsersCount,
-                                linkToken: groupCallReminderEvent.LinkToken,
-                                videoCall: groupCallReminderEvent.IsVideoCall,
-                                mostRecentlyJoinedParticipant: waitingRoomUsersJid.FirstOrDefault(),
-                                secondMostRecentlyJoinedParticipant: waitingRoomUsersJid.Count > 1
+                                connectedParticipantCount: groupCallReminderEvent.WaitingRoomUsersCount,
+                                callLinkToken: groupCallReminderEvent.LinkToken,
+                                isVideoCall: groupCallReminderEvent.IsVideoCall,
+                                firstPeerConvoJid: waitingRoomUsersJid.FirstOrDefault(),
+                                secondPeerConvoJid: waitingRoomUsersJid.Count > 1
                                     ? waitingRoomUsersJid[1]
                                     : null,
                                 serverReminderType: groupCallReminderEvent.ServerReminderType,
@@ -1416,11 +1416,11 @@ namespace DorraBex
 
                             WhenVoiceChatWaveReceived.OnNext(new VoiceChatWaveEventArgs(
                                 callId: waveEvent.CallId,
-                                senderJid: sendersJid,
+                                senderUserJid: sendersJid,
                                 groupJid: groupJid,
                                 silenceReason: waveEvent.SilenceReason,
                                 isFirstWave: waveEvent.IsFirstWave,
-                                participants: participantUserJids));
+                                participantJids: participantUserJids));
 
                             break;
                         }
@@ -1784,30 +1784,30 @@ namespace DorraBex
                         {
                             var groupTransactionId = callInfo.InitialGroupTransactionId;
                             var missedCallRecord = new VoipHandler.MissedCallRecord(
-                                callId: callId,
-                                videoCall: callInfo.VideoEnabled,
-                                peerUserJid: peerUserJid,
-                                participants: participants,
-                                peerGroupJid: peerGroupJid,
-                                peerDeviceJid: peerDeviceJid,
-                                callCreatorJid: callCreatorJid,
-                                groupTransactionId: groupTransactionId,
-                                isSilenced: false);
+                                CallId: callId,
+                                HasVideo: callInfo.VideoEnabled,
+                                PeerJid: peerUserJid,
+                                Participants: participants,
+                                GroupJid: peerGroupJid,
+                                CallCreatorJid: peerDeviceJid,
+                                InitialPeerJid: callCreatorJid,
+                                InitialGroupTransactionId: groupTransactionId,
+                                CallSilenced: false);
                             _handler.AddMissedCallRecord(missedCallRecord);
                         }
                     }
                     else
                     {
                         var missedCallRecord = new VoipHandler.MissedCallRecord(
-                            callId: callId,
-                            videoCall: callInfo.VideoEnabled,
-                            peerUserJid: peerUserJid,
-                            participants: participants,
-                            peerGroupJid: peerGroupJid,
-                            peerDeviceJid: peerDeviceJid,
-                            callCreatorJid: null,
-                            groupTransactionId: null,
-                            isSilenced: false);
+                            CallId: callId,
+                            HasVideo: callInfo.VideoEnabled,
+                            PeerJid: peerUserJid,
+                            Participants: participants,
+                            GroupJid: peerGroupJid,
+                            CallCreatorJid: peerDeviceJid,
+                            InitialPeerJid: null,
+                            InitialGroupTransactionId: null,
+                            CallSilenced: false);
                         _handler.AddMissedCallRecord(missedCallRecord);
                     }
                 }

@@ -286,7 +286,7 @@ namespace DorraBex
             ConnectionEventsRegistered = true;
 
             // register to network events to update voip layer
-            NetworkStateMonitor.Instance.WhenNetworkStateChanged.StartWith(null as NetworkStateChange) // prime on startup
+            NetworkStateMonitor.Instance.WhenNetworkStateChanged.StartWith(default(NetworkStateChange)) // prime on startup
                 .Select(_ => ConvertConnectionTypeToVoipNetworkType(NetworkStateMonitor.Instance.State.UserConnectionType))
                 .DistinctUntilChanged()
                 .Subscribe(netType =>
@@ -478,8 +478,7 @@ namespace DorraBex
                         if (!JidFactory.TryCreateUserJid(
                                 p.Jid,
                                 out UserJid userJid,
-                                isUserBusiness: false,
-                                callerCodeMethodName: nameof(GetCommaSeparatedCallParticipantsDisplayNameWithTrailingAnd)) || userJid == null)
+                                context: nameof(GetCommaSeparatedCallParticipantsDisplayNameWithTrailingAnd)) || userJid == null)
                         {
                             return null;
                         }

@@ -54,7 +54,7 @@ namespace DorraBex.Data
                 if (_shared == null)
                 {
                     var provider = _sessionDataProvider ?? throw new InvalidOperationException("ContactsContext used before InitializeStatics");
-                    var session = provider.LoginSession ?? throw new InvalidOperationException("No login session");
+                    var session = provider.LoginSession;
                     var settings = provider.SessionLocalSettings;
                     _shared = new ContactsContext(session.GetSessionLocalPath(DbName), () => settings.Read(SettingsKey.GenericStorageDbPassword));
                     if (!_shared.DatabaseExists())

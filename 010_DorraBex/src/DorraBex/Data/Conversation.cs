@@ -10,10 +10,14 @@ namespace DorraBex.Data
         public int ConversationID { get; set; }
         public string Jid { get; set; }
         public int ParticipantCount { get; set; }
-        public bool IsCag { get; set; }
+        /// <summary>
+        /// Whether the chat is a community's announcement group.
+        /// </summary>
+        public bool CommunityAnnouncementGroup { get; set; }
 
-        [NotMapped]
-        public bool IsGroup => GetJid() is GroupJid;
+        public bool IsGroup() => GetJid() is GroupJid;
+
+        public bool IsCag() => CommunityAnnouncementGroup;
 
         public Jid GetJid() => JidFactory.CreateNewJidSafe(Jid);
     }

@@ -8,7 +8,7 @@ namespace DorraBex.LoginSession;
 /// </summary>
 public interface ILoginSessionDataProvider
 {
-    SessionData? LoginSession { get; }
+    SessionData LoginSession { get; }
     ISettings SessionLocalSettings { get; }
-    IObservable<SessionData?> OnLogin { get; }
+    IObservable<SessionData> OnLogin { get; }
 }

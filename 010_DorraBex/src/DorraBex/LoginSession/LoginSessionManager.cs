@@ -43,7 +43,7 @@ public class LoginSessionManager : ILoginSessionDataProvider
     private readonly Subject<SessionData> _onLogin = new Subject<SessionData>();
     private readonly InstallationEventService _installationEventService = new InstallationEventService();
     private readonly KeyValueSettingsStorage _nativeSettingsStorage;
-    private readonly Settings _nativeSettings;
+    private readonly NativeSettings.Settings _nativeSettings;
     private readonly DbEncryptionObserver _dbEncryptionObserver;
     private IDisposable? _encryptionSubscription;
 
@@ -56,7 +56,7 @@ public class LoginSessionManager : ILoginSessionDataProvider
         Dispatcher = dispatcher;
         _dbEncryptionObserver = dbEncryptionObserver;
         _nativeSettingsStorage = new KeyValueSettingsStorage();
-        _nativeSettings = new Settings(_nativeSettingsStorage);
+        _nativeSettings = new NativeSettings.Settings(_nativeSettingsStorage);
     }
 
     public async Task<SessionData> Initialize()

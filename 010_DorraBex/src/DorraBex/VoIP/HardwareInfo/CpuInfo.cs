@@ -1,3 +1,4 @@
+using System;
 namespace DorraBex.VoIP.HardwareInfo;
 
 /// <summary>

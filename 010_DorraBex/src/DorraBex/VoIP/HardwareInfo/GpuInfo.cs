@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 namespace DorraBex.VoIP.HardwareInfo;
 
 /// <summary>

@@ -1,0 +1,11 @@
+namespace DorraBex
+{
+    /// <summary>
+    /// Whether a call carries video (see CallStateExtensions.ResolveCallLinkCallType).
+    /// </summary>
+    public enum CallType
+    {
+        kVoice,
+        kVideo,
+    }
+}
