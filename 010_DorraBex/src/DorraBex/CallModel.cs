@@ -75,8 +75,8 @@ namespace DorraBex
         public int MaxParticipantsInPageSS { get; set; } = 7;
         public int MaxParticipantsInPageGroup { get; set; } = 16;
         public int ParticipantsInCompactOverlay { get; set; } = 5;
-        public ScreenShareState PreviousScreenShareState { get; set; } = ScreenShareState.Stopped;
-        public ScreenShareState CurrentScreenShareState { get; set; } = ScreenShareState.Stopped;
+        public ScreenShareState PreviousScreenShareState { get; set; } = ScreenShareState.ScreenShareStopped;
+        public ScreenShareState CurrentScreenShareState { get; set; } = ScreenShareState.ScreenShareStopped;
         public ScreenShareBannerType DisplayScreenShareBanner { get; set; } = ScreenShareBannerType.None;
         public GroupMemberUpdateType GroupMemberUpdateType { get; set; } = GroupMemberUpdateType.None;
         public VoipBannerType VoipBannerType { get; set; } = VoipBannerType.None;
@@ -229,8 +229,8 @@ namespace DorraBex
             GetData().VideoEnabled, IsCallLink, State, _initialLinkVideoEnabled);
 
         public bool IsLidCall =>
-            GetData().CreatorJid?.type == VoipBridgeJidType._LID ||
-            GetData().CreatorJid?.type == VoipBridgeJidType._STICKER_PACK;
+            GetData().CreatorJid?.type == VoipBridgeJidType.LidDeviceJid ||
+            GetData().CreatorJid?.type == VoipBridgeJidType.LidUserJid;
 
         public CallState State
         {
@@ -572,10 +572,10 @@ namespace DorraBex
         public void RecordTotalCameraErrors() => _callProperties.TotalCameraErrors++;
 
         public void RecordLastMicErrorDeviceName(string deviceId) =>
-            _callProperties.LastMicErrorDeviceName = MediaDevicesController.Instance.GetDeviceInfo(DeviceType.Microphone, deviceId)?.Name ?? string.Empty;
+            _callProperties.LastMicErrorDeviceName = MediaDevicesController.Instance.GetDeviceInfo(DeviceType.AudioCapture, deviceId)?.Name ?? string.Empty;
 
         public void RecordLastCameraErrorDeviceName(string deviceId) =>
-            _callProperties.LastCameraErrorDeviceName = MediaDevicesController.Instance.GetDeviceInfo(DeviceType.Camera, deviceId)?.Name ?? string.Empty;
+            _callProperties.LastCameraErrorDeviceName = MediaDevicesController.Instance.GetDeviceInfo(DeviceType.VideoCapture, deviceId)?.Name ?? string.Empty;
 
         public void RecordStartCallDurationMs(double durationMs) => _callProperties.StartCallDurationMs = durationMs;
 
@@ -717,10 +717,9 @@ namespace DorraBex
         {
             UpdateScreenShareState(screenShareEvent);
 
-            SetNotSupportedFlag(screenShareEvent.EndReason is ScreenShareEndReason.RemoteEndedGenericError
-                or ScreenShareEndReason.EnableSsEncodeFailed);
+            SetNotSupportedFlag(screenShareEvent.EndReason is ScreenShareEndReason.ScreenShareEndReasonNotSupported);
 
-            SetScreenShareFailedFlag(screenShareEvent.State == ScreenShareState.Error);
+            SetScreenShareFailedFlag(screenShareEvent.State == ScreenShareState.ScreenShareFailed);
 
             MaybeSignalScreenShareAppUpdateNeeded(screenShareEvent);
 
@@ -728,10 +727,10 @@ namespace DorraBex
             {
                 SetScreenSharerJid(screenSharerJidObj);
 
-                if (screenShareEvent.State == ScreenShareState.Started)
+                if (screenShareEvent.State == ScreenShareState.ScreenShareStarted)
                 {
                     SetPeerScreenSharingVersion((int)screenShareEvent.Version);
-                    // A start that follows a stop ended by RemoteBumpedStart is shown as a
+                    // A start that follows a stop ended by a takeover is shown as a
                     // takeover.
                     SetScreenShareStartStopFlag(_isScreenShareTakeOver
                         ? ScreenShareBannerType.TookOverScreen
@@ -740,7 +739,7 @@ namespace DorraBex
                     // The frame baseline is taken only for a fresh start from Stopped. The 500 ms
                     // wait comes before the counter is read.
                     if (!_screenShareFrameReceivedTimer.Enabled
-                        && PreviousScreenShareState == ScreenShareState.Stopped)
+                        && PreviousScreenShareState == ScreenShareState.ScreenShareStopped)
                     {
                         await Task.Delay(500);
                         _screenShareStartedFrameNum = screenSharerJidObj != null
@@ -750,10 +749,10 @@ namespace DorraBex
                         _screenShareFrameReceivedTimer.Start();
                     }
                 }
-                else if (screenShareEvent.State == ScreenShareState.Stopped)
+                else if (screenShareEvent.State == ScreenShareState.ScreenShareStopped)
                 {
                     // Remembered so that the next Started event can show the takeover banner.
-                    _isScreenShareTakeOver = screenShareEvent.EndReason == ScreenShareEndReason.RemoteBumpedStart;
+                    _isScreenShareTakeOver = screenShareEvent.EndReason == ScreenShareEndReason.ScreenShareEndReasonTakeOver;
                     SetPreviousScreenSharerJid(screenSharerJidObj);
                     SetScreenShareStartStopFlag(ScreenShareBannerType.StopScreenShare);
                     HasReceivedScreenShareFirstFrame = false;
@@ -771,11 +770,11 @@ namespace DorraBex
 
         private void MaybeSignalScreenShareAppUpdateNeeded(ScreenShareEvent screenShareEvent)
         {
-            // The app-update prompt fires at most once per call, only for a generic remote error
+            // The app-update prompt fires at most once per call, only for a not-supported end
             // from a peer reporting version 3 or higher. The replay subject lets late subscribers
             // still receive it.
             if (_isScreenShareAppUpdateDialogEnabled && !_screenShareAppUpdatePrompted &&
-                screenShareEvent.EndReason == ScreenShareEndReason.RemoteEndedGenericError &&
+                screenShareEvent.EndReason == ScreenShareEndReason.ScreenShareEndReasonNotSupported &&
                 (int)screenShareEvent.Version >= 3)
             {
                 _screenShareAppUpdatePrompted = true;
@@ -788,7 +787,7 @@ namespace DorraBex
             // The start time is derived backwards from the elapsed duration. For example, an
             // Active call with CallDuration 90000 ms read at 12:01:30 UTC gives a start of
             // 12:00:00 UTC. It is null for any state other than Active.
-            return adaptee.CallState == CallState.Active
+            return adaptee.CallState == CallState.CallActive
                 ? DateTime.UtcNow - TimeSpan.FromMilliseconds(adaptee.CallDuration)
                 : null;
         }

@@ -21,26 +21,31 @@ namespace DorraBex
         /// </summary>
         public static void ReportVoipDevicePerformanceInfoEvent(int cpuCores, int memoryGb, VoipDevicePerformanceClass devicePerformanceClass)
         {
-            Wam.Enum.VoipDevicePerformanceClass wamMappedDevicePerformance;
+            // The engine's classes and the Wam field's share their names; an undefined class
+            // leaves the field unset.
+            Wam.Enum.VoipDevicePerformanceClass? wamMappedDevicePerformance;
             switch (devicePerformanceClass)
             {
-                case VoipDevicePerformanceClass.VoipDeviceClassHigh:
-                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.VoipDeviceClassHigh;
+                case VoipDevicePerformanceClass.Max:
+                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.Max;
                     break;
-                case VoipDevicePerformanceClass.VoipDeviceClassMediumHigh:
-                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.VoipDeviceClassMediumHigh;
+                case VoipDevicePerformanceClass.High:
+                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.High;
                     break;
-                case VoipDevicePerformanceClass.VoipDeviceClassMedium:
-                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.VoipDeviceClassMedium;
+                case VoipDevicePerformanceClass.ModHigh:
+                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.ModHigh;
                     break;
-                case VoipDevicePerformanceClass.VoipDeviceClassLow:
-                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.VoipDeviceClassLow;
+                case VoipDevicePerformanceClass.Mid:
+                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.Mid;
                     break;
-                case VoipDevicePerformanceClass.VoipDeviceClassVeryLow:
-                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.VoipDeviceClassVeryLow;
+                case VoipDevicePerformanceClass.ModLow:
+                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.ModLow;
                     break;
-                case VoipDevicePerformanceClass.VoipDeviceClassUnknown:
-                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.VoipDeviceClassUnknown;
+                case VoipDevicePerformanceClass.Low:
+                    wamMappedDevicePerformance = Wam.Enum.VoipDevicePerformanceClass.Low;
+                    break;
+                case VoipDevicePerformanceClass.NotDefined:
+                    wamMappedDevicePerformance = null;
                     break;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(devicePerformanceClass));

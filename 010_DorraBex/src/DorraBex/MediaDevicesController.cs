@@ -134,7 +134,7 @@ public class MediaDevicesController
 
 	public bool ScreenShareError()
 	{
-		return _errors.Contains("Desktop capture", DeviceType.Desktop);
+		return _errors.Contains("Desktop capture", DeviceType.DesktopCapture);
 	}
 
 	/// <summary>
@@ -582,7 +582,7 @@ public class MediaDevicesController
 		}
 		// Applies only when no stored preference matched. If the default or first camera has
 		// location Other and there is more than one camera, a front camera is preferred.
-		if (type == DeviceType.VideoCapture && devices.Count > 1 && deviceInfo.Location == DeviceLocation.Other)
+		if (type == DeviceType.VideoCapture && devices.Count > 1 && deviceInfo.Location == DeviceLocation.Unknown)
 		{
 			DeviceInfo deviceInfo2 = devices.FirstOrDefault((DeviceInfo x) => x.Location == DeviceLocation.Front);
 			if (deviceInfo2 != null)

@@ -11,8 +11,9 @@ namespace DorraBex
     public static class CallParticipantStateExtensions
     {
         /// <summary>
-        /// Maps by member name, not by numeric value, so the two enums may number their members
-        /// differently. Any native value without a case throws ArgumentOutOfRangeException rather
+        /// Maps by meaning, not by numeric value: the engine's states are named differently, and
+        /// app states it has no counterpart for (pending video, accepted, last connected, lobby)
+        /// have no arm. Any native value without a case throws ArgumentOutOfRangeException rather
         /// than falling back to kUnknown. This includes a member added later or an integer cast to
         /// the enum.
         /// </summary>
@@ -20,19 +21,14 @@ namespace DorraBex
         {
             return callParticipantState switch
             {
-                ObdaVia.Voip.CallParticipantState.kUnknown => CallParticipantState.kUnknown,
-                ObdaVia.Voip.CallParticipantState.kConnected => CallParticipantState.kConnected,
-                ObdaVia.Voip.CallParticipantState.kInCallAccepted => CallParticipantState.kInCallAccepted,
-                ObdaVia.Voip.CallParticipantState.kInCallPending => CallParticipantState.kInCallPending,
-                ObdaVia.Voip.CallParticipantState.kInCallPendingVideo => CallParticipantState.kInCallPendingVideo,
-                ObdaVia.Voip.CallParticipantState.kRejected => CallParticipantState.kRejected,
-                ObdaVia.Voip.CallParticipantState.kLeft => CallParticipantState.kLeft,
-                ObdaVia.Voip.CallParticipantState.kAwaitingConnected => CallParticipantState.kAwaitingConnected,
-                ObdaVia.Voip.CallParticipantState.kNoAnswer => CallParticipantState.kNoAnswer,
-                ObdaVia.Voip.CallParticipantState.kLastConnected => CallParticipantState.kLastConnected,
-                ObdaVia.Voip.CallParticipantState.kRinging => CallParticipantState.kRinging,
-                ObdaVia.Voip.CallParticipantState.kInLobbyPending => CallParticipantState.kInLobbyPending,
-                ObdaVia.Voip.CallParticipantState.kInLobbyAccepted => CallParticipantState.kInLobbyAccepted,
+                ObdaVia.Voip.CallParticipantState.Invalid => CallParticipantState.kUnknown,
+                ObdaVia.Voip.CallParticipantState.Connected => CallParticipantState.kConnected,
+                ObdaVia.Voip.CallParticipantState.Invited => CallParticipantState.kInCallPending,
+                ObdaVia.Voip.CallParticipantState.Rejected => CallParticipantState.kRejected,
+                ObdaVia.Voip.CallParticipantState.Terminated => CallParticipantState.kLeft,
+                ObdaVia.Voip.CallParticipantState.CreatingCall => CallParticipantState.kAwaitingConnected,
+                ObdaVia.Voip.CallParticipantState.Timedout => CallParticipantState.kNoAnswer,
+                ObdaVia.Voip.CallParticipantState.Receipt => CallParticipantState.kRinging,
                 _ => throw new ArgumentOutOfRangeException(nameof(callParticipantState), callParticipantState, null)
             };
         }
@@ -45,19 +41,14 @@ namespace DorraBex
         {
             return callParticipantState switch
             {
-                CallParticipantState.kUnknown => ObdaVia.Voip.CallParticipantState.kUnknown,
-                CallParticipantState.kConnected => ObdaVia.Voip.CallParticipantState.kConnected,
-                CallParticipantState.kInCallAccepted => ObdaVia.Voip.CallParticipantState.kInCallAccepted,
-                CallParticipantState.kInCallPending => ObdaVia.Voip.CallParticipantState.kInCallPending,
-                CallParticipantState.kInCallPendingVideo => ObdaVia.Voip.CallParticipantState.kInCallPendingVideo,
-                CallParticipantState.kRejected => ObdaVia.Voip.CallParticipantState.kRejected,
-                CallParticipantState.kLeft => ObdaVia.Voip.CallParticipantState.kLeft,
-                CallParticipantState.kAwaitingConnected => ObdaVia.Voip.CallParticipantState.kAwaitingConnected,
-                CallParticipantState.kNoAnswer => ObdaVia.Voip.CallParticipantState.kNoAnswer,
-                CallParticipantState.kLastConnected => ObdaVia.Voip.CallParticipantState.kLastConnected,
-                CallParticipantState.kRinging => ObdaVia.Voip.CallParticipantState.kRinging,
-                CallParticipantState.kInLobbyPending => ObdaVia.Voip.CallParticipantState.kInLobbyPending,
-                CallParticipantState.kInLobbyAccepted => ObdaVia.Voip.CallParticipantState.kInLobbyAccepted,
+                CallParticipantState.kUnknown => ObdaVia.Voip.CallParticipantState.Invalid,
+                CallParticipantState.kConnected => ObdaVia.Voip.CallParticipantState.Connected,
+                CallParticipantState.kInCallPending => ObdaVia.Voip.CallParticipantState.Invited,
+                CallParticipantState.kRejected => ObdaVia.Voip.CallParticipantState.Rejected,
+                CallParticipantState.kLeft => ObdaVia.Voip.CallParticipantState.Terminated,
+                CallParticipantState.kAwaitingConnected => ObdaVia.Voip.CallParticipantState.CreatingCall,
+                CallParticipantState.kNoAnswer => ObdaVia.Voip.CallParticipantState.Timedout,
+                CallParticipantState.kRinging => ObdaVia.Voip.CallParticipantState.Receipt,
                 _ => throw new ArgumentOutOfRangeException(nameof(callParticipantState), callParticipantState, null)
             };
         }

@@ -25,9 +25,9 @@ namespace DorraBex
         public bool IsFirstWave { get; }
         public List<UserJid> ParticipantJids { get; }
         /// <summary>
-        /// Only the screensharemic silence reason marks a wave as sent to all; every other reason
+        /// Only the screen-sharing silence reason marks a wave as sent to all; every other reason
         /// gives false.
         /// </summary>
-        public bool IsWaveAll => SilenceReason == OfferSilenceReason.screensharemic;
+        public bool IsWaveAll => SilenceReason == OfferSilenceReason.OfferSilenceReasonScreenSharing;
     }
 }

@@ -869,7 +869,7 @@ namespace DorraBex
                                                 participants.Add(
                                                     new CallParticipantDetailInfo
                                                     {
-                                                        State = CallParticipantState.Accepted,
+                                                        State = ObdaVia.Voip.CallParticipantState.Connected,
                                                         Jid = peerUserJid.ToVoipString(),
                                                         IsSelf = false
                                                     });
@@ -878,7 +878,7 @@ namespace DorraBex
                                                 participants.Add(
                                                     new CallParticipantDetailInfo
                                                     {
-                                                        State = CallParticipantState.Missed,
+                                                        State = ObdaVia.Voip.CallParticipantState.Timedout,
                                                         Jid = Settings.Instance
                                                             .GetMyPnUserJidOrLidUserJid(_currentCall?.IsLidCall ?? false)
                                                             .ToVoipString(),

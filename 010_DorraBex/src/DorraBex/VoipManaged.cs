@@ -147,7 +147,7 @@ namespace DorraBex
                 var native = new VoipFactory().GetVoip(
                     finerLogMessagesEnabled: true, /* same param as when BasicLogging.LogVerboseMsgs = true */
                     doNativeLogging: true,
-                    logLevel: VoipLogLevel.VoipLogLevelWarn,
+                    logLevel: VoipLogLevel.Warning,
                     useCachedMediaManager: UseCachedMediaManager,
                     usePhysicalDevices: usePhysicalDevices,
                     useMocks: UseMockCaptureDrivers,
@@ -197,7 +197,7 @@ namespace DorraBex
                 // cannot deadlock on a captured UI context.
                 Task.WaitAll(setScreenSizeTask, setDevicePerfTask, setMicEnabledTask, setAudioDriverResetAfterActivateTask);
 
-                native.SetRendererScaleInterpolation(ScaleInterpolationAlgorithm.Bicubic);
+                native.SetRendererScaleInterpolation(ScaleInterpolationAlgorithm.Cubic);
                 AppTracker.TryGetTimeSinceStarted(AppTrackerTypes.AppUptime, out var appInitTime);
                 VoipProfiler.Stop(VoipProfilerTypes.GenericTime);
                 return i;
@@ -224,24 +224,24 @@ namespace DorraBex
         public static ICapturingThreadDispatcher<IVoip> Worker { get; } = new VoipDispatcher();
         #region Internal helpers
 
-        public static VoipNetworkType NetworkType { get; private set; } = VoipNetworkType.NetworkTypeUnknown;
+        public static VoipNetworkType NetworkType { get; private set; } = VoipNetworkType.Unknown;
 
         private static VoipNetworkType ConvertConnectionTypeToVoipNetworkType(ConnectionType connectionType)
         {
             switch (connectionType)
             {
                 case ConnectionType.Disconnected:
-                    return VoipNetworkType.NetworkTypeNone;
+                    return VoipNetworkType.None;
                 case ConnectionType.Wifi:
-                    return VoipNetworkType.NetworkTypeWifi;
+                    return VoipNetworkType.Wifi;
                 // Both 2G and 3G map to the single cellular type; any connection type not listed
                 // here becomes Unknown and is therefore never sent.
                 case ConnectionType.Cellular2G:
-                    return VoipNetworkType.NetworkTypeCellular;
+                    return VoipNetworkType.Cellular;
                 case ConnectionType.Cellular3G:
-                    return VoipNetworkType.NetworkTypeCellular;
+                    return VoipNetworkType.Cellular;
                 default:
-                    return VoipNetworkType.NetworkTypeUnknown;
+                    return VoipNetworkType.Unknown;
             }
         }
 
@@ -255,7 +255,7 @@ namespace DorraBex
             {
                 // Unknown is never pushed to the engine, and NetworkType keeps its last accepted
                 // value.
-                if (netType == VoipNetworkType.NetworkTypeUnknown)
+                if (netType == VoipNetworkType.Unknown)
                 {
                     return;
                 }

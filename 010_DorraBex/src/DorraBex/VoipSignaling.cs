@@ -422,8 +422,8 @@ public class VoipSignaling
             if (attr.value != null && attr.value.jid != null)
             {
                 // value.jid is null when we don't intend to regenerate the value
-                if (attr.value.jid.type == VoipBridgeJidType.DEVICE
-                    || attr.value.jid.type == VoipBridgeJidType.DEVICE_NOT_ME)
+                if (attr.value.jid.type == VoipBridgeJidType.PhoneNumberDeviceJid
+                    || attr.value.jid.type == VoipBridgeJidType.LidDeviceJid)
                 {
                     // device jid
                     var deviceJid = JidFactory.CreateNewDeviceJidSafe(attr.value.jid.str);
@@ -434,8 +434,8 @@ public class VoipSignaling
                     stanzaElementAttributes.Add(
                         new ProtocolKeyValue(attr.name, deviceJid));
                 }
-                else if (attr.value.jid.type == VoipBridgeJidType.USER
-                    || attr.value.jid.type == VoipBridgeJidType.USER_NOT_ME)
+                else if (attr.value.jid.type == VoipBridgeJidType.PhoneNumberUserJid
+                    || attr.value.jid.type == VoipBridgeJidType.LidUserJid)
                 {
                     // user jid
                     var user = JidFactory.CreateNewUserJid(attr.value.jid.str);
@@ -446,7 +446,7 @@ public class VoipSignaling
                     stanzaElementAttributes.Add(
                         new ProtocolKeyValue(attr.name, user));
                 }
-                else if (attr.value.jid.type == VoipBridgeJidType.GROUP_CALL)
+                else if (attr.value.jid.type == VoipBridgeJidType.GroupCallJid)
                 {
                     var groupCall = JidFactory.CreateNewJidDeprecated(attr.value.jid.str) as VoipGroupCallJid;
                     if (groupCall == null)
@@ -456,7 +456,7 @@ public class VoipSignaling
                     stanzaElementAttributes.Add(
                         new ProtocolKeyValue(attr.name, groupCall));
                 }
-                else if (attr.value.jid.type == VoipBridgeJidType.GROUP)
+                else if (attr.value.jid.type == VoipBridgeJidType.GroupJid)
                 {
                     var group = JidFactory.CreateNewJidDeprecated(attr.value.jid.str) as GroupJid;
                     if (group == null)

@@ -20,7 +20,7 @@ namespace MelleVia
         {
             // The domain suffix check chooses the parser before any parsing happens. Strings on
             // any other domain fall through and return null.
-            if (possibleVoipBridgeJid.EndsWith(UserJid.JidDomain) || possibleVoipBridgeJid.EndsWith(UserJid.UsDomain))
+            if (possibleVoipBridgeJid.EndsWith(JidConstants.UserDomain) || possibleVoipBridgeJid.EndsWith(JidConstants.UserShortDomain))
             {
                 var jid = JidFactory.CreateNewDeviceJidSafe(possibleVoipBridgeJid);
                 // A primary device jid is reduced to its user jid, so the bridge id gets user type
@@ -33,7 +33,7 @@ namespace MelleVia
                 return jid?.ToVoipBridgeJid();
             }
 
-            else if (possibleVoipBridgeJid.EndsWith(VoipGroupCallJid.JidDomain))
+            else if (possibleVoipBridgeJid.EndsWith(JidConstants.JidCallDomain))
             {
                 // A string that ends in the group-call domain but parses to another type, or does
                 // not parse at all, returns null.
@@ -69,11 +69,11 @@ namespace MelleVia
             var primaryIdentifier = jidString.Substring(0, orDomainSeparator);
 
             var tcToken = TrustedContactManager.Instance.GetTcToken(jid);
-            // LID-domain users map to the NEW_USER type, and all other users map to USER. The
+            // LID-domain users map to the LidUserJid type, and all other users map to PhoneNumberUserJid. The
             // suffix comparison is ordinal so culture has no effect.
             var jidType = jidString.EndsWith(JidConstants.LidDomain, StringComparison.Ordinal)
-                ? VoipBridgeJidType.VOIP_JID_TYPE_NEW_USER
-                : VoipBridgeJidType.VOIP_JID_TYPE_USER;
+                ? VoipBridgeJidType.LidUserJid
+                : VoipBridgeJidType.PhoneNumberUserJid;
             
             var voipBridgeJid = new VoipBridgeJid()
             {
@@ -91,7 +91,7 @@ namespace MelleVia
         {
             var voipBridgeJid = new VoipBridgeJid();
             voipBridgeJid.str = jid.ToProtocolString();
-            voipBridgeJid.type = VoipBridgeJidType.VOIP_JID_TYPE_GROUP;
+            voipBridgeJid.type = VoipBridgeJidType.GroupJid;
             return voipBridgeJid;
         }
 
@@ -103,11 +103,11 @@ namespace MelleVia
             voipBridgeJid.str = deviceJid.ToProtocolString();
             if (voipBridgeJid.str.EndsWith(JidConstants.LidDomain, StringComparison.Ordinal))
             {
-                voipBridgeJid.type = VoipBridgeJidType.VOIP_JID_TYPE_DEVICE_LID;
+                voipBridgeJid.type = VoipBridgeJidType.LidDeviceJid;
             }
             else
             {
-                voipBridgeJid.type = VoipBridgeJidType.VOIP_JID_TYPE_DEVICE_PN;
+                voipBridgeJid.type = VoipBridgeJidType.PhoneNumberDeviceJid;
             }
             voipBridgeJid.deviceId = deviceJid.DeviceId;
             return voipBridgeJid;
@@ -117,7 +117,7 @@ namespace MelleVia
         {
             var voipBridgeJid = new VoipBridgeJid();
             voipBridgeJid.str = voipGroupCallJid.ToProtocolString();
-            voipBridgeJid.type = VoipBridgeJidType.VOIP_JID_TYPE_VOIP_GROUP;
+            voipBridgeJid.type = VoipBridgeJidType.GroupCallJid;
             return voipBridgeJid;
         }
 
@@ -125,7 +125,7 @@ namespace MelleVia
         {
             var voipBridgeJid = new VoipBridgeJid();
             voipBridgeJid.str = serverGroupCallJid.ToProtocolString();
-            voipBridgeJid.type = VoipBridgeJidType.VOIP_JID_TYPE_SERVER_ONLY_GROUP;
+            voipBridgeJid.type = VoipBridgeJidType.ServerGroupCallJid;
             return voipBridgeJid;
         }
     }

@@ -19,9 +19,9 @@ namespace MelleVia.Voip.Metrics
             // reported from the call screen.
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_PAGINATE,
-                SubSurface = isGallery ? SubSurface.SS_GRID : SubSurface.SS_SPEAKER_LIST,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.Paginate,
+                SubSurface = isGallery ? SubSurface.DesktopGalleryView : SubSurface.DesktopSpeakerView,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -37,8 +37,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = isPin ? CallActionType.CAT_PARTICIPANT_PIN : CallActionType.CAT_PARTICIPANT_UNPIN,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = isPin ? CallActionType.Pin : CallActionType.Unpin,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -49,8 +49,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_MUTE_OTHER,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.MuteOther,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -61,8 +61,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_REMOVE_USER,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.RemoveUser,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -73,8 +73,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_MESSAGE,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.MessageOtherFocusView,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -88,8 +88,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = toSpeaker ? CallActionType.CAT_VIEW_SWITCH_TO_SPEAKER : CallActionType.CAT_VIEW_SWITCH_TO_GRID,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = toSpeaker ? CallActionType.SwitchToSpeakerView : CallActionType.SwitchToGalleryView,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -100,8 +100,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_SWAP_SELF_VIEW,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.SwapSelfView,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -110,7 +110,7 @@ namespace MelleVia.Voip.Metrics
 
         /// <summary>
         /// Dialer clicks from the calls list. The caller supplies the action type; surface and
-        /// sub-surface are fixed to the calls list and SS_NEW, and IsCallConnected is left unset
+        /// sub-surface are fixed to the calls list and the dialer, and IsCallConnected is left unset
         /// because no call is running yet.
         /// </summary>
         public static void ReportDialerClick(CallActionType callActionType)
@@ -118,8 +118,8 @@ namespace MelleVia.Voip.Metrics
             var callUserJourney = new CallUserJourney()
             {
                 CallActionType = callActionType,
-                UISurface = TsSurface.TS_CALLS_LIST,
-                SubSurface = SubSurface.SS_NEW
+                UISurface = TsSurface.CallsHomeTab,
+                SubSurface = SubSurface.Dialer
             };
 
             Wam.SaveEvent(callUserJourney);
@@ -133,7 +133,7 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
             {
-                SubSurface = SubSurface.SS_RESULT,
+                SubSurface = SubSurface.AttachmentTray,
                 PreCallActionType = preCallActionType,
                 GroupSize = groupSize,
             };
@@ -149,8 +149,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
             {
-                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
-                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_SHOW,
+                SubSurface = SubSurface.ParticipantList,
+                PreCallActionType = PreCallActionType.ShowParticipantSelectionClick,
                 GroupSize = groupSize,
             };
 
@@ -161,8 +161,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
             {
-                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
-                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_HIDE
+                SubSurface = SubSurface.ParticipantList,
+                PreCallActionType = PreCallActionType.HideParticipantSelectionClick
             };
 
             Wam.SaveEvent(callUserJourneyChatThread);
@@ -172,8 +172,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
             {
-                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
-                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_SELECT_PARTICIPANT
+                SubSurface = SubSurface.ParticipantList,
+                PreCallActionType = PreCallActionType.SelectParticipant
             };
 
             Wam.SaveEvent(callUserJourneyChatThread);
@@ -183,8 +183,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
             {
-                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
-                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_DESELECT_PARTICIPANT
+                SubSurface = SubSurface.ParticipantList,
+                PreCallActionType = PreCallActionType.DeselectParticipant
             };
 
             Wam.SaveEvent(callUserJourneyChatThread);
@@ -200,8 +200,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyChatThread = new PreCallUserJourneyChatThread()
             {
-                SubSurface = SubSurface.SS_PARTICIPANTS_LIST,
-                PreCallActionType = PreCallActionType.CALL_SETUP_GROUP_DONE,
+                SubSurface = SubSurface.ParticipantList,
+                PreCallActionType = PreCallActionType.ClickCallConfirmButton,
                 GroupSize = groupSize,
                 CallSize = callSize
             };
@@ -217,8 +217,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyCallsTab = new PreCallUserJourneyCallsTab()
             {
-                SubSurface = SubSurface.SS_CALL_LINK,
-                PreCallActionType = PreCallActionType.CALL_INSTANT
+                SubSurface = SubSurface.CallLinkCreationPage,
+                PreCallActionType = PreCallActionType.ClickStartCall
             };
 
             Wam.SaveEvent(callUserJourneyCallsTab);
@@ -228,8 +228,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyCallsTab = new PreCallUserJourneyCallsTab()
             {
-                SubSurface = SubSurface.SS_CALL_LINK,
-                PreCallActionType = PreCallActionType.CALL_CREATE_CALL_LINK
+                SubSurface = SubSurface.CallLinkCreationPage,
+                PreCallActionType = PreCallActionType.ClickCreateVideoCallLink
             };
 
             Wam.SaveEvent(callUserJourneyCallsTab);
@@ -239,8 +239,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourneyCallsTab = new PreCallUserJourneyCallsTab()
             {
-                SubSurface = SubSurface.SS_CALL_LINK,
-                PreCallActionType = PreCallActionType.CALL_DIALER_PICKER
+                SubSurface = SubSurface.CallLinkCreationPage,
+                PreCallActionType = PreCallActionType.ClickDialPadButton
             };
 
             Wam.SaveEvent(callUserJourneyCallsTab);
@@ -264,22 +264,22 @@ namespace MelleVia.Voip.Metrics
         }
 
         /// <summary>
-        /// The soft landing screen helpers all report CALL_APP as the UI source and differ only in
+        /// The soft landing screen helpers all report SoftLandingScreen as the UI source and differ only in
         /// the user action they pass.
         /// </summary>
         public static void ReportSoftLandingScreenCancel(bool isVideo, UnansweredCallReasonType reason)
         {
-            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.CALL_APP, UnansweredCallUserActionType.CANCEL);
+            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.SoftLandingScreen, UnansweredCallUserActionType.Cancel);
         }
 
         public static void ReportSoftLandingScreenMessage(bool isVideo, UnansweredCallReasonType reason)
         {
-            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.CALL_APP, UnansweredCallUserActionType.MESSAGE);
+            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.SoftLandingScreen, UnansweredCallUserActionType.Message);
         }
 
         public static void ReportSoftLandingScreenCallAgain(bool isVideo, UnansweredCallReasonType reason)
         {
-            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.CALL_APP, UnansweredCallUserActionType.CALL_AGAIN);
+            ReportUnansweredCall(isVideo, reason, UnansweredCallUISourceType.SoftLandingScreen, UnansweredCallUserActionType.CallAgain);
         }
     }
 
@@ -342,42 +342,42 @@ namespace MelleVia.Voip.Metrics
         /// </summary>
         public static void ReportAddFavoriteAction(bool setSubSurface)
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, setSubSurface ? SubSurface.SS_PICKER : SubSurface.SS_CALL_LINK, CallActionType.CAT_CALL_LINK_ADD_FAVORITES_S);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, setSubSurface ? SubSurface.FavoritesPicker : SubSurface.CallLinkCreationPage, CallActionType.TapFavoritesAdd);
         }
 
         public static void ReportEditFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_EDIT_FAVORITES_S);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.FavoritesPicker, CallActionType.TapFavoritesEditButton);
         }
 
         public static void ReportSaveFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_ADD_FAVORITES_C);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.FavoritesPicker, CallActionType.TapFavoritesDoneButton);
         }
 
         public static void ReportRemoveFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_EDIT_FAVORITES_C);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.FavoritesPicker, CallActionType.TapFavoritesDeleteButton);
         }
 
         public static void ReportConfirmFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_RECENT, CallActionType.CAT_CALL_LINK_ADD_FAVORITES_C);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.Calls, CallActionType.TapFavoritesDoneButton);
         }
 
         public static void ReportCancelFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_RECENT, CallActionType.CAT_CALL_LINK_REMOVE_FAVORITES_C);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.Calls, CallActionType.TapFavoritesCancelButton);
         }
 
         public static void ReportMoreFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_CALL_LINK, CallActionType.CAT_CALL_LINK_REMOVE_FAVORITES_S);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.CallLinkCreationPage, CallActionType.TapFavoritesSeeAll);
         }
         
         public static void ReportDeleteFavoriteAction()
         {
-            ReportFavoriteAction(TsSurface.TS_CALLS_LIST, SubSurface.SS_PICKER, CallActionType.CAT_CALL_LINK_EDIT_FAVORITES_C);
+            ReportFavoriteAction(TsSurface.CallsHomeTab, SubSurface.FavoritesPicker, CallActionType.TapFavoritesDeleteButton);
         }
         
         /// <summary>
@@ -388,8 +388,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new Favorites()
             {
-                UISurface = TsSurface.TS_CALLS_LIST,
-                SubSurface = SubSurface.SS_RECENT,
+                UISurface = TsSurface.CallsHomeTab,
+                SubSurface = SubSurface.Calls,
                 ContactFavoritesCount = contactFavoritesCount,
                 GroupFavoritesCount = groupFavoritesCount,
                 LatestFavoritesCount = latestFavoritesCount,
@@ -413,8 +413,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = isGroupCall ? CallActionType.CAT_ADD_MORE_PARTICIPANTS_GROUP : CallActionType.CAT_CONVERT_TO_GROUP_CALL,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = isGroupCall ? CallActionType.TapAddParticipant : CallActionType.TapAddParticipant,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -425,8 +425,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_TAP_VIDEO_REACTION,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.TapReaction,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -441,9 +441,9 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_TAP_WAVE_AT_PARTICIPANT,
-                UISurface = TsSurface.TS_CALL_SCREEN,
-                SubSurface = SubSurface.SS_PARTICIPANT_CONTEXT_MENU,
+                CallActionType = CallActionType.TapWaveOne,
+                UISurface = TsSurface.InCallUI,
+                SubSurface = SubSurface.LongPressUIMenu,
                 IsCallConnected = true
             };
 
@@ -458,9 +458,9 @@ namespace MelleVia.Voip.Metrics
             var callUserJourney = new CallUserJourney()
             {
                 CallActionType = isHandRaised ?
-                    CallActionType.CAT_TAP_RAISE_HAND_BUTTON_RAISE :
-                    CallActionType.CAT_TAP_RAISE_HAND_BUTTON_LOWER,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                    CallActionType.TapRaiseHand :
+                    CallActionType.TapLowerHand,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -468,17 +468,17 @@ namespace MelleVia.Voip.Metrics
         }
 
         /// <summary>
-        /// isMuted is the state before the tap, so a tap while muted is recorded as CAT_UNMUTE and
-        /// a tap while live as CAT_MUTE.
+        /// isMuted is the state before the tap, so a tap while muted is recorded as TapUnmute and
+        /// a tap while live as TapMute.
         /// </summary>
         public static void ReportTapMicButton(bool isMuted)
         {
             var callUserJourney = new CallUserJourney()
             {
                 CallActionType = isMuted ?
-                    CallActionType.CAT_UNMUTE :
-                    CallActionType.CAT_MUTE,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                    CallActionType.TapUnmute :
+                    CallActionType.TapMute,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -487,16 +487,16 @@ namespace MelleVia.Voip.Metrics
 
         /// <summary>
         /// Same rule as the mic button: isMuted true means the camera was off before the tap, so
-        /// the event is CAT_VIDEO_UNMUTE.
+        /// the event is TurnOnCamera.
         /// </summary>
         public static void ReportTapCamButton(bool isMuted)
         {
             var callUserJourney = new CallUserJourney()
             {
                 CallActionType = isMuted ?
-                    CallActionType.CAT_VIDEO_UNMUTE :
-                    CallActionType.CAT_VIDEO_MUTE,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                    CallActionType.TurnOnCamera :
+                    CallActionType.TurnOffCamera,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -507,8 +507,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_TAP_CALL_VIDEO_DEVICES_OPTIONS,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.OpenVideoDeviceOptions,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -519,8 +519,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_TAP_CALL_AUDIO_DEVICES_OPTIONS,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.OpenAudioDeviceOptions,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -531,8 +531,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_TAP_CALL_DEVICE_ICON,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.OpenDeviceOptions,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -543,8 +543,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_SCREEN_SHARE,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.TapScreenShare,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -555,8 +555,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_END_CALL,
-                UISurface = TsSurface.TS_CALL_SCREEN,
+                CallActionType = CallActionType.EndCall,
+                UISurface = TsSurface.InCallUI,
                 IsCallConnected = true
             };
 
@@ -570,8 +570,8 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_CHAT_BUTTON,
-                UISurface = TsSurface.TS_CALL_SCREEN
+                CallActionType = CallActionType.TapGoToChat,
+                UISurface = TsSurface.InCallUI
             };
 
             Wam.SaveEvent(callUserJourney);
@@ -584,9 +584,9 @@ namespace MelleVia.Voip.Metrics
         {
             var callUserJourney = new CallUserJourney()
             {
-                CallActionType = CallActionType.CAT_VIEW_PEERS_VIDEO,
-                UISurface = TsSurface.TS_CALL_SCREEN,
-                SubSurface = SubSurface.SS_SMALL_PIP_LINK,
+                CallActionType = CallActionType.ClickViewUnknownPeerVideo,
+                UISurface = TsSurface.InCallUI,
+                SubSurface = SubSurface.PeerView,
                 IsCallConnected = true
             };
 
@@ -594,25 +594,25 @@ namespace MelleVia.Voip.Metrics
         }
 
         /// <summary>
-        /// isCameraOn true records CAT_VIDEO_UNMUTE, so callers pass the camera state the tap
+        /// isCameraOn true records TurnOnCamera, so callers pass the camera state the tap
         /// produced.
         /// </summary>
         public static void ReportTapVideoMuteInNotification(bool isCameraOn)
         {
-            // No UISurface is set; SS_CALL_NOTIFICATION alone marks where the tap happened.
+            // No UISurface is set; the Banner sub-surface alone marks where the tap happened.
             var callUserJourney = new CallUserJourney()
             {
                 CallActionType = isCameraOn ?
-                    CallActionType.CAT_VIDEO_UNMUTE :
-                    CallActionType.CAT_VIDEO_MUTE,
-                SubSurface = SubSurface.SS_CALL_NOTIFICATION
+                    CallActionType.TurnOnCamera :
+                    CallActionType.TurnOffCamera,
+                SubSurface = SubSurface.Banner
             };
 
             Wam.SaveEvent(callUserJourney);
         }
 
         /// <summary>
-        /// Here isMuted true records CAT_MUTE, the reverse of ReportTapMicButton, so callers pass
+        /// Here isMuted true records TapMute, the reverse of ReportTapMicButton, so callers pass
         /// the state after the tap.
         /// </summary>
         public static void ReportTapMuteInNotification(bool isMuted)
@@ -622,9 +622,9 @@ namespace MelleVia.Voip.Metrics
             var callUserJourney = new CallUserJourney()
             {
                 CallActionType = isMuted ?
-                    CallActionType.CAT_MUTE :
-                    CallActionType.CAT_UNMUTE,
-                SubSurface = SubSurface.SS_CALL_NOTIFICATION
+                    CallActionType.TapMute :
+                    CallActionType.TapUnmute,
+                SubSurface = SubSurface.Banner
             };
 
             Wam.SaveEvent(callUserJourney);
