@@ -374,53 +374,53 @@ namespace DorraBex
 			}
 
 			RadioType? networkType;
-			// Data classes not listed map to RADIO_T_OTHER; None maps to null.
+			// Data classes not listed map to CellularUnknown; None maps to null.
 			switch (cp.WwanConnectionProfileDetails.GetCurrentDataClass())
 			{
 				case WwanDataClass.Cdma1xEvdo:
-					networkType = RadioType.RADIO_T_EVDO;
+					networkType = RadioType.CellularEvdo;
 					break;
 				case WwanDataClass.Cdma1xEvdoRevA:
-					networkType = RadioType.RADIO_T_EVDO;
+					networkType = RadioType.CellularEvdo;
 					break;
 				case WwanDataClass.Cdma1xEvdoRevB:
-					networkType = RadioType.RADIO_T_EVDO;
+					networkType = RadioType.CellularEvdo;
 					break;
 				case WwanDataClass.Cdma1xEvdv:
-					networkType = RadioType.RADIO_T_EVDO;
+					networkType = RadioType.CellularEvdo;
 					break;
 				case WwanDataClass.Cdma1xRtt:
-					networkType = RadioType.RADIO_T_CDMA1x;
+					networkType = RadioType.Cellular1xRtt;
 					break;
 				case WwanDataClass.Cdma3xRtt:
-					networkType = RadioType.RADIO_T_CDMA3x;
+					networkType = RadioType.CellularCdma;
 					break;
 				case WwanDataClass.CdmaUmb:
-					networkType = RadioType.RADIO_T_EVDO;
+					networkType = RadioType.CellularEvdo;
 					break;
 				case WwanDataClass.Edge:
-					networkType = RadioType.RADIO_T_EDGE;
+					networkType = RadioType.CellularEdge;
 					break;
 				case WwanDataClass.Gprs:
-					networkType = RadioType.RADIO_T_GPRS;
+					networkType = RadioType.CellularGprs;
 					break;
 				case WwanDataClass.Hsdpa:
-					networkType = RadioType.RADIO_T_HSDPA;
+					networkType = RadioType.CellularHsdpa;
 					break;
 				case WwanDataClass.Hsupa:
-					networkType = RadioType.RADIO_T_HSUPA;
+					networkType = RadioType.CellularHsupa;
 					break;
 				case WwanDataClass.LteAdvanced:
-					networkType = RadioType.RADIO_T_LTE;
+					networkType = RadioType.CellularLte;
 					break;
 				case WwanDataClass.Umts:
-					networkType = RadioType.RADIO_T_UMTS;
+					networkType = RadioType.CellularUmts;
 					break;
 				case WwanDataClass.None:
 					networkType = null;
 					break;
 				default:
-					networkType = RadioType.RADIO_T_OTHER;
+					networkType = RadioType.CellularUnknown;
 					break;
 			}
 

@@ -144,14 +144,16 @@ namespace DorraBex
             using (var startTimeMarker = MelleVia.AppTracker.Track(MelleVia.AppTrackerTypes.AppUptimeVoipManagedInit))
             {
                 const bool usePhysicalDevices = true;
+                // The engine takes no logging flags or physical-device switch; its device
+                // enumeration, async operation manager and WinRT renderer are chosen on.
                 var native = new VoipFactory().GetVoip(
-                    finerLogMessagesEnabled: true, /* same param as when BasicLogging.LogVerboseMsgs = true */
-                    doNativeLogging: true,
+                    deviceManagerStatefulEnumeration: true,
+                    voipAsyncOperationManager: true,
                     logLevel: VoipLogLevel.Warning,
                     useCachedMediaManager: UseCachedMediaManager,
-                    usePhysicalDevices: usePhysicalDevices,
-                    useMocks: UseMockCaptureDrivers,
-                    asyncOpTimeoutMs: VoipAsyncOpTimeout
+                    useWinRTRenderer: true,
+                    useMockCaptureDrivers: UseMockCaptureDrivers,
+                    asyncOpTimeout: VoipAsyncOpTimeout
                 );
 
                 if (native == null)

@@ -101,7 +101,7 @@ public class LoginSessionManager : ILoginSessionDataProvider
                
             // Trigger installation event only for existing sessions (app restart with session)
             // New sessions will trigger installation event after PairSuccess
-            LogInstallationEvent(InstallEventSendingSource.ExistingSession);
+            LogInstallationEvent(InstallEventSendingSource.AppUpdating);
         }
 
         // Return session with ACTUAL AccountId for downstream consumers

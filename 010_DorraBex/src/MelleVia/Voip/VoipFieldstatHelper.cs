@@ -162,13 +162,13 @@ namespace MelleVia.Voip
                 case CrashType.UnhandledException:
                     _numUnhandledExceptions++;
                     break;
-                case CrashType.Time2sDoSuspendCallCmdProcessStuck:
+                case CrashType.Anr:
                     _numAnrs++;
                     break;
                 case CrashType.DispatcherNotResponding:
                     // A dispatcher hang counts as an ANR only while the app is in the background.
                     // In any other state, or with a null state, the event is ignored.
-                    if (crashApplicationState == CrashApplicationState.InBackground)
+                    if (crashApplicationState == CrashApplicationState.Background)
                     {
                         _numAnrs++;
                         FailuresService.Investigate("voip-DispatcherNotResponding-ANR");
