@@ -10,7 +10,7 @@ public static class NameFormatter
 
 	private const string UserNamePrefix = "";
 
-	public static UIEncodedString FormatAsPushName(UIEncodedString pushName)
+	public static UIEncodedString FormatAsPushName(this UIEncodedString pushName)
 	{
 		return FormatWithPrefix("~", pushName);
 	}

@@ -155,20 +155,19 @@ namespace DorraBex
                 {
                     switch (endReason)
                     {
-                        case UWPCallLogResult.Success:
+                        case UWPCallLogResult.CallLogConnected:
                             return CallResult.Success;
-                        case UWPCallLogResult.Missed:
-                            return (callInfo.CallerStatus == CallerStatus.Self) ? CallResult.Unanswered : CallResult.Missed;
-                        case UWPCallLogResult.Rejected:
+                        case UWPCallLogResult.CallLogMissed:
+                            return (callInfo.CallerStatus == CallerStatus.DeviceInitiated) ? CallResult.Unanswered : CallResult.Missed;
+                        case UWPCallLogResult.CallLogRejected:
                             return CallResult.Rejected;
-                        case UWPCallLogResult.Canceled:
+                        case UWPCallLogResult.CallLogCanceled:
                             // Canceled counts as SilenceCanceled only when the active call's
                             // notifications were muted; otherwise it is Missed.
                             return (_currentCall?.NotificationsMuted ?? false) ? CallResult.SilenceCanceled : CallResult.Missed;
-                        case UWPCallLogResult.Failed:
+                        case UWPCallLogResult.CallLogFailed:
                             return CallResult.Failed;
-                        case UWPCallLogResult.Blocked:
-                        case UWPCallLogResult.TransferredToPrimary:
+                        case UWPCallLogResult.CallLogAcceptedElsewhere:
                             return CallResult.TransferredToPrimary;
                     }
                 }
@@ -194,7 +193,7 @@ namespace DorraBex
                              {
                                  PeerJid = peerJid,
                                  CallId = callInfo.CallId,
-                                 FromMe = callInfo.CallerStatus == CallerStatus.Self,
+                                 FromMe = callInfo.CallerStatus == CallerStatus.DeviceInitiated,
                                  Result = result,
                                  StartTime = timeFrame.Item1,
                                  EndTime = timeFrame.Item2,
@@ -268,9 +267,9 @@ namespace DorraBex
                 managedCallProperties.NumCpuCores = DeviceStatus.Instance.DeviceLogicalCpuCores;
                 // Integer division rounds down, e.g. 16383 MB gives 15 GB.
                 managedCallProperties.TotalMemoryGb = (int)DeviceStatus.Instance.DevicePhysicalMemoryMb / 1024; // round down
-                managedCallProperties.TotalMicDevices = controller.TryGetDevices(DeviceType.DEVICE_TYPE_AUDIO_IN)?.Count ??
+                managedCallProperties.TotalMicDevices = controller.TryGetDevices(DeviceType.AudioCapture)?.Count ??
                                                         0;
-                managedCallProperties.TotalCameraDevices = controller.TryGetDevices(DeviceType.DEVICE_TYPE_VIDEO_IN)?.Count ??
+                managedCallProperties.TotalCameraDevices = controller.TryGetDevices(DeviceType.VideoCapture)?.Count ??
                                                            0;
 
                 managedProps = managedCallProperties;
@@ -569,7 +568,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.CallUpdateJoinableCallLog:
+                    case VoipEvent.UpdateJoinableCallLog:
                         {
                             var callUpdateJoinableCallLogEvent = data as CallUpdateJoinableCallLogEvent;
                             if (callUpdateJoinableCallLogEvent == null)
@@ -580,8 +579,8 @@ namespace DorraBex
                             var callLogType = callUpdateJoinableCallLogEvent.Type;
                             var trackerType = callLogType switch
                             {
-                                UpdateJoinableCallLogType.Add => AppTrackerTypes.JavaccCallEvent_UpdateJoinableCallLogAdd,
-                                UpdateJoinableCallLogType.Remove => AppTrackerTypes.JavaccCallEvent_UpdateJoinableCallLogRemove,
+                                UpdateJoinableCallLogType.Create => AppTrackerTypes.JavaccCallEvent_UpdateJoinableCallLogAdd,
+                                UpdateJoinableCallLogType.Delete => AppTrackerTypes.JavaccCallEvent_UpdateJoinableCallLogRemove,
                                 _ => AppTrackerTypes.JavaccCallEvent_UpdateJoinableCallLogUnknown
                             };
                             using var _ = AppTracker.Track(trackerType);
@@ -589,20 +588,16 @@ namespace DorraBex
                             // forward to JS immediately
                             var json = JsonSerializer.Serialize(callUpdateJoinableCallLogEvent);
                             VoipSignaling.HandleCallEvent?.Invoke((int)ev, string.Empty, json);
-                            if (callUpdateJoinableCallLogEvent.Type == UpdateJoinableCallLogType.Remove)
+                            if (callUpdateJoinableCallLogEvent.Type == UpdateJoinableCallLogType.Delete)
                             {
                                 WhenJoinableCallDeleted.OnNext(callUpdateJoinableCallLogEvent.CallId);
                             }
                         }
 
                         break;
-                    case VoipEvent.CallAccepted:
+                    case VoipEvent.CallAcceptReceived:
                         break;
-                    case VoipEvent.CallCanceled:
-                        _currentCall?.TrySetEndReason(CallEndReason.PeerHangup);
-                        EndCall(false, EndCallReason.Unknown);
-                        break;
-                    case VoipEvent.CallError:
+                    case VoipEvent.CallFatal:
                         {
                             // A missing payload counts as NoError. Note CallFailed takes the
                             // accept-failed path below, not EndCall.
@@ -655,7 +650,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.CallTerminate:
+                    case VoipEvent.CallTerminateReceived:
                         {
                             // if there is not end reason, this is treated as UnExpectedError
                             var endReason = TryParseCallEndReason(data as string ?? string.Empty) ?? CallEndReason.UnexpectedError;
@@ -694,33 +689,7 @@ namespace DorraBex
                         this.OnCallLinkStateChanged(callLinkChange);
                         break;
 
-                    case VoipEvent.CallExpired:
-                        EndCall(false, EndCallReason.Unknown);
-
-                        break;
-                    case VoipEvent.PeerCameraPaused:
-                    {
-                        if (data is not VideoState videoState)
-                        {
-                            break;
-                        }
-
-                        // Peer camera-off time is recorded only for 1:1 video calls this device
-                        // created; a missing creator counts as not self.
-                        if (_currentCall == null ||
-                            !(_currentCall.CallCreatorJid?.IsSelfJid() ?? true) ||
-                            _currentCall.IsGroup ||
-                            !_currentCall.IsVideoEnabled ||
-                            videoState != VideoState.Paused)
-                        {
-                            break;
-                        }
-
-                        _currentCall.RecordPeerCameraOffStart();
-
-                        break;
-                    }
-                    case VoipEvent.PeerCameraResume:
+                    case VoipEvent.PeerVideoStateChanged:
                     {
                         if (data is not VideoStateChangedEvent videoStateChanged ||
                             _currentCall == null ||
@@ -737,16 +706,11 @@ namespace DorraBex
                         break;
                     }
 
-                    case VoipEvent.AudioFallback:
-                        VoipHandler.AudioFallbackSubject.OnNext(Unit.Default);
-                        break;
-
-                    case VoipEvent.CallParticipantStateChanged:
-                    case VoipEvent.ReceiveParticipantJoinCategory:
+                    case VoipEvent.GroupInfoChanged:
                         this.UpdateCallParticipantStates(ev);
                         break;
 
-                    case VoipEvent.ReceiveParticipantMute:
+                    case VoipEvent.LobbyNacked:
                     {
                         if (data is not CallNackEvent)
                         {
@@ -757,7 +721,7 @@ namespace DorraBex
                         break;
                     }
 
-                    case VoipEvent.RequestDeviceSync:
+                    case VoipEvent.SyncDevices:
                     {
                         if (data == null)
                         {
@@ -776,7 +740,7 @@ namespace DorraBex
                         break;
                     }
 
-                    case VoipEvent.DecryptionFailure:
+                    case VoipEvent.RejectedDecryptionFailure:
                     {
                         var payload = data as DecryptionFailureEvent;
                         if (payload == null)
@@ -930,7 +894,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.Ack:
+                    case VoipEvent.CallOfferNacked:
                         {
                             var ackErrors = data as AckError[];
 
@@ -943,20 +907,19 @@ namespace DorraBex
                             var error = ackErrors[0];
                             switch (error.ErrorCode)
                             {
-                                case AckErrorCode.LOCKED_GROUP_CALL:
-                                case AckErrorCode.GROUP_CALL_NOT_SUPPORTED:
+                                case AckErrorCode.NackGroupCallCapacityFull:
+                                case AckErrorCode.NackGroupCallNotCompatible:
                                     VoipHandler.WhenCallOfferNacked.OnNext(new WaCallOfferNackEventPayload(error.ErrorCode, string.Empty));
                                     break;
-                                case AckErrorCode.PRIVACY_RESTRICTION:
-                                case AckErrorCode.SERVER:
-                                case AckErrorCode.CALLER_NOT_SENDER_INFO:
+                                case AckErrorCode.NackCallerNotEnabled:
+                                case AckErrorCode.NackServiceUnavailable:
                                 {
                                     var participants = this._currentCall?.Operations.GetCommaSeparatedCallParticipantsDisplayNameWithTrailingAnd() ?? string.Empty;
                                     VoipHandler.WhenCallOfferNacked.OnNext(new WaCallOfferNackEventPayload(error.ErrorCode, participants));
                                     EndCall(false, EndCallReason.Unknown);
                                     break;
                                 }
-                                case AckErrorCode.CALLE_NOT_AVAILABLE:
+                                case AckErrorCode.NackGroupCallNotEnabled:
                                     // When the unavailable callee is this user the call ends;
                                     // otherwise a dialog names the callee.
                                     if (error.UserRawJid.NotNullOrEmpty()
@@ -976,11 +939,7 @@ namespace DorraBex
                                     }
 
                                     break;
-                                case AckErrorCode.CRYPTO:
-                                    VoipHandler.WhenCallOfferNacked.OnNext(new WaCallOfferNackEventPayload(error.ErrorCode, string.Empty));
-                                    EndCall(false, EndCallReason.Unknown);
-                                    break;
-                                case AckErrorCode.CALL_TRANSFERRED:
+                                case AckErrorCode.NackLinkedGroupCallMemberMismatch:
                                     // The call ends even if the group refresh throws.
                                     try
                                     {
@@ -991,10 +950,6 @@ namespace DorraBex
                                         EndCall(false, EndCallReason.Unknown);
                                     }
                                     break;
-                                case AckErrorCode.WsToRustMigrated:
-                                    VoipHandler.WhenCallOfferNacked.OnNext(new WaCallOfferNackEventPayload(error.ErrorCode, string.Empty));
-                                    EndCall(false, EndCallReason.Unknown);
-                                    break;
                                 default:
                                     EndCall(false, EndCallReason.Unknown);
                                     break;
@@ -1003,12 +958,8 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.CallLinkJoinTimeout:
-                        EndCall(true, EndCallReason.Unknown);
-                        VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.CallLinkUnableToConnect);
-                        break;
-                    case VoipEvent.CallLinkCallNacked:
-                    case VoipEvent.CallLinkQueryNacked:
+                    case VoipEvent.LinkJoinNacked:
+                    case VoipEvent.LinkQueryNacked:
                         {
                             if (data is not CallLinkNackEvent callLinkNackEvent)
                             {
@@ -1026,17 +977,14 @@ namespace DorraBex
                             EndCall(false, EndCallReason.Unknown);
                             switch (errorCodeEnum)
                             {
-                                case AckErrorCode.ITEM_NOT_FOUND:
-                                    VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.CallLinkInvalid);
-                                    break;
-                                case AckErrorCode.CONFLICT:
+                                case AckErrorCode.NackConflict:
                                     VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.CallLinkConflict);
                                     break;
-                                case AckErrorCode.LOCKED_GROUP_CALL:
+                                case AckErrorCode.NackGroupCallCapacityFull:
                                     VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.CallLinkFull);
                                     break;
-                                case AckErrorCode.CALLE_NOT_AVAILABLE:
-                                case AckErrorCode.CALL_NOT_SUPPORTED:
+                                case AckErrorCode.NackGroupCallNotEnabled:
+                                case AckErrorCode.NackGroupCallNotCompatible:
                                     VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.CallLinkNotCompatible);
                                     break;
                                 default:
@@ -1047,7 +995,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.CallLinkLobbyTimeout:
+                    case VoipEvent.LobbyTimeout:
                         if (_currentCall != null)
                         {
                             _currentCall.DisplayLobbyTimeout = true;
@@ -1056,7 +1004,7 @@ namespace DorraBex
                         EndCall(false, EndCallReason.Unknown);
                         VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.VoipCallState_LobbyTimeout);
                         break;
-                    case VoipEvent.CallLinkConnectedLonelyTimeout:
+                    case VoipEvent.LonelyStateTimeout:
                         {
                             if (data is not int remainingTime)
                             {
@@ -1081,7 +1029,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.CallLinkCreateAcked:
+                    case VoipEvent.LinkCreateAcked:
                     {
                         if (data is not LinkCreateAckedEvent ackEvent)
                         {
@@ -1094,10 +1042,10 @@ namespace DorraBex
                         break;
                     }
 
-                    case VoipEvent.CallLinkCreateFailed:
+                    case VoipEvent.LinkCreateNacked:
                         VoipHandler.WhenShowDialogString.OnNext(Strings.WaStrings.FailedToCreateCallLink);
                         break;
-                    case VoipEvent.CallLinkOwnerRemovedPeer:
+                    case VoipEvent.UserRemoved:
                         {
                             if (data is not UserRemovedEvent removeEvent)
                             {
@@ -1120,7 +1068,7 @@ namespace DorraBex
                             _currentCall?.SetLastRemovedPeerJid(removedJid);
                             break;
                         }
-                    case VoipEvent.CallLinkOwnerFailedRemovePeer:
+                    case VoipEvent.RemoveUserFailed:
                         {
                             if (data is not UserRemoveFailedEvent removeFailedEvent)
                             {
@@ -1137,7 +1085,7 @@ namespace DorraBex
                             _currentCall?.SetLastRemoveFailedPeerJid(failedToRemoveJid);
                             break;
                         }
-                    case VoipEvent.CallLinkPeerMutedByOwner:
+                    case VoipEvent.MutedByOthers:
                         {
                             if (data is not VoipBridgeJid mutedJidStringEvent)
                             {
@@ -1153,7 +1101,7 @@ namespace DorraBex
                             _currentCall?.SetMutedByJid(mutedJid);
                             break;
                         }
-                    case VoipEvent.CallLinkFailedToMutePeer:
+                    case VoipEvent.MuteRequestFailed:
                         {
                             if (data is not VoipBridgeJid failMuteEvent)
                             {
@@ -1169,7 +1117,7 @@ namespace DorraBex
                             _currentCall?.SetMuteRequestFailedJid(jid);
                             break;
                         }
-                    case VoipEvent.CallEventScreenShare:
+                    case VoipEvent.ScreenShare:
                         {
                             if (_currentCall == null)
                             {
@@ -1199,7 +1147,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.ScreenShareEventReceived:
+                    case VoipEvent.ScreenContentType:
                     {
                         if (data is not ScreenContentEvent contentEvent)
                         {
@@ -1216,7 +1164,7 @@ namespace DorraBex
                         break;
                     }
 
-                    case VoipEvent.EventWaitingRoomDenied:
+                    case VoipEvent.WaitingRoomDenied:
                     {
                         if (_currentCall == null)
                         {
@@ -1242,7 +1190,7 @@ namespace DorraBex
                         break;
                     }
 
-                    case VoipEvent.LidCallerDisplayInfoEvent:
+                    case VoipEvent.LidCallerDisplayInfo:
                         {
                             var lidCallDisplayInfoEvent = data as LidCallerDisplayInfoEvent;
                             if (lidCallDisplayInfoEvent == null)
@@ -1280,7 +1228,7 @@ namespace DorraBex
                                 {
                                     // A guest display name is stored only for bot accounts; other
                                     // accounts get null.
-                                    string guestDisplayName = userInitInfo.accountKind == AccountKind.eBot ? userInitInfo.displayName : null;
+                                    string guestDisplayName = userInitInfo.accountKind == AccountKind.Guest ? userInitInfo.displayName : null;
                                     _currentCall?.UpdateGuestDisplayName(lidUserJid, guestDisplayName);
                                 }
                             }
@@ -1289,7 +1237,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.GroupCallReminder:
+                    case VoipEvent.HandleGroupCallReminder:
                     {
                         var groupCallReminderEvent = data as GroupCallReminderEvent;
                         if (groupCallReminderEvent == null)
@@ -1297,9 +1245,9 @@ namespace DorraBex
                             break;
                         }
 
-                        if (groupCallReminderEvent.ServerReminderType == ServerReminderType.SessionStarted)
+                        if (groupCallReminderEvent.ServerReminderType == ServerReminderType.ServerReminderCallLinkJoinedCreator)
                         {
-                            // The first non-skipped peer is remembered so a later ParticipantLeft
+                            // The first non-skipped peer is remembered so a later joiner
                             // reminder can name it second.
                             this._firstPeerConvoJid = this.GetParticipantJid(groupCallReminderEvent.Participants, null);
                             if (_firstPeerConvoJid == null)
@@ -1318,7 +1266,7 @@ namespace DorraBex
                                 guestDisplayNames: this.GetGuestDisplayNames([_firstPeerConvoJid])
                             ));
                         }
-                        else if (groupCallReminderEvent.ServerReminderType == ServerReminderType.ParticipantLeft)
+                        else if (groupCallReminderEvent.ServerReminderType == ServerReminderType.ServerReminderCallLinkJoinedJoiner)
                         {
                             var mostRecentParticipantConvoJid =
                                 this.GetParticipantJid(groupCallReminderEvent.Participants, _firstPeerConvoJid);
@@ -1340,8 +1288,8 @@ namespace DorraBex
                             ));
                         }
                         else if (groupCallReminderEvent.ServerReminderType is
-                                 ServerReminderType.WaitingRoomUsersPending or
-                                 ServerReminderType.WaitingRoomUsersUpdated)
+                                 ServerReminderType.ServerReminderLinkCreatorWaitingRoomJoined or
+                                 ServerReminderType.ServerReminderLinkCreatorWaitingRoomMultipleJoined)
                         {
                             var waitingRoomUsersJid =
                                 this.GetWaitingRoomUserJids(groupCallReminderEvent.WaitingRoomUsers);
@@ -1425,7 +1373,7 @@ namespace DorraBex
                             break;
                         }
 
-                    case VoipEvent.CameraAutoOff:
+                    case VoipEvent.SelfCameraAutoOff:
                         {
                             if (data is not CameraAutoOffReason cameraAutoOffReason)
                             {
@@ -1490,7 +1438,7 @@ namespace DorraBex
                 return;
             }
 
-            VoipSignaling.HandleCallEvent?.Invoke((int)VoipEvent.Ack, string.Empty, eventData);
+            VoipSignaling.HandleCallEvent?.Invoke((int)VoipEvent.CallOfferNacked, string.Empty, eventData);
         }
 
         internal static string BuildGroupInfoRefreshEventData(GroupJid groupJid, bool isEnabled)
@@ -1508,7 +1456,7 @@ namespace DorraBex
         {
             var call = this._currentCall;
             // Ended calls are hidden and callers receive null.
-            return (call?.State != CallState.CallEnded) ? call : null;
+            return (call?.State != CallState.None) ? call : null;
         }
 
         public void OnSignalingXMPP(string peerJid, string callId, XmlNode payload)
@@ -1828,11 +1776,11 @@ namespace DorraBex
 
             switch (currentCallLinkInfo.CallLinkState)
             {
-                case CallLinkState.InProgress:
+                case CallLinkState.JoinSent:
                     this._currentCall = new CallModel(new CallInfo(), this._operations, currentCallLinkInfo);
                     VoipHandler.WhenActiveCallChanged.OnNext(this._currentCall);
                     break;
-                case CallLinkState.NotStarted:
+                case CallLinkState.None:
                     VoipHandler.WhenActiveCallChanged.OnNext(null);
                     break;
             }
@@ -1867,7 +1815,7 @@ namespace DorraBex
                 _pendingRingtoneId = null;
                 // The offer time is kept only when the new call starts in CallOffering; any other
                 // starting state drops it.
-                this._currentCall.OfferReceivedMs = currentState == CallState.CallOffering ? _pendingOfferReceivedMs : null;
+                this._currentCall.OfferReceivedMs = currentState == CallState.ReceivedCall ? _pendingOfferReceivedMs : null;
                 _pendingOfferReceivedMs = null;
 
                 // Uses isSameCall from before the model was replaced, so a new model for the same
@@ -1880,9 +1828,9 @@ namespace DorraBex
 
             this.OnActiveCallChanged();
 
-            if (currentState == CallState.CallEnded ||
-                currentState == CallState.CallActive || currentState == CallState.CallExpired ||
-                currentState == CallState.CallWaitRejectAck)
+            if (currentState == CallState.None ||
+                currentState == CallState.CallActive ||
+                currentState == CallState.CallStateEnding)
             {
                 AppTracker.Stop(AppTrackerTypes.ActiveCallChanged);
             }
@@ -1896,7 +1844,7 @@ namespace DorraBex
 
             // Leaving CallEnded means a new call began, so battery tracking restarts here and
             // stops again in the CallEnded branch.
-            if (previousState == CallState.CallEnded)
+            if (previousState == CallState.None)
             {
                 _batteryManagement.Start();
             }
@@ -1907,7 +1855,7 @@ namespace DorraBex
                     this.MaybeLogCameraFingerprint(currentCallInfo);
                     break;
 
-                case CallState.CallOffering:
+                case CallState.ReceivedCall:
                 {
                     var inComingCall = _currentCall;
                     using (AppTracker.Track(AppTrackerTypes.CallOffering))
@@ -1926,8 +1874,8 @@ namespace DorraBex
                     break;
                 }
 
-                case CallState.CallCreated:
-                case CallState.CallCreatedWaitReceiveTransport:
+                case CallState.Calling:
+                case CallState.PreCalling:
                 {
                     // Outgoing calls get 90 seconds in the created states before they are ended
                     // with a Timeout.
@@ -1943,7 +1891,7 @@ namespace DorraBex
                     break;
                 }
 
-                case CallState.CallEnded:
+                case CallState.None:
                     _hasLoggedCameraFingerprint = false;
                     try
                     {
@@ -1979,7 +1927,7 @@ namespace DorraBex
 
                     break;
 
-                case CallState.CallInitAck:
+                case CallState.AcceptSent:
                 {
                     // The model is captured now so the timeout sets its end reason on the call
                     // that started the timer.
@@ -2007,7 +1955,7 @@ namespace DorraBex
             this._hasLoggedCameraFingerprint = true;
             try
             {
-                var device = MediaDevicesController.Instance.TryGetDevices(DeviceType.DEVICE_TYPE_VIDEO_IN)
+                var device = MediaDevicesController.Instance.TryGetDevices(DeviceType.VideoCapture)
                     ?.FirstOrDefault(d => d.IsSelected);
                 if (device == null)
                 {
@@ -2063,7 +2011,7 @@ namespace DorraBex
             }
 
             // An ended call is published as null, so subscribers see no active call.
-            var call = (this._currentCall?.State == CallState.CallEnded) ? null : this._currentCall;
+            var call = (this._currentCall?.State == CallState.None) ? null : this._currentCall;
             VoipHandler.WhenActiveCallChanged.OnNext(call);
         }
 
@@ -2184,8 +2132,8 @@ namespace DorraBex
                     var callEndReason = this._currentCall.EndReason;
                     var isFailedCall = callEndReason.HasValue
                         ? callEndReason != CallEndReason.Success
-                        : this._currentCall.State != CallState.CallOffering &&
-                          endingEvent.CallLogInfo?.Result is not (UWPCallLogResult.TransferredToPrimary or UWPCallLogResult.Blocked);
+                        : this._currentCall.State != CallState.ReceivedCall &&
+                          endingEvent.CallLogInfo?.Result is not UWPCallLogResult.CallLogAcceptedElsewhere;
                     this._currentCall.DisplayCallOfferFailedControls =
                         isFailedCall &&
                         (this._currentCall.StartTime == null && !this._currentCall.IsGroup);
@@ -2217,11 +2165,11 @@ namespace DorraBex
                 return;
             }
 
-            var endReason = endingEvent.CallLogInfo?.Result ?? UWPCallLogResult.None;
+            var endReason = endingEvent.CallLogInfo?.Result ?? UWPCallLogResult.CallLogInvalid;
             var terminatedByDeviceSwitch = endingEvent.CallLogInfo?.TerminatedByDeviceSwitch;
             this.AddOrUpdateCallRecord(callInfo, endReason, terminatedByDeviceSwitch);
             var isCallInSilencedState =
-                endReason == UWPCallLogResult.Canceled && (_currentCall?.NotificationsMuted ?? false);
+                endReason == UWPCallLogResult.CallLogCanceled && (_currentCall?.NotificationsMuted ?? false);
             this.TrackWindowsNotificationSettingsOffDays(this._currentCall);
             if (isCallInSilencedState && _currentCall != null)
             {
@@ -2237,13 +2185,13 @@ namespace DorraBex
 
             var gcDeviceSwitchingKillswitch = AbProps.Props.GcDeviceSwitchingKillswitch;
             var enableCallTransferNotification = AbProps.Props.EnableCallTransferNotification;
-            if (endReason == UWPCallLogResult.TransferredToPrimary &&
+            if (endReason == UWPCallLogResult.CallLogAcceptedElsewhere &&
                 this._currentCall != null &&
                 this._currentCall.IsGroup &&
                 gcDeviceSwitchingKillswitch && enableCallTransferNotification)
             {
                 var groupJid = callInfo.TryGetGroupJid();
-                var isGroupLink = this._currentCall.CallType == CallType.GroupLink;
+                var isGroupLink = this._currentCall.IsCallLink;
                 var peerJids = this._currentCall.Participants
                     .Where(p => !p.IsSelf)
                     .Select(p => (
