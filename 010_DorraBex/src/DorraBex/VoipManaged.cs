@@ -133,6 +133,14 @@ namespace DorraBex
 
         private VoipCallbacks Callbacks { get; }
         private IVoip Operations { get; }
+
+        /// <summary>
+        /// Waves at one participant of the current call.
+        /// </summary>
+        public async Task SendWave(VoipBridgeGroupParticipant participant)
+        {
+            await Operations.SendWave(participant);
+        }
         /// <summary>
         /// Built at most once at a time under LazyInitLock; the factory below must not touch
         /// ManagedInstance or Worker work that does, or initialization recurses.

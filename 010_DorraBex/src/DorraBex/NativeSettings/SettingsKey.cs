@@ -11,4 +11,9 @@ public enum SettingsKey
     LegacyDbSecret = 2,
     LastTimePushNotificationShownUtc = 3,
     StartupLaunchState = 4,
+    // The secrets of the AB props and meta config databases and the contacts sync state; their
+    // original numbers are not known, these follow the known keys.
+    AbKey = 5,
+    McKey = 6,
+    ContactSyncState = 7,
 }
