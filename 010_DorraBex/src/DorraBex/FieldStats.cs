@@ -92,11 +92,12 @@ namespace DorraBex
             var missedCallFieldStats = BuildMissedCallBaseEvent(elapsedMsTime, isVideo, uiActionType, abTestBucket,
                 callRandomId, deviceClass, isCaller, callResultOverride, groupCallSegmentIdx);
             // A missed group call is always recorded as this device being invited and as the final
-            // segment, with its row type set to a group join attempt.
+            // segment. Its row type, a group join attempt, is not among the known row types, so it
+            // is left unset.
             missedCallFieldStats.GroupCallIsLastSegment = true;
             missedCallFieldStats.GroupCallIsGroupCallInvitee = true;
             missedCallFieldStats.NumConnectedParticipants = numConnectedParticipants;
-            missedCallFieldStats.FieldStatsRowType = Wam.Enum.FieldStatsRowType.GroupCallJoinAttempt;
+            missedCallFieldStats.FieldStatsRowType = null;
             missedCallFieldStats.UnifiedSessionId = unifiedSessionId;
             missedCallFieldStats.IsLidCall = isLidCall;
             Wam.SaveEvent(missedCallFieldStats);

@@ -2260,7 +2260,7 @@ namespace DorraBex
             }
             else
             {
-                this._voipTimeSeriesLogger.UploadTimeSeries(callReplayerFileName, fieldStats, maxSizeInMb: 5);
+                this._voipTimeSeriesLogger.UploadTimeSeries(callReplayerFileName, fieldStats, maxFileSizeInMb: 5);
             }
         }
 

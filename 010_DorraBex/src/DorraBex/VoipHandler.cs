@@ -129,32 +129,31 @@ public class VoipHandler
         // A null or empty GroupInfo is reported as a one-to-one missed call.
         if (callMissed.GroupInfo is {Count: > 0})
         {
-            // Both reports always send BACKGROUND_UI and audio fallback as false.
+            // Both reports leave the UI action unset: the background-UI value the reports used is
+            // not among the known action types.
             FieldStats.ReportMissedGroupCall((int)callMissed.TimeElapsedSinceCallOffer,
-                isCallerVideo: callMissed.IsVideoCall,
-                callParticipantCount: callMissed.GroupInfo.Count,
-                uiActionType: Wam.Enum.IncomingCallUIActionType.BACKGROUND_UI,
-                callAbSessionBucket: callMissed.AbtestBucket,
+                isVideo: callMissed.IsVideoCall,
+                numConnectedParticipants: callMissed.GroupInfo.Count,
+                uiActionType: null,
+                abTestBucket: callMissed.AbtestBucket,
                 callRandomId: randomId,
-                androidDeviceClass: deviceClass,
-                callFieldstatsSessionId: fieldstatSessionId,
-                callAudioFallbackEnabled: false,
-                callIsLidBasedCall: lidBased,
-                missedCallResult: missedCallResult,
+                deviceClass: deviceClass,
+                unifiedSessionId: fieldstatSessionId,
+                isLidCall: lidBased,
+                callResultOverride: missedCallResult,
                 groupCallSegmentIdx: segmentIndex);
         }
         else
         {
             FieldStats.ReportMissedIndividualCall((int)callMissed.TimeElapsedSinceCallOffer,
-                isCallerVideo: callMissed.IsVideoCall,
-                uiActionType: Wam.Enum.IncomingCallUIActionType.BACKGROUND_UI,
-                callAbSessionBucket: callMissed.AbtestBucket,
+                isVideo: callMissed.IsVideoCall,
+                uiActionType: null,
+                abTestBucket: callMissed.AbtestBucket,
                 callRandomId: randomId,
-                androidDeviceClass: deviceClass,
-                callFieldstatsSessionId: fieldstatSessionId,
-                callAudioFallbackEnabled: false,
-                callIsLidBasedCall: lidBased,
-                missedCallResult: missedCallResult,
+                deviceClass: deviceClass,
+                unifiedSessionId: fieldstatSessionId,
+                isLidCall: lidBased,
+                callResultOverride: missedCallResult,
                 groupCallSegmentIdx: segmentIndex);
         }
     }

@@ -147,7 +147,7 @@ namespace DorraBex
         /// </summary>
         public static VoipManaged ManagedInstance => Utils.LazyInit(ref _instance, () =>
         {
-            VoipProfiler.Start(VoipProfilerTypes.GenericTime, nameof(ManagedInstance));
+            VoipProfiler.Start(VoipProfilerTypes.VoipInit, nameof(ManagedInstance));
             using var profiler = new Profiler("Voip.Init");
             using (var startTimeMarker = MelleVia.AppTracker.Track(MelleVia.AppTrackerTypes.AppUptimeVoipManagedInit))
             {
@@ -167,7 +167,7 @@ namespace DorraBex
                 if (native == null)
                 {
                     FailuresService.Investigate("Error in initializing Voip Native instance");
-                    VoipProfiler.Cleanup(VoipProfilerTypes.GenericTime);
+                    VoipProfiler.Cleanup(VoipProfilerTypes.VoipInit);
                     return null;
                 }
 
@@ -209,7 +209,7 @@ namespace DorraBex
 
                 native.SetRendererScaleInterpolation(ScaleInterpolationAlgorithm.Cubic);
                 AppTracker.TryGetTimeSinceStarted(AppTrackerTypes.AppUptime, out var appInitTime);
-                VoipProfiler.Stop(VoipProfilerTypes.GenericTime);
+                VoipProfiler.Stop(VoipProfilerTypes.VoipInit);
                 return i;
             }
         }, LazyInitLock);

@@ -33,7 +33,7 @@ namespace MelleVia
             lock (_sync)
             {
                 // There is no point in writing the same value repeatedly.
-                if (_lastSavedValue.TryGetData(out string lastSavedValue) && lastSavedValue == data)
+                if (_lastSavedValue.TryGet(out string lastSavedValue) && lastSavedValue == data)
                 {
                     return;
                 }

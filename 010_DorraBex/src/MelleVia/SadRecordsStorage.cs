@@ -117,6 +117,11 @@ namespace MelleVia
         }
 
         /// <summary>
+        /// The interface names the pair differently; it carries the same records and version.
+        /// </summary>
+        (string callId, string reasonTag) ISadRecordsStorage.TryGetSavedCrashDetails() => TryGetSavedCrashDetails();
+
+        /// <summary>
         /// Unlike the persisted record, this ignores background, suspend and forced-close, and it
         /// reports any restart type.
         /// </summary>

@@ -9,7 +9,7 @@ namespace DorraBex.Data
     {
         public static NameProvider GetNameProvider(this Maybe<UserStatus> userStatus, UserJid fallbackJid, MyJidsManager myJidsManager)
         {
-            return userStatus.TryGetData(out var userStatus2) ? new NameProvider(userStatus2, fallbackJid, myJidsManager) : new NameProvider(fallbackJid, myJidsManager);
+            return userStatus.TryGet(out var userStatus2) ? new NameProvider(userStatus2, fallbackJid, myJidsManager) : new NameProvider(fallbackJid, myJidsManager);
         }
 
         public static NameProvider GetNameProvider(this UserStatus userStatus, MyJidsManager myJidsManager)
