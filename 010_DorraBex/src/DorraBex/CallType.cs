@@ -5,7 +5,7 @@ namespace DorraBex
     /// </summary>
     public enum CallType
     {
-        kVoice,
-        kVideo,
+        Audio,
+        Video,
     }
 }

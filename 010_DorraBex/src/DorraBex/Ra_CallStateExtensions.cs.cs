@@ -79,15 +79,15 @@ namespace DorraBex
         /// <summary>
         /// Gives video if the engine has video on, or if the call is still in Link and the
         /// link started with video. For example, a link that has left Link with engine video
-        /// off gives kVoice.
+        /// off gives Audio.
         /// </summary>
         public static CallType ResolveCallLinkCallType(
             bool coreVideoEnabled, bool isCallLink, ObdaVia.Voip.CallState state, bool initialLinkVideoEnabled)
         {
             return (isCallLink && state == ObdaVia.Voip.CallState.Link && initialLinkVideoEnabled)
                    || coreVideoEnabled
-                ? CallType.kVideo
-                : CallType.kVoice;
+                ? CallType.Video
+                : CallType.Audio;
         }
     }
 }
