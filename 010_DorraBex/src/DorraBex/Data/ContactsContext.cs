@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reactive.Disposables;
 using System.Threading;
 using DorraBex.LoginSession;
@@ -124,6 +125,24 @@ namespace DorraBex.Data
         }
 
         public UserStatus GetUserStatus(UserJid jid) => Remember(jid, FindUserStatus(jid));
+
+        /// <summary>
+        /// Users in the address book or known by a user name, as the contact pickers list them.
+        /// </summary>
+        public IReadOnlyList<UserStatus> GetWaContacts()
+        {
+            return Query<UserStatus>(UserStatuses.Name, "\"IsInDeviceContactList\" = 1 OR IFNULL(\"UserName\", '') <> ''")
+                .Select(status => Remember(null, status))
+                .ToList();
+        }
+
+        /// <summary>
+        /// The contacts that can be called: by lid when isLid, else by phone number.
+        /// </summary>
+        public IReadOnlyList<UserStatus> GetCallableContacts(bool isLid)
+        {
+            return GetWaContacts().Where(status => isLid ? status.Lid != null : status.PhoneNumberJid != null).ToList();
+        }
 
         public UserStatus GetOrCreateUserStatus(UserJid jid) => GetOrCreateUserStatuses(new[] { jid })[jid].Item1;
 
