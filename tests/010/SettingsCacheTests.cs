@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Xunit;
 
 namespace DorraBex.Tests.VoIP
@@ -17,6 +19,24 @@ namespace DorraBex.Tests.VoIP
 
             settings.CallingAddParticipantsTipShown = false;
             Assert.False(Settings.Instance.CallingAddParticipantsTipShown);
+        }
+
+        [Fact]
+        public void ObserversOfAKeyHearOfRealChangesOnly()
+        {
+            var settings = Settings.Instance;
+            var changes = new List<Settings.Key>();
+            using (settings.WhenChanged(Settings.Key.ShouldShowFirstTimeScreenSharingDialog).Subscribe(changes.Add))
+            {
+                var value = settings.ShouldShowFirstTimeScreenSharingDialog;
+                settings.ShouldShowFirstTimeScreenSharingDialog = !value;
+                settings.ShouldShowFirstTimeScreenSharingDialog = !value;
+                settings.IsRingtoneOn = !settings.IsRingtoneOn;
+                settings.ShouldShowFirstTimeScreenSharingDialog = value;
+            }
+            settings.ShouldShowFirstTimeScreenSharingDialog = !settings.ShouldShowFirstTimeScreenSharingDialog;
+
+            Assert.Equal(new[] { Settings.Key.ShouldShowFirstTimeScreenSharingDialog, Settings.Key.ShouldShowFirstTimeScreenSharingDialog }, changes);
         }
     }
 }

@@ -219,6 +219,20 @@ namespace DorraBex
         }
 
         KeyObserverList[] _subscribedKeys = new KeyObserverList[CountOfKeys];
+
+        /// <summary>
+        /// Gets the key each time the value under it is set to a different value or deleted.
+        /// </summary>
+        public IObservable<Key> WhenChanged(Key key)
+        {
+            return Observable.Create<Key>(observer =>
+            {
+                KeyObserverList list = null;
+                PerformWithSettingsLock(() => list = _subscribedKeys[(int)key] ??= new KeyObserverList());
+                list.AddObserver(observer);
+                return () => list.RemoveObserver(observer);
+            });
+        }
         object _settingsCorruptLock = new object();
 
         /// <summary>
