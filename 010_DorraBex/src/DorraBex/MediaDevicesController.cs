@@ -134,7 +134,7 @@ public class MediaDevicesController
 
 	public bool ScreenShareError()
 	{
-		return _errors.Contains("Desktop capture", DeviceType.Desktop);
+		return _errors.Contains("Desktop capture", DeviceType.DesktopCapture);
 	}
 
 	/// <summary>
@@ -312,13 +312,13 @@ public class MediaDevicesController
 			case DeviceType.VideoCapture:
 				if (VoipManaged.Instance != null)
 				{
-					await VoipManaged.Instance.TurnCamera(value: false);
+					await VoipManaged.Instance.TurnCamera(on: false);
 				}
 				break;
 			case DeviceType.AudioCapture:
 				if (VoipManaged.Instance != null)
 				{
-					await VoipManaged.Instance.SetMute(value: true);
+					await VoipManaged.Instance.SetMute(enabled: true);
 				}
 				break;
 			}
@@ -582,7 +582,7 @@ public class MediaDevicesController
 		}
 		// Applies only when no stored preference matched. If the default or first camera has
 		// location Other and there is more than one camera, a front camera is preferred.
-		if (type == DeviceType.VideoCapture && devices.Count > 1 && deviceInfo.Location == DeviceLocation.Other)
+		if (type == DeviceType.VideoCapture && devices.Count > 1 && deviceInfo.Location == DeviceLocation.Unknown)
 		{
 			DeviceInfo deviceInfo2 = devices.FirstOrDefault((DeviceInfo x) => x.Location == DeviceLocation.Front);
 			if (deviceInfo2 != null)
