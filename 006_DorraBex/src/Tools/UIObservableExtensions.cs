@@ -139,6 +139,26 @@ namespace DorraBex
         }
 
         /// <summary>
+        /// The nearest element up the visual tree (from the element itself unless includeSelf is
+        /// false) that implements the observer interface, or null.
+        /// </summary>
+        public static T TryFindObserver<T>(this DependencyObject element, bool includeSelf = true) where T : class
+        {
+            var current = includeSelf ? element : VisualTreeHelper.GetParent(element);
+            while (current != null)
+            {
+                if (current is T observer)
+                {
+                    return observer;
+                }
+
+                current = VisualTreeHelper.GetParent(current);
+            }
+
+            return null;
+        }
+
+        /// <summary>
         /// The dispatcher of the element's thread.
         /// </summary>
         public static IThreadDispatcher GetThreadDispatcher(this FrameworkElement element) =>
