@@ -139,17 +139,23 @@ namespace DorraBex
         }
 
         /// <summary>
-        /// The nearest element up the visual tree (from the element itself unless includeSelf is
-        /// false) that implements the observer interface, or null.
+        /// The nearest element up the visual tree, starting with the element itself, that implements
+        /// the observer interface, or whose data context does (unless includeDataContext is false);
+        /// null when there is none.
         /// </summary>
-        public static T TryFindObserver<T>(this DependencyObject element, bool includeSelf = true) where T : class
+        public static T TryFindObserver<T>(this DependencyObject element, bool includeDataContext = true) where T : class
         {
-            var current = includeSelf ? element : VisualTreeHelper.GetParent(element);
+            var current = element;
             while (current != null)
             {
                 if (current is T observer)
                 {
                     return observer;
+                }
+
+                if (includeDataContext && current is FrameworkElement { DataContext: T contextObserver })
+                {
+                    return contextObserver;
                 }
 
                 current = VisualTreeHelper.GetParent(current);
