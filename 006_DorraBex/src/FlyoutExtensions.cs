@@ -73,7 +73,7 @@ namespace DorraBex
 
             // Both IsMuted and a non-null expiration are required. A muted chat without an
             // expiration gets the mute choices instead.
-            if (jidInfo != null && jidInfo.IsMuted(DateTime.Now) && expirationUtc != null)
+            if (jidInfo != null && jidInfo.IsMuted && expirationUtc != null)
             {
                 var muteUntilString = "";
 
