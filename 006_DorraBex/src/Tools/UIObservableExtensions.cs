@@ -165,6 +165,20 @@ namespace DorraBex
         }
 
         /// <summary>
+        /// The nearest element of the type above the element in the visual tree, or null.
+        /// </summary>
+        public static T GetAscendant<T>(this DependencyObject element) where T : DependencyObject
+        {
+            var current = VisualTreeHelper.GetParent(element);
+            while (current != null && current is not T)
+            {
+                current = VisualTreeHelper.GetParent(current);
+            }
+
+            return current as T;
+        }
+
+        /// <summary>
         /// The dispatcher of the element's thread.
         /// </summary>
         public static IThreadDispatcher GetThreadDispatcher(this FrameworkElement element) =>
