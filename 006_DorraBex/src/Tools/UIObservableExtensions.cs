@@ -140,10 +140,10 @@ namespace DorraBex
 
         /// <summary>
         /// The nearest element up the visual tree, starting with the element itself, that implements
-        /// the observer interface, or whose data context does (unless includeDataContext is false);
-        /// null when there is none.
+        /// the observer interface, or whose data context does (unless includeDataContext is false).
+        /// With none, null, or an InvalidOperationException when throwIfNotFound is set.
         /// </summary>
-        public static T TryFindObserver<T>(this DependencyObject element, bool includeDataContext = true) where T : class
+        public static T TryFindObserver<T>(this DependencyObject element, bool throwIfNotFound = false, bool includeDataContext = true) where T : class
         {
             var current = element;
             while (current != null)
@@ -161,7 +161,7 @@ namespace DorraBex
                 current = VisualTreeHelper.GetParent(current);
             }
 
-            return null;
+            return throwIfNotFound ? throw new InvalidOperationException($"No {typeof(T).Name} above the element") : null;
         }
 
         /// <summary>
