@@ -55,7 +55,7 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid CallOfferFailedControls;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        internal global::Microsoft.UI.Xaml.Controls.ToggleButton MicMuteButton;
+        internal global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton MicMuteButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Button NewMicMuteButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
@@ -111,7 +111,7 @@ namespace DorraBex.Design
             this.ParticipantList = (global::Microsoft.UI.Xaml.Controls.ListView)this.FindName("ParticipantList");
             this.CallEndRatingGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("CallEndRatingGrid");
             this.CallOfferFailedControls = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("CallOfferFailedControls");
-            this.MicMuteButton = (global::Microsoft.UI.Xaml.Controls.ToggleButton)this.FindName("MicMuteButton");
+            this.MicMuteButton = (global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)this.FindName("MicMuteButton");
             this.NewMicMuteButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicMuteButton");
             this.NewMicDevicesButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicDevicesButton");
 

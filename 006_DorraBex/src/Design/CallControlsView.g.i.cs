@@ -37,7 +37,7 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Button NewVideoDevicesButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
-        internal global::Microsoft.UI.Xaml.Controls.ToggleButton NewScreenShareButton;
+        internal global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton NewScreenShareButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         private bool _contentLoaded;
 
@@ -70,7 +70,7 @@ namespace DorraBex.Design
             this.NewMicDevicesButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicDevicesButton");
             this.NewVideoMuteButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewVideoMuteButton");
             this.NewVideoDevicesButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewVideoDevicesButton");
-            this.NewScreenShareButton = (global::Microsoft.UI.Xaml.Controls.ToggleButton)this.FindName("NewScreenShareButton");
+            this.NewScreenShareButton = (global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)this.FindName("NewScreenShareButton");
 
             this.NewMicMuteButton.Click += MicMuteButton_Click;
             this.NewMicMuteButton.PointerEntered += NewMicMuteButton_PointerEntered;

@@ -3,7 +3,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using DorraBex.UtilsFrontend;
-using AbProps = DorraBex.AbProps.Props;
 using Strings = DorraBex.Strings;
 
 namespace DorraBex.Design;
@@ -12,8 +11,8 @@ public sealed partial class InAppChatSupportView : Grid, IView<IInAppChatSupport
 {
     private IInAppChatSupportVm? _vm;
     private Strings Strings => Strings.WaStrings;
-    private bool ShowOptionalDebugInfo => !AbProps.RemoveOptionalDebugInfo;
-    private bool HideOptionalDebugInfo => AbProps.RemoveOptionalDebugInfo;
+    private bool ShowOptionalDebugInfo => !AbProps.Props.RemoveOptionalDebugInfo;
+    private bool HideOptionalDebugInfo => AbProps.Props.RemoveOptionalDebugInfo;
     private bool AreLogsIncluded {get; set;}
     public event EventHandler? CloseEvent;
     
@@ -49,7 +48,7 @@ public sealed partial class InAppChatSupportView : Grid, IView<IInAppChatSupport
         
         // When the flag removes the optional debug section, the checkbox is hidden and logs are
         // always sent; otherwise the user's checkbox choice decides.
-        var chatJid = await _vm.ProcessInAppSupportRequest(_message, AbProps.RemoveOptionalDebugInfo || AreLogsIncluded);
+        var chatJid = await _vm.ProcessInAppSupportRequest(_message, AbProps.Props.RemoveOptionalDebugInfo || AreLogsIncluded);
 
         if (chatJid == null)
         {

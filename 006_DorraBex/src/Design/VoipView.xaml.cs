@@ -8,7 +8,6 @@ using DorraBex.UtilsFrontend;
 using MelleVia;
 using ObdaVia;
 using Windows.System;
-using DorraBex.WamEvent.Util;
 
 namespace DorraBex.Design
 {
