@@ -1,0 +1,223 @@
+using System;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using static DorraBex.Strings;
+
+namespace DorraBex.Design;
+
+// The call screens' parts that no file of the repository holds, in their plainest working form:
+// each holds its view model and shows what the view model names; the call screens place, show and
+// hide them.
+
+/// <summary>
+/// Title of a call screen: the group's or the connected participant's name.
+/// </summary>
+public sealed class CallViewHeader : UserControl
+{
+    private readonly TextBlock _title = new TextBlock { TextTrimming = TextTrimming.CharacterEllipsis };
+    private ICallViewHeaderVm _vm;
+
+    public CallViewHeader()
+    {
+        Content = _title;
+    }
+
+    public ICallViewHeaderVm Vm
+    {
+        get => _vm;
+        set
+        {
+            _vm = value;
+            _title.Text = value == null ? string.Empty : value.IsGroupCall ? value.GroupName : value.ConnectedParticipantName;
+        }
+    }
+
+    /// <summary>
+    /// Room kept free on top for the window's caption buttons over a transparent title bar.
+    /// </summary>
+    public Thickness TransparentTitleBarMargin
+    {
+        get => _title.Margin;
+        set => _title.Margin = value;
+    }
+}
+
+/// <summary>
+/// The place of the call-quality rating shown when a call ends.
+/// </summary>
+public sealed class CallEndRatingView : UserControl
+{
+    public ICallEndRatingVm Vm { get; set; }
+}
+
+/// <summary>
+/// The compact notice of a pending request to switch to video.
+/// </summary>
+public sealed class VideoRequestCompactView : UserControl
+{
+    public IVideoRequestCompactVm Vm { get; set; }
+}
+
+/// <summary>
+/// Accept and reject of a request to switch the call to video.
+/// </summary>
+public sealed class VideoRequestControlsView : UserControl
+{
+    public VideoRequestControlsView()
+    {
+        var accept = new Button { Content = WaStrings.Accept };
+        accept.Click += async (_, _) => { if (Vm != null) await Vm.Accept(); };
+        var reject = new Button { Content = WaStrings.VoipToastAction_Decline };
+        reject.Click += async (_, _) => { if (Vm != null) await Vm.Reject(); };
+        Content = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { accept, reject } };
+    }
+
+    public IVideoRequestControlsVm Vm { get; set; }
+}
+
+/// <summary>
+/// A person waiting to join: the name, with admit and deny.
+/// </summary>
+public sealed class WaitingRoomRequestsBannerView : UserControl
+{
+    private readonly TextBlock _name = new TextBlock();
+    private IWaitingRoomRequestsBannerVm _vm;
+
+    public WaitingRoomRequestsBannerView()
+    {
+        var admit = new Button { Content = WaStrings.Accept };
+        admit.Click += async (_, _) => { if (_vm != null) await _vm.Admit(); };
+        var deny = new Button { Content = WaStrings.WaitingRoomDenyText };
+        deny.Click += async (_, _) => { if (_vm != null) await _vm.Deny(); };
+        Content = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { _name, admit, deny } };
+    }
+
+    public IWaitingRoomRequestsBannerVm Vm
+    {
+        get => _vm;
+        set
+        {
+            _vm = value;
+            _name.Text = value?.InWaitingRoomPeerName ?? string.Empty;
+        }
+    }
+}
+
+/// <summary>
+/// A participant not in the contacts asks to send video: the name, with accept.
+/// </summary>
+public sealed class PeerVideoPermissionBannerView : UserControl
+{
+    private readonly TextBlock _name = new TextBlock();
+    private IPeerVideoPermissionBannerVm _vm;
+
+    public PeerVideoPermissionBannerView()
+    {
+        var accept = new Button { Content = WaStrings.Accept };
+        accept.Click += async (_, _) => { if (_vm != null) await _vm.AcceptUnknownPeerVideoUpgrade(); };
+        Content = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { _name, accept } };
+    }
+
+    public IPeerVideoPermissionBannerVm Vm
+    {
+        get => _vm;
+        set
+        {
+            _vm = value;
+            _name.Text = value?.UnknownPeerName ?? string.Empty;
+        }
+    }
+}
+
+/// <summary>
+/// Device and screen-share errors of the call; shown only while there is one.
+/// </summary>
+public sealed class CallingErrorsView : UserControl
+{
+    private ICallingErrorsVm _vm;
+
+    public ICallingErrorsVm Vm
+    {
+        get => _vm;
+        set
+        {
+            _vm = value;
+            Visibility = (value != null && (value.Errors.HasValue || value.ScreenShareError.HasValue)).ToVisibility();
+        }
+    }
+}
+
+/// <summary>
+/// The tile of one video stream; screen-share content is shown whole rather than cropped.
+/// </summary>
+public sealed class VideoStreamView : UserControl
+{
+    public IVideoStreamVm ViewModel { get; set; }
+
+    public bool IsScreenShareContent { get; set; }
+}
+
+/// <summary>
+/// The call's debug information (network parameters and statistics); Escape asks to close it.
+/// </summary>
+public sealed class DebugVideoView : UserControl
+{
+    public DebugVideoView()
+    {
+        KeyDown += (_, e) =>
+        {
+            if (e.Key == Windows.System.VirtualKey.Escape)
+            {
+                e.Handled = true;
+                EscKeyPressed?.Invoke(this, EventArgs.Empty);
+            }
+        };
+    }
+
+    public event EventHandler EscKeyPressed;
+
+    public IDebugVideoVm Vm { get; set; }
+}
+
+/// <summary>
+/// The reactions a participant can send during a call.
+/// </summary>
+public sealed class VoipReactionsTrayView : UserControl
+{
+    private readonly StackPanel _reactions = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4 };
+    private IVoipReactionsTrayVm _vm;
+
+    public VoipReactionsTrayView()
+    {
+        Content = _reactions;
+    }
+
+    public IVoipReactionsTrayVm ViewModel
+    {
+        get => _vm;
+        set
+        {
+            _vm = value;
+            _reactions.Children.Clear();
+            if (value?.AvailableReactions == null)
+            {
+                return;
+            }
+
+            foreach (var reaction in value.AvailableReactions)
+            {
+                var button = new Button { Content = reaction.Value };
+                button.Click += (_, _) => _vm?.React(reaction);
+                _reactions.Children.Add(button);
+            }
+        }
+    }
+}
+
+/// <summary>
+/// The side bar with the device settings of a video call.
+/// </summary>
+public sealed class VideoSettingsSideBar : UserControl
+{
+    public IVoipDevicesVm ViewModel { get; set; }
+}
