@@ -186,6 +186,7 @@ public sealed class VoipReactionsTrayView : UserControl
 {
     private readonly StackPanel _reactions = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4 };
     private IVoipReactionsTrayVm _vm;
+    private System.Reactive.Disposables.ICancelable _emojiPicker;
 
     public VoipReactionsTrayView()
     {
@@ -210,7 +211,22 @@ public sealed class VoipReactionsTrayView : UserControl
                 button.Click += (_, _) => _vm?.React(reaction);
                 _reactions.Children.Add(button);
             }
+
+            // More reactions come from the emoji picker.
+            var more = new Button { Content = Glyph.Factory.Emoji.ToIcon() };
+            more.Click += (_, _) =>
+            {
+                _emojiPicker?.Dispose();
+                _emojiPicker = EmojiPickerStandalone.DisplayEmojiPicker(_vm.GetEmojiPickerViewModel(), more, emoji => _vm?.React(emoji.Codepoints));
+            };
+            _reactions.Children.Add(more);
         }
+    }
+
+    public void HideEmojiPicker()
+    {
+        _emojiPicker?.Dispose();
+        _emojiPicker = null;
     }
 }
 

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Reactive;
 using System.Reactive.Linq;
+using System.Threading.Tasks;
+using Windows.Foundation;
 using Microsoft.UI.Composition;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -176,6 +178,32 @@ namespace DorraBex
             }
 
             return current as T;
+        }
+
+        /// <summary>
+        /// Runs the operation on the element's UI thread (at once when already there) and gives its
+        /// result.
+        /// </summary>
+        public static Task<T> InvokeWithResult<T>(this FrameworkElement element, Func<IAsyncOperation<T>> operation)
+        {
+            if (element.DispatcherQueue.HasThreadAccess)
+            {
+                return operation().AsTask();
+            }
+
+            var completion = new TaskCompletionSource<T>();
+            element.DispatcherQueue.TryEnqueue(async () =>
+            {
+                try
+                {
+                    completion.SetResult(await operation());
+                }
+                catch (Exception ex)
+                {
+                    completion.SetException(ex);
+                }
+            });
+            return completion.Task;
         }
 
         /// <summary>
