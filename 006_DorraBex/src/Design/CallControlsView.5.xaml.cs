@@ -5,12 +5,6 @@ namespace DorraBex.Design;
 
 public sealed partial class CallControlsView : UserControl
 {
-    /// <summary>
-    /// The features of large group calls show once enough participants are connected.
-    /// </summary>
-    private bool ShouldShow32PFeature =>
-        Vm != null && Vm.ConnectedParticipantsCount >= Vm.MinConnectedParticipantsFor32PFeatures;
-
     private Visibility GetNewMessageButtonVisibility(bool isNewMessageButtonEnabled, bool isNotAdhocCall) =>
         (isNewMessageButtonEnabled && isNotAdhocCall).ToVisibility();
 
