@@ -569,7 +569,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
             }
             catch (Exception e)
             {
-                Log.Error(e, "Unable to check screen share picker open state.");
+                Log.Error($"Unable to check screen share picker open state. {e}");
                 FailuresService.Count(e, "Unable to check screen share picker open state.");
             }
         }
@@ -631,7 +631,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     /// </summary>
     private void StartScreenSharingSync(GraphicsCaptureItem item, bool shareAudio)
     {
-        var dispatcherQueue = DispatcherQueue.GetForCurrentThread();
+        var dispatcherQueue = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
         MediaDevicesController.Instance.SetUIThreadDispatcherQueue(dispatcherQueue);
 
         if (item == null)
