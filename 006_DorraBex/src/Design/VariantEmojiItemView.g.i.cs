@@ -29,6 +29,56 @@ namespace DorraBex.Design
             global::Microsoft.UI.Xaml.Application.LoadComponent(this, resourceLocator, global::Microsoft.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Nested);
 
             this.Icon = (global::Microsoft.UI.Xaml.Controls.FontIcon)this.FindName("Icon");
+
+            var bindings = new VariantEmojiItemView_obj1_Bindings(this);
+            this.Bindings = bindings;
+            this.Loading += (_, _) => this.Bindings.Initialize();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private interface IVariantEmojiItemView_Bindings
+        {
+            void Initialize();
+            void Update();
+            void StopTracking();
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private IVariantEmojiItemView_Bindings Bindings;
+
+        /// <summary>
+        /// The x:Bind bindings of the markup: Update applies each once, Initialize also follows
+        /// PropertyChanged of the bound objects for the OneWay and TwoWay ones (and sends TwoWay
+        /// values back), StopTracking ends that.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        private sealed class VariantEmojiItemView_obj1_Bindings : IVariantEmojiItemView_Bindings
+        {
+            private readonly VariantEmojiItemView _dataRoot;
+            private bool _isTracking;
+
+            public VariantEmojiItemView_obj1_Bindings(VariantEmojiItemView dataRoot)
+            {
+                _dataRoot = dataRoot;
+            }
+
+            public void Initialize()
+            {
+                _isTracking = true;
+                Update();
+            }
+
+            public void Update()
+            {
+                var root = _dataRoot;
+                // ViewModel.EmojiChar.Codepoints
+                if (root.ViewModel != null) root.Icon.Glyph = root.ViewModel.EmojiChar.Codepoints;
+            }
+
+            public void StopTracking()
+            {
+                _isTracking = false;
+            }
         }
     }
 }

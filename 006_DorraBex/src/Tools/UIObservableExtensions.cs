@@ -207,6 +207,58 @@ namespace DorraBex
         }
 
         /// <summary>
+        /// The first scroll viewer below the element in the visual tree (a list's own), or null.
+        /// </summary>
+        public static ScrollViewer GetScrollViewer(this DependencyObject element)
+        {
+            if (element is ScrollViewer scrollViewer)
+            {
+                return scrollViewer;
+            }
+
+            for (var i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
+            {
+                if (GetScrollViewer(VisualTreeHelper.GetChild(element, i)) is { } found)
+                {
+                    return found;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Scrolls the list back to its start.
+        /// </summary>
+        public static Task ScrollToTheTop(this ListViewBase list, bool disableAnimation = true)
+        {
+            list.GetScrollViewer()?.ChangeView(null, 0, null, disableAnimation);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Scrolls the list so the item at the index starts at the top of the view, moved by the
+        /// offset; the item is first brought into view so that its container exists.
+        /// </summary>
+        public static async Task ScrollToIndex(this ListViewBase list, int index, Point offset, bool disableAnimation)
+        {
+            if (index < 0 || list.Items == null || index >= list.Items.Count)
+            {
+                return;
+            }
+
+            list.ScrollIntoView(list.Items[index], ScrollIntoViewAlignment.Leading);
+            await Task.Yield();
+
+            var scrollViewer = list.GetScrollViewer();
+            if (scrollViewer?.Content is UIElement content && list.ContainerFromIndex(index) is UIElement container)
+            {
+                var position = container.TransformToVisual(content).TransformPoint(new Point(0, 0));
+                scrollViewer.ChangeView(null, position.Y + offset.Y, null, disableAnimation);
+            }
+        }
+
+        /// <summary>
         /// The dispatcher of the element's thread.
         /// </summary>
         public static IThreadDispatcher GetThreadDispatcher(this FrameworkElement element) =>
