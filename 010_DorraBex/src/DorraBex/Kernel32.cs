@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace DorraBex
@@ -9,11 +10,19 @@ namespace DorraBex
         private static extern bool GetPhysicallyInstalledSystemMemory(out ulong totalMemoryInKilobytes);
 
         /// <summary>
-        /// Installed physical memory in MB; 0 when the system does not report it.
+        /// Installed physical memory in MB; 0 when the system does not report it or has no
+        /// kernel32.
         /// </summary>
         public static long GetDevicePhysicalMemoryMb()
         {
-            return GetPhysicallyInstalledSystemMemory(out ulong kilobytes) ? (long)(kilobytes / 1024) : 0;
+            try
+            {
+                return GetPhysicallyInstalledSystemMemory(out ulong kilobytes) ? (long)(kilobytes / 1024) : 0;
+            }
+            catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
+            {
+                return 0;
+            }
         }
 
         /// <summary>
