@@ -8,6 +8,13 @@ namespace DorraBex
         API_TO_STARTED_WINDOW,
         CALL_OFFERING_TO_MAIN_WINDOW,
         CALL_OUTGOING_TO_MAIN_WINDOW,
+        VoipInit,
+        VoipSessionStart,
+        AppLaunch,
+        ClickToCall,
+        NotificationCallStart,
+        NotificationWindowStart,
+        AnswerForIncomingCall,
     }
 
     public static class VoipProfiler
