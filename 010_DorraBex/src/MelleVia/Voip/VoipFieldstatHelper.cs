@@ -14,6 +14,7 @@ namespace MelleVia.Voip
     public class VoipFieldstatHelper
     {
         public IUnifiedSessionManager UnifiedSessionManager { get; set; }
+        public TimeSpentManager TimeSpentManager { get; set; }
 
         /// <summary>
         /// Instance only holds data related to call replayer crash logger, and not to current calls.
