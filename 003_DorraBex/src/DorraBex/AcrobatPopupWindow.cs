@@ -13,20 +13,13 @@ using Windows.UI;
 using Windows.UI.ViewManagement;
 using DorraBex.SystemIntegrations;
 using DorraBex.Tools;
-using DorraBex.WaCommonApp;
-using DorraBex.WebClientViewStateMachine;
-using DorraBex.WASharedUi.DesignSystem;
-using DorraBex.ManagedWebView;
-using DorraBex.Wam;
 using WinUIEx;
 using Application = Microsoft.UI.Xaml.Application;
 using Microsoft.UI.Windowing;
 using System.Reactive.Disposables;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
-using DorraBex.QualaRo;
 using DorraBex.Design;
-using DorraBex.Design.Tools.UtilsFrontend;
 
 namespace DorraBex;
 

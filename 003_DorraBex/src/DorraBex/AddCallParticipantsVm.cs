@@ -2,11 +2,8 @@ using System;
 using System.Threading.Tasks;
 using Strings = global::Strings;
 using DorraBex.Design;
-using DorraBex.CoreModels;
 using DorraBex.Pages.Recipients;
-using DorraBex.WaffleBridge.MessagesVms;
 using ObdaVia.Voip;
-using DorraBex.ChatList;
 
 #nullable enable
 namespace DorraBex;

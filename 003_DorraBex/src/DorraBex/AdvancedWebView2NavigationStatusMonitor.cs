@@ -5,7 +5,6 @@ using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;
 using System.Threading.Tasks;
 using DorraBex.Design;
-using DorraBex.QualaRo;
 using static DorraBex.WebView2NavigationStatusMonitor;
 
 namespace DorraBex;

@@ -24,7 +24,6 @@ using DorraBex.Background;
 using DorraBex.Bridge;
 using DorraBex.Design;
 using DorraBex.LoginSession;
-using DorraBex.Models;
 using DorraBex.SystemIntegrations;
 using DorraBex.SystemIntegrations.Xdr;
 using DorraBex.Tools;
@@ -35,13 +34,9 @@ using WinUIEx;
 #if INCLUDE_WAMSDK
 using Wam;
 #endif
-using DorraBex.SystemIntegrations.Photos;
 using MelleVia;
-using MelleVia.Observability;
-using MelleVia.Tunables;
 using MelleVia.Utils;
 using ObdaVia;
-using ObdaVia.Utils;
 using ObdaVia.Voip;
 
 namespace DorraBex

@@ -9,7 +9,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.Web.WebView2.Core;
 using Windows.Storage.Streams;
 using DorraBex.Design;
-using DorraBex.Strings;
 
 namespace DorraBex
 {

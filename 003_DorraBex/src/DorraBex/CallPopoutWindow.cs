@@ -13,7 +13,6 @@ using Windows.Foundation;
 using Windows.Graphics;
 using Windows.UI;
 using DorraBex.Tools;
-using DorraBex.Design.Tools.UtilsFrontend;
 using WindowsLegacyApi;
 using WinUIEx;
 

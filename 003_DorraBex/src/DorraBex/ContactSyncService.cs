@@ -2,7 +2,6 @@ using System;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Threading;
-using DorraBex.AbProps;
 using DorraBex.SystemIntegrations;
 
 namespace DorraBex;

@@ -1,4 +1,3 @@
-using DataStorage;
 using Microsoft.UI.Xaml;
 using System;
 using System.Diagnostics;
@@ -9,9 +8,7 @@ using MelleVia;
 using Windows.UI.Xaml;
 using static DorraBex.Failures;
 using System.Threading;
-using DorraBex.Design.ThreadingExtensions;
 using UnhandledExceptionEventHandler = Microsoft.UI.Xaml.UnhandledExceptionEventHandler;
-using DorraBex.CommonOperations;
 
 namespace DorraBex
 {

@@ -4,7 +4,6 @@ using Windows.ApplicationModel.Contacts;
 using Windows.Storage;
 using Windows.Storage.Streams;
 using Windows.UI.StartScreen;
-using Strings;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

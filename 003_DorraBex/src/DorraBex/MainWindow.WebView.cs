@@ -13,7 +13,6 @@ using Windows.System;
 using DorraBex.Networking;
 using DorraBex.Design;
 using DorraBex.Design.DebugFeatures;
-using DorraBex.Design.Tools.UtilsFrontend;
 
 namespace DorraBex;
 

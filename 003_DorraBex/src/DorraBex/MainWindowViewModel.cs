@@ -10,7 +10,6 @@ using DorraBex.ViewModels;
 using DorraBex.Design;
 using DorraBex.SeamlessMigration;
 using DorraBex.SystemIntegrations;
-using DorraBex.Voip;
 using MelleVia;
 
 namespace DorraBex

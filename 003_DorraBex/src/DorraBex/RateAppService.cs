@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Windows.Services.Store;
 using DorraBex.Bridge;
-using WinRTAdapter = DorraBex.WinRTAdapter;
 
 namespace DorraBex
 {

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using Microsoft.UI.Dispatching;
 using Newtonsoft.Json;
-using SharedDataPb;
-using DorraBex.Core.Logging;
 using MelleVia.Media.Transcode;
 using ObdaVia;
 

@@ -17,7 +17,6 @@ using Windows.Storage.Streams;
 using DorraBex.Design;
 using MelleVia.Voip.Metrics;
 using ObdaVia.Voip;
-using WindowsLegacyApi.User32;
 using StreamingCaptureMode = Windows.Media.Capture.StreamingCaptureMode;
 
 namespace DorraBex

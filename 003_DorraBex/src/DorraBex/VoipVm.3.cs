@@ -8,7 +8,6 @@ using DorraBex.Core;
 using DorraBex.Data;
 using DorraBex.Design;
 using DorraBex.Design.Voip;
-using DorraBex.VoIP;
 using MelleVia;
 using MelleVia.Voip.Metrics;
 using ObdaVia;

@@ -6,26 +6,13 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using DorraBex.Design;
-using WAM = DorraBexWinUIXaml.Analytics;
 using MelleVia;
 using H.NotifyIcon;
-using DorraBex.Events;
-using DorraBex.LocalSettings;
-using DorraBex.ProtocolDesign;
-using DorraBex.Security;
-using DorraBex.Utilities;
-using DorraBex.Voip;
 using ObdaVia;
 using ObdaVia.Voip;
-using static DorraBex.Design.INux.VideoCallMousePassThroughModeSetting;
-using DorraBex.Settings;
 using Windows.Foundation;
 using Windows.Graphics;
 using Windows.ApplicationModel.Calls;
-using DorraBex.Design.Nux;
-using DorraBex.ProtocolDesign.Voip;
-using static ObdaVia.Voip.VoipPermissionsResult;
-using DorraBex.Analytics.Events;
 
 namespace DorraBex;
 

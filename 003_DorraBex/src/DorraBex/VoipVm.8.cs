@@ -5,11 +5,8 @@ using System.Threading.Tasks;
 using DorraBex.Design;
 using DorraBex.Design.Voip;
 using MelleVia;
-using MelleVia.Entities;
 using ObdaVia;
 using ObdaVia.Voip;
-using DorraBexProtocol.Voip;
-using DorraBexUtils;
 
 namespace DorraBex
 {

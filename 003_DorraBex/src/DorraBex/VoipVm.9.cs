@@ -5,14 +5,9 @@ using System.Reactive.Disposables;
 using DorraBex;
 using DorraBex.Design;
 using DorraBex.Design.Voip;
-using DorraBex.Models;
-using DorraBex.MetaConfig;
-using DorraBex.Design.Tools;
-using DorraBex.DataModels;
 using Windows.Foundation;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.Windows.AppNotifications;
-using DorraBex.WebView2.LocalizationResources;
 
 namespace DorraBex
 {

@@ -1,13 +1,8 @@
 using System;
 using Microsoft.Windows.ApplicationModel.Resources;
 using DorraBex;
-using DorraBex.ContentSearchCommon;
-using DorraBex.ContentSearch.Data;
-using DorraBex.CoreCLR.Deployment;
 using DorraBex.Data;
-using DorraBex.Deployment;
 using DorraBex.Core;
-using DorraBex.Strings;
 using static DorraBex.Core.JidExtensions;
 
 namespace MelleVia

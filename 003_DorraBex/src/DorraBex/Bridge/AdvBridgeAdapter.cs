@@ -2,9 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text.Json.Serialization;
 using Microsoft.Windows.ApplicationModel.WindowsAppRuntime;
 using Windows.Foundation;
-using DorraBex.Core.Collections;
-using DorraBex.Curve22519;
-using DorraBex.InstallScanner;
 using WinRTAdapter;
 using static System.Text.Json.JsonSerializer;
 

@@ -1,4 +1,3 @@
-using Wam;
 using ObdaVia;
 
 namespace DorraBex.Bridge;

@@ -1,10 +1,8 @@
-using AbProps;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.Foundation;
-using DorraBex.Services;
 
 namespace DorraBex.Bridge
 {

@@ -16,7 +16,6 @@ using Microsoft.Windows.AppNotifications;
 using Newtonsoft.Json;
 using System.Text.Json;
 using Windows.System.Display;
-using DorraBex.Voip;
 using DorraBex.ViewModels.Emoji;
 using DorraBex.ViewModels.Voip;
 using MelleVia;

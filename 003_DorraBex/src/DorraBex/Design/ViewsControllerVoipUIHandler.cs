@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using ObdaVia.Voip;
-using DorraBex.Voip;
 using DorraBex.ViewModels.Voip;
 using MelleVia.Voip.Metrics;
 

@@ -3,8 +3,6 @@ using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Windows.Services.Store;
 using DorraBex.Design;
-using DorraBex.Models.Expiration;
-using DorraBex.Strings;
 
 namespace DorraBex.SystemIntegrations
 {

@@ -1,7 +1,6 @@
 using Microsoft.UI.Xaml;
 using Windows.Services.Store;
 using DorraBex.Design;
-using DorraBex.Models.Expiration;
 
 namespace DorraBex.SystemIntegrations;
 

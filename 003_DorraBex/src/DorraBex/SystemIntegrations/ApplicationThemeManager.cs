@@ -12,7 +12,6 @@ namespace DorraBex.SystemIntegrations {
   using Microsoft.UI.Xaml.Media;
 
   using DorraBex.Tools;
-  using DorraBex.WaCollections;
 
   using WinUIEx.Messaging;
 

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using DorraBex.DesignUtils;
 
 namespace DorraBex.SystemIntegrations;
 public class CoExStateProvider

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using DorraBex.DesignUtils;
 
 namespace DorraBex.SystemIntegrations;
 public static class CustomTones

@@ -1,10 +1,7 @@
 using System;
 using System.Threading.Tasks;
-using Microsoft.WindowsAppSDK.Runtime;
-using Models;
 using DorraBex.Design;
 using Windows.Networking.PushNotifications;
-using BuildDetails = Utilities.BuildDetails;
 
 namespace DorraBex.SystemIntegrations;
 

@@ -1,6 +1,5 @@
-using Wam;
-using Wam.Enum;
-using Wam.Event;
+using static DorraBex.Wam.Enum;
+using static DorraBex.Wam.Event;
 
 namespace DorraBex.SystemIntegrations;
 

@@ -12,9 +12,7 @@ using Windows.Foundation;
 using DorraBex;
 using DorraBex.Bridge;
 using DorraBex.SystemIntegrations;
-using DorraBex.WaCollections;
 using WinRTAdapter;
-using static DorraBex.SystemIntegrations.MessageNotificationActions;
 
 namespace DorraBex.SystemIntegrations
 {

@@ -1,4 +1,3 @@
-using Rtl;
 using System;
 using System.Collections.Generic;
 using System.Linq;

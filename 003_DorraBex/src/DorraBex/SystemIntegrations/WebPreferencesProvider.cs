@@ -8,7 +8,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Text.Json;
-using DorraBex.Storage.Localization;
 
 namespace DorraBex.SystemIntegrations
 {

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using DorraBex.Core;
-using DorraBex.CoreCanvas;
 using DorraBex.Data;
 using DorraBex.Design;
 using ObdaVia;
-using static DorraBex.Data.UserFlags;
 
 namespace DorraBex.Pages.Recipients
 {

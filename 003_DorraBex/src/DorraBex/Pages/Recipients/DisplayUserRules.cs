@@ -1,8 +1,6 @@
 using DorraBex.Core;
-using DorraBex.CoreCanvas;
 using DorraBex.Data;
 using DorraBex.Design;
-using DorraBex.Strings;
 
 namespace DorraBex.Pages.Recipients
 {

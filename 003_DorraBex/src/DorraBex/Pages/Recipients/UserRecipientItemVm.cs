@@ -3,7 +3,6 @@ using DorraBex.Data;
 using DorraBex.Design;
 using DorraBex.Tools;
 using MelleVia;
-using MelleVia.ContentSearch;
 using ObdaVia.Voip;
 using System;
 using System.Linq;

@@ -1,6 +1,4 @@
 using Windows.UI.Core;
-using DorraBex.DesignModels;
-using DorraBex.UniversalControls.Emoji;
 using static DorraBex.ViewModels.Emoji.EmojiItemVm;
 using DorraBex.Design;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using DorraBex.Strings;
 
 namespace DorraBex.ViewModels.Emoji
 {

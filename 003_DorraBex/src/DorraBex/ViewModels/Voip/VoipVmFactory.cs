@@ -1,7 +1,5 @@
 using DorraBex.Design;
-using DorraBex.DesignModels;
 using DorraBex.SystemIntegrations;
-using DorraBex.VoipManager;
 
 namespace DorraBex.ViewModels.Voip
 {
