@@ -27,39 +27,37 @@ namespace DorraBex
             _sadRecords = sadRecords;
             _modelSource = modelSource;
 
-            // Per-session caps depend on release channel (Alpha 100, Beta 10, others 1). Counter
+            // The weight given to Failures depends on release channel (Alpha 100, Beta 10, others 1). Counter
             // only saves a telemetry event and writes no crash log file.
             FailuresService.Counter = new Failures(
-                level: LogLevel.Failure,
-                maxPerUserSession:
+                LogLevel.Failure,
                 BuildDetails.CurrentReleaseChannel switch
                 {
                     ReleaseChannel.Alpha => 100,
                     ReleaseChannel.Beta => 10,
                     _ => 1
                 },
-                output: (x, weight) => AppendCrashLog($"[COUNT] {x}", Wam.Enum.CrashType.ExceptionLogging, weight));
+                (x, weight) => AppendCrashLog($"[COUNT] {x}", Wam.Enum.CrashType.ExceptionLogging, weight));
 
             _throttle = new FastLogThrottle();
 
             FailuresService.Investigations = new Failures(
-                level: LogLevel.Investigate,
-                maxPerUserSession:
+                LogLevel.Investigate,
                 BuildDetails.CurrentReleaseChannel switch
                 {
                     ReleaseChannel.Alpha => 10,
                     ReleaseChannel.Beta => 2,
                     _ => 1
                 },
-                output: (x, weight) =>
+                (x, weight) =>
                 {
                     AppendCrashLog(x, Wam.Enum.CrashType.ExceptionLogging, weight);
                     CreateNewCrashLogFile(x);
                 });
             FailuresService.Alerts = new Failures(
-                level: LogLevel.Alert,
-                maxPerUserSession: 1,
-                output: (x, weight) =>
+                LogLevel.Alert,
+                1,
+                (x, weight) =>
                 {
                     if (Debugger.IsAttached)
                     {
@@ -70,11 +68,11 @@ namespace DorraBex
                 });
 
             // Kept separate from Alerts so unhandled crashes are tagged UnhandledException and
-            // have their own one-per-session cap.
+            // have their own output.
             _unhandledOutput = new Failures(
-                level: LogLevel.Alert,
-                maxPerUserSession: 1,
-                output: (x, weight) =>
+                LogLevel.Alert,
+                1,
+                (x, weight) =>
                 {
                     if (Debugger.IsAttached)
                     {
