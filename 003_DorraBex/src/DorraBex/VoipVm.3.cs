@@ -224,24 +224,6 @@ namespace DorraBex
             _model.RecordPeerCameraOffStart();
         }
 
-        public async Task HangUpAsync()
-        {
-            await _model.HangUpAsync();
-        }
-
-        /// <summary>
-        /// Answers with the camera and microphone states saved in settings.
-        /// </summary>
-        public Task AnswerCallAsync()
-        {
-            return _model.Operations.AnswerCallAsync(_settings.VideoOn ? VideoState.Started : VideoState.Stopped, _settings.MicrophoneOn ? AudioState.Unmuted : AudioState.Muted);
-        }
-
-        public Task AnswerCallAsync(bool isMicrophoneOn, bool isCameraOn)
-        {
-            return _model.Operations.AnswerCallAsync(isCameraOn ? VideoState.Started : VideoState.Stopped, isMicrophoneOn ? AudioState.Unmuted : AudioState.Muted);
-        }
-
         private string GetMyUsername()
         {
             var me = MyJid;
@@ -261,93 +243,6 @@ namespace DorraBex
             return userName.HasValue ? (string)userName.Value : null;
         }
 
-        public Task JoinCallLinkAsync()
-        {
-            // Once the call-ended task has completed, joining is a no-op that returns a completed
-            // task.
-            if (_model.CallEndedTask.Task.IsCompleted)
-            {
-                MyLogger.Debug($"VoipVm.JoinCallLinkAsync ignored because an overlapping call is already in progress");
-                return Task.CompletedTask;
-            }
-            return _model.JoinCallLinkAsync();
-        }
-
-        /// <summary>
-        /// Same order as the camera path: save the setting, use the available mic, else the first
-        /// listed mic with priority set. Otherwise it only asks for permission; the mute state is
-        /// not applied in that call.
-        /// </summary>
-        public async Task TrySetMuteAsync(bool b)
-        {
-            _settings.MicrophoneOn = b;
-
-            if (IsMicAvailable)
-            {
-                await _model.Operations.VideoMuteUnmuteAsync(b ? AudioState.Unmuted : AudioState.Muted);
-                return;
-            }
-
-            if (TryGetFirstAvailable(DeviceType.MicrophoneCapture, out var micDeviceInfo))
-            {
-                await _model.Operations.VideoMuteUnmuteAsync(b ? AudioState.Unmuted : AudioState.Muted, deviceId: micDeviceInfo.Id, isPrioritySet: true);
-                return;
-            }
-
-            await TryObtainPermission(DeviceType.MicrophoneCapture);
-        }
-
-        /// <summary>
-        /// The requested state is saved to settings before any device check, so the preference
-        /// sticks even when no camera can be opened. The fallback order is: the currently usable
-        /// camera, then the first available device with priority set, then a permission request and
-        /// a retry.
-        /// </summary>
-        public async Task TryTurnCameraAsync(bool b)
-        {
-            _settings.VideoOn = b;
-
-            if (IsCameraAvailable)
-            {
-                await _model.Operations.TurnCameraOnOffAsync(b ? VideoState.Started : VideoState.Stopped);
-                return;
-            }
-
-            if (TryGetFirstAvailable(DeviceType.VideoCapture, out var deviceInfo))
-            {
-                await _model.Operations.TurnCameraOnOffAsync(b ? VideoState.Started : VideoState.Stopped, deviceId: deviceInfo.Id, isPrioritySet: true);
-                return;
-            }
-
-            // Turning the camera off never asks for permission. Turning it on only proceeds if
-            // permission is granted and a device then shows up.
-            if (!b || await TryObtainPermission(DeviceType.VideoCapture) && TryGetFirstAvailable(DeviceType.VideoCapture, out deviceInfo))
-            {
-                await _model.Operations.TurnCameraOnOffAsync(b ? VideoState.Started : VideoState.Stopped, deviceId: deviceInfo.Id, isPrioritySet: true);
-            }
-        }
-
-        public async Task TryShareScreenAsync(Windows.Graphics.Capture.GraphicsCaptureItem item, bool shareAudio)
-        {
-            // A capture item with zero width or height is ignored before any sharing starts.
-            if (item.Size.Height < 1 || item.Size.Width < 1)
-            {
-                return;
-            }
-
-            var flag = await _model.Operations.ShareScreenAsync(item);
-            // The audio-sharing state is applied whatever the share result. Passing false also
-            // forces audio sharing off.
-            SetSharingAudio(shareAudio, forceDisable: !shareAudio);
-
-            // A nonzero result is only counted and logged; no dialog is shown to the user.
-            if (flag != 0)
-            {
-                FailuresService.Count($"failed in ShareScreen({shareAudio})");
-                DorraBexService.JsErrorFacade.LogError($"VoipVm.TryShareScreenAsyncW[{shareAudio}] error will no show dialog", true);
-            }
-        }
-
         public void TryShareScreenSync(Windows.Graphics.Capture.GraphicsCaptureItem item, bool shareAudio)
         {
             var flag = _model.Operations.ShareScreenSync(item, true);
@@ -357,37 +252,6 @@ namespace DorraBex
             {
                 FailuresService.Count($"failed in ShareScreen({shareAudio})");
             }
-        }
-
-        public async Task TryStopScreenSharingAsync()
-        {
-            var flag = await _model.Operations.ShareScreenAsync();
-            if (flag != MediaCapturerResult.Success)
-            {
-                FailuresService.Count($"failed in StopShareScreen");
-                DorraBexService.JsErrorFacade.LogError($"VoipVm.TryStopScreenSharingAsync error will no show dialog", true);
-            }
-        }
-
-        public async Task<bool> TryRaiseHand(bool isHandRaised)
-        {
-            return await _model.TryRaiseHand(isHandRaised);
-        }
-
-        public async Task<bool> TryReact(string reaction)
-        {
-            return await _model.TryReact(reaction);
-        }
-
-        /// <summary>
-        /// The pending close delay is cancelled before hanging up. The recovery task is started
-        /// without being awaited, so EndCallAsync does not wait for it.
-        /// </summary>
-        public async Task EndCallAsync()
-        {
-            _model.CallEndDelayCancellation.Cancel();
-            await _model.HangUpAsync();
-            _ = RecoverFromP2PAcceptRejectTimeoutIfApplicableAsync();
         }
 
         public async Task CallAgainAsync(FrameworkElement anchor, bool isVideoCall)
@@ -590,8 +454,8 @@ namespace DorraBex
 
         public async Task ActivateVideo()
         {
-            await _model.Operations.TurnCameraOnOffAsync(VideoState.Started, deviceId: null);
-            await _model.Operations.VideoMuteUnmuteAsync(AudioState.Unmuted);
+            await _model.Operations.TurnCamera(true);
+            await _model.Operations.SetMute(false);
         }
 
         /// <summary>

@@ -41,31 +41,6 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
             : PreviousManualLayoutStyle;
     }
 
-    async Task SetSharingAudio(bool isSharing, bool startOrStop = true, bool forceNotify = false)
-    {
-        try
-        {
-            // When _model is null this awaits a null task, which throws NullReferenceException and
-            // is logged below, not propagated.
-            await _model?.SetSharingAudio(isSharing, startOrStop, forceNotify);
-        }
-        catch (Exception e)
-        {
-            Log.Error($"SetSharingAudio exception {e.ToPIISafeString()}");
-            // For COM failures the HRESULT is also logged in hex to help map it to a native error.
-            if (e is COMException comException)
-            {
-                Log.Error($"SetSharingAudio - HResult : 0X{comException.ErrorCode.ToString("X4")} Error code:  {comException.HResult}");
-            }
-            return;
-        }
-    }
-
-    private async Task OnCameraOrientationChanged(Windows.Devices.Sensors.SimpleOrientation orientation)
-    {
-        await _model.OnCameraOrientationChanged(orientation);
-    }
-
     private void UpdateGroupInfo()
     {
         var numberOfConnectedPeers = _model.ConnectedParticipants;
@@ -255,53 +230,43 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
     async Task<bool> IVideoRequestControlsVm.TryObtainPermission() => await TryObtainPermission(DeviceType.IP_DEVICE_CAMERA);
     async Task IVideoRequestControlsVm.Reject()
     {
-        _model.Operations.VoipRejectVideoUpgrade();
+        await RejectVideoUpgradeAsync();
     }
     async Task IVideoRequestControlsVm.Accept()
     {
-        await _model.ChangeCallType(VoipOperations.CallType.VideoCall);
+        await AcceptVideoUpgradeAsync();
     }
     async Task IVideoRequestControlsVm.AcceptAsymmetric()
     {
-        await _model.ChangeCallType(VoipOperations.CallType.AsymmetricCall);
+        await AcceptVideoUpgradeReceiveOnlyAsync();
     }
     async Task IVideoRequestControlsVm.Cancel()
     {
-        // Cancelling both rejects the pending upgrade and clears local video, unlike Reject, which
-        // leaves IsVideo unchanged.
-        _model.Operations.VoipRejectVideoUpgrade();
-        _model.IsVideo.Value = false;
+        await CancelVideoUpgradeAsync();
     }
     async Task IPeerVideoPermissionBannerVm.AcceptUnknownPeerVideoUpgrade()
     {
-        // The pending upgrade is rejected first, then the call is changed to video with the
-        // permissions dialog forced.
-        _model.Operations.VoipRejectVideoUpgrade();
-        await _model.ChangeCallType(VoipOperations.CallType.VideoCall, forcePermissionsDialog: true);
+        await AcceptUnknownPeerVideoUpgradeAsync();
     }
 
     public async Task WaitingRoomAdmitAsync(UserJid userJid)
     {
-        _model.Operations.ParticipantApprove(userJid.ToVoipString());
+        await WaitingRoomAdmitUserAsync(userJid);
     }
 
     public async Task WaitingRoomDenyAsync(UserJid userJid)
     {
-        _model.Operations.ParticipantDeny(userJid.ToVoipString());
+        await WaitingRoomDenyUserAsync(userJid);
     }
 
     public async Task WaitingRoomAdmitAllAsync()
     {
-        // Approves each pending waiting-room request one by one. An empty list does nothing.
-        foreach (var jid in _model.PendingWaitingRoomRequests)
-        {
-            _model.Operations.ParticipantApprove(jid);
-        }
+        await WaitingRoomAdmitAllUsersAsync();
     }
 
     public async Task WaitingRoomToggleAsync(bool enabled)
     {
-        _model.Operations.SetWaitingRoomEnabled(enabled);
+        await ToggleWaitingRoomAdmissionEnabledAsync(enabled);
     }
 
     private void OnVsrPreferenceChanged(bool enabled) => SetVideoSuperResolutionEnabled(enabled);

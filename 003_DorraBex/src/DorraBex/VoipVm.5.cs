@@ -299,7 +299,7 @@ namespace DorraBex
             // thread. The subscription lives until _resources is disposed.
             SelfStream.WhenPropertyChanged<IVideoStreamVm, double>(p => p.Ratio).ObserveOnDispatcher().WeakSubscribe(async _ =>
             {
-                await OnCameraOrientationChanged();
+                await OnCameraOrientationChanged(DeviceRotation.SensorOrientation());
             }).AddTo(_resources);
             // Gives the self stream the current camera location straight away, rather than waiting
             // for the first ratio or availability event.

@@ -97,7 +97,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 						deviceJids = deviceJids
 					});
 				}
-				if (await _model.Operations.StartGroupCall(participants.ToArray(), _model.Id, _model.IsVideoEnabled, _model.GetGroupJid()?.ToVoipString(), isUpgradingFromOneToOne: false, _model.ScheduledId, createdFromCallLink: true, GetMyUsername()) != 0)
+				if (await _model.Operations.StartGroupCall(participants.ToArray(), _model.Id, _model.IsVideoEnabled, _model.GetGroupJid()?.ToVoipString(), false, _model.ScheduledId, true, GetMyUsername()) != 0)
 				{
 					FailuresService.Count("failed in StartGroupCall()", "AnswerCallAsync");
 				}

@@ -12,6 +12,8 @@ namespace DorraBex
 {
     public sealed partial class VoipVm : BindableBase, IVoipVm, IVideoCallVm, IAudioCallVm, ICallControlsVm, ITimeoutBannerVm, ICallLinkBannerVm, IVideoRequestControlsVm, INotificationStateVm, ICallEndRatingVm, IDebugVideoVm, INotificationControlsVm, IVideoRequestCompactVm, ICallViewHeaderVm, IParticipantSideBarVm, IVoipBannerVm, ICameraSwitchedBannerVm, ICallOfferFailedControlsVm, IMicrophoneSwitchedBannerVm, IVoipReactionsTrayVm, IPeerVideoPermissionBannerVm, IWaitingRoomRequestsBannerVm
     {
+        private CallModel Model => _model;
+
         public async Task TryTurnCameraAsync(bool enabled)
         {
             // The tracker marker lasts until the method returns, so the timing it records includes
@@ -52,12 +54,12 @@ namespace DorraBex
 
         public async Task RejectVideoUpgradeAsync()
         {
-            await Model.Operations.RejectVideoUpgrade();
+            await Model.Operations.RejectVideoUpgrade(UpgradeRequestEndReason.EndedByUser);
         }
 
         public async Task CancelVideoUpgradeAsync()
         {
-            await Model.Operations.CancelVideoUpgrade();
+            await Model.Operations.CancelVideoUpgrade(UpgradeRequestEndReason.EndedByUser);
         }
 
         public async Task AcceptUnknownPeerVideoUpgradeAsync()

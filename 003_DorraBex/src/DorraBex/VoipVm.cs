@@ -22,7 +22,7 @@ using MelleVia.Voip;
 using MelleVia.Voip.Metrics;
 using ObdaVia.Voip;
 namespace DorraBex {
-    public sealed partial class VoipVm : BindableBase, IVideoCallVm, IAudioCallVm, ICallControlsVm, ITimeoutBannerVm, ICallLinkBannerVm, IDebugVideoVm, INotificationControlsVm, IVideoRequestCompactVm, ICallViewHeaderVm, IParticipantSideBarVm, IVoipBannerVm, Voip.ICameraSwitchedBannerVm, Voip.IMicrophoneSwitchedBannerVm, IVideoRequestControlsVm, INotificationStateVm, ICallEndRatingVm, ICallOfferFailedControlsVm, IVoipReactionsTrayVm, IPeerVideoPermissionBannerVm, IWaitingRoomRequestsBannerVm, IVoipVm {
+    public sealed partial class VoipVm : BindableBase, IVideoCallVm, IAudioCallVm, ICallControlsVm, ITimeoutBannerVm, ICallLinkBannerVm, IDebugVideoVm, INotificationControlsVm, IVideoRequestCompactVm, ICallViewHeaderVm, IParticipantSideBarVm, IVoipBannerVm, Design.Voip.ICameraSwitchedBannerVm, Design.Voip.IMicrophoneSwitchedBannerVm, IVideoRequestControlsVm, INotificationStateVm, ICallEndRatingVm, ICallOfferFailedControlsVm, IVoipReactionsTrayVm, IPeerVideoPermissionBannerVm, IWaitingRoomRequestsBannerVm, IVoipVm {
         private UIEncodedString _participantName;
         private readonly CallModel _model;
         private readonly IVmsPool<ConvoJid, IAvatarVm> _avatarsPool;
@@ -339,8 +339,8 @@ namespace DorraBex {
         public ICallOfferFailedControlsVm CallOfferFailedControls => this;
         public IVoipBannerVm VoipBannerVm => this;
         public IVoipBannerVm ScreenShareStoppedBannerVm => this;
-        public Voip.ICameraSwitchedBannerVm CameraSwitchedBannerVm => this;
-        public Voip.IMicrophoneSwitchedBannerVm MicrophoneSwitchedBannerVm => this;
+        public Design.Voip.ICameraSwitchedBannerVm CameraSwitchedBannerVm => this;
+        public Design.Voip.IMicrophoneSwitchedBannerVm MicrophoneSwitchedBannerVm => this;
         public IDebugVideoVm Debug => this;
         public IVideoRequestCompactVm CompactVideoRequest => this;
         public IVideoRequestControlsVm VideoRequestControls => this;
