@@ -49,7 +49,7 @@ namespace DorraBex
 
         public bool HandleClosedEvents { get; set; } = true;
 
-        private readonly Dispatcher _dispatcher = Deployment.Current.Dispatcher;
+        private readonly Dispatcher _dispatcher = new Dispatcher();
         private readonly BehaviorSubject<bool> _isAppInSystemTray = new(false);
         private readonly TaskCompletionSource<AppModel> _modelSource = new();
         private readonly AppLaunchMetricsRecorder _appLaunchMetrics = new();
