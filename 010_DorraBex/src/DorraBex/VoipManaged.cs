@@ -133,31 +133,41 @@ namespace DorraBex
 
         private VoipCallbacks Callbacks { get; }
         private IVoip Operations { get; }
+
+        /// <summary>
+        /// Waves at one participant of the current call.
+        /// </summary>
+        public async Task SendWave(VoipBridgeGroupParticipant participant)
+        {
+            await Operations.SendWave(participant);
+        }
         /// <summary>
         /// Built at most once at a time under LazyInitLock; the factory below must not touch
         /// ManagedInstance or Worker work that does, or initialization recurses.
         /// </summary>
         public static VoipManaged ManagedInstance => Utils.LazyInit(ref _instance, () =>
         {
-            VoipProfiler.Start(VoipProfilerTypes.GenericTime, nameof(ManagedInstance));
+            VoipProfiler.Start(VoipProfilerTypes.VoipInit, nameof(ManagedInstance));
             using var profiler = new Profiler("Voip.Init");
             using (var startTimeMarker = MelleVia.AppTracker.Track(MelleVia.AppTrackerTypes.AppUptimeVoipManagedInit))
             {
                 const bool usePhysicalDevices = true;
+                // The engine takes no logging flags or physical-device switch; its device
+                // enumeration, async operation manager and WinRT renderer are chosen on.
                 var native = new VoipFactory().GetVoip(
-                    finerLogMessagesEnabled: true, /* same param as when BasicLogging.LogVerboseMsgs = true */
-                    doNativeLogging: true,
-                    logLevel: VoipLogLevel.VoipLogLevelWarn,
+                    deviceManagerStatefulEnumeration: true,
+                    voipAsyncOperationManager: true,
+                    logLevel: VoipLogLevel.Warning,
                     useCachedMediaManager: UseCachedMediaManager,
-                    usePhysicalDevices: usePhysicalDevices,
-                    useMocks: UseMockCaptureDrivers,
-                    asyncOpTimeoutMs: VoipAsyncOpTimeout
+                    useWinRTRenderer: true,
+                    useMockCaptureDrivers: UseMockCaptureDrivers,
+                    asyncOpTimeout: VoipAsyncOpTimeout
                 );
 
                 if (native == null)
                 {
                     FailuresService.Investigate("Error in initializing Voip Native instance");
-                    VoipProfiler.Cleanup(VoipProfilerTypes.GenericTime);
+                    VoipProfiler.Cleanup(VoipProfilerTypes.VoipInit);
                     return null;
                 }
 
@@ -197,9 +207,9 @@ namespace DorraBex
                 // cannot deadlock on a captured UI context.
                 Task.WaitAll(setScreenSizeTask, setDevicePerfTask, setMicEnabledTask, setAudioDriverResetAfterActivateTask);
 
-                native.SetRendererScaleInterpolation(ScaleInterpolationAlgorithm.Bicubic);
+                native.SetRendererScaleInterpolation(ScaleInterpolationAlgorithm.Cubic);
                 AppTracker.TryGetTimeSinceStarted(AppTrackerTypes.AppUptime, out var appInitTime);
-                VoipProfiler.Stop(VoipProfilerTypes.GenericTime);
+                VoipProfiler.Stop(VoipProfilerTypes.VoipInit);
                 return i;
             }
         }, LazyInitLock);
@@ -224,24 +234,24 @@ namespace DorraBex
         public static ICapturingThreadDispatcher<IVoip> Worker { get; } = new VoipDispatcher();
         #region Internal helpers
 
-        public static VoipNetworkType NetworkType { get; private set; } = VoipNetworkType.NetworkTypeUnknown;
+        public static VoipNetworkType NetworkType { get; private set; } = VoipNetworkType.Unknown;
 
         private static VoipNetworkType ConvertConnectionTypeToVoipNetworkType(ConnectionType connectionType)
         {
             switch (connectionType)
             {
                 case ConnectionType.Disconnected:
-                    return VoipNetworkType.NetworkTypeNone;
+                    return VoipNetworkType.None;
                 case ConnectionType.Wifi:
-                    return VoipNetworkType.NetworkTypeWifi;
+                    return VoipNetworkType.Wifi;
                 // Both 2G and 3G map to the single cellular type; any connection type not listed
                 // here becomes Unknown and is therefore never sent.
                 case ConnectionType.Cellular2G:
-                    return VoipNetworkType.NetworkTypeCellular;
+                    return VoipNetworkType.Cellular;
                 case ConnectionType.Cellular3G:
-                    return VoipNetworkType.NetworkTypeCellular;
+                    return VoipNetworkType.Cellular;
                 default:
-                    return VoipNetworkType.NetworkTypeUnknown;
+                    return VoipNetworkType.Unknown;
             }
         }
 
@@ -255,7 +265,7 @@ namespace DorraBex
             {
                 // Unknown is never pushed to the engine, and NetworkType keeps its last accepted
                 // value.
-                if (netType == VoipNetworkType.NetworkTypeUnknown)
+                if (netType == VoipNetworkType.Unknown)
                 {
                     return;
                 }
@@ -286,7 +296,7 @@ namespace DorraBex
             ConnectionEventsRegistered = true;
 
             // register to network events to update voip layer
-            NetworkStateMonitor.Instance.WhenNetworkStateChanged.StartWith(null as NetworkStateChange) // prime on startup
+            NetworkStateMonitor.Instance.WhenNetworkStateChanged.StartWith(default(NetworkStateChange)) // prime on startup
                 .Select(_ => ConvertConnectionTypeToVoipNetworkType(NetworkStateMonitor.Instance.State.UserConnectionType))
                 .DistinctUntilChanged()
                 .Subscribe(netType =>
@@ -478,8 +488,7 @@ namespace DorraBex
                         if (!JidFactory.TryCreateUserJid(
                                 p.Jid,
                                 out UserJid userJid,
-                                isUserBusiness: false,
-                                callerCodeMethodName: nameof(GetCommaSeparatedCallParticipantsDisplayNameWithTrailingAnd)) || userJid == null)
+                                context: nameof(GetCommaSeparatedCallParticipantsDisplayNameWithTrailingAnd)) || userJid == null)
                         {
                             return null;
                         }
