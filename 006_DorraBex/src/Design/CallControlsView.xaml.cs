@@ -216,7 +216,7 @@ public sealed partial class CallControlsView
             return false;
         }
 
-        if (Vm.CallState.State != ObdaVia.CallState.CONNECTED)
+        if (Vm.CallState.State != ObdaVia.Voip.CallState.CONNECTED)
         {
             return false;
         }
@@ -225,12 +225,6 @@ public sealed partial class CallControlsView
         // got a true or false answer.
         StartScreenSharingSync(item, shareAudio.Value);
         return true;
-    }
-
-    public async Task StopScreenSharingAsync()
-    {
-        var callWindow = OwnerViewHelper.GetParentOwnerWindow(this, GetType().Name);
-        await callWindow.StopScreenSharingAsync();
     }
 
     public bool IsKeyboardFocused()
@@ -349,7 +343,7 @@ public sealed partial class CallControlsView
         }
 
         // disallow screen sharing during call states that might happen after a peer answers
-        if (callState.State != ObdaVia.CallState.CONNECTED)
+        if (callState.State != ObdaVia.Voip.CallState.CONNECTED)
         {
             return false;
         }
@@ -378,7 +372,7 @@ public sealed partial class CallControlsView
         {
             if (inCalling.CallingNotificationVersion > 0)
             {
-                if (inCalling.CallState.State == ObdaVia.CallState.OFFERED)
+                if (inCalling.CallState.State == ObdaVia.Voip.CallState.OFFERED)
                 {
                     return Visibility.Collapsed;
                 }
