@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Reactive.Subjects;
+using System.Threading;
+using DorraBex.Bridge;
+using WinRTAdapter;
+using Xunit;
+
+namespace DorraBex.Tests.Root
+{
+    using Assert = Xunit.Assert;
+
+    public class BridgeAdapteeTests
+    {
+        /// <summary>Runs dispatched work at once, on the calling thread.</summary>
+        private sealed class InlineDispatcher : IThreadDispatcher
+        {
+            public bool IsCurrent => true;
+
+            public void Dispatch(object state, SendOrPostCallback handler) => handler(state);
+        }
+
+        private sealed class FakeOdsWeb : IOdsBridgeToWeb
+        {
+            public List<string> Counted { get; } = new();
+
+            public void Incr(string name) => Counted.Add(name);
+        }
+
+        [Fact]
+        public void OdsCountersWaitForTheWebClientThenFollowInOrder()
+        {
+            var controller = new OdsCounterController(new InlineDispatcher());
+            var web = new FakeOdsWeb();
+
+            ((IOdsCounters)controller).Incr(OdsCounter.WaWindowsTestBucket);
+            ((IOdsCounters)controller).Incr(OdsCounter.WaWindowsControlBucket);
+            Assert.Empty(web.Counted);
+
+            ((IOdsBridgeToNative)controller).Subscribe(web);
+            ((IOdsCounters)controller).Incr(OdsCounter.Example);
+
+            Assert.Equal(new[]
+            {
+                "web.hybrid.windows.mc_test.test_bucket",
+                "web.hybrid.windows.mc_test.control_bucket",
+                "web.hybrid.windows.example"
+            }, web.Counted);
+        }
+
+        [Fact]
+        public void OdsCounterWithoutAKeyIsDropped()
+        {
+            var controller = new OdsCounterController(new InlineDispatcher());
+            var web = new FakeOdsWeb();
+            ((IOdsBridgeToNative)controller).Subscribe(web);
+
+            ((IOdsCounters)controller).Incr((OdsCounter)999);
+
+            Assert.Empty(web.Counted);
+        }
+
+        private sealed class FakeStorage : PreferencesController.IStorage
+        {
+            public Dictionary<string, string?> Values { get; } = new();
+
+            public bool TryGetValue(string key, out string value)
+            {
+                var found = Values.TryGetValue(key, out var stored);
+                value = stored!;
+                return found;
+            }
+
+            public bool HasSetValue(string key) => Values.ContainsKey(key);
+
+            public void SetValue(string key, string? value) => Values[key] = value;
+
+            public void Clear() => Values.Clear();
+
+            public IObservable<string> WhenValueChanged() => new Subject<string>();
+        }
+
+        private sealed class FakePreferencesWeb : IPreferencesBridgeToWeb
+        {
+            public int EverythingRequested { get; private set; }
+
+            public void NotifyEverythingRequested() => EverythingRequested++;
+        }
+
+        [Fact]
+        public void WebSettingsAreMirroredOneByOneAndAllAtOnce()
+        {
+            var storage = new FakeStorage();
+            IPreferencesBridgeToNative controller = new PreferencesController(storage);
+
+            controller.UpdateAllLocalSettings(new[] { "theme", "old" }, new[] { "dark", "x" }, 5);
+            controller.UpdateLocalSetting("theme", "light", 6);
+            controller.UpdateAllLocalSettings(new[] { "theme" }, new[] { "dark" }, 7);
+
+            Assert.Equal("dark", storage.Values["theme"]);
+            Assert.False(storage.Values.ContainsKey("old"));
+        }
+
+        [Fact]
+        public void UpdateOlderThanTheStoredRevisionIsIgnored()
+        {
+            var storage = new FakeStorage();
+            IPreferencesBridgeToNative controller = new PreferencesController(storage);
+
+            controller.UpdateLocalSetting("theme", "dark", 10);
+            controller.UpdateLocalSetting("theme", "light", 9);
+
+            Assert.Equal("dark", storage.Values["theme"]);
+        }
+
+        [Fact]
+        public void MismatchedKeysAndValuesAreRejected()
+        {
+            IPreferencesBridgeToNative controller = new PreferencesController(new FakeStorage());
+
+            Assert.Throws<ArgumentException>(() => controller.UpdateAllLocalSettings(new[] { "a", "b" }, new[] { "1" }, 1));
+        }
+
+        [Fact]
+        public void WebClientIsAskedForEverythingOnlyWhenNothingIsMirrored()
+        {
+            var storage = new FakeStorage();
+            IPreferencesBridgeToNative controller = new PreferencesController(storage);
+            var first = new FakePreferencesWeb();
+            controller.Subscribe(first);
+
+            controller.UpdateLocalSetting("theme", "dark", 1);
+            var second = new FakePreferencesWeb();
+            controller.Subscribe(second);
+
+            controller.Clean();
+            var third = new FakePreferencesWeb();
+            controller.Subscribe(third);
+
+            Assert.Equal(1, first.EverythingRequested);
+            Assert.Equal(0, second.EverythingRequested);
+            Assert.Equal(1, third.EverythingRequested);
+            Assert.Empty(storage.Values);
+        }
+    }
+}
