@@ -62,9 +62,9 @@ public class AbPropsRoot : WinRTAdapter.IAbPropsBridgeToNative
 
         var database = _database.GetValues();
         var abProperties = new AbPropsValues(
-            hash: database.GetVersion(),
-            configs: database.GetConfigs(),
-            exposureLogger: Observer.Create<string>(OnExposure)
+            database.GetVersion(),
+            database.GetConfigs(),
+            Observer.Create<string>(OnExposure)
         );
         // Errors in some configs are logged but the values are still published.
         if (abProperties.GetErrorsCount() > 0)
@@ -111,9 +111,9 @@ public class AbPropsRoot : WinRTAdapter.IAbPropsBridgeToNative
         // published in that case.
         var properties = ParseConfigs(jsonConfigs);
         var abProperties = new AbPropsValues(
-            hash: hash,
-            configs: properties,
-            exposureLogger: Observer.Create<string>(OnExposure)
+            hash,
+            properties,
+            Observer.Create<string>(OnExposure)
         );
 
         if (abProperties.GetErrorsCount() > 0)

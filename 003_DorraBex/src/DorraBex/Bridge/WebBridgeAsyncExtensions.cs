@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.Foundation;
+using static DorraBex.AbProps;
 
 namespace DorraBex.Bridge
 {
