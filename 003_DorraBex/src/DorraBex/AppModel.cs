@@ -172,7 +172,7 @@ namespace DorraBex
             // must be created before them.
             MediaFilesService = new MediaFilesService(_loginSessionManager, _odsCounterController);
 
-            _appActivationService = new AppActivationService(Standalone.Tokens.MyJidManagerLegacySingleton.Instance, xdrSdkIntegrationController);
+            _appActivationService = new AppActivationService(MyJidManagerLegacySingleton.Instance, xdrSdkIntegrationController);
 
             _wam = new WamController(Wam.Storage);
             MediaDownloadManager = new MediaDownloadManager(MediaFilesService, _odsCounterController);
