@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using DorraBex.RichTextFormatting.Processors;
-using DorraBex.Formatting;
 
 namespace DorraBex
 {
@@ -59,8 +58,8 @@ namespace DorraBex
                         // append any text between mention targets
                         var mentionAccessibilityString = MentionsProcessor.GetMentionString(topmost.Jid);
 
-                        // Mentions without a resolvable string are left as the original text and
-                        // reported, since the slice is not flushed.
+                        // Mentions without a resolvable string are kept as their original text
+                        // (the slice up to the mention's end is appended) and reported.
                         if (!string.IsNullOrWhiteSpace(mentionAccessibilityString))
                         {
                             stringBuilder.Append(displayedText.Substring(leftBoundary, rightBoundary - leftBoundary));
@@ -70,6 +69,7 @@ namespace DorraBex
                         }
                         else
                         {
+                            stringBuilder.Append(displayedText.Substring(leftBoundary, rightBoundary + mentionLength - leftBoundary));
                             Log.Warn($"Mention:{topmost.Jid?.ToLogString()}");
                             FailuresService.Investigate("unexpected non PN mention", nameof(RemoveUserSpecificMentions));
                         }

@@ -4,8 +4,6 @@ using System;
 using Microsoft.UI.Windowing;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using Productivity;
-using Standalone.Contacts;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
@@ -13,50 +11,21 @@ using System.Reactive.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Windows.ApplicationModel;
-using WamTable;
-using Wam = WAWamCode.WamCode;
-using Dorrabex.Protocol;
-using WamEvent = WAWamCode.WamCode.WamEvent;
 using DorraBex;
-using DorraBex.AbProps;
 using DorraBex.Bridge;
-using DorraBex.ContactModel;
 using DorraBex.Core;
-using DorraBex.CoreData;
 using DorraBex.Data;
 using DorraBex.DebugFeatures;
-using DorraBex.DeviceContactModel;
 using DorraBex.Design;
-using DorraBex.Design.Core.Cancellable;
 using DorraBex.LoginSession;
-using DorraBex.Models;
-using DorraBex.Paths;
-using DorraBex.ProtocolManager;
-using DorraBex.Registration.RegisteringWithImport;
 using DorraBex.SeamlessMigration;
 using DorraBex.Sqlite2;
-using DorraBex.StatsSys;
 using DorraBex.SystemIntegrations;
-using DorraBex.SystemIntegrations.BackgroundTaskHelper;
-using DorraBex.SystemIntegrations.TrayIconManager;
 using DorraBex.SystemIntegrations.Xdr;
-using DorraBex.Voip;
-using DorraBex.Voip.MscNetworking;
 using MelleVia;
 using MelleVia.Voip;
-using static FastLog;
-using static Operational.Schema.EventLog.OperationalEvents;
+using static DorraBex.FastLog;
 using static DorraBex.Settings;
-using static DorrabexGenerated.Stanzas4;
-using DorraBex.NotificationState;
-using DorraBex.SystemIntegrations.UpdaterLogic;
-using BackupRestore;
-using DorrabexGenerated;
-using ObdaViaProjection.NoiseAgent;
-using DorraBex.Views;
-using ObdaViaProjection.VoipSignaling;
-using ObdaViaProjection.MessagingSynapse;
-using CallsV2;
 
 namespace DorraBex
 {
@@ -203,7 +172,7 @@ namespace DorraBex
             // must be created before them.
             MediaFilesService = new MediaFilesService(_loginSessionManager, _odsCounterController);
 
-            _appActivationService = new AppActivationService(Standalone.Tokens.MyJidManagerLegacySingleton.Instance, xdrSdkIntegrationController);
+            _appActivationService = new AppActivationService(MyJidManagerLegacySingleton.Instance, xdrSdkIntegrationController);
 
             _wam = new WamController(Wam.Storage);
             MediaDownloadManager = new MediaDownloadManager(MediaFilesService, _odsCounterController);

@@ -9,50 +9,12 @@ using System.Runtime.InteropServices;
 using Microsoft.UI.Xaml;
 using Microsoft.Win32;
 using Windows.Foundation.Collections;
-using DorraBex.CsWin32;
-using DorraBex.AbProps;
-using DorraBex.Common;
-using DorraBex.Common.Legacy.PinPad;
-using DorraBex.CommonOSSwitches;
 using DorraBex.Design;
-using DorraBex.Design.Entities;
-using DorraBex.Design.Providers;
-using DorraBex.Design.Tools;
-using DorraBex.ErrorReporting;
-using DorraBex.FMessageExtensions;
-using DorraBex.HandshakeConstants;
-using DorraBex.ImmutableProtobufs;
-using DorraBex.InvariantReplacements;
-using DorraBex.ManagedGlobalToggles;
-using DorraBex.MessageFormat;
-using DorraBex.Models;
-using DorraBex.NativeInterfaces;
-using DorraBex.NativeL10n;
-using DorraBex.NativeProtocolBuffer;
-using DorraBex.Perf;
-using DorraBex.ResourcePool;
-using DorraBex.Sharded;
-using DorraBex.Static;
-using DorraBex.Unidirectional;
-using DorraBex.UserInterfaces;
-using DorraBex.UserInterfaces.Panels;
-using DorraBex.WaCollections;
-using DorraBex.WaSqlitePool;
-using DorraBex.WindowsLegacyApi;
-using DorraBex.WindowsLegacyApi.Stubs;
-using DorraBex.WindowsLegacyApi.Unsafe.NativeEventArgs;
 using ObdaVia;
 using ObdaVia.Voip;
-using ObdaVia.WindowsUtils;
-using DorraBexStart;
-using Background = DorraBex.Design.Background;
 using Unit = System.Reactive.Unit;
 using DorraBex.Data;
-using DorraBex.RootPages.VoipContext;
-using DorraBex.Static.Voip;
 using DorraBex.UtilsFrontend;
-using CallLinkState = DorraBex.Design.CallLinkState;
-using DorraBex.AecAvBridging;
 
 
 namespace DorraBex
@@ -337,7 +299,7 @@ namespace DorraBex
             // thread. The subscription lives until _resources is disposed.
             SelfStream.WhenPropertyChanged<IVideoStreamVm, double>(p => p.Ratio).ObserveOnDispatcher().WeakSubscribe(async _ =>
             {
-                await OnCameraOrientationChanged();
+                await OnCameraOrientationChanged(DeviceRotation.SensorOrientation());
             }).AddTo(_resources);
             // Gives the self stream the current camera location straight away, rather than waiting
             // for the first ratio or availability event.

@@ -7,14 +7,8 @@ using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
-using DorraBex.Api.Connection;
-using DorraBex.Common;
 using DorraBex.Design;
 using DorraBex.Design.Voip;
-using DorraBex.Jids;
-using DorraBex.SharedAppLogic.Voip;
-using DorraBex.SharedAppLogicExperimental.Voip;
-using DorraBex.UnifiedCache;
 using DorraBex.UtilsFrontend;
 using MelleVia;
 using ObdaVia.Voip;
@@ -103,7 +97,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 						deviceJids = deviceJids
 					});
 				}
-				if (await _model.Operations.StartGroupCall(participants.ToArray(), _model.Id, _model.IsVideoEnabled, _model.GetGroupJid()?.ToVoipString(), isUpgradingFromOneToOne: false, _model.ScheduledId, createdFromCallLink: true, GetMyUsername()) != 0)
+				if (await _model.Operations.StartGroupCall(participants.ToArray(), _model.Id, _model.IsVideoEnabled, _model.GetGroupJid()?.ToVoipString(), false, _model.ScheduledId, true, GetMyUsername()) != 0)
 				{
 					FailuresService.Count("failed in StartGroupCall()", "AnswerCallAsync");
 				}
