@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Reactive;
 using System.Reactive.Linq;
+using System.Threading.Tasks;
+using Windows.Foundation;
 using Microsoft.UI.Composition;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -140,10 +142,10 @@ namespace DorraBex
 
         /// <summary>
         /// The nearest element up the visual tree, starting with the element itself, that implements
-        /// the observer interface, or whose data context does (unless includeDataContext is false);
-        /// null when there is none.
+        /// the observer interface, or whose data context does (unless includeDataContext is false).
+        /// With none, null, or an InvalidOperationException when throwIfNotFound is set.
         /// </summary>
-        public static T TryFindObserver<T>(this DependencyObject element, bool includeDataContext = true) where T : class
+        public static T TryFindObserver<T>(this DependencyObject element, bool throwIfNotFound = false, bool includeDataContext = true) where T : class
         {
             var current = element;
             while (current != null)
@@ -161,7 +163,7 @@ namespace DorraBex
                 current = VisualTreeHelper.GetParent(current);
             }
 
-            return null;
+            return throwIfNotFound ? throw new InvalidOperationException($"No {typeof(T).Name} above the element") : null;
         }
 
         /// <summary>
@@ -176,6 +178,32 @@ namespace DorraBex
             }
 
             return current as T;
+        }
+
+        /// <summary>
+        /// Runs the operation on the element's UI thread (at once when already there) and gives its
+        /// result.
+        /// </summary>
+        public static Task<T> InvokeWithResult<T>(this FrameworkElement element, Func<IAsyncOperation<T>> operation)
+        {
+            if (element.DispatcherQueue.HasThreadAccess)
+            {
+                return operation().AsTask();
+            }
+
+            var completion = new TaskCompletionSource<T>();
+            element.DispatcherQueue.TryEnqueue(async () =>
+            {
+                try
+                {
+                    completion.SetResult(await operation());
+                }
+                catch (Exception ex)
+                {
+                    completion.SetException(ex);
+                }
+            });
+            return completion.Task;
         }
 
         /// <summary>
