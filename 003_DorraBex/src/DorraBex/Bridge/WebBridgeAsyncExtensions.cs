@@ -1,10 +1,9 @@
-using AbProps;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.Foundation;
-using DorraBex.Services;
+using static DorraBex.AbProps;
 
 namespace DorraBex.Bridge
 {
