@@ -94,7 +94,7 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
     {
     }
 
-    private static bool IsActiveCallLayout(string layout) => layout is "CallLayout" or "CompactCallLayout";
+    private bool IsActiveCallLayout(string layout) => layout is "CallLayout" or "CompactCallLayout";
 
     private bool IsAltKeyPressed() =>
         InputKeyboardSource.GetKeyStateForCurrentThread(VirtualKey.Menu).HasFlag(CoreVirtualKeyStates.Down);

@@ -86,14 +86,14 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
      */
 
     private string GetRaiseHandIcon(bool isHandRaised) => isHandRaised
-            ? HandRaised.Value
-            : RaiseHand.Value;
+            ? Glyph.Factory.HandRaised.Value
+            : Glyph.Factory.RaiseHand.Value;
 
     /// <summary>
     /// A null or empty reaction falls back to the default emoji glyph.
     /// </summary>
     private string GetReactionIcon(string reaction) => reaction.IsNullOrEmpty()
-            ? Emoji.Value
+            ? Glyph.Factory.Emoji.Value
             : reaction;
 
     private string GetA11yRaiseHandButton(bool isHandRaised) =>

@@ -76,7 +76,7 @@ public sealed class VideoRequestControlsView : UserControl
 }
 
 /// <summary>
-/// A person waiting to join: the name, with admit and deny.
+/// People waiting to join: the first one's name, with admit and deny for them.
 /// </summary>
 public sealed class WaitingRoomRequestsBannerView : UserControl
 {
@@ -86,9 +86,9 @@ public sealed class WaitingRoomRequestsBannerView : UserControl
     public WaitingRoomRequestsBannerView()
     {
         var admit = new Button { Content = WaStrings.Accept };
-        admit.Click += async (_, _) => { if (_vm != null) await _vm.Admit(); };
+        admit.Click += async (_, _) => { if (_vm?.WaitingRoomUsers?.Count > 0) await _vm.WaitingRoomAdmitAsync(_vm.WaitingRoomUsers[0]); };
         var deny = new Button { Content = WaStrings.WaitingRoomDenyText };
-        deny.Click += async (_, _) => { if (_vm != null) await _vm.Deny(); };
+        deny.Click += async (_, _) => { if (_vm?.WaitingRoomUsers?.Count > 0) await _vm.WaitingRoomDenyAsync(_vm.WaitingRoomUsers[0]); };
         Content = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { _name, admit, deny } };
     }
 

@@ -26,7 +26,7 @@ namespace DorraBex.Design
 
 		public ContactListCellViewPresenter()
 		{
-			AttachedVisualStates.SetRaiseUsingParentStates(this, raise: true);
+			AttachedVisualStates.SetRaiseUsingParentStates(this, value: true);
 		}
 
 		public void ChangeVisualState(object sender, VisualStateChangedEventArgs e)

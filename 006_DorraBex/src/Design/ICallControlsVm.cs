@@ -82,6 +82,14 @@ namespace DorraBex.Design
         IScreenShareFirstTimeVm ScreenShareFirstTimeVm { get; }
         bool IsInWaitingRoom { get; }
         bool IsVoipAnrOptimizationEnabled { get; }
+        /// <summary>
+        /// The window in front while the screen share picker runs (zero when unknown), and whether
+        /// the call state machine logs its steps; both feed the picker diagnostics.
+        /// </summary>
+        System.IntPtr CurrentForegroundWindow { get; }
+        bool IsStateMachineDebugLoggingEnabled { get; }
+        bool IsDualStreamScreenSharingEnabled { get; }
+        int ScreenSharingVersion { get; }
         bool IsBotGroupCall { get; }
         int AigcVersion { get; }
         /// <summary>

@@ -30,11 +30,11 @@ namespace DorraBex.Tools
             /// Tried in order user, group, bot; the first form that both validates and parses wins,
             /// and null comes back when none does, including when Data is null or default.
             /// </summary>
-            public ConvoJid Jid => JidTypeValidator.IsUserJid(Data) && JidFactory.TryCreateUserJid(Data, out var userJid, logPii: false, "Jid")
+            public ConvoJid Jid => JidTypeValidator.IsUserJid(Data) && JidFactory.TryCreateUserJid(Data, out var userJid, suppressErrorLogging: true, "Jid")
                 ? userJid
-                : JidTypeValidator.IsGroupJid(Data) && JidFactory.TryCreateGroupJid(Data, out var groupJid, logPii: false, "Jid")
+                : JidTypeValidator.IsGroupJid(Data) && JidFactory.TryCreateGroupJid(Data, out var groupJid, suppressErrorLogging: true, "Jid")
                 ? groupJid
-                : JidTypeValidator.IsBotJid(Data) && JidFactory.TryCreateUserJid(Data, out var botJid, logPii: false, "Jid")
+                : JidTypeValidator.IsBotJid(Data) && JidFactory.TryCreateUserJid(Data, out var botJid, suppressErrorLogging: true, "Jid")
                         ? botJid
                         : null;
         }
@@ -355,6 +355,32 @@ namespace DorraBex.Tools
 
             return inline.Foreground == _defaultInlineBrush;
         }
+
+        #region RichTextBlock
+
+        /// <summary>
+        /// As for a TextBlock, in one paragraph of the rich text block.
+        /// </summary>
+        public static void SetRichText(this RichTextBlock richTextBlock, RichTextSource source, RichTextFlags flags)
+        {
+            richTextBlock.FlowDirection = source.CharDirection.ToFlowDirection();
+            richTextBlock.Blocks.Clear();
+            if (source.IsEmpty)
+            {
+                return;
+            }
+
+            var paragraph = new Paragraph();
+            foreach (var inline in source.SelectInline(flags))
+            {
+                paragraph.Inlines.Add(inline);
+            }
+
+            paragraph.TryFixForegroundForStrikethroughInlines(richTextBlock.Foreground);
+            richTextBlock.Blocks.Add(paragraph);
+        }
+
+        #endregion
 
         #region TextBlock
 
