@@ -22,6 +22,7 @@ using static MelleVia.Voip.Metrics.ScreenShareMetrics;
 using Microsoft.UI.Xaml.Input;
 using ObdaVia;
 using ObdaVia.Voip;
+using DorraBex.Data;
 using DorraBex.ProtoBuf;
 using Windows.Graphics.Capture;
 using System.Runtime.InteropServices;
@@ -525,8 +526,8 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
             : null;
         var sharingPeerName = NameDisplayConfigRules.GetDisplayName(
             sharingUserStatus.GetNameProvider(sharingPeerJid, MyJidManagerLegacySingleton.Instance),
-            new NameDisplayConfig(ignoreShowNotifyName: false, isSystemName: false),
-            placeMyNameAboveOthersIfRank: false
+            new NameDisplayConfig(isPushNameElevated: false, isPhoneNumberMasked: false),
+            useYouForMyName: false
         );
 
         // Any answer other than Yes, including dismissing the dialog, counts as a refusal.

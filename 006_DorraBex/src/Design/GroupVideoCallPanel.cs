@@ -204,7 +204,7 @@ public class GroupVideoCallPanel : Panel
                     VoipBridgeJid participantJid = new VoipBridgeJid 
                     { 
                         str = participantJidString, 
-                        type = VoipBridgeJidType.INDIVIDUAL 
+                        type = VoipBridgeJidType.PhoneNumberUserJid 
                     };
                     
                     if (VoipManaged.Instance != null)

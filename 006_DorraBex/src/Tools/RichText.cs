@@ -117,6 +117,39 @@ namespace DorraBex.Tools
             return CreateHyperlink((string)chunk.Value, chunk.GetChunkFlowDirection()).WithFullStyling(chunk).WithHyperlinkStyle();
         }
 
+        /// <summary>
+        /// The link the chunk stands for, by its format: a mention or group mention (its jid in the
+        /// chunk's auxiliary data), an e-mail address, a phone number or a web address; none for
+        /// plain text.
+        /// </summary>
+        public static LinkInfo GetLinkInfo(this RichTextSource.Chunk chunk)
+        {
+            var type = chunk.Type;
+            var linkType = type.HasFlag(RichTextFormat.GroupMention) ? LinkType.GroupMention
+                : type.HasFlag(RichTextFormat.Mention) ? LinkType.Mention
+                : type.HasFlag(RichTextFormat.Email) ? LinkType.Email
+                : type.HasFlag(RichTextFormat.PhoneNumber) ? LinkType.PhoneNumber
+                : type.HasFlag(RichTextFormat.Link) || type.HasFlag(RichTextFormat.LinkWithoutSchema) ? LinkType.RegularUri
+                : LinkType.None;
+            return new LinkInfo(linkType, string.IsNullOrEmpty(chunk.AuxiliaryData) ? (string)chunk.Value : chunk.AuxiliaryData);
+        }
+
+        /// <summary>
+        /// A mention of the jid as a link with the mention style: the chunk's text, without its
+        /// leading '@' when excludeAtPrefix is set. The display name is the one the text carries,
+        /// so elevatePushName changes nothing here.
+        /// </summary>
+        public static Hyperlink AsFormattedMention(this RichTextSource.Chunk chunk, ConvoJid jid, bool elevatePushName, bool excludeAtPrefix)
+        {
+            var text = (string)chunk.Value;
+            if (excludeAtPrefix && text.StartsWith('@'))
+            {
+                text = text[1..];
+            }
+
+            return CreateHyperlink(text, chunk.GetChunkFlowDirection()).WithFullStyling(chunk).WithMentionStyle();
+        }
+
         public static Run AsFormattedUriPreview(this RichTextSource.Chunk chunk)
         {
             return CreateText((string)chunk.Value).WithFullStyling(chunk);

@@ -163,6 +163,14 @@ namespace DorraBex.Design
         }
 
         /// <summary>
+        /// Tells that the app may not use the device (microphone, camera) and where to allow it.
+        /// </summary>
+        public static Task<string> ShowPermissionsDialog(this FrameworkElement anchor, ObdaVia.Voip.DeviceType deviceType) =>
+            anchor.ShowDialogOk(string.Empty, deviceType == ObdaVia.Voip.DeviceType.AudioCapture
+                ? Strings.WaStrings.CameraAttachmentPermissionDialogBody_Microphone
+                : Strings.WaStrings.CameraAttachmentPermissionDialogBody_Camera);
+
+        /// <summary>
         /// An information dialog with an OK button and a "learn more" link to the given page.
         /// </summary>
         public static Task<string> ShowDialogLearnMore(this FrameworkElement anchor, string title, string message, string url) =>
