@@ -221,7 +221,7 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
     private async void OnBugsButtonClick(object sender, RoutedEventArgs e)
     {
         if (_viewModel is null) return;
-        await DebugFeatures.BugNub.PromptBugReport(this, MelleVia.Utils.ButterflyReportSender.BugCategory.BCALL_QUALITY, null);
+        await DebugFeatures.BugNub.PromptBugReport(this, MelleVia.Utils.ButterflyReportSender.BugCategory.Calling, null);
     }
 
     private Visibility GetWarningButtonVisibility(bool isMicAvailable)
