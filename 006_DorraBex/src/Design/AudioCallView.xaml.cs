@@ -451,7 +451,7 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
             case DorraBex.VoipBannerType.RemovedUser:
                 VoipBannerView.CreateRemovedUserBanner(_viewModel.LastUserRemovedParticipantName);
                 break;
-            case DorraBex.VoipBannerType.RemoveFailed:
+            case DorraBex.VoipBannerType.RemovedUserFailed:
                 VoipBannerView.CreateRemoveUserFailedBanner(_viewModel.LastRemoveFailedPeerName);
                 break;
             default:

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -72,13 +73,13 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     private async void ActivateVideoButton_OnClick(object sender, RoutedEventArgs e)
     {
         Vm.ReportTapCameraButton(false);
-        if (await Vm.TryObtainPermission(DeviceType.Camera))
+        if (await Vm.TryObtainPermission(DeviceType.VideoCapture))
         {
             await Vm.ActivateVideo();
         }
         else
         {
-            await this.ShowPermissionsDialog(DeviceType.Camera);
+            await this.ShowPermissionsDialog(DeviceType.VideoCapture);
         }
     }
 
@@ -144,7 +145,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     #region Visibility bindings
 
     private string GetLayoutButtonTooltipText(LayoutStyle layoutStyle) =>
-        layoutStyle == LayoutStyle.GridView
+        layoutStyle == LayoutStyle.Grid
             ? this.Strings.VoipActiveCall_SpeakerLayout
             : this.Strings.VoipActiveCall_GridLayout;
 
@@ -427,15 +428,15 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     {
         var layoutStyle = Vm.LayoutStyle;
         // Leaving speaker view drops any pinned user first.
-        if (layoutStyle == LayoutStyle.SpeakerView)
+        if (layoutStyle == LayoutStyle.Speaker)
         {
-            Vm.UnpinUser(UnpinUserAction.UnpinUserOnLayoutStyleChange);
+            Vm.UnpinUser(UnpinUserAction.LayoutChanged);
         }
 
         Vm.PreviousManualLayoutStyle = Vm.LayoutStyle =
-            layoutStyle == LayoutStyle.GridView ? LayoutStyle.SpeakerView : LayoutStyle.GridView;
+            layoutStyle == LayoutStyle.Grid ? LayoutStyle.Speaker : LayoutStyle.Grid;
         // True when switching from speaker view to grid view.
-        Vm.ReportViewSwitch(layoutStyle == LayoutStyle.SpeakerView);
+        Vm.ReportViewSwitch(layoutStyle == LayoutStyle.Speaker);
     }
 
     #endregion
@@ -686,7 +687,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
         _screenShareDisplayNameTimer.Start();
         ScreenShareMetrics.ReportUserStart();
         ScreenShareMetrics.ReportAudioShareStart(
-            Vm.Devices.GetDevices(DeviceType.Speaker).FirstOrDefault(info => info.IsSelected)?.Name ?? string.Empty);
+            Vm.Devices.GetDevices(DeviceType.AudioPlayback).FirstOrDefault(info => info.IsSelected)?.Name ?? string.Empty);
     }
 
     private void NewVideoMuteButton_PointerEntered(object sender, PointerRoutedEventArgs e)

@@ -140,12 +140,12 @@ public sealed partial class CallControlsView
 
         Vm.CallingAddParticipantsTipShown = true;
         Vm.LastTeachingTipShownUtc = DateTime.UtcNow;
-        FieldStats.ReportUwpTeachingTipShown(FieldStats.TeachingTipLocation.ControlBarPlusSign);
+        FieldStats.ReportUwpTeachingTipShown(FieldStats.TeachingTipLocation.AddParticipants);
     }
 
     public void ShowScreenSharingToolTip()
     {
-        FieldStats.ReportUwpTeachingTipShown(FieldStats.TeachingTipLocation.ControlBarScreenShare);
+        FieldStats.ReportUwpTeachingTipShown(FieldStats.TeachingTipLocation.ScreenShare);
     }
 
     /// <summary>
@@ -177,7 +177,7 @@ public sealed partial class CallControlsView
         {
             await StopScreenSharingAsync();
             // A stop request never shows dialogs and always returns false.
-            ScreenShareMetrics.ReportUserStop(ScreenShareMetrics.StopReason.UserClickedStop);
+            ScreenShareMetrics.ReportUserStop(ScreenShareMetrics.StopReason.ButtonInBar);
             return false;
         }
         //  mid-call only: confirm peer is not sharing
