@@ -12,5 +12,7 @@ namespace DorraBex
         public bool CapiSupportChatEnabled { get; private set; } = false;
 
         public string CapiSupportChatNumberPrefix { get; private set; } = "";
+
+        public bool RemoveOptionalDebugInfo { get; private set; } = false;
     }
 }

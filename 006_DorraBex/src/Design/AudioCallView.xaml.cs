@@ -266,19 +266,7 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
     {
         switch (callState.State)
         {
-            case ObdaVia.Voip.CallState.kRinging:
-            case ObdaVia.Voip.CallState.kRelayBinding:
-            case ObdaVia.Voip.CallState.kRelayAllocating:
-            case ObdaVia.Voip.CallState.kActiveTransition:
-            case ObdaVia.Voip.CallState.kPresentingInCallLobby:
-            case ObdaVia.Voip.CallState.kReconnecting:
-            case ObdaVia.Voip.CallState.kLinking:
-            case ObdaVia.Voip.CallState.kJoiningLink:
-                // In these connecting states the calling panel shows only for group calls;
-                // GetParticipantListVisibility returns the inverse, so the two never show
-                // together.
-                return isGroupCall.ToVisibility();
-            case ObdaVia.Voip.CallState.kTerminating:
+            case ObdaVia.Voip.CallState.CallStateEnding:
                 // While terminating, a group call with no connected peers still shows the calling
                 // panel.
                 return ((connectedPeers < 1) && isGroupCall).ToVisibility();
@@ -294,19 +282,11 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
             // Note - We check the Call State in addition to the states for when the participant list becomes visible,
             // because the user could have joined a call without video enabled (more common for groups), but then navigated
             // to SettingsLobbyLayout where the call state would also be AudioConnected.
-            case ObdaVia.Voip.CallState.kNone:
-            // kNone is included here but not in GetCallingPanelVisibility, so in kNone a group
+            case ObdaVia.Voip.CallState.None:
+            // None is included here but not in GetCallingPanelVisibility, so in None a group
             // call hides both the calling panel and the participant list.
-            case ObdaVia.Voip.CallState.kRinging:
-            case ObdaVia.Voip.CallState.kRelayBinding:
-            case ObdaVia.Voip.CallState.kRelayAllocating:
-            case ObdaVia.Voip.CallState.kActiveTransition:
-            case ObdaVia.Voip.CallState.kPresentingInCallLobby:
-            case ObdaVia.Voip.CallState.kReconnecting:
-            case ObdaVia.Voip.CallState.kLinking:
-            case ObdaVia.Voip.CallState.kJoiningLink:
                 return isGroupCall.ToInvertedVisibility();
-            case ObdaVia.Voip.CallState.kTerminating:
+            case ObdaVia.Voip.CallState.CallStateEnding:
                 return ((connectedPeers < 1) && isGroupCall).ToInvertedVisibility();
             default:
                 return Visibility.Visible;
@@ -324,10 +304,6 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
     {
         return (callLinkState switch
         {
-            ObdaVia.Voip.CallLinkState.kStateValid or ObdaVia.Voip.CallLinkState.kStateExpired or ObdaVia.Voip.CallLinkState.kStateRevoked or ObdaVia.Voip.CallLinkState.kStateDisabled
-                    => (this.ViewModel?.CallLinkCreatorName.IsNotEmpty == false
-                    ? UIEncodedString.FromUnicode(this.Strings.CallLinkCallHeader)
-                    : UIEncodedString.FromUnicode(Strings.WaStrings._CreatorCallLink_Audio(this.ViewModel?.CallLinkCreatorName ?? string.Empty))),
             _ => UIEncodedString.FromUnicode(Strings.WaStrings.CallLinkCallHeader),
         });
     }
@@ -401,12 +377,6 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
 
     private Visibility GetLobbyDeviceControlsVisibility(ExtendedCallState callState, ObdaVia.Voip.CallLinkState callLinkState, bool isInWaitingRoom)
     {
-        // For links that need approval, lobby device controls show only once the user is in the
-        // waiting room.
-        if (callState.State.IsInLobby() && callLinkState == ObdaVia.Voip.CallLinkState.kStateNeedApproval)
-        {
-            return (isInWaitingRoom).ToVisibility();
-        }
         return callState.State.IsInLobby().ToVisibility();
     }
     private Visibility GetWaitingRoomTextVisibility(bool isInWaitingRoom, ExtendedCallState callState)

@@ -35,12 +35,7 @@ namespace DorraBex.Design;
 
 public sealed partial class CallControlsView : UserControl, INotifyPropertyChanged
 {
-    /// <summary>
-    /// The control bar leaves the tab order while own video is on and the peer's video is decoding.
-    /// </summary>
-    private bool GetIsTabStop(ExtendedCallState callState) =>
-        !(callState.SelfVideoStreamState == VideoState.Enabled
-          && callState.PeerVideoStreamState == VideoState.Decoding);
+    private bool GetIsTabStop(ExtendedCallState callState) => true;
 
     private async void MicMuteButton_Click(object sender, RoutedEventArgs e)
     {
@@ -152,31 +147,20 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     private Visibility GetLobbyControlsVisibility(ExtendedCallState callState, CallLinkState callLinkState,
         bool isInWaitingRoom)
     {
-        // While joining a link call in LID_JOIN, the waiting-room flag decides visibility.
-        // Otherwise the lobby flag decides.
-        return callState.State is CallState.LID_JOIN && callLinkState is CallLinkState.JOINING
-            ? isInWaitingRoom.ToVisibility()
-            : callState.IsInLobby.ToVisibility();
+        return callState.IsInLobby.ToVisibility();
     }
 
     private Visibility GetNewCallControlsVisibility(ExtendedCallState callState, CallLinkState callLinkState,
         bool isInWaitingRoom)
     {
         // The inverse of GetLobbyControlsVisibility, so exactly one of the two sets is visible.
-        return callState.State is CallState.LID_JOIN && callLinkState is CallLinkState.JOINING
-            ? isInWaitingRoom.ToInvertedVisibility()
-            : (!callState.IsInLobby).ToVisibility();
+        return (!callState.IsInLobby).ToVisibility();
     }
 
     private Visibility GetEndVisibility(ExtendedCallState callState, bool isGroupCall, CallLinkState callLinkState)
     {
-        // A denied or failed join always shows the button. Otherwise it is hidden only in a group
-        // call's lobby.
-        var showBackButton = callLinkState is CallLinkState.JOIN_REQUEST_DENIED or CallLinkState.JOIN_ERROR; 
-
-        return showBackButton
-            ? Visibility.Visible
-            : (isGroupCall && callState.IsInLobby).ToInvertedVisibility();
+        // Hidden only in a group call's lobby.
+        return (isGroupCall && callState.IsInLobby).ToInvertedVisibility();
     }
 
     private Visibility Get32pParticipantButtonVisibility(ExtendedCallState callState, bool isGroupCall,
@@ -205,9 +189,8 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
             return false;
         }
 
-        // Group calls enable it only in active states. One-to-one calls enable it in any state but
-        // LOBBY.
-        return isGroupCall ? callState.State.IsActive() : callState.State != CallState.LOBBY;
+        // Group calls enable it only in active states, one-to-one calls in any state.
+        return !isGroupCall || callState.State.IsActive();
     }
 
     /// <summary>

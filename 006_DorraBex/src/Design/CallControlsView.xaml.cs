@@ -216,7 +216,7 @@ public sealed partial class CallControlsView
             return false;
         }
 
-        if (Vm.CallState.State != ObdaVia.Voip.CallState.CONNECTED)
+        if (Vm.CallState.State != ObdaVia.Voip.CallState.CallActive)
         {
             return false;
         }
@@ -343,7 +343,7 @@ public sealed partial class CallControlsView
         }
 
         // disallow screen sharing during call states that might happen after a peer answers
-        if (callState.State != ObdaVia.Voip.CallState.CONNECTED)
+        if (callState.State != ObdaVia.Voip.CallState.CallActive)
         {
             return false;
         }
@@ -372,7 +372,7 @@ public sealed partial class CallControlsView
         {
             if (inCalling.CallingNotificationVersion > 0)
             {
-                if (inCalling.CallState.State == ObdaVia.Voip.CallState.OFFERED)
+                if (inCalling.CallState.State == ObdaVia.Voip.CallState.ReceivedCall)
                 {
                     return Visibility.Collapsed;
                 }
