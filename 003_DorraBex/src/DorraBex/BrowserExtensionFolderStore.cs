@@ -37,7 +37,7 @@ public class BrowserExtensionFolderStore
             files.DeleteDirectory(installedPath);
         }
         files.CreateDirectory(installedPath);
-        string[] fileNames = extension.FileNames;
+        IReadOnlyList<string> fileNames = extension.FileNames;
         // Only the listed files are copied; an empty FileNames leaves an empty folder.
         foreach (string fileName in fileNames)
         {

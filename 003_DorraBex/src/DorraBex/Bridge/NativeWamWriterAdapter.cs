@@ -1,4 +1,5 @@
 using ObdaVia;
+using static DorraBex.Wam;
 
 namespace DorraBex.Bridge;
 
@@ -12,11 +13,11 @@ public class NativeWamWriterAdapter : IWriter
 
     void IWriter.ChangeValueToNull(int code) => _adaptee.ChangeValueToNull(code);
 
-    void IWriter.ChangeValue(int code, double d) => _adaptee.ChangeValue(code, d);
+    void IWriter.ChangeValue(int code, double d) => _adaptee.ChangeValueDouble(code, d);
 
     void IWriter.ChangeValue(int code, long d) => _adaptee.ChangeValue(code, d);
 
-    void IWriter.ChangeValue(int code, string str) => _adaptee.ChangeValue(code, str);
+    void IWriter.ChangeValue(int code, string str) => _adaptee.ChangeValueString(code, str);
 
     public void Write(WamEvent @event, int weight)
     {
