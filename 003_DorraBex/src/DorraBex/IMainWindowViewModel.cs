@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using DorraBex.Bridge;
 using DorraBex.Design;
+using DorraBex.SeamlessMigration;
 using DorraBex.SystemIntegrations;
 using MelleVia;
 

@@ -1,4 +1,3 @@
-using Microsoft.Graphics.Canvas.UI.Xaml;
 using Microsoft.Windows.AppNotifications;
 using System;
 using System.Linq;
