@@ -32,7 +32,7 @@ namespace DorraBex
         private readonly IThreadDispatcher _dispatcher = new ConcurrentQueueDispatcher();
         private readonly Dictionary<string, ContactState> _states = new Dictionary<string, ContactState>();
         private readonly DorraBex.NativeSettings.ISettings _settings;
-		private readonly global::ContactSyncService _contactsSyncService = new global::ContactSyncService();
+		private readonly ContactSyncService _contactsSyncService = new ContactSyncService();
 
         private IContactsBridgeToWeb _web;
         private string[] _frequentContactJids;

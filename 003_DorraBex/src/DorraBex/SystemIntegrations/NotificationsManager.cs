@@ -28,10 +28,10 @@ namespace DorraBex.SystemIntegrations
 
         private readonly AppLaunchMetricsRecorder _appLaunchMetrics;
 
-        private readonly Subject<(string MessageKey, NotificationActionEnum ActionType, string InputData)>
+        private readonly Subject<(string key, NotificationActionEnum action, string additionalData)>
             _notificationActionSubject = new();
 
-        public IObservable<(string MessageKey, NotificationActionEnum ActionType, string InputData)>
+        public IObservable<(string key, NotificationActionEnum action, string additionalData)>
             NotificationActionObservable => _notificationActionSubject;
 
         private readonly Lazy<ToastNotifierCompat> _toastManager =
