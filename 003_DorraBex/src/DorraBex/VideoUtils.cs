@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Microsoft.UI.Dispatching;
 using Newtonsoft.Json;
-using MelleVia.Media.Transcode;
 using ObdaVia;
 
 namespace DorraBex;
