@@ -66,7 +66,7 @@ namespace DorraBex
             {
                 return new WebRuntimeInfo(
                     _runtimeVersion,
-                    processes: null);
+                    null);
             }
 
             try
@@ -98,7 +98,7 @@ namespace DorraBex
                 // Best-effort telemetry: swallow and return version-only info.
                 return new WebRuntimeInfo(
                     _runtimeVersion,
-                    processes: null);
+                    null);
             }
         }
 

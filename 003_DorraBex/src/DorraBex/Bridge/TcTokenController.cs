@@ -26,7 +26,7 @@ namespace DorraBex.Bridge
             var count = Math.Min(jids?.Length ?? 0, tcTokens?.Length ?? 0);
             for (var i = 0; i < count; i++)
             {
-                if (!JidFactory.TryCreateUserJid(jids[i], out var userJid, createFromString: true, nameof(UpdateTcTokens)))
+                if (!JidFactory.TryCreateUserJid(jids[i], out var userJid, context: nameof(UpdateTcTokens)))
                 {
                     Log.Warn($"UpdateTcTokens: skipping an invalid jid at {i}");
                     continue;
