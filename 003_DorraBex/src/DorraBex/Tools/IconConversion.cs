@@ -15,7 +15,7 @@ internal static class IconConversion
 	/// </summary>
 	private const int ImageDataOffset = 22;
 
-	public static async Task WritePngAsIcoFileAsync(Stream pngStream, string filePath)
+	public static async Task WritePngAsIcoFileAsync(this Stream pngStream, string filePath)
 	{
 		byte[] pngData = await ReadStreamFullyAsync(pngStream);
 		var (width, height) = ReadPngDimensions(pngData);
