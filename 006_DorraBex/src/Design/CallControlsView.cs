@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -22,6 +23,7 @@ using static MelleVia.Voip.Metrics.ScreenShareMetrics;
 using Microsoft.UI.Xaml.Input;
 using ObdaVia;
 using ObdaVia.Voip;
+using DorraBex.Data;
 using DorraBex.ProtoBuf;
 using Windows.Graphics.Capture;
 using System.Runtime.InteropServices;
@@ -71,13 +73,13 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     private async void ActivateVideoButton_OnClick(object sender, RoutedEventArgs e)
     {
         Vm.ReportTapCameraButton(false);
-        if (await Vm.TryObtainPermission(DeviceType.Camera))
+        if (await Vm.TryObtainPermission(DeviceType.VideoCapture))
         {
             await Vm.ActivateVideo();
         }
         else
         {
-            await this.ShowPermissionsDialog(DeviceType.Camera);
+            await this.ShowPermissionsDialog(DeviceType.VideoCapture);
         }
     }
 
@@ -86,14 +88,14 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
      */
 
     private string GetRaiseHandIcon(bool isHandRaised) => isHandRaised
-            ? HandRaised.Value
-            : RaiseHand.Value;
+            ? Glyph.Factory.HandRaised.Value
+            : Glyph.Factory.RaiseHand.Value;
 
     /// <summary>
     /// A null or empty reaction falls back to the default emoji glyph.
     /// </summary>
     private string GetReactionIcon(string reaction) => reaction.IsNullOrEmpty()
-            ? Emoji.Value
+            ? Glyph.Factory.Emoji.Value
             : reaction;
 
     private string GetA11yRaiseHandButton(bool isHandRaised) =>
@@ -143,7 +145,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     #region Visibility bindings
 
     private string GetLayoutButtonTooltipText(LayoutStyle layoutStyle) =>
-        layoutStyle == LayoutStyle.GridView
+        layoutStyle == LayoutStyle.Grid
             ? this.Strings.VoipActiveCall_SpeakerLayout
             : this.Strings.VoipActiveCall_GridLayout;
 
@@ -426,15 +428,15 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     {
         var layoutStyle = Vm.LayoutStyle;
         // Leaving speaker view drops any pinned user first.
-        if (layoutStyle == LayoutStyle.SpeakerView)
+        if (layoutStyle == LayoutStyle.Speaker)
         {
-            Vm.UnpinUser(UnpinUserAction.UnpinUserOnLayoutStyleChange);
+            Vm.UnpinUser(UnpinUserAction.LayoutChanged);
         }
 
         Vm.PreviousManualLayoutStyle = Vm.LayoutStyle =
-            layoutStyle == LayoutStyle.GridView ? LayoutStyle.SpeakerView : LayoutStyle.GridView;
+            layoutStyle == LayoutStyle.Grid ? LayoutStyle.Speaker : LayoutStyle.Grid;
         // True when switching from speaker view to grid view.
-        Vm.ReportViewSwitch(layoutStyle == LayoutStyle.SpeakerView);
+        Vm.ReportViewSwitch(layoutStyle == LayoutStyle.Speaker);
     }
 
     #endregion
@@ -525,8 +527,8 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
             : null;
         var sharingPeerName = NameDisplayConfigRules.GetDisplayName(
             sharingUserStatus.GetNameProvider(sharingPeerJid, MyJidManagerLegacySingleton.Instance),
-            new NameDisplayConfig(ignoreShowNotifyName: false, isSystemName: false),
-            placeMyNameAboveOthersIfRank: false
+            new NameDisplayConfig(isPushNameElevated: false, isPhoneNumberMasked: false),
+            useYouForMyName: false
         );
 
         // Any answer other than Yes, including dismissing the dialog, counts as a refusal.
@@ -569,7 +571,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
             }
             catch (Exception e)
             {
-                Log.Error(e, "Unable to check screen share picker open state.");
+                Log.Error($"Unable to check screen share picker open state. {e}");
                 FailuresService.Count(e, "Unable to check screen share picker open state.");
             }
         }
@@ -631,7 +633,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
     /// </summary>
     private void StartScreenSharingSync(GraphicsCaptureItem item, bool shareAudio)
     {
-        var dispatcherQueue = DispatcherQueue.GetForCurrentThread();
+        var dispatcherQueue = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
         MediaDevicesController.Instance.SetUIThreadDispatcherQueue(dispatcherQueue);
 
         if (item == null)
@@ -685,7 +687,7 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
         _screenShareDisplayNameTimer.Start();
         ScreenShareMetrics.ReportUserStart();
         ScreenShareMetrics.ReportAudioShareStart(
-            Vm.Devices.GetDevices(DeviceType.Speaker).FirstOrDefault(info => info.IsSelected)?.Name ?? string.Empty);
+            Vm.Devices.GetDevices(DeviceType.AudioPlayback).FirstOrDefault(info => info.IsSelected)?.Name ?? string.Empty);
     }
 
     private void NewVideoMuteButton_PointerEntered(object sender, PointerRoutedEventArgs e)

@@ -30,11 +30,11 @@ namespace DorraBex.Tools
             /// Tried in order user, group, bot; the first form that both validates and parses wins,
             /// and null comes back when none does, including when Data is null or default.
             /// </summary>
-            public ConvoJid Jid => JidTypeValidator.IsUserJid(Data) && JidFactory.TryCreateUserJid(Data, out var userJid, logPii: false, "Jid")
+            public ConvoJid Jid => JidTypeValidator.IsUserJid(Data) && JidFactory.TryCreateUserJid(Data, out var userJid, suppressErrorLogging: true, "Jid")
                 ? userJid
-                : JidTypeValidator.IsGroupJid(Data) && JidFactory.TryCreateGroupJid(Data, out var groupJid, logPii: false, "Jid")
+                : JidTypeValidator.IsGroupJid(Data) && JidFactory.TryCreateGroupJid(Data, out var groupJid, suppressErrorLogging: true, "Jid")
                 ? groupJid
-                : JidTypeValidator.IsBotJid(Data) && JidFactory.TryCreateUserJid(Data, out var botJid, logPii: false, "Jid")
+                : JidTypeValidator.IsBotJid(Data) && JidFactory.TryCreateUserJid(Data, out var botJid, suppressErrorLogging: true, "Jid")
                         ? botJid
                         : null;
         }
@@ -115,6 +115,39 @@ namespace DorraBex.Tools
         public static Hyperlink AsFormattedUri(this RichTextSource.Chunk chunk)
         {
             return CreateHyperlink((string)chunk.Value, chunk.GetChunkFlowDirection()).WithFullStyling(chunk).WithHyperlinkStyle();
+        }
+
+        /// <summary>
+        /// The link the chunk stands for, by its format: a mention or group mention (its jid in the
+        /// chunk's auxiliary data), an e-mail address, a phone number or a web address; none for
+        /// plain text.
+        /// </summary>
+        public static LinkInfo GetLinkInfo(this RichTextSource.Chunk chunk)
+        {
+            var type = chunk.Type;
+            var linkType = type.HasFlag(RichTextFormat.GroupMention) ? LinkType.GroupMention
+                : type.HasFlag(RichTextFormat.Mention) ? LinkType.Mention
+                : type.HasFlag(RichTextFormat.Email) ? LinkType.Email
+                : type.HasFlag(RichTextFormat.PhoneNumber) ? LinkType.PhoneNumber
+                : type.HasFlag(RichTextFormat.Link) || type.HasFlag(RichTextFormat.LinkWithoutSchema) ? LinkType.RegularUri
+                : LinkType.None;
+            return new LinkInfo(linkType, string.IsNullOrEmpty(chunk.AuxiliaryData) ? (string)chunk.Value : chunk.AuxiliaryData);
+        }
+
+        /// <summary>
+        /// A mention of the jid as a link with the mention style: the chunk's text, without its
+        /// leading '@' when excludeAtPrefix is set. The display name is the one the text carries,
+        /// so elevatePushName changes nothing here.
+        /// </summary>
+        public static Hyperlink AsFormattedMention(this RichTextSource.Chunk chunk, ConvoJid jid, bool elevatePushName, bool excludeAtPrefix)
+        {
+            var text = (string)chunk.Value;
+            if (excludeAtPrefix && text.StartsWith('@'))
+            {
+                text = text[1..];
+            }
+
+            return CreateHyperlink(text, chunk.GetChunkFlowDirection()).WithFullStyling(chunk).WithMentionStyle();
         }
 
         public static Run AsFormattedUriPreview(this RichTextSource.Chunk chunk)
@@ -355,6 +388,32 @@ namespace DorraBex.Tools
 
             return inline.Foreground == _defaultInlineBrush;
         }
+
+        #region RichTextBlock
+
+        /// <summary>
+        /// As for a TextBlock, in one paragraph of the rich text block.
+        /// </summary>
+        public static void SetRichText(this RichTextBlock richTextBlock, RichTextSource source, RichTextFlags flags)
+        {
+            richTextBlock.FlowDirection = source.CharDirection.ToFlowDirection();
+            richTextBlock.Blocks.Clear();
+            if (source.IsEmpty)
+            {
+                return;
+            }
+
+            var paragraph = new Paragraph();
+            foreach (var inline in source.SelectInline(flags))
+            {
+                paragraph.Inlines.Add(inline);
+            }
+
+            paragraph.TryFixForegroundForStrikethroughInlines(richTextBlock.Foreground);
+            richTextBlock.Blocks.Add(paragraph);
+        }
+
+        #endregion
 
         #region TextBlock
 

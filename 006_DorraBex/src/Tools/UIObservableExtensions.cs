@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Reactive;
 using System.Reactive.Linq;
+using System.Threading.Tasks;
+using Windows.Foundation;
 using Microsoft.UI.Composition;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -140,10 +142,10 @@ namespace DorraBex
 
         /// <summary>
         /// The nearest element up the visual tree, starting with the element itself, that implements
-        /// the observer interface, or whose data context does (unless includeDataContext is false);
-        /// null when there is none.
+        /// the observer interface, or whose data context does (unless includeDataContext is false).
+        /// With none, null, or an InvalidOperationException when throwIfNotFound is set.
         /// </summary>
-        public static T TryFindObserver<T>(this DependencyObject element, bool includeDataContext = true) where T : class
+        public static T TryFindObserver<T>(this DependencyObject element, bool throwIfNotFound = false, bool includeDataContext = true) where T : class
         {
             var current = element;
             while (current != null)
@@ -161,7 +163,99 @@ namespace DorraBex
                 current = VisualTreeHelper.GetParent(current);
             }
 
+            return throwIfNotFound ? throw new InvalidOperationException($"No {typeof(T).Name} above the element") : null;
+        }
+
+        /// <summary>
+        /// The nearest element of the type above the element in the visual tree, or null.
+        /// </summary>
+        public static T GetAscendant<T>(this DependencyObject element) where T : DependencyObject
+        {
+            var current = VisualTreeHelper.GetParent(element);
+            while (current != null && current is not T)
+            {
+                current = VisualTreeHelper.GetParent(current);
+            }
+
+            return current as T;
+        }
+
+        /// <summary>
+        /// Runs the operation on the element's UI thread (at once when already there) and gives its
+        /// result.
+        /// </summary>
+        public static Task<T> InvokeWithResult<T>(this FrameworkElement element, Func<IAsyncOperation<T>> operation)
+        {
+            if (element.DispatcherQueue.HasThreadAccess)
+            {
+                return operation().AsTask();
+            }
+
+            var completion = new TaskCompletionSource<T>();
+            element.DispatcherQueue.TryEnqueue(async () =>
+            {
+                try
+                {
+                    completion.SetResult(await operation());
+                }
+                catch (Exception ex)
+                {
+                    completion.SetException(ex);
+                }
+            });
+            return completion.Task;
+        }
+
+        /// <summary>
+        /// The first scroll viewer below the element in the visual tree (a list's own), or null.
+        /// </summary>
+        public static ScrollViewer GetScrollViewer(this DependencyObject element)
+        {
+            if (element is ScrollViewer scrollViewer)
+            {
+                return scrollViewer;
+            }
+
+            for (var i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
+            {
+                if (GetScrollViewer(VisualTreeHelper.GetChild(element, i)) is { } found)
+                {
+                    return found;
+                }
+            }
+
             return null;
+        }
+
+        /// <summary>
+        /// Scrolls the list back to its start.
+        /// </summary>
+        public static Task ScrollToTheTop(this ListViewBase list, bool disableAnimation = true)
+        {
+            list.GetScrollViewer()?.ChangeView(null, 0, null, disableAnimation);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Scrolls the list so the item at the index starts at the top of the view, moved by the
+        /// offset; the item is first brought into view so that its container exists.
+        /// </summary>
+        public static async Task ScrollToIndex(this ListViewBase list, int index, Point offset, bool disableAnimation)
+        {
+            if (index < 0 || list.Items == null || index >= list.Items.Count)
+            {
+                return;
+            }
+
+            list.ScrollIntoView(list.Items[index], ScrollIntoViewAlignment.Leading);
+            await Task.Yield();
+
+            var scrollViewer = list.GetScrollViewer();
+            if (scrollViewer?.Content is UIElement content && list.ContainerFromIndex(index) is UIElement container)
+            {
+                var position = container.TransformToVisual(content).TransformPoint(new Point(0, 0));
+                scrollViewer.ChangeView(null, position.Y + offset.Y, null, disableAnimation);
+            }
         }
 
         /// <summary>
