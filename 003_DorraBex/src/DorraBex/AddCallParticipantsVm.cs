@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Strings = global::Strings;
+using Strings = DorraBex.Strings;
 using DorraBex.Design;
 using DorraBex.Pages.Recipients;
 using ObdaVia.Voip;

@@ -18,7 +18,7 @@ internal class ShareEventWamLogger
 
         // The same trailing arguments are passed in every method here; keep them consistent when
         // adding events.
-        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+        Wam.SaveEvent(windowsShareEvent, 1, null);
     }
 
     public static void ReportShareWithContact()
@@ -28,7 +28,7 @@ internal class ShareEventWamLogger
             ShareEvent = ShareEventType.WINDOWS_SHARE_WITH_CONTACT_STARTED
         };
 
-        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+        Wam.SaveEvent(windowsShareEvent, 1, null);
     }
 
     public static void ReportShareFromEvent()
@@ -38,7 +38,7 @@ internal class ShareEventWamLogger
             ShareEvent = ShareEventType.WINDOWS_SHARE_FROM_STARTED
         };
 
-        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+        Wam.SaveEvent(windowsShareEvent, 1, null);
     }
 
     public static void ReportShareToFailure()
@@ -48,7 +48,7 @@ internal class ShareEventWamLogger
             ShareEvent = ShareEventType.WINDOWS_SHARE_TO_FAILED
         };
 
-        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+        Wam.SaveEvent(windowsShareEvent, 1, null);
     }
 
     public static void ReportShareFromFailure()
@@ -58,6 +58,6 @@ internal class ShareEventWamLogger
             ShareEvent = ShareEventType.WINDOWS_SHARE_FROM_FAILED
         };
 
-        Wam.Wam.SaveEvent(windowsShareEvent, 1, null);
+        Wam.SaveEvent(windowsShareEvent, 1, null);
     }
 }
