@@ -380,6 +380,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 
 	public bool IsInCallLinkCall => _model.IsCallLink;
 
+	public bool IsSingleSwapChainMode => VoipManaged.Instance is IVoip voip && VoipManagedRenderer.IsSingleSwapChainRendererAvailable(voip);
+
 	public virtual string ParticipantName
 	{
 		get

@@ -375,65 +375,6 @@ namespace DorraBex
         public IAddCallParticipantsVm StartChangingParticipants() => new AddCallParticipantsVm(_model, _avatarsPool);
 
         /// <summary>
-        /// Builds the receive-video subscription on the VoIP worker and sends it to the native
-        /// layer. The participant list and quality list are parallel: index i of one always
-        /// describes index i of the other.
-        /// </summary>
-        public async Task UpdateRxSubscriptionAsync(IBindableList<IVideoParticipantVm> rxSubscriptionParticipants, IVideoParticipantVm? dominantSpeakerVm = null)
-        {
-            await VoipManaged.Worker.ContinueIn();
-            var participants = await VoipManaged.Worker.DoWorkAsync(model =>
-            {
-                List<VoipBridgeJid> rxParticipantsList = [];
-                List<int> rxVideoQualityList = [];
-                VoipBridgeJid dominantSpeakerJid = null;
-
-                // The screen sharer always goes in first at HD, so the shared screen is subscribed
-                // even if the sharer is not among the visible tiles.
-                if (_model.ScreenSharerJid != null)
-                {
-                    rxParticipantsList.Add(MelleVia.VoipBridgeJidFactory.ToVoipBridgeJid(_model.ScreenSharerJid));
-                    rxVideoQualityList.Add((int)RxVideoQuality.Hd);
-                }
-
-                foreach (var participant in rxSubscriptionParticipants)
-                {
-                    // Tiles with no JID cannot be subscribed and are skipped rather than sent as
-                    // empty entries.
-                    if (participant.ParticipantJid == null)
-                    {
-                        continue;
-                    }
-                    var jid = MelleVia.VoipBridgeJidFactory.ToVoipBridgeJid(participant.ParticipantJid);
-                    // A tile that has not set a quality is asked for in HD.
-                    var quality = (participant.Quality != null) ? participant.Quality.Value : RxVideoQuality.Hd;
-                    AddOrUpdateRxParticipant(rxParticipantsList, rxVideoQualityList, jid, quality);
-                }
-
-                // The dominant speaker is merged last, so its quality replaces any quality set
-                // earlier for the same JID. It falls back to Geo, not HD, when the view model
-                // gives none.
-                if (dominantSpeakerVm?.ParticipantJid != null)
-                {
-                    dominantSpeakerJid = MelleVia.VoipBridgeJidFactory.ToVoipBridgeJid(dominantSpeakerVm.ParticipantJid);
-                    var quality = dominantSpeakerVm.Quality.HasValue ? dominantSpeakerVm.Quality.Value : RxVideoQuality.Geo;
-                    AddOrUpdateRxParticipant(rxParticipantsList, rxVideoQualityList, dominantSpeakerJid, quality);
-                }
-                var rxParticipantsArray = rxParticipantsList.ToArray();
-                var rxVideoQualityArray = rxVideoQualityList.Select(quality => (RxVideoQuality)quality).ToArray();
-                return (model.Operations, rxParticipantsArray, rxVideoQualityArray, dominantSpeakerJid);
-            });
-
-            // The native update runs on the thread pool, so the blocking call does not hold the
-            // worker.
-            var (iVoip, rxSubscriptionJids, rxVideoQualities, dominantSpeaker) = participants;
-            await Task.Run(() =>
-            {
-                iVoip.UpdateRxSubscriptionWithDominantSpeaker(rxSubscriptionJids, rxVideoQualities, dominantSpeaker);
-            });
-        }
-
-        /// <summary>
         /// Keeps each JID at most once in the two parallel lists; a later call for the same JID
         /// only replaces its quality. For example, the sharer added at HD and then as a tile at a
         /// lower quality leaves one entry at the lower quality. Matching is by the JID's string,

@@ -179,7 +179,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
         return str;
     }
 
-    VsrDebugInfo? IDebugVideoVm.GetVsrDebugInfo()
+    public VsrDebugInfo? GetVsrDebugInfo()
     {
         var rendering = _model.Operations;
         var stats = rendering?.GetVideoSuperResolutionDebugStats();
@@ -205,8 +205,8 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
         // GetVsrDebugInfo overwrites both with the model's values.
         return new VsrDebugInfo(
             Supported: stats.Supported,
-            AvailabilityStateName: availability.ToString(),
-            ShowUnavailableMessage: availability == VsrAvailability.Unavailable,
+            AvailabilityLabel: availability.ToString(),
+            IsUnavailable: availability == VsrAvailability.Unavailable,
             Enabled: stats.Enabled,
             Ready: stats.Ready,
             FramesWithVsr: stats.FramesWithVsr,

@@ -58,6 +58,34 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 		await _model.Operations.StartVideoPreview(_model.Id, MyJid?.ToVoipString());
 	}
 
+	public Task ActivateVideoPreview() => StartVideoPreviewAsync();
+
+	/// <summary>
+	/// The renderer the view's current layout draws with (set by the view on each layout change).
+	/// </summary>
+	public ObdaVia.RendererType CurrentRendererType { get; private set; }
+
+	public void SetCurrentRendererType(ObdaVia.RendererType rendererType) => CurrentRendererType = rendererType;
+
+	public bool SingleSwapChainRendererAvailable => VoipManaged.Instance is IVoip voip && VoipManagedRenderer.IsSingleSwapChainRendererAvailable(voip);
+
+	/// <summary>
+	/// Drops the engine's view of a participant who left.
+	/// </summary>
+	public void SingleSwapChain_RemoveParticipantView(VoipBridgeJid removedParticipantJid)
+	{
+		_model.Operations?.MultiSwapChain_DestroyParticipantSwapChainAndView(removedParticipantJid);
+	}
+
+	public DorraBex.Tools.BindableBool EnableLazyLoadingOfCallViewElements => AbProps.Props.EnableLazyLoadingOfCallViewElements;
+
+	public IntPtr CurrentForegroundWindow => GetForegroundWindow();
+
+	public bool IsStateMachineDebugLoggingEnabled => BuildDetails.IsDebug;
+
+	[DllImport("user32.dll")]
+	private static extern IntPtr GetForegroundWindow();
+
 	public async Task AnswerCallAsync()
 	{
 		// Answering runs on the VoIP worker; the state is read only after the switch, so a call

@@ -113,7 +113,7 @@ namespace DorraBex
         /// Rebuilds the receive-side video subscription: every listed participant at quality 0, and
         /// the sharing peer, pinned participant and dominant speaker at Medium.
         /// </summary>
-        private async Task OnDominantSpeakerChangedAsync(IBindableList<IVideoParticipantVm> rxSubscriptionParticipants, IVideoParticipantVm dominantSpeakerVm)
+        public async Task UpdateRxSubscriptionAsync(IBindableList<IVideoParticipantVm> rxSubscriptionParticipants, IVideoParticipantVm dominantSpeakerVm = null)
         {
             // With a null or empty list nothing is sent, so the subscription already in place
             // stays as it is.

@@ -314,7 +314,7 @@ namespace DorraBex {
             DispatchPropertyChanged(nameof(SelectedReaction));
         }
 
-        public IEmojiPickerViewModel CreateEmojiPickerViewModel() {
+        public IEmojiPickerViewModel GetEmojiPickerViewModel() {
             return this._emojiPickerVmFactory.CreateEmojiPickerViewModel();
         }
 

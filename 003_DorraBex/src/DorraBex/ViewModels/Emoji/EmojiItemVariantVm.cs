@@ -17,13 +17,20 @@ namespace DorraBex.ViewModels.Emoji
         /// <summary>
         /// The base gets null. The observer receives every selection from this variant.
         /// </summary>
-        public EmojiItemVariantVm(EmojiChar emojiChar, IObserver observer) : base(null)
+        public EmojiItemVariantVm(EmojiChar emojiChar, IObserver observer, int index) : base(null)
         {
             EmojiChar = emojiChar;
             _observer = observer;
+            Index = index;
         }
 
         public EmojiChar EmojiChar { get; }
+
+        /// <summary>
+        /// The tone the variant stands for: 0 the default emoji, 1..5 a tone, and for couples
+        /// the two tones as tens and units (e.g. 23).
+        /// </summary>
+        public int Index { get; }
 
         /// <summary>
         /// Hands the variant's own character to the observer. The observer is never null-checked,

@@ -32,11 +32,28 @@ namespace DorraBex.ViewModels.Emoji
             }
         }
 
+        private EmojiChar DefaultEmojiChar => _defaultEmojiChar ??= EmojiChar.GetEmojiChar(_defaultCodepoints);
+
         public bool HasEmojiVariants => DefaultEmojiChar.IsVariantSelector;
 
         public bool HasUserPreference => _skinTonePreferences.HasPreference(_defaultCodepoints);
 
         public IReadOnlyList<DorraBex.Design.IEmojiItemVariantVm> EmojiVariants => _emojiVariants ??= CreateVariants();
+
+        /// <summary>
+        /// The emoji itself goes to the input through the view's observer; a cell keeps no state of
+        /// its own selection.
+        /// </summary>
+        public void OnSelected()
+        {
+        }
+
+        /// <summary>
+        /// Couples (two people, two tones) get the two-row picker; other emoji return null and use
+        /// the single row of <see cref="EmojiVariants"/>.
+        /// </summary>
+        public DorraBex.Controls.IMultiSkinToneEmojiPickerVm TryCreateMultiSkinToneEmojiPickerVm() =>
+            DefaultEmojiChar.IsMultiVariantSelector ? new MultiSkinToneEmojiPickerVm(DefaultEmojiChar, this) : null;
 
         public Task<IReadOnlyList<string>> GetKeywords() => Task.FromResult<IReadOnlyList<string>>(System.Array.Empty<string>());
 
@@ -58,7 +75,9 @@ namespace DorraBex.ViewModels.Emoji
         /// </summary>
         private IReadOnlyList<DorraBex.Design.IEmojiItemVariantVm> CreateVariants()
         {
-            var variants = EmojiCharTools.GetAllEmojiVariants(DefaultEmojiChar);
+            // A couple gets the same tone on both people in this row; its two tones are picked apart in
+            // the multi-skin-tone picker.
+            var variants = EmojiCharTools.GetAllEmojiVariants(DefaultEmojiChar, isSkinToneEnabled: false);
             if (variants == null)
             {
                 return System.Array.Empty<DorraBex.Design.IEmojiItemVariantVm>();
@@ -67,7 +86,7 @@ namespace DorraBex.ViewModels.Emoji
             var list = new List<DorraBex.Design.IEmojiItemVariantVm>(variants.Count);
             foreach (var emojiChar in variants)
             {
-                list.Add(new EmojiItemVariantVm(emojiChar, this));
+                list.Add(new EmojiItemVariantVm(emojiChar, this, list.Count));
             }
             return list;
         }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
+using static DorraBex.Strings;
 
 namespace DorraBex.ViewModels.Emoji
 {
@@ -38,6 +39,8 @@ namespace DorraBex.ViewModels.Emoji
 
         public string SearchTooltip => WaStrings.SearchEmojis;
 
+        public string Title => WaStrings.EmojiPickerLabel;
+
         /// <summary>
         /// Always false, so search is reported as unavailable even though SearchQuery still drives
         /// EmojiSearchVm.
@@ -49,6 +52,14 @@ namespace DorraBex.ViewModels.Emoji
         public event EmojiSelectDelegate EmojiSelectedEvent;
 
         public void HandleEmojiSelected(EmojiChar emojiChar) => EmojiSelectedEvent?.Invoke(emojiChar);
+
+        /// <summary>
+        /// The categories this picker is built with are fixed (no Recent category), so there is
+        /// no recent list to put the selection in.
+        /// </summary>
+        public void SaveRecentEmoji()
+        {
+        }
 
         public void Dispose()
         {

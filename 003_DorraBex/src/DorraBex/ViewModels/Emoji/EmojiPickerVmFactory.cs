@@ -13,8 +13,8 @@ namespace DorraBex.ViewModels.Emoji
         {
             PickerCategories.EmojiPickerCategory.SmileysAndPeople,
             PickerCategories.EmojiPickerCategory.AnimalsAndNature,
-            PickerCategories.EmojiPickerCategory.FoodAndDrinks,
-            PickerCategories.EmojiPickerCategory.Activities,
+            PickerCategories.EmojiPickerCategory.FoodAndDrink,
+            PickerCategories.EmojiPickerCategory.Activity,
             PickerCategories.EmojiPickerCategory.TravelAndPlaces,
             PickerCategories.EmojiPickerCategory.Objects,
             PickerCategories.EmojiPickerCategory.Symbols,
@@ -40,8 +40,8 @@ namespace DorraBex.ViewModels.Emoji
         {
             PickerCategories.EmojiPickerCategory.SmileysAndPeople => EmojiCatalog.SmileysAndPeople,
             PickerCategories.EmojiPickerCategory.AnimalsAndNature => EmojiCatalog.AnimalsAndNature,
-            PickerCategories.EmojiPickerCategory.FoodAndDrinks => EmojiCatalog.FoodAndDrink,
-            PickerCategories.EmojiPickerCategory.Activities => EmojiCatalog.Activity,
+            PickerCategories.EmojiPickerCategory.FoodAndDrink => EmojiCatalog.FoodAndDrink,
+            PickerCategories.EmojiPickerCategory.Activity => EmojiCatalog.Activity,
             PickerCategories.EmojiPickerCategory.TravelAndPlaces => EmojiCatalog.TravelAndPlaces,
             PickerCategories.EmojiPickerCategory.Objects => EmojiCatalog.Objects,
             PickerCategories.EmojiPickerCategory.Symbols => EmojiCatalog.Symbols,
