@@ -80,7 +80,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			CallParticipantDetailInfo callParticipantDetailInfo = TryGetInfo();
 			if (callParticipantDetailInfo != null && !callParticipantDetailInfo.IsMuted && callParticipantDetailInfo.IsActiveSpeakerEnabled)
 			{
-				return callParticipantDetailInfo.SpeakerStatus == SpeakerStatus.Speaking;
+				return callParticipantDetailInfo.SpeakerStatus == SpeakerStatus.Speech;
 			}
 			return false;
 		}
@@ -99,7 +99,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			CallParticipantDetailInfo callParticipantDetailInfo = TryGetInfo();
 			// Missing info counts as muted. So does a peer that is connected but whose receive
 			// side is reconnecting, so the tile does not show stale video.
-			return (callParticipantDetailInfo == null || callParticipantDetailInfo.VideoStreamState != VideoState.Enabled || (callParticipantDetailInfo != null && callParticipantDetailInfo.State == CallParticipantState.Connected && callParticipantDetailInfo.RxConnecting)) ? true : false;
+			return (callParticipantDetailInfo == null || callParticipantDetailInfo.VideoStreamState != VideoState.Enabled || (callParticipantDetailInfo != null && callParticipantDetailInfo.State == ObdaVia.Voip.CallParticipantState.Connected && callParticipantDetailInfo.RxConnecting)) ? true : false;
 		}
 	}
 
@@ -108,7 +108,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		get
 		{
 			// Outside video calls, video is always reported as off, whatever the stream state.
-			if (_model.CallType == CallType.VideoCall)
+			if (_model.CallType == CallType.Video)
 			{
 				return TryGetInfo().VideoStreamState == VideoState.Stopped;
 			}
@@ -116,7 +116,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		}
 	}
 
-	public bool IsVideoUnknown => TryGetInfo().VideoStreamState == VideoState.Unknown;
+	public bool IsVideoUnknown => TryGetInfo().VideoStreamState == VideoState.UnknownPeer;
 
 	public IVideoParticipantStateVm ParticipantState => this;
 
@@ -158,12 +158,9 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			if (model != null)
 			{
 				ScreenShareState previousScreenShareState = model.PreviousScreenShareState;
-				// The spinner shows only while moving between ScreenShareIsStarting and
-				// ScreenShareRemotePaused, in either direction.
-				if ((previousScreenShareState == ScreenShareState.ScreenShareIsStarting && model.CurrentScreenShareState == ScreenShareState.ScreenShareRemotePaused) || (previousScreenShareState == ScreenShareState.ScreenShareRemotePaused && model.CurrentScreenShareState == ScreenShareState.ScreenShareIsStarting))
-				{
-					return true;
-				}
+				// The spinner shows only while moving between a starting and a remote-paused screen
+				// share, in either direction. The engine's ScreenShareState has neither state
+				// (NotSupported, Started, Stopped, Failed), so no such move is reported.
 			}
 			return false;
 		}
@@ -337,7 +334,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			// or LandscapeRight, in which case it gives 720/1280 = 0.5625.
 			if (videoWidth > 0 && videoHeight > 0)
 			{
-				bool num = callParticipantDetailInfo.VideoOrientation == VideoOrientation.LandscapeLeft || callParticipantDetailInfo.VideoOrientation == VideoOrientation.LandscapeRight;
+				bool num = callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation90 || callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation270;
 				if (!num)
 				{
 					return (double)Math.Max(videoWidth, videoHeight) / (double)Math.Min(videoWidth, videoHeight);
@@ -347,7 +344,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			// With no size known, Portrait or UpsideDown gives 16/9 ≈ 1.778, and every other
 			// orientation gives 9/16 = 0.5625.
 			VideoOrientation videoOrientation = callParticipantDetailInfo.VideoOrientation;
-			bool num2 = videoOrientation == VideoOrientation.Portrait || videoOrientation == VideoOrientation.UpsideDown;
+			bool num2 = videoOrientation == VideoOrientation.Default || videoOrientation == VideoOrientation.Orientation180;
 			if (!num2)
 			{
 				return 0.5625;
@@ -593,7 +590,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			FailuresService.Investigate("Failed to resolve participant for wave", "WaveAtParticipantAsync", "C:\\src\\Root\\ViewModels\\Voip\\CallParticipantVm.cs");
 			return;
 		}
-		VoipManaged instance = VoipManaged.Instance;
+		VoipManaged instance = VoipManaged.ManagedInstance;
 		if (instance != null)
 		{
 			await instance.SendWave(result.Value);
@@ -714,14 +711,14 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		}
 		if (_model.PinnedJid == _userJid)
 		{
-			_model.RemovePinnedUserJid(UnpinUserAction.UnpinButton);
-			CallUserJourneyMetrics.ReportPinAction(isPinned: false);
+			_model.RemovePinnedUserJid(UnpinUserAction.Manual);
+			CallUserJourneyMetrics.ReportPinAction(isPin: false);
 		}
 		else
 		{
 			_model.PinnedJid = _userJid;
 			_model.ReportManualUserPinned(_userJid);
-			CallUserJourneyMetrics.ReportPinAction(isPinned: true);
+			CallUserJourneyMetrics.ReportPinAction(isPin: true);
 		}
 		DispatchPropertyChanged("IsPinned");
 		DispatchPropertyChanged("IsScreenSharingDominant");
@@ -737,7 +734,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_DestroyParticipantSwapChainAndView(new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 		// A panel that is null or zero-sized is skipped. The next layout change with a real size
@@ -757,7 +754,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_SetParticipantSwapChainAndView(swapChain, voipBridgeSwapChainParams, viewParams, new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 	}
@@ -776,7 +773,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_DestroyScreenShareSwapChainAndView(new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 		VoipBridgeSwapChainParams voipBridgeSwapChainParams = new VoipBridgeSwapChainParams
@@ -788,7 +785,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		_model.Operations.MultiSwapChain_SetScreenShareSwapChainAndView(swapChain, voipBridgeSwapChainParams, viewParams, new VoipBridgeJid
 		{
 			str = Jid,
-			type = VoipBridgeJidType.Pn
+			type = VoipBridgeJidType.PhoneNumberUserJid
 		});
 		// This flag lets DestroyScreenShareRenderer and Dispose tear the renderer down only when
 		// one was set, and at most once per attach.
@@ -803,7 +800,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_DestroyScreenShareSwapChainAndView(new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 	}
@@ -816,8 +813,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	{
 		Wam.SaveEvent(new Wam.Event.CallUserJourney
 		{
-			CallActionType = Wam.Enum.CallActionType.MESSAGE,
-			UISurface = Wam.Enum.TsSurface.PARTICIPANT_GRID_OVERFLOW,
+			CallActionType = Wam.Enum.CallActionType.MessageOtherFocusView,
+			UISurface = Wam.Enum.TsSurface.InCallUI,
 			IsCallConnected = true
 		});
 	}
@@ -881,25 +878,25 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	{
 		switch (@event)
 		{
-		case VoipEvent.LocalVideoStateChanged:
+		case VoipEvent.SelfVideoStateChanged:
 		case VoipEvent.PeerVideoStateChanged:
 			DispatchPropertyChanged("IsVideoOff");
 			DispatchPropertyChanged("Ratio");
 			DispatchPropertyChanged("IsVideoMuted");
 			break;
-		case VoipEvent.LocalVideoStoppedUnexpectedly:
-		case VoipEvent.PeerVideoStoppedUnexpectedly:
+		case VoipEvent.VideoEncodeFatalError:
+		case VoipEvent.VideoDecodeFatalError:
 			DispatchPropertyChanged("IsVideoMuted");
 			DispatchPropertyChanged("IsVideoUnknown");
 			break;
-		case VoipEvent.RxVideoSizeChanged:
+		case VoipEvent.VideoRenderFormatChanged:
 			DispatchPropertyChanged("Ratio");
 			break;
-		case VoipEvent.LocalPeerReconnecting:
+		case VoipEvent.RxTrafficStateForPeerChanged:
 			DispatchPropertyChanged("IsVideoMuted");
 			DispatchPropertyChanged("IsParticipantReconnecting");
 			break;
-		case VoipEvent.PeerStateChange:
+		case VoipEvent.MuteStateChanged:
 			DispatchPropertyChanged("IsMuted");
 			DispatchPropertyChanged("IsActiveSpeaker");
 			break;
@@ -907,7 +904,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			DispatchPropertyChanged("IsActiveSpeaker");
 			DispatchPropertyChanged("AudioLevel");
 			break;
-		case VoipEvent.NewPeerCallStatusReceived:
+		case VoipEvent.GroupInfoChanged:
 			// A new peer status can carry guest or name data, so cached names are dropped.
 			InvalidateParticipantNames();
 			DispatchPropertyChanged("GuestName");
@@ -918,18 +915,18 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			DispatchPropertyChanged("GetCornerRadius");
 			DispatchPropertyChanged("IsVideoUnknown");
 			break;
-		case VoipEvent.RelayLatencyNotificationReceived:
+		case VoipEvent.LidCallerDisplayInfo:
 			InvalidateParticipantNames();
 			break;
-		case VoipEvent.ConnectionStateChanged:
+		case VoipEvent.CallStateChanged:
 			DispatchPropertyChanged("CallState");
 			DispatchPropertyChanged("IsVideoOff");
 			DispatchPropertyChanged("IsVideoMuted");
 			break;
-		case VoipEvent.GridRankChanged:
+		case VoipEvent.CallGridRankingChanged:
 			DispatchPropertyChanged("CallGridRank");
 			break;
-		case VoipEvent.PeerScreenShareFrozen:
+		case VoipEvent.ScreenShare:
 			DispatchPropertyChanged("Ratio");
 			DispatchPropertyChanged("IsScreenSharing");
 			DispatchPropertyChanged("IsDualStreamScreenSharer");
@@ -937,15 +934,15 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			DispatchPropertyChanged("IsAnyPeerScreenSharing");
 			DispatchPropertyChanged("DisplaySpinner");
 			break;
-		case VoipEvent.FirstFrameDecoded:
+		case VoipEvent.VideoRenderStarted:
 			DispatchPropertyChanged("IsParticipantVideoRenderStarted");
 			break;
-		case VoipEvent.ReactionReceived:
+		case VoipEvent.ReactionStateChanged:
 			DispatchPropertyChanged("IsParticipantReacting");
 			DispatchPropertyChanged("ParticipantReaction");
 			DispatchPropertyChanged("ParticipantReactingTime");
 			break;
-		case VoipEvent.HandRaisedReceived:
+		case VoipEvent.RaiseHandStateChanged:
 			DispatchPropertyChanged("IsParticipantHandRaised");
 			DispatchPropertyChanged("ParticipantHandRaisedTime");
 			break;

@@ -76,7 +76,7 @@ namespace DorraBex
 
         public bool IsMicAvailable => true;
 
-        public CallState State => CallState.Connected;
+        public CallState State => CallState.CallActive;
 
         public bool IsVoipAnrOptimizationEnabled => _isVoipAnrOptimizationEnabled;
     }

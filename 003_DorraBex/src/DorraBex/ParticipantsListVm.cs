@@ -91,7 +91,7 @@ namespace DorraBex
                 foreach (var jid in addedJids)
                 {
                     JidFactory.TryCreateUserJid(jid, out var pnORLidJid);
-                    if (BuildDetails.IsDebug && _callModel.CallType == CallType.Group && NumVmsPerParticipant > 1 && currentJids.Count > 1)
+                    if (BuildDetails.IsDebug && _callModel.IsGroup && NumVmsPerParticipant > 1 && currentJids.Count > 1)
                     {
                         for (int x = 0; x < NumVmsPerParticipant; x++)
                         {
@@ -135,7 +135,7 @@ namespace DorraBex
                     .ThenByDescending(_sortingCriteria)
                     .Skip(skipParticipants)
                     .Take(takeParticipants)
-                    .OrderByDescending(x => x.VideoStreamState == VideoState.Started)
+                    .OrderByDescending(x => x.VideoStreamState == VideoState.Enabled)
                     .Select(x => x.Jid)
                     .ToHashSet();
 
@@ -241,31 +241,31 @@ namespace DorraBex
             _connected = new(
                 model,
                 _pool,
-                x => x.State == CallParticipantState.CallParticipantStateConnected,
+                x => x.State == ObdaVia.Voip.CallParticipantState.Connected,
                 _ => 0);
 
             _invited = new(
                 model,
                 _pool,
-                x => x.State != CallParticipantState.CallParticipantStateConnected,
+                x => x.State != ObdaVia.Voip.CallParticipantState.Connected,
                 _ => 0);
 
             _dominant = new(
                 model,
                 _pool,
-                x => x.State == CallParticipantState.CallParticipantStateConnected,
+                x => x.State == ObdaVia.Voip.CallParticipantState.Connected,
                 x => x.CallGridRank);
 
             _dominantSpeaker = new(
                 model,
                 _pool,
-                x => x.State == CallParticipantState.CallParticipantStateConnected,
+                x => x.State == ObdaVia.Voip.CallParticipantState.Connected,
                 x => x.CallGridRank);
 
             _screenSharingPeers = new(
                 model,
                 _ssPool,
-                x => x.IsScreenSharing && x.State == CallParticipantState.CallParticipantStateConnected,
+                x => x.IsScreenSharing && x.State == ObdaVia.Voip.CallParticipantState.Connected,
                 _ => 0);
 
             // Page arrays are filled in one loop over the screen-share length; all three arrays
@@ -278,19 +278,19 @@ namespace DorraBex
                 _groupPages[i] = new(
                     model,
                     _pool,
-                    x => x.State == CallParticipantState.CallParticipantStateConnected,
+                    x => x.State == ObdaVia.Voip.CallParticipantState.Connected,
                     x => x.CallGridRank);
 
                 _screenSharePages[i] = new(
                     model,
                     _pool,
-                    x => x.State == CallParticipantState.CallParticipantStateConnected,
+                    x => x.State == ObdaVia.Voip.CallParticipantState.Connected,
                     x => x.CallGridRank);
 
                 _speakerPages[i] = new(
                     model,
                     _pool,
-                    x => x.State == CallParticipantState.CallParticipantStateConnected,
+                    x => x.State == ObdaVia.Voip.CallParticipantState.Connected,
                     x => x.CallGridRank);
             }
 

@@ -51,9 +51,9 @@ namespace DorraBex
 
         public override void CameraLocationChanged(DeviceLocation location)
         {
-            // Only an external camera is shown unmirrored. Any other location, including unknown
-            // ones, keeps the mirrored self view.
-            _isMirrored = location != DeviceLocation.kExternal;
+            // Only an external camera (one with no panel location, Unknown) is shown unmirrored.
+            // A camera on any panel of the device keeps the mirrored self view.
+            _isMirrored = location != DeviceLocation.Unknown;
             DispatchPropertyChanged(nameof(IsMirrored));
         }
 
@@ -108,7 +108,7 @@ namespace DorraBex
 
         public override bool IsMirrored => _isMirrored;
 
-        public override Task<bool> TryObtainPermission() => _model.Operations.GetMediaManager().RequestPermissionAsync(DeviceType.kCapture);
+        public override Task<bool> TryObtainPermission() => _model.Operations.GetMediaManager().RequestForPermissionAsync(DeviceType.VideoCapture).AsTask();
 
         public override async Task ActivateVideo()
         {

@@ -18,6 +18,7 @@ using DorraBex.Design;
 using MelleVia.Voip.Metrics;
 using ObdaVia.Voip;
 using StreamingCaptureMode = Windows.Media.Capture.StreamingCaptureMode;
+using User32 = WindowsLegacyApi.User32;
 
 namespace DorraBex
 {
@@ -59,7 +60,7 @@ namespace DorraBex
                 // Checks run in a fixed priority: microphone, speaker, camera, then screen share.
                 // Only the first failure is reported. Audio checks are skipped entirely while the
                 // controller suppresses audio errors.
-                if (!_controller.SuppressAudioErrors && !_controller.IsAvailable(DeviceType.kMicrophone, out uint microphone))
+                if (!_controller.SuppressAudioErrors && !_controller.IsAvailable(DeviceType.AudioCapture, out uint microphone))
                 {
                     var microphoneError = microphone switch
                     {
@@ -76,14 +77,14 @@ namespace DorraBex
                     return DeviceErrorType.MissingMicrophone | microphoneError;
                 }
 
-                if (!_controller.SuppressAudioErrors && !_controller.IsAvailable(DeviceType.kSpeaker, out uint speaker))
+                if (!_controller.SuppressAudioErrors && !_controller.IsAvailable(DeviceType.AudioPlayback, out uint speaker))
                 {
                     return DeviceErrorType.MissingSpeaker;
                 }
 
                 // The camera check ignores SuppressAudioErrors. A camera fault still surfaces when
                 // audio errors are hidden.
-                if (!_controller.IsAvailable(DeviceType.kCapture, out var capture))
+                if (!_controller.IsAvailable(DeviceType.VideoCapture, out var capture))
                 {
                     var captureError = capture switch
                     {
@@ -119,7 +120,7 @@ namespace DorraBex
 
                 if (isMinimized)
                 {
-                    return ScreenShareErrorType.WindowIsMinimized;
+                    return ScreenShareErrorType.Minimized;
                 }
 
                 return Maybe<ScreenShareErrorType>.None;
@@ -139,7 +140,7 @@ namespace DorraBex
 
             // The preference is stored and the static subject fires even when the id has not
             // changed. Only the camera-specific state is guarded.
-            if (type == DeviceType.kCapture && id != SelectedCameraDeviceId)
+            if (type == DeviceType.VideoCapture && id != SelectedCameraDeviceId)
             {
                 SelectedCameraDeviceId = id;
                 DispatchPropertyChanged(nameof(SelectedCameraDeviceId));
@@ -215,7 +216,7 @@ namespace DorraBex
 
             // Only the device flagged as selected is used. If none is flagged, no capture is
             // created and null is returned.
-            var selectedCameraDevice = GetDevices(DeviceType.kCapture).FirstOrDefault(x => x.IsSelected);
+            var selectedCameraDevice = GetDevices(DeviceType.VideoCapture).FirstOrDefault(x => x.IsSelected);
             if (selectedCameraDevice is not null)
             {
                 var mediaCapture = new MediaCapture();
