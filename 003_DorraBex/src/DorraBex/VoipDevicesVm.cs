@@ -22,7 +22,7 @@ using User32 = WindowsLegacyApi.User32;
 
 namespace DorraBex
 {
-    public class VoipDevicesVm : BindableBase, IVoipDevicesVm
+    public class VoipDevicesVm : BindableBase, IVoipDevicesVm, ICallingErrorsVm, IDisposable
     {
         private const string _showCameraSettingsControls = "ShowCameraSettingsControls";
         private readonly MediaDevicesController _controller;

@@ -73,7 +73,7 @@ namespace DorraBex
                 {
                     if (!(_model.Participants?.Count > 2))
                     {
-                        return _model.State == ObdaVia.Voip.CallState.Connected;
+                        return _model.State == ObdaVia.Voip.CallState.CallActive;
                     }
                 }
                 return true;
@@ -634,7 +634,7 @@ namespace DorraBex
         /// Each read builds a new snapshot. Video counts as active when any participant has an
         /// active video stream, and a null participant list counts as no video.
         /// </summary>
-        public ExtendedCallState CallState => new ExtendedCallState(_model.State, _model.Participants?.Any((CallParticipantDetailInfo x) => x.VideoStreamState == VideoState.Active) ?? false, _model.StartTime, _model.EndReason, _model.TryGetSelfInfo()?.VideoStreamState, _model.TryGetPeerInfo()?.VideoStreamState);
+        public ExtendedCallState CallState => new ExtendedCallState(_model.State, _model.Participants?.Any((CallParticipantDetailInfo x) => x.VideoStreamState == VideoState.Enabled) ?? false, _model.StartTime, _model.EndReason, _model.TryGetSelfInfo()?.VideoStreamState, _model.TryGetPeerInfo()?.VideoStreamState);
 
         private Wam.Enum.UnansweredCallReasonType UnansweredCallReason
         {
@@ -648,14 +648,14 @@ namespace DorraBex
                     switch (endReason.GetValueOrDefault())
                     {
                         case CallEndReason.ClientRejected:
-                            return Wam.Enum.UnansweredCallReasonType.CLIENT_REJECTED;
+                            return Wam.Enum.UnansweredCallReasonType.Declined;
                         case CallEndReason.ClientIncompatible:
-                            return Wam.Enum.UnansweredCallReasonType.CLIENT_INCOMPATIBLE;
+                            return Wam.Enum.UnansweredCallReasonType.Unavailable;
                         case CallEndReason.Badhandshake:
-                            return Wam.Enum.UnansweredCallReasonType.BAD_LOCAL_SDP;
+                            return Wam.Enum.UnansweredCallReasonType.Unavailable;
                     }
                 }
-                return Wam.Enum.UnansweredCallReasonType.UNKNOWN;
+                return Wam.Enum.UnansweredCallReasonType.Unknown;
             }
         }
 
@@ -798,7 +798,7 @@ namespace DorraBex
                 UserJid userJid = WaitingRoomUsers.FirstOrDefault();
                 UIEncodedString nameFromJid = GetNameFromJid(userJid);
                 string inCallPhoneNumber = ((userJid != null) ? _model.TryGetGuestDisplayName(userJid) : null);
-                return NameFormatter.ResolveGuestNameFallback(nameFromJid.ToString(), inCallPhoneNumber, WaStrings.LidDisplayNamePlaceholder, () => AbProps.Props.WebGuestCallingRepresentationEnabled, WaStrings.GuestLabel);
+                return NameFormatter.ResolveGuestNameFallback(nameFromJid.ToString(), inCallPhoneNumber, Strings.WaStrings.LidDisplayNamePlaceholder, () => AbProps.Props.WebGuestCallingRepresentationEnabled, Strings.WaStrings.GuestLabel);
             }
         }
 
@@ -897,9 +897,10 @@ namespace DorraBex
                 {
                     ScreenShareState previousScreenShareState = _model.PreviousScreenShareState;
                     ScreenShareState screenShareState = previousScreenShareState;
-                    // The spinner shows during a change between Starting and Started in either
-                    // direction. Any other pair of states, or a null model, hides it.
-                    return (screenShareState == ScreenShareState.Starting && _model.CurrentScreenShareState == ScreenShareState.Started) || (screenShareState == ScreenShareState.Started && _model.CurrentScreenShareState == ScreenShareState.Starting);
+                    // The spinner shows during a change between starting and started in either
+                    // direction. The engine's ScreenShareState has no starting state (NotSupported,
+                    // Started, Stopped, Failed), so no such change is reported and it stays hidden.
+                    return false;
                 }
                 return false;
             }
@@ -912,7 +913,7 @@ namespace DorraBex
                 CallParticipantDetailInfo callParticipantDetailInfo = _model.TryGetPeerInfo();
                 // Reconnecting is reported only for a peer whose state is CONNECTED. A missing
                 // peer or any other state gives false.
-                if (callParticipantDetailInfo != null && callParticipantDetailInfo.State == ObdaVia.Voip.CallParticipantState.CONNECTED)
+                if (callParticipantDetailInfo != null && callParticipantDetailInfo.State == ObdaVia.Voip.global::ObdaVia.Voip.CallParticipantState.Connected)
                 {
                     return callParticipantDetailInfo.RxConnecting;
                 }

@@ -20,7 +20,7 @@ namespace DorraBex
         /// <summary>
         /// Mock capture drivers always report the device as available.
         /// </summary>
-        public bool IsMicAvailable => VoipManaged.UseMockCaptureDrivers || _devicesController.IsAvailable(DeviceType.MicrophoneCapture, out _);
+        public bool IsMicAvailable => VoipManaged.UseMockCaptureDrivers || _devicesController.IsAvailable(DeviceType.AudioCapture, out _);
 
         public bool IsCameraAvailable => VoipManaged.UseMockCaptureDrivers || _devicesController.IsAvailable(DeviceType.VideoCapture, out _);
 
@@ -37,7 +37,7 @@ namespace DorraBex
             {
                 // Uses the first participant whose video has started. With none, or without a JID,
                 // the name is empty.
-                var videoParticipant = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Started);
+                var videoParticipant = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Enabled);
                 if (videoParticipant?.TryGetJid() is not { } senderJid)
                 {
                     return string.Empty;
@@ -76,7 +76,7 @@ namespace DorraBex
         {
             get
             {
-                var peer = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Requesting);
+                var peer = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.UpgradeRequest);
 
                 if (peer == null)
                 {
@@ -106,7 +106,7 @@ namespace DorraBex
         {
             get
             {
-                var me = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Requesting);
+                var me = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.UpgradeRequest);
                 return me != null && me.IsSelf;
             }
         }
@@ -115,9 +115,9 @@ namespace DorraBex
 
         public void UnpinUser(UnpinUserAction action) => _model.RemovePinnedUserJid(action);
 
-        public void ReportCallLinkShareActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Share, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.LobbyScreen : Wam.Enum.CallLinkActionEntryPoint.InCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Audio);
+        public void ReportCallLinkShareActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Share, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.BottomSheetLobby : Wam.Enum.CallLinkActionEntryPoint.BottomSheetCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Voice);
 
-        public void ReportCallLinkCopyActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Copy, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.LobbyScreen : Wam.Enum.CallLinkActionEntryPoint.InCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Audio);
+        public void ReportCallLinkCopyActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Copy, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.BottomSheetLobby : Wam.Enum.CallLinkActionEntryPoint.BottomSheetCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Voice);
 
         public Maybe<Message> CallLinkMessage => (Message)null;
 
@@ -445,11 +445,11 @@ namespace DorraBex
                 VoipSelectedUIView viewType;
                 switch (layoutStyle)
                 {
-                    case LayoutStyle.GridStyle:
-                        viewType = VoipSelectedUIView.Grid;
+                    case LayoutStyle.Grid:
+                        viewType = VoipSelectedUIView.UIViewGallery;
                         break;
-                    case LayoutStyle.SpeakerStyle:
-                        viewType = IsUserPinned ? VoipSelectedUIView.PiP : VoipSelectedUIView.Speaker;
+                    case LayoutStyle.Speaker:
+                        viewType = IsUserPinned ? VoipSelectedUIView.UIViewFocus : VoipSelectedUIView.UIViewSpeaker;
                         break;
                     default:
                         throw new ArgumentException("Unknown LayoutStyle in HandleLayoutStyleChange");

@@ -28,7 +28,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
 
         if (_model.PinnedJid is not null)
         {
-            this.LayoutStyle = LayoutStyle.VideoCallFocused;
+            this.LayoutStyle = LayoutStyle.Speaker;
             return;
         }
 
@@ -36,8 +36,8 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
 
         // With nothing pinned, a Skip or UnpinUser action falls back to the grid. Any other
         // action, such as the pinned user leaving, restores the user's last manual layout.
-        this.LayoutStyle = unpinUserAction == UnpinUserAction.Skip || unpinUserAction == UnpinUserAction.UnpinUser
-            ? LayoutStyle.VideoCallGrid
+        this.LayoutStyle = unpinUserAction == UnpinUserAction.None || unpinUserAction == UnpinUserAction.Manual
+            ? LayoutStyle.Grid
             : PreviousManualLayoutStyle;
     }
 
@@ -65,7 +65,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
                 List<string> joinedPeers = connectedPeers;
                 // Show banner for one join at a time
                 if (joinedPeers.Count > 0 &&
-                    JidFactory.TryCreateUserJid(joinedPeers.Last(), out var lastJoinedJid, createFromString: false, "UpdateGroupInfo"))
+                    JidFactory.TryCreateUserJid(joinedPeers.Last(), out var lastJoinedJid, suppressErrorLogging: false, "UpdateGroupInfo"))
                 {
                     _model.LastJoinedPeerJid = lastJoinedJid;
 
@@ -93,10 +93,10 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
                     // layout change restore the manual layout instead of the grid.
                     if (pinnedJidString is not null && leftPeers.Contains(pinnedJidString))
                     {
-                        _model.RemovePinnedUserJid(UnpinUserAction.PinnedUserLeftCall);
+                        _model.RemovePinnedUserJid(UnpinUserAction.ParticipantLeft);
                     }
                     var lastLeftJid = leftPeers.Last();
-                    if (_model.IsGroup && JidFactory.TryCreateUserJid(lastLeftJid, out var lastRemovedJid, createFromString: false, "UpdateGroupInfo"))
+                    if (_model.IsGroup && JidFactory.TryCreateUserJid(lastLeftJid, out var lastRemovedJid, suppressErrorLogging: false, "UpdateGroupInfo"))
                     {
                         // A removal banner takes priority over the plain left banner. Note this
                         // leave threshold uses >=, while the join threshold uses >.
@@ -104,13 +104,13 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
                         {
                             DispatchPropertyChanged(nameof(LastRemovedPeerJid));
                             DispatchPropertyChanged(nameof(LastUserRemovedParticipantName));
-                            _model.SetVoipBannerType(VoipBannerType.CallerRemovedUser);
+                            _model.SetVoipBannerType(VoipBannerType.RemovedUser);
                             DispatchPropertyChanged(nameof(VoipBannerType));
                         }
                         else if (numberOfConnectedPeers >= MinConnectedParticipantsFor32PFeatures)
                         {
                             _model.LastLeftPeerJid = lastRemovedJid;
-                            _model.SetGroupMemberUpdateTypeFlag(GroupMemberUpdateType.Left);
+                            _model.SetGroupMemberUpdateTypeFlag(GroupMemberUpdateType.Leave);
                             _model.SetVoipBannerType(VoipBannerType.None);
                             DispatchPropertyChanged(nameof(GroupMemberUpdateType));
                             DispatchPropertyChanged(nameof(VoipBannerType));
@@ -169,13 +169,8 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
     /// </summary>
     async Task<string> IDebugVideoVm.GetString()
     {
-        var str = await _model.CreateDebugViewAsync();
-        ObdaVia.Voip.IVoipRendering operations = _model.Operations;
-        if (operations != null)
-        {
-            int num = operations.GetPictureInPictureState();
-            Log.Debug($"pip state = {(int)(uint)num}");
-        }
+        // The engine reports no picture-in-picture state, so only its video info is shown.
+        var str = await GetVideoInfoStringAsync();
         return str;
     }
 
@@ -227,7 +222,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
             OnTimeSeconds: 0);
     }
 
-    async Task<bool> IVideoRequestControlsVm.TryObtainPermission() => await TryObtainPermission(DeviceType.IP_DEVICE_CAMERA);
+    async Task<bool> IVideoRequestControlsVm.TryObtainPermission() => await TryObtainPermission(DeviceType.VideoCapture);
     async Task IVideoRequestControlsVm.Reject()
     {
         await RejectVideoUpgradeAsync();

@@ -92,11 +92,11 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 		// that ended meanwhile is ignored.
 		await DispatcherExtensions.ContinueIn(VoipManaged.Worker);
 		CallState state = _model.State;
-		if (state != CallState.ReceivedCall && state != CallState.ReceivedCallWithoutOffer && state != CallState.Offered)
+		if (state != ObdaVia.Voip.CallState.ReceivedCall && state != ObdaVia.Voip.CallState.ReceivedCallWithoutOffer && state != ObdaVia.Voip.CallState.Link)
 		{
 			return;
 		}
-		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.VideoCall) ? "Audio" : "Video") + " call"))
+		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.Video) ? "Audio" : "Video") + " call"))
 		{
 			if (_model.IsGroup)
 			{
@@ -108,7 +108,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 			}
 			// Offered means the call came from a call link and has not started, so answering
 			// starts the group call instead of accepting an offer.
-			if (_model.State == CallState.Offered)
+			if (_model.State == ObdaVia.Voip.CallState.Link)
 			{
 				List<VoipBridgeGroupParticipant> participants = new List<VoipBridgeGroupParticipant>(_model.Participants.Count);
 				foreach (CallParticipantDetailInfo participant in _model.Participants)
@@ -152,7 +152,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 		{
 			return;
 		}
-		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.VideoCall) ? "Audio" : "Video") + " call"))
+		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.Video) ? "Audio" : "Video") + " call"))
 		{
 			VoipHandler.WhenCallAccepted.OnNext(IsVideo);
 			if (await _model.Operations.AcceptCallAsymmetric(isMicrophoneOn, isCameraOn) != 0)
@@ -166,7 +166,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 	{
 		CallEndParams value = new CallEndParams
 		{
-			reason = EndCallReason.SelfEnded,
+			reason = EndCallReason.Self,
 			sendTerminate = true
 		};
 		int result = await _model.Operations.EndCall(value);

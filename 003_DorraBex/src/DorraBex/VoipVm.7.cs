@@ -20,12 +20,12 @@ namespace DorraBex
 
             // Hang-up covers an active call, a ringing or pending call, and a call-link lobby; in
             // any other state it does nothing.
-            if (_model.State is NativeCallState.Actioning or NativeCallState.Connected or NativeCallState.JoinCallLinkSession)
+            if (_model.State is NativeCallState.Calling or NativeCallState.CallActive or NativeCallState.Link)
             {
                 using AppTrackerMarker trackerMarker = AppTracker.Track(AppTrackerTypes.L2VoipCall_Hangup, $"{(_model.CallType == CallType.Video ? "Video" : "Audio")} call in state {_model.State}");
                 // Records how the lobby was left before the call is rejected.
                 _model.RecordLobbyEntryType(5);
-                if (await _model.Operations.RejectCall() != VoipError.Success)
+                if ((VoipError)await _model.Operations.RejectCall() != VoipError.Success)
                 {
                     FailuresService.Count("failed in RejectCall()");
                 }
@@ -35,10 +35,10 @@ namespace DorraBex
         public async Task JoinCallLinkAsync()
         {
             await DispatcherExtensions.ContinueIn((IThreadDispatcher)VoipManaged.Worker);
-            if (_model.State == NativeCallState.JoinCallLinkSession)
+            if (_model.State == NativeCallState.Link)
             {
                 using AppTrackerMarker trackerMarker = AppTracker.Track(AppTrackerTypes.VoipCallLinkJoin, $"{(_model.CallType == CallType.Video ? "Video" : "Voice")} call link");
-                if (await _model.Operations.JoinCallLink() != VoipError.Success)
+                if ((VoipError)await _model.Operations.JoinCallLink() != VoipError.Success)
                 {
                     FailuresService.Count("failed in JoinCallLink()");
                 }
@@ -93,7 +93,7 @@ namespace DorraBex
         {
             await DispatcherExtensions.ContinueIn((IThreadDispatcher)VoipManaged.Worker);
 
-            VoipError error = await _model.Operations.RaiseHand(isHandRaised);
+            VoipError error = (VoipError)await _model.Operations.RaiseHand(isHandRaised);
 
             return error == VoipError.Success;
         }
@@ -107,12 +107,12 @@ namespace DorraBex
             await DispatcherExtensions.ContinueIn((IThreadDispatcher)VoipManaged.Worker);
             // The last reaction the user sent; it is read after moving to the worker thread, so it
             // reflects the state at that point.
-            UIEncodedString _previousReaction = _selectedReaction.GetDataOrDefault();
+            UIEncodedString _previousReaction = Maybe.GetDataOrDefault(_selectedReaction);
             // Sending the same reaction again clears it: the empty string is passed on as "no
             // reaction" instead of repeating it.
             if ((string)_previousReaction != null && reaction == _previousReaction.Value)
                 reaction = string.Empty;
-            VoipError error = await _model.Operations.React(reaction);
+            VoipError error = (VoipError)await _model.Operations.React(reaction);
 
             return error == VoipError.Success;
         }
@@ -130,7 +130,7 @@ namespace DorraBex
                     Log.Info($"VoipVm {(b ? "muting" : "unmuting")} audio early terminated as VoipVm CallState is {callState}");
                     return;
                 }
-                var errorCode = await _model.Operations.SetMute(b);
+                var errorCode = (VoipError)await _model.Operations.SetMute(b);
                 switch (errorCode)
                 {
                     case VoipError.Success:

@@ -23,12 +23,12 @@ namespace DorraBex
             {
                 // If the camera reports itself unavailable, the media capture is rebuilt once
                 // before camera errors are cleared and the camera is turned on.
-                if (!_devicesController.IsAvailable(DeviceType.Camera, out uint error))
+                if (!_devicesController.IsAvailable(DeviceType.VideoCapture, out uint error))
                 {
                     await _devicesController.CameraTryRecreateMediaCaptureAsync();
                 }
 
-                _devicesController.ClearErrors(DeviceType.Camera);
+                _devicesController.ClearErrors(DeviceType.VideoCapture);
                 // Turning the camera on clears any pending camera-switched banner device.
                 CurrentCameraSwitchedDevice = null;
             }
@@ -66,7 +66,7 @@ namespace DorraBex
         {
             // Only the first participant waiting for approval is accepted, and with none or a null
             // Participants list nothing is sent.
-            var userJid = Model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.UpgradePendingNeedApproval)?.TryGetJid();
+            var userJid = Model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.UnknownPeer)?.TryGetJid();
 
             if (userJid is not null)
             {

@@ -80,7 +80,7 @@ namespace DorraBex {
             _devicesController = MediaDevicesController.Instance;
             // Clears stale camera errors before the devices view model is built on the same
             // controller.
-            _devicesController.ClearErrors(DeviceType.Camera);
+            _devicesController.ClearErrors(DeviceType.VideoCapture);
             _devices = new(_devicesController, VoipMetrics);
 
             _peers = new(model, avatarsPool);
@@ -146,7 +146,7 @@ namespace DorraBex {
                             // The preview ratio is locked only for the front FaceTimeHD camera
                             // once the stream reports an aspect ratio. Any other camera, or no
                             // ratio yet, resets the lock.
-                            if (CameraLocation == DeviceLocation.FrontFaceTimeHD && SelfStream.HasAspectRatio) {
+                            if (CameraLocation == DeviceLocation.Front && SelfStream.HasAspectRatio) {
                                 await VideoPreview.SetLockedRatio(SelfStream.Ratio);
                             } else {
                                 await VideoPreview.ResetLockedRatio();
@@ -161,7 +161,7 @@ namespace DorraBex {
                     .WhenPropertyChanged(p => p.Ratio)
                     .ObserveOnDispatcher()
                     .WeakSubscribe(async _ => {
-                        if (CameraLocation == DeviceLocation.FrontFaceTimeHD && SelfStream.HasAspectRatio) {
+                        if (CameraLocation == DeviceLocation.Front && SelfStream.HasAspectRatio) {
                             await VideoPreview.SetLockedRatio(SelfStream.Ratio);
                         } else {
                             await VideoPreview.ResetLockedRatio();
@@ -244,7 +244,7 @@ namespace DorraBex {
         }
 
         public Task<bool> TryObtainCameraPermission() {
-            return DevicePermissionUtils.RequestPermissionAsync(_model.Operations.GetMediaManager(), DeviceType.Camera);
+            return DevicePermissionUtils.RequestPermissionAsync(_model.Operations.GetMediaManager(), DeviceType.VideoCapture);
         }
 
         public void RecordCameraPermissionsFailure() {
@@ -438,9 +438,9 @@ namespace DorraBex {
         public bool IsPeerMicMuted => _model.TryGetPeerInfo()?.IsMuted ?? true;
 
         /// <summary>
-        /// Video counts as muted whenever self info is missing or the state is anything but Active.
+        /// Video counts as muted whenever self info is missing or the state is anything but Enabled.
         /// </summary>
-        public bool IsVideoMuted => _model.TryGetSelfInfo()?.VideoStreamState != VideoState.Active;
+        public bool IsVideoMuted => _model.TryGetSelfInfo()?.VideoStreamState != VideoState.Enabled;
 
         /// <summary>
         /// With no self info the user is treated as muted.
@@ -448,22 +448,22 @@ namespace DorraBex {
         public bool IsMuted => _model.TryGetSelfInfo()?.IsMuted ?? true;
 
         /// <summary>
-        /// Likewise for the peer: no info, or any state other than Active, counts as muted.
+        /// Likewise for the peer: no info, or any state other than Enabled, counts as muted.
         /// </summary>
-        public bool IsPeerVideoMuted => _model.TryGetPeerInfo()?.VideoStreamState != VideoState.Active;
+        public bool IsPeerVideoMuted => _model.TryGetPeerInfo()?.VideoStreamState != VideoState.Enabled;
 
         /// <summary>
-        /// True if any participant's video state is still Undefined, including self.
+        /// True if any participant's video state is UnknownPeer (video of a peer not yet known), including self.
         /// </summary>
-        public bool IsPeerVideoUnknown => _model.Participants?.Any(x => x.VideoStreamState == VideoState.Undefined) == true;
+        public bool IsPeerVideoUnknown => _model.Participants?.Any(x => x.VideoStreamState == VideoState.UnknownPeer) == true;
 
-        public bool IsPeerUnknown => _model.TryGetPeerInfo()?.PeerContactStatus == PeerContactStatus.Unsaved;
+        public bool IsPeerUnknown => _model.TryGetPeerInfo()?.PeerContactStatus == PeerContactStatus.StatusUnknown;
 
         /// <summary>
-        /// Only remote participants who are screen sharing with an Undefined video state count
+        /// Only remote participants who are screen sharing with an UnknownPeer video state count
         /// here.
         /// </summary>
-        public bool IsScreenSharingPeerVideoUnknown => _model.Participants?.Any(x => x.IsScreenSharing && !x.IsSelf && x.VideoStreamState == VideoState.Undefined) == true;
+        public bool IsScreenSharingPeerVideoUnknown => _model.Participants?.Any(x => x.IsScreenSharing && !x.IsSelf && x.VideoStreamState == VideoState.UnknownPeer) == true;
 
         public UserJid MutedByJid => _model.MutedByJid;
 
