@@ -316,6 +316,18 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		}
 	}
 
+	/// <summary>
+	/// True once the stream reports its video size, so Ratio comes from the video itself.
+	/// </summary>
+	public bool HasAspectRatio
+	{
+		get
+		{
+			CallParticipantDetailInfo callParticipantDetailInfo = TryGetInfo();
+			return callParticipantDetailInfo != null && callParticipantDetailInfo.VideoWidth > 0 && callParticipantDetailInfo.VideoHeight > 0;
+		}
+	}
+
 	public double Ratio
 	{
 		get
@@ -330,8 +342,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			int videoWidth = callParticipantDetailInfo.VideoWidth;
 			int videoHeight = callParticipantDetailInfo.VideoHeight;
 			// When the video size is known, the orientation picks which way round the ratio goes.
-			// For example, 1280x720 gives 1280/720 ≈ 1.778 unless the orientation is LandscapeLeft
-			// or LandscapeRight, in which case it gives 720/1280 = 0.5625.
+			// For example, 1280x720 gives 1280/720 ≈ 1.778 unless the orientation is Orientation90
+			// or Orientation270 (turned sideways), in which case it gives 720/1280 = 0.5625.
 			if (videoWidth > 0 && videoHeight > 0)
 			{
 				bool num = callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation90 || callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation270;
@@ -341,7 +353,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 				}
 				return (double)Math.Min(videoWidth, videoHeight) / (double)Math.Max(videoWidth, videoHeight);
 			}
-			// With no size known, Portrait or UpsideDown gives 16/9 ≈ 1.778, and every other
+			// With no size known, Default or Orientation180 gives 16/9 ≈ 1.778, and every other
 			// orientation gives 9/16 = 0.5625.
 			VideoOrientation videoOrientation = callParticipantDetailInfo.VideoOrientation;
 			bool num2 = videoOrientation == VideoOrientation.Default || videoOrientation == VideoOrientation.Orientation180;

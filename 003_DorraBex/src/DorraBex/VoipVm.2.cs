@@ -913,7 +913,7 @@ namespace DorraBex
                 CallParticipantDetailInfo callParticipantDetailInfo = _model.TryGetPeerInfo();
                 // Reconnecting is reported only for a peer whose state is CONNECTED. A missing
                 // peer or any other state gives false.
-                if (callParticipantDetailInfo != null && callParticipantDetailInfo.State == ObdaVia.Voip.global::ObdaVia.Voip.CallParticipantState.Connected)
+                if (callParticipantDetailInfo != null && callParticipantDetailInfo.State == global::ObdaVia.Voip.CallParticipantState.Connected)
                 {
                     return callParticipantDetailInfo.RxConnecting;
                 }

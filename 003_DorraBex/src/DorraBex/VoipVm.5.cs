@@ -39,8 +39,7 @@ namespace DorraBex
         {
             switch (@event)
             {
-                case VoipEvent.CallStateChange:
-                case VoipEvent.GroupCallStateChange:
+                case VoipEvent.CallStateChanged:
                     Dispatcher.Dispatch(UpdateGroupInfo);
                     DispatchPropertyChanged(nameof(Type));
                     DispatchPropertyChanged(nameof(IsVideoMuted));
@@ -49,13 +48,12 @@ namespace DorraBex
                     DispatchPropertyChanged(nameof(SelfMuteState));
                     OnVideoSuperResolutionInputsChanged();
                     break;
-                case VoipEvent.MuteChange:
+                case VoipEvent.MuteStateChanged:
                     DispatchPropertyChanged(nameof(IsMuted));
                     DispatchPropertyChanged(nameof(IsPeerMicMuted));
                     Dispatcher.Dispatch(UpdateUniversalMuteState);
                     break;
-                case VoipEvent.PeerStateChange:
-                case VoipEvent.GroupPeerStateChange:
+                case VoipEvent.GroupInfoChanged:
                     Dispatcher.Dispatch(UpdateGroupInfo);
                     DispatchPropertyChanged(nameof(Type));
                     DispatchPropertyChanged(nameof(IsPeerVideoMuted));
@@ -66,13 +64,13 @@ namespace DorraBex
                     DispatchPropertyChanged(nameof(IsScreenSharingPeerVideoUnknown));
                     DispatchPropertyChanged(nameof(UnknownPeerName));
                     break;
-                case VoipEvent.WaitingRoomStatusChange:
+                case VoipEvent.CallLinkSelfStateChanged:
                     DispatchPropertyChanged(nameof(CallState));
                     DispatchPropertyChanged(nameof(IsInWaitingRoom));
                     Dispatcher.Dispatch(UpdateGroupInfo);
                     OnVideoSuperResolutionInputsChanged();
                     break;
-                case VoipEvent.CallLinkStateUpdated:
+                case VoipEvent.CallLinkStateChanged:
                     DispatchPropertyChanged(nameof(CallState));
                     DispatchPropertyChanged(nameof(CallLinkState));
                     DispatchPropertyChanged(nameof(IsInWaitingRoom));
@@ -82,7 +80,7 @@ namespace DorraBex
                     // known. The name arrives later through its own update.
                     UpdateCallLinkCreatorNameAsync();
                     break;
-                case VoipEvent.ConnectionStateChange:
+                case VoipEvent.RxTrafficStateForPeerChanged:
                     Dispatcher.Dispatch(UpdateGroupInfo);
                     DispatchPropertyChanged(nameof(IsAdhocCall));
                     DispatchPropertyChanged(nameof(IsGroupCallFull));
@@ -90,7 +88,7 @@ namespace DorraBex
                     DispatchPropertyChanged(nameof(ConnectedPeers));
                     OnVideoSuperResolutionInputsChanged();
                     break;
-                case VoipEvent.LonelyPeerStateChange:
+                case VoipEvent.GroupParticipantLeft:
                     DispatchPropertyChanged(nameof(ConnectedParticipantName));
                     DispatchPropertyChanged(nameof(IsGroupCall));
                     DispatchPropertyChanged(nameof(IsPeerMicMuted));
@@ -102,38 +100,38 @@ namespace DorraBex
                     DispatchPropertyChanged(nameof(IsGroupCall));
                     OnVideoSuperResolutionInputsChanged();
                     break;
-                case VoipEvent.CallFailedRemovePeer:
+                case VoipEvent.RemoveUserFailed:
                     DispatchPropertyChanged(nameof(LastRemoveFailedPeerJid));
                     DispatchPropertyChanged(nameof(LastRemoveFailedPeerName));
                     // The banner type is set on the model before VoipBannerType is notified, so
                     // the binding picks up the new value. The same order holds in the other banner
                     // cases.
-                    _model.SetVoipBannerType(VoipBannerType.CallFailedRemovePeer);
+                    _model.SetVoipBannerType(VoipBannerType.RemovedUserFailed);
                     DispatchPropertyChanged(nameof(VoipBannerType));
                     break;
-                case VoipEvent.PeerReconnectingChange:
+                case VoipEvent.RxTimeout:
                     DispatchPropertyChanged(nameof(IsPeerReconnecting));
                     break;
-                case VoipEvent.GroupLobbyTimeoutEvent:
+                case VoipEvent.LobbyTimeout:
                     DispatchPropertyChanged(nameof(DisplayLobbyTimeout));
                     break;
-                case VoipEvent.ConnectedLonelyTimeoutEvent:
+                case VoipEvent.LonelyStateTimeout:
                     DispatchPropertyChanged(nameof(ConnectedLonelyTimeLeft));
                     break;
-                case VoipEvent.GroupMemberMutedByPeer:
+                case VoipEvent.MutedByOthers:
                     DispatchPropertyChanged(nameof(MutedByParticipantName));
                     DispatchPropertyChanged(nameof(GetParticipantAvatar));
                     DispatchPropertyChanged(nameof(MutedByJid));
-                    _model.SetVoipBannerType(VoipBannerType.GroupMemberMutedByPeer);
+                    _model.SetVoipBannerType(VoipBannerType.MutedByOthers);
                     DispatchPropertyChanged(nameof(VoipBannerType));
                     break;
-                case VoipEvent.MuteRemoteNotifyFailed:
+                case VoipEvent.MuteRequestFailed:
                     DispatchPropertyChanged(nameof(MuteRequestFailedJid));
                     DispatchPropertyChanged(nameof(MuteRequestFailedParticipantName));
-                    _model.SetVoipBannerType(VoipBannerType.MuteRemoteNotifyFailed);
+                    _model.SetVoipBannerType(VoipBannerType.MuteRequestFailed);
                     DispatchPropertyChanged(nameof(VoipBannerType));
                     break;
-                case VoipEvent.PeerScreenSharingChange:
+                case VoipEvent.ScreenShare:
                     DispatchPropertyChanged(nameof(IsAnyPeerScreenSharing));
                     DispatchPropertyChanged(nameof(IsV2PeerScreenSharing));
                     DispatchPropertyChanged(nameof(IsV3PeerScreenSharing));
@@ -155,7 +153,7 @@ namespace DorraBex
                     // whatever banner was showing.
                     if (DisplayNotSupported || DisplayFailed)
                     {
-                        _model.SetVoipBannerType(VoipBannerType.ScreenSharingError);
+                        _model.SetVoipBannerType(VoipBannerType.ScreenSharingNotSupported);
                     }
                     else
                     {
@@ -178,7 +176,7 @@ namespace DorraBex
                 case VoipEvent.AudioOnlyLayoutChanged:
                     DispatchPropertyChanged(nameof(LayoutStyle));
                     break;
-                case VoipEvent.ReactionStateChange:
+                case VoipEvent.ReactionStateChanged:
                     DispatchPropertyChanged(nameof(Reaction));
                     DispatchPropertyChanged(nameof(PeerReaction));
                     DispatchPropertyChanged(nameof(IsSelfReacting));
@@ -188,15 +186,16 @@ namespace DorraBex
                     _selectedReaction = GetSelectedReaction();
                     DispatchPropertyChanged(nameof(SelectedReaction));
                     break;
-                case VoipEvent.HandRaiseStateChange:
+                case VoipEvent.RaiseHandStateChanged:
                     DispatchPropertyChanged(nameof(IsSelfHandRaised));
                     DispatchPropertyChanged(nameof(IsPeerHandRaised));
                     break;
-                case VoipEvent.WaitingRoomUpdated:
+                case VoipEvent.WaitingRoomAdmitAcked:
+                case VoipEvent.WaitingRoomDenyAcked:
                     DispatchPropertyChanged(nameof(WaitingRoomUserItems));
                     DispatchPropertyChanged(nameof(InWaitingRoomPeerName));
                     break;
-                case VoipEvent.WaitingRoomUpdateError:
+                case VoipEvent.WaitingRoomToggleAcked:
                     DispatchPropertyChanged(nameof(IsWaitingRoomEnabled));
                     DispatchPropertyChanged(nameof(IsWaitingRoomToggleOn));
                     DispatchPropertyChanged(nameof(IsGuestEligible));
@@ -204,7 +203,7 @@ namespace DorraBex
                 case VoipEvent.WaitingRoomDenied:
                     DispatchPropertyChanged(nameof(DisplayWaitingRoomDenied));
                     break;
-                case VoipEvent.WaitingRoomUserListUpdated:
+                case VoipEvent.WaitingRoomStateChanged:
                     // The cache is dropped before any notification, so every getter below rebuilds
                     // from the new user list instead of returning stale entries.
                     _model.InvalidateWaitingRoomUsersCache();

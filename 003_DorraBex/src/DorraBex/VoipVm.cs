@@ -146,7 +146,7 @@ namespace DorraBex {
                             // The preview ratio is locked only for the front FaceTimeHD camera
                             // once the stream reports an aspect ratio. Any other camera, or no
                             // ratio yet, resets the lock.
-                            if (CameraLocation == DeviceLocation.Front && SelfStream.HasAspectRatio) {
+                            if (CameraLocation == DeviceLocation.Front && _peers.Self.HasAspectRatio) {
                                 await VideoPreview.SetLockedRatio(SelfStream.Ratio);
                             } else {
                                 await VideoPreview.ResetLockedRatio();
@@ -161,7 +161,7 @@ namespace DorraBex {
                     .WhenPropertyChanged(p => p.Ratio)
                     .ObserveOnDispatcher()
                     .WeakSubscribe(async _ => {
-                        if (CameraLocation == DeviceLocation.Front && SelfStream.HasAspectRatio) {
+                        if (CameraLocation == DeviceLocation.Front && _peers.Self.HasAspectRatio) {
                             await VideoPreview.SetLockedRatio(SelfStream.Ratio);
                         } else {
                             await VideoPreview.ResetLockedRatio();
