@@ -332,7 +332,7 @@ namespace DorraBex.Design
                 return false;
             }
 
-            if (!ToastLaunchArgs.TryParse(arg, out var toastArgs))
+            if (!SystemIntegrations.ToastLaunchArgs.TryParse(arg, out var toastArgs))
             {
                 return false;
             }
@@ -438,15 +438,15 @@ namespace DorraBex.Design
             {
                 // Answering requires the microphone; a refused permission turns the answer into
                 // just opening the window.
-                answer &= await vm.TryObtainPermission(DeviceType.Microphone);
+                answer &= await vm.TryObtainPermission(DeviceType.AudioCapture);
 
                 if (vm.IsVideo && answer)
                 {
                     // With no camera the video answer goes ahead on audio; only a refused camera
                     // permission cancels answering and flags the call.
-                    if (vm.GetDevicesCount(DeviceType.Camera) != 0)
+                    if (vm.GetDevicesCount(DeviceType.VideoCapture) != 0)
                     {
-                        answer = await vm.TryObtainPermission(DeviceType.Camera);
+                        answer = await vm.TryObtainPermission(DeviceType.VideoCapture);
                     }
                     if (!answer)
                     {

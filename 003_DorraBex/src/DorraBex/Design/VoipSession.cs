@@ -177,13 +177,13 @@ namespace DorraBex.Design
         string message;
         switch (reason)
         {
-          case CameraAutoOffReason.AutoOffReasonPoorNetwork:
+          case CameraAutoOffReason.PoorNetwork:
             message = WaStrings.Voip_CallAlertCameraAutoOffPoorNetwork;
             break;
-          case CameraAutoOffReason.AutoOffReasonBatteryLowAndDataSaverOn:
+          case CameraAutoOffReason.LowDataUsageSetting:
             message = WaStrings.Voip_CallAlertCameraAutoOffDataSaver;
             break;
-          case CameraAutoOffReason.AutoOffReasonBatteryLow:
+          case CameraAutoOffReason.BatterySave:
             message = WaStrings.Voip_CallAlertCameraAutoOffLowBattery;
             break;
           default:
@@ -216,7 +216,7 @@ namespace DorraBex.Design
 
     public async Task JoinCurrentCall()
     {
-      if (Model.State == CallState.IncomingRinging)
+      if (Model.State == ObdaVia.Voip.CallState.ReceivedCall)
       {
         if (Model.IsGroup)
         {
@@ -273,7 +273,7 @@ namespace DorraBex.Design
       }
       // A start request is ignored when the latest switcher request is a stop, so a late Start
       // cannot reopen a session that is being stopped.
-      if (_switcher.GetLatestRequest().TryGetData<bool>(out var data) && !data)
+      if (_switcher.GetLatestRequest().TryGet(out bool data) && !data)
       {
         return;
       }
@@ -294,7 +294,7 @@ namespace DorraBex.Design
       // A call still waiting to start is not counted as a session start.
       if (Model.State != CallState.WaitingToStart)
       {
-        MelleVia.AppTrackerUtils.VoipSessionStart(Model.CallType == DorraBex.CallType.Video, Model.IsGroup, Model.State == CallState.IncomingRinging);
+        MelleVia.AppTrackerUtils.VoipSessionStart(Model.CallType == DorraBex.CallType.Video, Model.IsGroup, Model.State == ObdaVia.Voip.CallState.ReceivedCall);
       }
       Model.Operations?.GetMediaManager().ClearHresultFailures();
       MelleVia.Voip.Metrics.ScreenShareMetrics.Reset();
@@ -326,7 +326,7 @@ namespace DorraBex.Design
       {
         // For a ringing call, devices are prepared with a 5 s limit. If a device is not ready, an
         // error toast is shown instead of the window. Without a main window the start fails.
-        if (Model.State == CallState.IncomingRinging)
+        if (Model.State == ObdaVia.Voip.CallState.ReceivedCall)
         {
           Model.SilencedRingtone = App.Instance?.TryGetModel()?.PreferencesProvider?.IsCallRingtoneMuted == true;
           await DevicePermissionUtils.InitializeDevices(Model.CallType == CallType.Video, TimeSpan.FromSeconds(5.0));
@@ -351,7 +351,7 @@ namespace DorraBex.Design
         // The call is registered with the system controls for any call that is not ringing, or for
         // a ringing call that will show a window. It is registered only once per session.
         bool shouldShowWindow = await ShouldShowWindow();
-        if ((Model.State != CallState.IncomingRinging || shouldShowWindow) && _voipCoordinatorEntity == null)
+        if ((Model.State != ObdaVia.Voip.CallState.ReceivedCall || shouldShowWindow) && _voipCoordinatorEntity == null)
         {
           string name = await getNameTask;
           _voipCoordinatorEntity = await TryGetCoordinatorEntity(name);
@@ -408,7 +408,7 @@ namespace DorraBex.Design
           // Seconds is the whole-second part of the elapsed time, so the toast fallback starts
           // only once at least 2 s have passed. Before then the loop keeps retrying the window.
           // Only an incoming ringing call falls back to a toast.
-          if (sw.Elapsed.Seconds > 1 && Model.State == CallState.IncomingRinging)
+          if (sw.Elapsed.Seconds > 1 && Model.State == ObdaVia.Voip.CallState.ReceivedCall)
           {
             Log.Warn("VoipWindow FAILURE: Showing incoming Voip TOAST");
             VoipToastController toastController = _toastController;
@@ -457,7 +457,7 @@ namespace DorraBex.Design
     /// </summary>
     private async Task<bool> ShouldShowWindow()
     {
-      if (Model.State != CallState.IncomingRinging || Model.IsUserAccept || IsAcceptOrJoin)
+      if (Model.State != ObdaVia.Voip.CallState.ReceivedCall || Model.IsUserAccept || IsAcceptOrJoin)
       {
         return true;
       }
