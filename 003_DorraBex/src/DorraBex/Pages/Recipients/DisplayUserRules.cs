@@ -1,6 +1,7 @@
 using DorraBex.Core;
 using DorraBex.Data;
 using DorraBex.Design;
+using static DorraBex.Strings;
 
 namespace DorraBex.Pages.Recipients
 {

@@ -70,7 +70,7 @@ namespace DorraBex.Pages.Recipients
                     return;
                 }
 
-                _itemsList.UpdateAndSortInPlace(filteredItems, vm => vm.Key);
+                CollectionUpdateInPlaceUtils.UpdateAndSortInPlace(_itemsList, filteredItems, vm => vm.Key);
             }
         }
 
