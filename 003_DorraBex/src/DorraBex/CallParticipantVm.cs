@@ -80,7 +80,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			CallParticipantDetailInfo callParticipantDetailInfo = TryGetInfo();
 			if (callParticipantDetailInfo != null && !callParticipantDetailInfo.IsMuted && callParticipantDetailInfo.IsActiveSpeakerEnabled)
 			{
-				return callParticipantDetailInfo.SpeakerStatus == SpeakerStatus.Speaking;
+				return callParticipantDetailInfo.SpeakerStatus == SpeakerStatus.Speech;
 			}
 			return false;
 		}
@@ -99,7 +99,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			CallParticipantDetailInfo callParticipantDetailInfo = TryGetInfo();
 			// Missing info counts as muted. So does a peer that is connected but whose receive
 			// side is reconnecting, so the tile does not show stale video.
-			return (callParticipantDetailInfo == null || callParticipantDetailInfo.VideoStreamState != VideoState.Enabled || (callParticipantDetailInfo != null && callParticipantDetailInfo.State == CallParticipantState.Connected && callParticipantDetailInfo.RxConnecting)) ? true : false;
+			return (callParticipantDetailInfo == null || callParticipantDetailInfo.VideoStreamState != VideoState.Enabled || (callParticipantDetailInfo != null && callParticipantDetailInfo.State == ObdaVia.Voip.CallParticipantState.Connected && callParticipantDetailInfo.RxConnecting)) ? true : false;
 		}
 	}
 
@@ -108,7 +108,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		get
 		{
 			// Outside video calls, video is always reported as off, whatever the stream state.
-			if (_model.CallType == CallType.VideoCall)
+			if (_model.CallType == CallType.Video)
 			{
 				return TryGetInfo().VideoStreamState == VideoState.Stopped;
 			}
@@ -116,7 +116,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		}
 	}
 
-	public bool IsVideoUnknown => TryGetInfo().VideoStreamState == VideoState.Unknown;
+	public bool IsVideoUnknown => TryGetInfo().VideoStreamState == VideoState.UnknownPeer;
 
 	public IVideoParticipantStateVm ParticipantState => this;
 
@@ -158,12 +158,9 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			if (model != null)
 			{
 				ScreenShareState previousScreenShareState = model.PreviousScreenShareState;
-				// The spinner shows only while moving between ScreenShareIsStarting and
-				// ScreenShareRemotePaused, in either direction.
-				if ((previousScreenShareState == ScreenShareState.ScreenShareIsStarting && model.CurrentScreenShareState == ScreenShareState.ScreenShareRemotePaused) || (previousScreenShareState == ScreenShareState.ScreenShareRemotePaused && model.CurrentScreenShareState == ScreenShareState.ScreenShareIsStarting))
-				{
-					return true;
-				}
+				// The spinner shows only while moving between a starting and a remote-paused screen
+				// share, in either direction. The engine's ScreenShareState has neither state
+				// (NotSupported, Started, Stopped, Failed), so no such move is reported.
 			}
 			return false;
 		}
@@ -319,6 +316,18 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		}
 	}
 
+	/// <summary>
+	/// True once the stream reports its video size, so Ratio comes from the video itself.
+	/// </summary>
+	public bool HasAspectRatio
+	{
+		get
+		{
+			CallParticipantDetailInfo callParticipantDetailInfo = TryGetInfo();
+			return callParticipantDetailInfo != null && callParticipantDetailInfo.VideoWidth > 0 && callParticipantDetailInfo.VideoHeight > 0;
+		}
+	}
+
 	public double Ratio
 	{
 		get
@@ -333,21 +342,21 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			int videoWidth = callParticipantDetailInfo.VideoWidth;
 			int videoHeight = callParticipantDetailInfo.VideoHeight;
 			// When the video size is known, the orientation picks which way round the ratio goes.
-			// For example, 1280x720 gives 1280/720 ≈ 1.778 unless the orientation is LandscapeLeft
-			// or LandscapeRight, in which case it gives 720/1280 = 0.5625.
+			// For example, 1280x720 gives 1280/720 ≈ 1.778 unless the orientation is Orientation90
+			// or Orientation270 (turned sideways), in which case it gives 720/1280 = 0.5625.
 			if (videoWidth > 0 && videoHeight > 0)
 			{
-				bool num = callParticipantDetailInfo.VideoOrientation == VideoOrientation.LandscapeLeft || callParticipantDetailInfo.VideoOrientation == VideoOrientation.LandscapeRight;
+				bool num = callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation90 || callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation270;
 				if (!num)
 				{
 					return (double)Math.Max(videoWidth, videoHeight) / (double)Math.Min(videoWidth, videoHeight);
 				}
 				return (double)Math.Min(videoWidth, videoHeight) / (double)Math.Max(videoWidth, videoHeight);
 			}
-			// With no size known, Portrait or UpsideDown gives 16/9 ≈ 1.778, and every other
+			// With no size known, Default or Orientation180 gives 16/9 ≈ 1.778, and every other
 			// orientation gives 9/16 = 0.5625.
 			VideoOrientation videoOrientation = callParticipantDetailInfo.VideoOrientation;
-			bool num2 = videoOrientation == VideoOrientation.Portrait || videoOrientation == VideoOrientation.UpsideDown;
+			bool num2 = videoOrientation == VideoOrientation.Default || videoOrientation == VideoOrientation.Orientation180;
 			if (!num2)
 			{
 				return 0.5625;
@@ -379,6 +388,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	public bool IsInGroupCall => _model.IsGroup;
 
 	public bool IsInCallLinkCall => _model.IsCallLink;
+
+	public bool IsSingleSwapChainMode => VoipManaged.Instance is IVoip voip && VoipManagedRenderer.IsSingleSwapChainRendererAvailable(voip);
 
 	public virtual string ParticipantName
 	{
@@ -591,7 +602,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			FailuresService.Investigate("Failed to resolve participant for wave", "WaveAtParticipantAsync", "C:\\src\\Root\\ViewModels\\Voip\\CallParticipantVm.cs");
 			return;
 		}
-		VoipManaged instance = VoipManaged.Instance;
+		VoipManaged instance = VoipManaged.ManagedInstance;
 		if (instance != null)
 		{
 			await instance.SendWave(result.Value);
@@ -712,14 +723,14 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		}
 		if (_model.PinnedJid == _userJid)
 		{
-			_model.RemovePinnedUserJid(UnpinUserAction.UnpinButton);
-			CallUserJourneyMetrics.ReportPinAction(isPinned: false);
+			_model.RemovePinnedUserJid(UnpinUserAction.Manual);
+			CallUserJourneyMetrics.ReportPinAction(isPin: false);
 		}
 		else
 		{
 			_model.PinnedJid = _userJid;
 			_model.ReportManualUserPinned(_userJid);
-			CallUserJourneyMetrics.ReportPinAction(isPinned: true);
+			CallUserJourneyMetrics.ReportPinAction(isPin: true);
 		}
 		DispatchPropertyChanged("IsPinned");
 		DispatchPropertyChanged("IsScreenSharingDominant");
@@ -735,7 +746,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_DestroyParticipantSwapChainAndView(new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 		// A panel that is null or zero-sized is skipped. The next layout change with a real size
@@ -755,7 +766,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_SetParticipantSwapChainAndView(swapChain, voipBridgeSwapChainParams, viewParams, new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 	}
@@ -774,7 +785,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_DestroyScreenShareSwapChainAndView(new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 		VoipBridgeSwapChainParams voipBridgeSwapChainParams = new VoipBridgeSwapChainParams
@@ -786,7 +797,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 		_model.Operations.MultiSwapChain_SetScreenShareSwapChainAndView(swapChain, voipBridgeSwapChainParams, viewParams, new VoipBridgeJid
 		{
 			str = Jid,
-			type = VoipBridgeJidType.Pn
+			type = VoipBridgeJidType.PhoneNumberUserJid
 		});
 		// This flag lets DestroyScreenShareRenderer and Dispose tear the renderer down only when
 		// one was set, and at most once per attach.
@@ -801,7 +812,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			_model.Operations.MultiSwapChain_DestroyScreenShareSwapChainAndView(new VoipBridgeJid
 			{
 				str = Jid,
-				type = VoipBridgeJidType.Pn
+				type = VoipBridgeJidType.PhoneNumberUserJid
 			});
 		}
 	}
@@ -814,8 +825,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	{
 		Wam.SaveEvent(new Wam.Event.CallUserJourney
 		{
-			CallActionType = Wam.Enum.CallActionType.MESSAGE,
-			UISurface = Wam.Enum.TsSurface.PARTICIPANT_GRID_OVERFLOW,
+			CallActionType = Wam.Enum.CallActionType.MessageOtherFocusView,
+			UISurface = Wam.Enum.TsSurface.InCallUI,
 			IsCallConnected = true
 		});
 	}
@@ -879,25 +890,25 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	{
 		switch (@event)
 		{
-		case VoipEvent.LocalVideoStateChanged:
+		case VoipEvent.SelfVideoStateChanged:
 		case VoipEvent.PeerVideoStateChanged:
 			DispatchPropertyChanged("IsVideoOff");
 			DispatchPropertyChanged("Ratio");
 			DispatchPropertyChanged("IsVideoMuted");
 			break;
-		case VoipEvent.LocalVideoStoppedUnexpectedly:
-		case VoipEvent.PeerVideoStoppedUnexpectedly:
+		case VoipEvent.VideoEncodeFatalError:
+		case VoipEvent.VideoDecodeFatalError:
 			DispatchPropertyChanged("IsVideoMuted");
 			DispatchPropertyChanged("IsVideoUnknown");
 			break;
-		case VoipEvent.RxVideoSizeChanged:
+		case VoipEvent.VideoRenderFormatChanged:
 			DispatchPropertyChanged("Ratio");
 			break;
-		case VoipEvent.LocalPeerReconnecting:
+		case VoipEvent.RxTrafficStateForPeerChanged:
 			DispatchPropertyChanged("IsVideoMuted");
 			DispatchPropertyChanged("IsParticipantReconnecting");
 			break;
-		case VoipEvent.PeerStateChange:
+		case VoipEvent.MuteStateChanged:
 			DispatchPropertyChanged("IsMuted");
 			DispatchPropertyChanged("IsActiveSpeaker");
 			break;
@@ -905,7 +916,7 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			DispatchPropertyChanged("IsActiveSpeaker");
 			DispatchPropertyChanged("AudioLevel");
 			break;
-		case VoipEvent.NewPeerCallStatusReceived:
+		case VoipEvent.GroupInfoChanged:
 			// A new peer status can carry guest or name data, so cached names are dropped.
 			InvalidateParticipantNames();
 			DispatchPropertyChanged("GuestName");
@@ -916,18 +927,18 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			DispatchPropertyChanged("GetCornerRadius");
 			DispatchPropertyChanged("IsVideoUnknown");
 			break;
-		case VoipEvent.RelayLatencyNotificationReceived:
+		case VoipEvent.LidCallerDisplayInfo:
 			InvalidateParticipantNames();
 			break;
-		case VoipEvent.ConnectionStateChanged:
+		case VoipEvent.CallStateChanged:
 			DispatchPropertyChanged("CallState");
 			DispatchPropertyChanged("IsVideoOff");
 			DispatchPropertyChanged("IsVideoMuted");
 			break;
-		case VoipEvent.GridRankChanged:
+		case VoipEvent.CallGridRankingChanged:
 			DispatchPropertyChanged("CallGridRank");
 			break;
-		case VoipEvent.PeerScreenShareFrozen:
+		case VoipEvent.ScreenShare:
 			DispatchPropertyChanged("Ratio");
 			DispatchPropertyChanged("IsScreenSharing");
 			DispatchPropertyChanged("IsDualStreamScreenSharer");
@@ -935,15 +946,15 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			DispatchPropertyChanged("IsAnyPeerScreenSharing");
 			DispatchPropertyChanged("DisplaySpinner");
 			break;
-		case VoipEvent.FirstFrameDecoded:
+		case VoipEvent.VideoRenderStarted:
 			DispatchPropertyChanged("IsParticipantVideoRenderStarted");
 			break;
-		case VoipEvent.ReactionReceived:
+		case VoipEvent.ReactionStateChanged:
 			DispatchPropertyChanged("IsParticipantReacting");
 			DispatchPropertyChanged("ParticipantReaction");
 			DispatchPropertyChanged("ParticipantReactingTime");
 			break;
-		case VoipEvent.HandRaisedReceived:
+		case VoipEvent.RaiseHandStateChanged:
 			DispatchPropertyChanged("IsParticipantHandRaised");
 			DispatchPropertyChanged("ParticipantHandRaisedTime");
 			break;

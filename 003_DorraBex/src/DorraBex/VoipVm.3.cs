@@ -20,7 +20,7 @@ namespace DorraBex
         /// <summary>
         /// Mock capture drivers always report the device as available.
         /// </summary>
-        public bool IsMicAvailable => VoipManaged.UseMockCaptureDrivers || _devicesController.IsAvailable(DeviceType.MicrophoneCapture, out _);
+        public bool IsMicAvailable => VoipManaged.UseMockCaptureDrivers || _devicesController.IsAvailable(DeviceType.AudioCapture, out _);
 
         public bool IsCameraAvailable => VoipManaged.UseMockCaptureDrivers || _devicesController.IsAvailable(DeviceType.VideoCapture, out _);
 
@@ -37,7 +37,7 @@ namespace DorraBex
             {
                 // Uses the first participant whose video has started. With none, or without a JID,
                 // the name is empty.
-                var videoParticipant = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Started);
+                var videoParticipant = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Enabled);
                 if (videoParticipant?.TryGetJid() is not { } senderJid)
                 {
                     return string.Empty;
@@ -76,7 +76,7 @@ namespace DorraBex
         {
             get
             {
-                var peer = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Requesting);
+                var peer = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.UpgradeRequest);
 
                 if (peer == null)
                 {
@@ -106,7 +106,7 @@ namespace DorraBex
         {
             get
             {
-                var me = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.Requesting);
+                var me = _model.Participants?.FirstOrDefault(x => x.VideoStreamState == VideoState.UpgradeRequest);
                 return me != null && me.IsSelf;
             }
         }
@@ -115,9 +115,9 @@ namespace DorraBex
 
         public void UnpinUser(UnpinUserAction action) => _model.RemovePinnedUserJid(action);
 
-        public void ReportCallLinkShareActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Share, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.LobbyScreen : Wam.Enum.CallLinkActionEntryPoint.InCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Audio);
+        public void ReportCallLinkShareActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Share, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.BottomSheetLobby : Wam.Enum.CallLinkActionEntryPoint.BottomSheetCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Voice);
 
-        public void ReportCallLinkCopyActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Copy, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.LobbyScreen : Wam.Enum.CallLinkActionEntryPoint.InCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Audio);
+        public void ReportCallLinkCopyActionEvent() => FieldStats.ReportCallLinkActionSheetEvent(Wam.Enum.CallLinkAction.Copy, CallState.IsInLobby ? Wam.Enum.CallLinkActionEntryPoint.BottomSheetLobby : Wam.Enum.CallLinkActionEntryPoint.BottomSheetCall, IsVideo ? Wam.Enum.CallLinkMedia.Video : Wam.Enum.CallLinkMedia.Voice);
 
         public Maybe<Message> CallLinkMessage => (Message)null;
 
@@ -375,65 +375,6 @@ namespace DorraBex
         public IAddCallParticipantsVm StartChangingParticipants() => new AddCallParticipantsVm(_model, _avatarsPool);
 
         /// <summary>
-        /// Builds the receive-video subscription on the VoIP worker and sends it to the native
-        /// layer. The participant list and quality list are parallel: index i of one always
-        /// describes index i of the other.
-        /// </summary>
-        public async Task UpdateRxSubscriptionAsync(IBindableList<IVideoParticipantVm> rxSubscriptionParticipants, IVideoParticipantVm? dominantSpeakerVm = null)
-        {
-            await VoipManaged.Worker.ContinueIn();
-            var participants = await VoipManaged.Worker.DoWorkAsync(model =>
-            {
-                List<VoipBridgeJid> rxParticipantsList = [];
-                List<int> rxVideoQualityList = [];
-                VoipBridgeJid dominantSpeakerJid = null;
-
-                // The screen sharer always goes in first at HD, so the shared screen is subscribed
-                // even if the sharer is not among the visible tiles.
-                if (_model.ScreenSharerJid != null)
-                {
-                    rxParticipantsList.Add(MelleVia.VoipBridgeJidFactory.ToVoipBridgeJid(_model.ScreenSharerJid));
-                    rxVideoQualityList.Add((int)RxVideoQuality.Hd);
-                }
-
-                foreach (var participant in rxSubscriptionParticipants)
-                {
-                    // Tiles with no JID cannot be subscribed and are skipped rather than sent as
-                    // empty entries.
-                    if (participant.ParticipantJid == null)
-                    {
-                        continue;
-                    }
-                    var jid = MelleVia.VoipBridgeJidFactory.ToVoipBridgeJid(participant.ParticipantJid);
-                    // A tile that has not set a quality is asked for in HD.
-                    var quality = (participant.Quality != null) ? participant.Quality.Value : RxVideoQuality.Hd;
-                    AddOrUpdateRxParticipant(rxParticipantsList, rxVideoQualityList, jid, quality);
-                }
-
-                // The dominant speaker is merged last, so its quality replaces any quality set
-                // earlier for the same JID. It falls back to Geo, not HD, when the view model
-                // gives none.
-                if (dominantSpeakerVm?.ParticipantJid != null)
-                {
-                    dominantSpeakerJid = MelleVia.VoipBridgeJidFactory.ToVoipBridgeJid(dominantSpeakerVm.ParticipantJid);
-                    var quality = dominantSpeakerVm.Quality.HasValue ? dominantSpeakerVm.Quality.Value : RxVideoQuality.Geo;
-                    AddOrUpdateRxParticipant(rxParticipantsList, rxVideoQualityList, dominantSpeakerJid, quality);
-                }
-                var rxParticipantsArray = rxParticipantsList.ToArray();
-                var rxVideoQualityArray = rxVideoQualityList.Select(quality => (RxVideoQuality)quality).ToArray();
-                return (model.Operations, rxParticipantsArray, rxVideoQualityArray, dominantSpeakerJid);
-            });
-
-            // The native update runs on the thread pool, so the blocking call does not hold the
-            // worker.
-            var (iVoip, rxSubscriptionJids, rxVideoQualities, dominantSpeaker) = participants;
-            await Task.Run(() =>
-            {
-                iVoip.UpdateRxSubscriptionWithDominantSpeaker(rxSubscriptionJids, rxVideoQualities, dominantSpeaker);
-            });
-        }
-
-        /// <summary>
         /// Keeps each JID at most once in the two parallel lists; a later call for the same JID
         /// only replaces its quality. For example, the sharer added at HD and then as a tile at a
         /// lower quality leaves one entry at the lower quality. Matching is by the JID's string,
@@ -504,11 +445,11 @@ namespace DorraBex
                 VoipSelectedUIView viewType;
                 switch (layoutStyle)
                 {
-                    case LayoutStyle.GridStyle:
-                        viewType = VoipSelectedUIView.Grid;
+                    case LayoutStyle.Grid:
+                        viewType = VoipSelectedUIView.UIViewGallery;
                         break;
-                    case LayoutStyle.SpeakerStyle:
-                        viewType = IsUserPinned ? VoipSelectedUIView.PiP : VoipSelectedUIView.Speaker;
+                    case LayoutStyle.Speaker:
+                        viewType = IsUserPinned ? VoipSelectedUIView.UIViewFocus : VoipSelectedUIView.UIViewSpeaker;
                         break;
                     default:
                         throw new ArgumentException("Unknown LayoutStyle in HandleLayoutStyleChange");

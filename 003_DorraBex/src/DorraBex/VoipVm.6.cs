@@ -58,17 +58,45 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 		await _model.Operations.StartVideoPreview(_model.Id, MyJid?.ToVoipString());
 	}
 
+	public Task ActivateVideoPreview() => StartVideoPreviewAsync();
+
+	/// <summary>
+	/// The renderer the view's current layout draws with (set by the view on each layout change).
+	/// </summary>
+	public ObdaVia.RendererType CurrentRendererType { get; private set; }
+
+	public void SetCurrentRendererType(ObdaVia.RendererType rendererType) => CurrentRendererType = rendererType;
+
+	public bool SingleSwapChainRendererAvailable => VoipManaged.Instance is IVoip voip && VoipManagedRenderer.IsSingleSwapChainRendererAvailable(voip);
+
+	/// <summary>
+	/// Drops the engine's view of a participant who left.
+	/// </summary>
+	public void SingleSwapChain_RemoveParticipantView(VoipBridgeJid removedParticipantJid)
+	{
+		_model.Operations?.MultiSwapChain_DestroyParticipantSwapChainAndView(removedParticipantJid);
+	}
+
+	public DorraBex.Tools.BindableBool EnableLazyLoadingOfCallViewElements => AbProps.Props.EnableLazyLoadingOfCallViewElements;
+
+	public IntPtr CurrentForegroundWindow => GetForegroundWindow();
+
+	public bool IsStateMachineDebugLoggingEnabled => BuildDetails.IsDebug;
+
+	[DllImport("user32.dll")]
+	private static extern IntPtr GetForegroundWindow();
+
 	public async Task AnswerCallAsync()
 	{
 		// Answering runs on the VoIP worker; the state is read only after the switch, so a call
 		// that ended meanwhile is ignored.
 		await DispatcherExtensions.ContinueIn(VoipManaged.Worker);
 		CallState state = _model.State;
-		if (state != CallState.ReceivedCall && state != CallState.ReceivedCallWithoutOffer && state != CallState.Offered)
+		if (state != ObdaVia.Voip.CallState.ReceivedCall && state != ObdaVia.Voip.CallState.ReceivedCallWithoutOffer && state != ObdaVia.Voip.CallState.Link)
 		{
 			return;
 		}
-		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.VideoCall) ? "Audio" : "Video") + " call"))
+		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.Video) ? "Audio" : "Video") + " call"))
 		{
 			if (_model.IsGroup)
 			{
@@ -80,7 +108,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 			}
 			// Offered means the call came from a call link and has not started, so answering
 			// starts the group call instead of accepting an offer.
-			if (_model.State == CallState.Offered)
+			if (_model.State == ObdaVia.Voip.CallState.Link)
 			{
 				List<VoipBridgeGroupParticipant> participants = new List<VoipBridgeGroupParticipant>(_model.Participants.Count);
 				foreach (CallParticipantDetailInfo participant in _model.Participants)
@@ -124,7 +152,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 		{
 			return;
 		}
-		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.VideoCall) ? "Audio" : "Video") + " call"))
+		using (AppTracker.Track(AppTrackerTypes.CallOffered, ((_model.CallType != CallType.Video) ? "Audio" : "Video") + " call"))
 		{
 			VoipHandler.WhenCallAccepted.OnNext(IsVideo);
 			if (await _model.Operations.AcceptCallAsymmetric(isMicrophoneOn, isCameraOn) != 0)
@@ -138,7 +166,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm, IDisposable, IVideoC
 	{
 		CallEndParams value = new CallEndParams
 		{
-			reason = EndCallReason.SelfEnded,
+			reason = EndCallReason.Self,
 			sendTerminate = true
 		};
 		int result = await _model.Operations.EndCall(value);
