@@ -8,7 +8,7 @@ using MelleVia;
 namespace DorraBex
 {
     /// <summary>What the main window reads from the app: the bridges' adaptees and the app-level actions.</summary>
-    public interface IMainWindowViewModel
+    public interface IMainWindowViewModel : System.ComponentModel.INotifyPropertyChanged
     {
         IScalingControlPanelViewModel ScalingControlPanelViewModel { get; }
 

@@ -10,6 +10,7 @@ using Microsoft.Web.WebView2.Core;
 using DorraBex.SystemIntegrations;
 using Windows.System;
 
+using DorraBex.Bridge;
 using DorraBex.Networking;
 using DorraBex.Design;
 using DorraBex.Design.DebugFeatures;

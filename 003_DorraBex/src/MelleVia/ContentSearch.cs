@@ -4,6 +4,7 @@ using DorraBex;
 using DorraBex.Data;
 using DorraBex.Core;
 using static DorraBex.Core.JidExtensions;
+using static DorraBex.Strings;
 
 namespace MelleVia
 {

@@ -1,3 +1,9 @@
+using System.Diagnostics;
+using System.Reactive.Disposables;
+using System.Web;
+using Microsoft.Web.WebView2.Core;
+using MUXC = Microsoft.UI.Xaml.Controls;
+
 namespace DorraBex.Tools;
 
 public static class WebViewExtensions
@@ -501,7 +507,7 @@ public static class WebViewExtensions
                 {
                     // We don't want to set query params everywhere as the JS might rely on it or something
                     Log.Warn("Unhandled path for redirection: " + path);
-                    FailuresService.Count("[WA Hybrid] WebResourceRequest path was not handled for redirection", tags: path);
+                    FailuresService.Count("[WA Hybrid] WebResourceRequest path was not handled for redirection");
                 }
             }
         }
