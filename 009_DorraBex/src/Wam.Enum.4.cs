@@ -94,6 +94,16 @@ namespace DorraBex
                 [Display(Name = "threadpool_not_responding")]
                 ThreadpoolNotResponding = 22,
 
+                /// <summary>
+                /// The next two members are named by callers in 003 (CrashReporter, ExceptionsHandler);
+                /// their numbers are the next free ones, not known wire values.
+                /// </summary>
+                [Display(Name = "app_initiated_noexit_crash")]
+                AppInitiatedNoexitCrash = 23,
+
+                [Display(Name = "exception_logging")]
+                ExceptionLogging = 24,
+
                 [Display(Name = "dispatcher_not_responding")]
                 DispatcherNotResponding = 23,
 

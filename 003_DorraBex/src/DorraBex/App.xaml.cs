@@ -528,7 +528,7 @@ namespace DorraBex
                 VoipProfiler.CleanupAll();
 
                 CallEndParams call_end_params = new CallEndParams();
-                call_end_params.reason = EndCallReason.LOCAL_REASON_CALL_ENDED;
+                call_end_params.reason = EndCallReason.Self;
                 call_end_params.sendTerminate = true;
 
                 var activeCallInstance = VoipManaged.ActiveCall;
@@ -592,7 +592,7 @@ namespace DorraBex
             Restart(ControlledRestartTypes.ForcedRestart, "restart via debug tray menu", restartToTray: true);
         }
 
-        public void Restart(ControlledRestartTypes restartType, string context, bool restartToTray)
+        public void Restart(ControlledRestartTypes restartType, string context, bool restartToTray = false)
         {
             _sadRecords.SetControlledRestart(restartType, context);
             Microsoft.Windows.AppLifecycle.AppInstance.Restart(restartToTray ? "/nowindow" : string.Empty);
@@ -615,7 +615,7 @@ namespace DorraBex
 
             await MainWindow!.PromptBugReport(
                 ButterflyReportSender.BugCategory.General,
-                model.DebugFeatures.SaveJSLogs
+                model.DebugFeatures.SaveJsLogs
             );
         }
 
@@ -657,7 +657,7 @@ namespace DorraBex
             }
 
             var pong = await (TryGetModel()?.PingWebView() ?? Task.FromResult(false));
-            await MainWindow.ShowMessageDialogAsync(pong ? "Pong!" : "Ping failed...", "Ping Result");
+            await MainWindow.AppHostContainer.ShowDialogOk("Ping Result", pong ? "Pong!" : "Ping failed...");
         }
 
         async Task TrayIconManager.IApplicationOperationsProvider.LogMemoryUsageFsToConsoleAsync()

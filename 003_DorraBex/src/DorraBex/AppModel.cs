@@ -26,6 +26,7 @@ using MelleVia;
 using MelleVia.Voip;
 using static DorraBex.FastLog;
 using static DorraBex.Settings;
+using static DorraBex.AbProps;
 
 namespace DorraBex
 {

@@ -1,3 +1,4 @@
+using static DorraBex.Strings;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -94,7 +95,7 @@ namespace DorraBex
         Task removeTask = webView2BrowserExtension.RemoveAsync().AsTask();
         // The remove call can hang, so it is bounded to five seconds and reported as a failure on
         // timeout.
-        if (await removeTask.Timeout(BinaryTransparency.RemoveTimeout) == TaskExtensions.TaskStatus.TimedOut)
+        if (await removeTask.Timeout(BinaryTransparency.RemoveTimeout) == TaskExtensions.TaskStatus.Timeout)
         {
           // The abandoned task may still fault later; this continuation observes the fault so it
           // does not go unobserved.
@@ -117,7 +118,7 @@ namespace DorraBex
       try
       {
         // Moves off the calling thread before the file-system delete.
-        await Deployment.Current.ThreadPool.ContinueIn(nameof (DeleteInstalledFolderAsync), filePath: "D:\\full-dalrinia\\dorrabex\\windows\\main\\src\\DorraBex.Root\\BinaryTransparency.cs");
+        await Deployment.Current.ThreadPool.ContinueIn(nameof (DeleteInstalledFolderAsync), file: "D:\\full-dalrinia\\dorrabex\\windows\\main\\src\\DorraBex.Root\\BinaryTransparency.cs");
         this._extensionFolders.DeleteInstalledFolder(BinaryTransparency.Extension);
       }
       catch (BrowserExtensionFilesException)

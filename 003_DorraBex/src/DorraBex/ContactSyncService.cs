@@ -1,3 +1,4 @@
+using static DorraBex.AbProps;
 using System;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;

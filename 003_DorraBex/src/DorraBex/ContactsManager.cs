@@ -73,7 +73,7 @@ namespace DorraBex
             var settings = _statesDatabase.Settings;
             // The InitialSync setting being present at all marks the sync as done; its stored
             // value is not checked.
-            IsInitiallySynced = settings[ContactsManagerStateSetting.InitialSync] != null;
+            IsInitiallySynced = settings[ContactsManagerStateSetting.InitialState] != null;
 
             foreach (string id in invalidContacts)
             {
@@ -157,7 +157,7 @@ namespace DorraBex
                 var invalidIds = GetInvalidKeys();
                 _statesDatabase.AddInvalid(invalidIds);
                 IsInitiallySynced = true;
-                _statesDatabase.Settings[ContactsManagerStateSetting.InitialSync] = "synced";
+                _statesDatabase.Settings[ContactsManagerStateSetting.InitialState] = "synced";
             }
         }
 
@@ -404,7 +404,7 @@ namespace DorraBex
                         JidFactory.TryCreateUserJid(
                             c.PhoneNumber.Replace("c.us", "s.dorrabex.net"),
                             out var Jid,
-                            logErrorOnFail: false))
+                            suppressErrorLogging: true))
                     {
                         var userStatus = (db as SqliteContactsContext).GetUserStatus(Jid, retrieveReferences: true);
                         userStatus.PushName = c.PushName;
@@ -412,7 +412,7 @@ namespace DorraBex
                         userStatus.ContactName = c.Name;
                         userStatus.IsInDeviceContactList = c.IsAddressBookContact == 1;
                         userStatus.UsernameCountryCode = c.UsernameCountryCode;
-                        userStatus.IsHosted = c.IsHosted;
+                        userStatus.IsHosted = c.IsHosted ?? false;
                     }
                 }
 
@@ -429,7 +429,7 @@ namespace DorraBex
                         JidFactory.TryCreateUserJid(
                             c.Id,
                             out var Jid,
-                            logErrorOnFail: false))
+                            suppressErrorLogging: true))
                     {
                         var userStatus = (db as SqliteContactsContext).GetUserStatus(Jid, retrieveReferences: true);
                         userStatus.PushName = c.PushName;
@@ -440,7 +440,7 @@ namespace DorraBex
                         userStatus.UserName = !string.IsNullOrEmpty(c.UserName) ? $"@{c.UserName}" : c.UserName;
                         userStatus.IsInDeviceContactList = c.IsAddressBookContact == 1;
                         userStatus.UsernameCountryCode = c.UsernameCountryCode;
-                        userStatus.IsHosted = c.IsHosted;
+                        userStatus.IsHosted = c.IsHosted ?? false;
                     }
                 }
 

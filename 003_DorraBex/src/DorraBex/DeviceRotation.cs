@@ -19,10 +19,12 @@ namespace DorraBex
             {
                 return Observable.Never<SimpleOrientation>();
             }
-            return Observable.FromEventPattern<SimpleOrientationSensor, SimpleOrientationSensorOrientationChangedEventArgs>(
-                    h => sensor.OrientationChanged += h,
-                    h => sensor.OrientationChanged -= h)
-                .Select(e => e.EventArgs.Orientation);
+            return Observable.Create<SimpleOrientation>(observer =>
+            {
+                void OnOrientationChanged(SimpleOrientationSensor _, SimpleOrientationSensorOrientationChangedEventArgs args) => observer.OnNext(args.Orientation);
+                sensor.OrientationChanged += OnOrientationChanged;
+                return () => sensor.OrientationChanged -= OnOrientationChanged;
+            });
         }
     }
 }

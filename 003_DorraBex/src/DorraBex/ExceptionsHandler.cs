@@ -198,7 +198,7 @@ namespace DorraBex
                 }
 
                 string debugDetails = _buildDetailsProvider.BuildCompleteDebugDetails();
-                var crashLogName = FastLog.WriteNewCrashLogFile(FastLog.LogType.Warn, x, debugDetails);
+                var crashLogName = FastLog.WriteNewCrashLogFile(FastLog.LogType.Fast, x, debugDetails);
 
                 // Waits for the app model, which may not exist yet during startup; the
                 // continuation runs off the UI thread.

@@ -14,7 +14,7 @@ namespace DorraBex
 
         Task<bool> PingWebView();
 
-        void RestartApp(ControlledRestartTypes restartType, string context, bool restartToTray);
+        void RestartApp(ControlledRestartTypes restartType, string context, bool restartToTray = false);
 
         void ClearAppLaunchTimestamp();
 

@@ -1,3 +1,4 @@
+using static DorraBex.Strings;
 using System.Runtime;
 using System.Threading;
 using Windows.ApplicationModel.Contacts;

@@ -91,11 +91,11 @@ public sealed class JumpListManager
         if (jumpList is null)
             return;
 
-        var newChatItem = JumpListItem.CreateWithArguments("newchat", Strings.QuameMex.NewConvo);
+        var newChatItem = JumpListItem.CreateWithArguments("newchat", Strings.WaStrings.NewConvo);
         newChatItem.Logo = new Uri("ms-appx:///DorraBex.Design/Assets/JumpList/NewChat.png");
         jumpList.Items.Add(newChatItem);
 
-        var newCallItem = JumpListItem.CreateWithArguments("newcall", Strings.QuameMex.NewCall);
+        var newCallItem = JumpListItem.CreateWithArguments("newcall", Strings.WaStrings.NewCall);
         newCallItem.Logo = new Uri("ms-appx:///DorraBex.Design/Assets/JumpList/NewCall.png");
         jumpList.Items.Add(newCallItem);
     }

@@ -29,7 +29,7 @@ public sealed partial class MainWindow
     {
         CoreWebView2 coreWebView2 = WebView.CoreWebView2
             ?? throw new InvalidOperationException("BootstrapWebviewAsync must complete before requesting the runtime info provider");
-        return new WebRuntimeInfoBoundaryAdapter(coreWebView2.Environment, WebView.GetThreadDispatcher(), includeDetailedMetrics: true);
+        return new WebRuntimeInfoBoundaryAdapter(coreWebView2.Environment, WebView.GetThreadDispatcher(), collectProcessInfo: true);
     }
 
     internal async Task LogJsonToWebConsoleAsync(string json)

@@ -81,6 +81,9 @@ namespace DorraBex.Bridge
         /// <summary>Asks the web client to save its logs.</summary>
         public void SaveJsLogs() => _web?.SaveJSLogs();
 
+        /// <summary>Asks the web client to send its log for the crash log <paramref name="fileName"/> (it answers through <see cref="SendWebLogString"/>).</summary>
+        public void RequestWebLogString(string fileName) => _web?.RequestWebLogString(fileName);
+
         /// <summary>
         /// Sends a new token to the web client; true when it comes back through <see cref="Pong"/>
         /// within <paramref name="timeoutMs"/> (5 s when null), false without a web client or on timeout.

@@ -10,7 +10,7 @@ namespace DorraBex.Bridge
     /// Hands the web client shared buffers to write media into (one per request), and gives them
     /// back to native code by id.
     /// </summary>
-    public sealed class MediaFileSharedBufferReceiver
+    public sealed class MediaFileSharedBufferReceiver : IDisposable
     {
         private readonly ConcurrentDictionary<long, CoreWebView2SharedBuffer> _buffers = new();
         private long _lastBufferId;
@@ -42,5 +42,17 @@ namespace DorraBex.Bridge
 
         /// <summary>Takes the buffer out (the caller disposes it); false for an unknown id.</summary>
         public bool TryTake(long bufferId, out CoreWebView2SharedBuffer buffer) => _buffers.TryRemove(bufferId, out buffer);
+
+        /// <summary>Disposes the buffers the web client was given but never asked to save.</summary>
+        public void Dispose()
+        {
+            foreach (var id in _buffers.Keys)
+            {
+                if (_buffers.TryRemove(id, out var buffer))
+                {
+                    buffer.Dispose();
+                }
+            }
+        }
     }
 }

@@ -87,6 +87,20 @@ namespace DorraBex
             return extension;
         }
 
+        /// <summary>
+        /// Keeps the extension when it is already among <paramref name="installedExtensions"/> under the
+        /// remembered id; adds it otherwise.
+        /// </summary>
+        public async Task<CoreWebView2BrowserExtension?> AddOrReuseBrowserExtensionAsync(System.Collections.Generic.IReadOnlyList<CoreWebView2BrowserExtension> installedExtensions)
+        {
+            if (_storage.TryGetValue(ExtensionIdKey, out var id) && !string.IsNullOrEmpty(id)
+                && installedExtensions.FirstOrDefault(e => e.Id == id) is { } installed)
+            {
+                return installed;
+            }
+            return await AddBrowserExtensionToWV();
+        }
+
         public async Task RemoveAsync()
         {
             var extension = await TryGetInstalledAsync();

@@ -46,6 +46,9 @@ namespace DorraBex.Design
 
         public Task<string> ShowDialogOk(string title, string message) => _view.ShowDialogOk(title, message);
 
+        /// <summary>Switches the call view to its compact layout (<paramref name="toggle"/> true) or back.</summary>
+        public void TrySetCompactLayout(bool toggle) => _view.TrySetCompactLayout(toggle);
+
         /// <summary>Answers the ringing call from the window's view model.</summary>
         public Task HandleAnswerRequest() => Vm.AnswerCallAsync();
 

@@ -1,3 +1,4 @@
+using static DorraBex.Strings;
 using Microsoft.UI.Xaml;
 using Windows.Services.Store;
 using DorraBex.Design;

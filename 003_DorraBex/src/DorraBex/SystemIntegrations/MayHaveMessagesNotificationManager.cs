@@ -22,6 +22,8 @@ internal sealed class MayHaveMessagesNotificationManager : IDisposable
 
     public void HandlePushNotification() => _handler.HandlePushNotification();
 
+    public void OnMainAppStarted() => _handler.OnMainAppStarted();
+
     public void Dispose() => _handler.Dispose();
 }
 

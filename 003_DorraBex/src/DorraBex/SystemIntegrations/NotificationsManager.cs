@@ -141,6 +141,37 @@ namespace DorraBex.SystemIntegrations
             }
         }
 
+        private const string MayHaveNewMessagesTag = "may_have_new_messages";
+
+        /// <summary>
+        /// The notice that new messages may be waiting (pushes that came while the web client was
+        /// not running); clicking it opens the window. Silent when it sounded recently.
+        /// </summary>
+        public void ShowMayHaveNewMessagesNotification(bool silent)
+        {
+            var toastContent = new ToastContent
+            {
+                Visual = new ToastVisual
+                {
+                    BindingGeneric = new ToastBindingGeneric
+                    {
+                        Children =
+                        {
+                            new AdaptiveText { Text = Strings.WaStrings.PushMayHaveMessages }
+                        }
+                    }
+                },
+                Audio = new ToastAudio { Silent = silent },
+                ActivationType = ToastActivationType.Foreground,
+                Launch = ToastLaunchArgs.CreateOpenWindowAction(MayHaveNewMessagesTag)
+            };
+
+            _appNotificationManager.Show(new AppNotification(toastContent.GetContent()) { Tag = MayHaveNewMessagesTag });
+        }
+
+        public Task CloseMayHaveNewMessagesNotification() =>
+            _appNotificationManager.RemoveByTagAsync(MayHaveNewMessagesTag).AsTask();
+
         /// <summary>
         /// Show a simple text notification
         /// </summary>
@@ -227,7 +258,7 @@ namespace DorraBex.SystemIntegrations
                 async void Action()
                 {
                     MainWindow? window = App.Instance?.MainWindow;
-                    if (window != null && await window.CheckDevicePermissions(useVideo))
+                    if (window != null && await window.CheckDevicePermissions(useVideo, isCaller: true))
                     {
                         var voipManager = await VoipManaged.Worker.Capture();
                         CallLinkParams callLinkParams = new CallLinkParams

@@ -13,7 +13,7 @@ internal class ShareEventWamLogger
     {
         var windowsShareEvent = new WindowsShareEvent
         {
-            ShareEvent = ShareEventType.WINDOWS_SHARE_TO_STARTED
+            ShareEvent = ShareEventType.ShareToDorrabex
         };
 
         // The same trailing arguments are passed in every method here; keep them consistent when
@@ -25,7 +25,7 @@ internal class ShareEventWamLogger
     {
         var windowsShareEvent = new WindowsShareEvent
         {
-            ShareEvent = ShareEventType.WINDOWS_SHARE_WITH_CONTACT_STARTED
+            ShareEvent = ShareEventType.ShareToWithContact
         };
 
         Wam.SaveEvent(windowsShareEvent, 1, null);
@@ -35,7 +35,7 @@ internal class ShareEventWamLogger
     {
         var windowsShareEvent = new WindowsShareEvent
         {
-            ShareEvent = ShareEventType.WINDOWS_SHARE_FROM_STARTED
+            ShareEvent = ShareEventType.ShareFromDorrabex
         };
 
         Wam.SaveEvent(windowsShareEvent, 1, null);
@@ -45,7 +45,7 @@ internal class ShareEventWamLogger
     {
         var windowsShareEvent = new WindowsShareEvent
         {
-            ShareEvent = ShareEventType.WINDOWS_SHARE_TO_FAILED
+            ShareEvent = ShareEventType.ShareToFailure
         };
 
         Wam.SaveEvent(windowsShareEvent, 1, null);
@@ -55,7 +55,7 @@ internal class ShareEventWamLogger
     {
         var windowsShareEvent = new WindowsShareEvent
         {
-            ShareEvent = ShareEventType.WINDOWS_SHARE_FROM_FAILED
+            ShareEvent = ShareEventType.ShareFromFailure
         };
 
         Wam.SaveEvent(windowsShareEvent, 1, null);

@@ -14,7 +14,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsShareEvent()
             {
-                ShareEvent = ShareEventType.NavigateTo
+                ShareEvent = ShareEventType.ShareToDorrabex
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -23,7 +23,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsShareEvent()
             {
-                ShareEvent = ShareEventType.NavigateWithContact
+                ShareEvent = ShareEventType.ShareToWithContact
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -32,7 +32,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsShareEvent()
             {
-                ShareEvent = ShareEventType.NavigateFrom
+                ShareEvent = ShareEventType.ShareFromDorrabex
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -41,7 +41,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsShareEvent()
             {
-                ShareEvent = ShareEventType.NavigateToFailed
+                ShareEvent = ShareEventType.ShareToFailure
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -50,7 +50,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsShareEvent()
             {
-                ShareEvent = ShareEventType.NavigateFromFailed
+                ShareEvent = ShareEventType.ShareFromFailure
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -59,7 +59,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsJumplistEvent()
             {
-                JumplistEvent = JumplistEventType.NewChat
+                JumplistEvent = JumplistEventType.JumplistNewChat
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -68,7 +68,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsJumplistEvent()
             {
-                JumplistEvent = JumplistEventType.NewCall
+                JumplistEvent = JumplistEventType.JumplistNewCall
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -77,7 +77,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsJumplistEvent()
             {
-                JumplistEvent = JumplistEventType.OpenChat
+                JumplistEvent = JumplistEventType.JumplistTopContacts
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -86,7 +86,7 @@ namespace DorraBex.SystemIntegrations
         {
             var wamEvent = new WindowsJumplistEvent()
             {
-                JumplistEvent = JumplistEventType.RegularError
+                JumplistEvent = JumplistEventType.JumplistFailure
             };
             Wam.SaveEvent(wamEvent);
         }
@@ -113,12 +113,12 @@ namespace DorraBex.SystemIntegrations
         /// </summary>
         public static void ReportDefaultProtocolDispatched(string originalScheme, Uri? convertedUri)
         {
-            ReportDefaultProtocolActivation(originalScheme, convertedUri, DefaultProtocolResultType.SucceedByMainApp);
+            ReportDefaultProtocolActivation(originalScheme, convertedUri, DefaultProtocolResultType.Dispatched);
         }
 
         public static void ReportDefaultProtocolFailure(string originalScheme)
         {
-            ReportDefaultProtocolActivation(originalScheme, null, DefaultProtocolResultType.Failed);
+            ReportDefaultProtocolActivation(originalScheme, null, DefaultProtocolResultType.ConversionFailure);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace DorraBex.SystemIntegrations
             {
                 return DefaultProtocolTargetType.Phone;
             }
-            return DefaultProtocolTargetType.Unknown;
+            return DefaultProtocolTargetType.None;
         }
     }
 }
