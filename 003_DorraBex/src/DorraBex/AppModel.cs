@@ -24,6 +24,7 @@ using DorraBex.SystemIntegrations;
 using DorraBex.SystemIntegrations.Xdr;
 using MelleVia;
 using MelleVia.Voip;
+using MelleVia.Time;
 using static DorraBex.FastLog;
 using static DorraBex.Settings;
 using static DorraBex.AbProps;
@@ -69,6 +70,7 @@ namespace DorraBex
         public SharesheetService SharesheetService { get; }
 
         public WebPreferencesProvider PreferencesProvider { get; }
+        public TimeSpentManager TimeSpentManager { get; }
         public CoExStateProvider CoExStateProvider { get; }
 
         public AppModel(
@@ -164,7 +166,23 @@ namespace DorraBex
             PreferencesProvider = new WebPreferencesProvider(container);
             // The VoIP stats singleton is pointed at these preferences here. Anything that reads
             // it before this object is built does not get this session manager.
-            VoipFieldstatHelper.Instance.UnifiedSessionManager = new WebPreferencesUnifiedSessionManager(PreferencesProvider);
+            var unifiedSessionManager = new WebPreferencesUnifiedSessionManager(PreferencesProvider);
+            VoipFieldstatHelper.Instance.UnifiedSessionManager = unifiedSessionManager;
+            // Time spent: its session and counters are kept in the same container. The record
+            // options the app used are lost; only the external-event logger (calls) is on.
+            var timeSpentStorage = new TimeSpentStorage(container);
+            var timeSpentConfig = new TimeSpentConfig();
+            TimeSpentManager = new TimeSpentManager(
+                TimeSpentFieldStatsRecordOption.TimeSpentExternalEventLogger,
+                timeSpentStorage,
+                timeSpentStorage,
+                new WamEventProcessor(),
+                new SessionManager(timeSpentStorage, timeSpentConfig, ClocksMonitor.Instance),
+                timeSpentConfig,
+                ClocksMonitor.Instance,
+                timeSpentConfig,
+                unifiedSessionManager);
+            VoipFieldstatHelper.Instance.TimeSpentManager = TimeSpentManager;
             CoExStateProvider = new CoExStateProvider(PreferencesProvider);
             _preferences = new PreferencesController(container);
             _rateAppService = new RateAppService();

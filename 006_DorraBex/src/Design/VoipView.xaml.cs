@@ -88,6 +88,10 @@ namespace DorraBex.Design
                 if (value == this._vm) return;
 
                 this._vm = value;
+                // A call in progress counts as time spent (an external event) until the view
+                // leaves it.
+                StopRecordingExternalEvent();
+                _callInProgressExternalEventLogger = value == null ? null : global::MelleVia.Voip.VoipFieldstatHelper.Instance.TimeSpentManager?.CreateAndStartExternalEventLogger(Wam.Enum.TsExternalEventSource.Call);
                 // The page raises no change notification, so the compiled bindings are refreshed
                 // by hand.
                 Bindings.Update();

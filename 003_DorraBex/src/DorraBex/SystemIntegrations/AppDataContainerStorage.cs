@@ -14,7 +14,8 @@ public class AppDataContainerStorage(string name)
     WebPreferencesProvider.IStorage, 
     DbEncryptionObserver.IStorage, 
     EmojiSkinTonePreferences.IStorage, 
-    ZoomBrowserExtension.IStorage
+    ZoomBrowserExtension.IStorage,
+    TimeSpentStorage.IStorage
 {
   /// <summary>
   /// Values longer than this are cut to their first 4095 characters, so a long value is stored
