@@ -10,6 +10,13 @@ namespace DorraBex;
 
 public class AddCallParticipantsVm : BindableBase, IAddCallParticipantsVm
 {
+    /// <summary>
+    /// A row of the picker: a contact that can be selected and filtered by the search.
+    /// </summary>
+    public interface IItem : IContactListItemVm, IFilterableContactListCellVm
+    {
+    }
+
     private readonly CallModel _model;
     private readonly IVmsPool<ConvoJid, IAvatarVm> _avatarsPool;
     private readonly Task<IBindableList<RecipientGroupingVm<IItem>>> _source;
@@ -22,7 +29,7 @@ public class AddCallParticipantsVm : BindableBase, IAddCallParticipantsVm
         _source = LoadRecipientGroups(Dispatcher);
     }
 
-    public IBindableList<IContactListGroupVm<IContactListItemVm>>? Groups => Get(_source).OrDefault();
+    public IBindableList<IContactListGroupVm<IContactListItemVm>>? Groups => Maybe.GetDataOrDefault(Get(_source));
 
     /// <summary>
     /// Loading counts as finished once the group task has produced a result.
@@ -123,7 +130,7 @@ public class AddCallParticipantsVm : BindableBase, IAddCallParticipantsVm
 
         try
         {
-            IBindableList<UserRecipientItemVm> contacts = await ContactsSource.CreateContacts(_avatarsPool, true, dispatcher, filterGentBeta: false, hideBlockedContact: true, _model.IsLidCall).ConfigureAwait(continueOnCapturedContext: false);
+            IBindableList<UserRecipientItemVm> contacts = await ContactsSource.CreateContacts(_avatarsPool, true, dispatcher, isLid: _model.IsLidCall).ConfigureAwait(continueOnCapturedContext: false);
             RecipientGroupingVm<IItem> grouping = new RecipientGroupingVm<IItem>(Strings.WaStrings.AllContacts, contacts, dispatcher);
             groups.Add(grouping);
         }

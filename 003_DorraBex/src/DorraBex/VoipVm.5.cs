@@ -94,12 +94,6 @@ namespace DorraBex
                     DispatchPropertyChanged(nameof(IsPeerMicMuted));
                     OnVideoSuperResolutionInputsChanged();
                     break;
-                case VoipEvent.VoipBannerChanged:
-                    DispatchPropertyChanged(nameof(ConnectedParticipantName));
-                    DispatchPropertyChanged(nameof(ConnectedParticipantsCount));
-                    DispatchPropertyChanged(nameof(IsGroupCall));
-                    OnVideoSuperResolutionInputsChanged();
-                    break;
                 case VoipEvent.RemoveUserFailed:
                     DispatchPropertyChanged(nameof(LastRemoveFailedPeerJid));
                     DispatchPropertyChanged(nameof(LastRemoveFailedPeerName));
@@ -168,13 +162,6 @@ namespace DorraBex
                     _peers.Self.ScreenSharingChanged();
                     Dispatcher.Dispatch(UpdateGroupInfo);
                     OnVideoSuperResolutionInputsChanged();
-                    break;
-                case VoipEvent.RaiseHandLayoutChanged:
-                    DispatchPropertyChanged(nameof(LayoutStyle));
-                    Dispatcher.Dispatch(UpdateGroupInfo);
-                    break;
-                case VoipEvent.AudioOnlyLayoutChanged:
-                    DispatchPropertyChanged(nameof(LayoutStyle));
                     break;
                 case VoipEvent.ReactionStateChanged:
                     DispatchPropertyChanged(nameof(Reaction));

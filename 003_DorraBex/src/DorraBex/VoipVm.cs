@@ -142,14 +142,11 @@ namespace DorraBex {
                     SelfStream
                         .WhenPropertyChanged(p => p.Ratio)
                         .ObserveOnDispatcher()
-                        .WeakSubscribe(async _ => {
-                            // The preview ratio is locked only for the front FaceTimeHD camera
-                            // once the stream reports an aspect ratio. Any other camera, or no
-                            // ratio yet, resets the lock.
+                        .WeakSubscribe(_ => {
+                            // The engine's preview takes the stream's ratio for the front camera
+                            // once the stream reports one; otherwise it keeps the ratio it has.
                             if (CameraLocation == DeviceLocation.Front && _peers.Self.HasAspectRatio) {
-                                await VideoPreview.SetLockedRatio(SelfStream.Ratio);
-                            } else {
-                                await VideoPreview.ResetLockedRatio();
+                                RefreshPreviewAspectRatioOnDispatcher();
                             }
                         })
                         .AddTo(_resources);
@@ -160,11 +157,9 @@ namespace DorraBex {
                 SelfStream
                     .WhenPropertyChanged(p => p.Ratio)
                     .ObserveOnDispatcher()
-                    .WeakSubscribe(async _ => {
+                    .WeakSubscribe(_ => {
                         if (CameraLocation == DeviceLocation.Front && _peers.Self.HasAspectRatio) {
-                            await VideoPreview.SetLockedRatio(SelfStream.Ratio);
-                        } else {
-                            await VideoPreview.ResetLockedRatio();
+                            RefreshPreviewAspectRatio();
                         }
                     })
                     .AddTo(_resources);

@@ -53,12 +53,14 @@ namespace DorraBex.Design
             }
 
             var state = model?.State;
-            var linkState = state == CallState.VerifyingLink ? model?.LinkState : CallLinkState.Invalid;
+            // A call link is in Link until its call starts; the link's own state tells a verified
+            // link (query acked) from one being joined, and None from a link that is gone.
+            var linkState = state == CallState.Link ? model?.LinkState : CallLinkState.None;
             if (model == null)
             {
                 OnCallEnded();
             }
-            else if (state == CallState.LinkingCall)
+            else if (state == CallState.Link && linkState is CallLinkState.JoinSent or CallLinkState.JoinAcked)
             {
                 // A new call id that shares the current session's link token is the same call
                 // moving on, so the window is rebound instead of reopened.
@@ -78,25 +80,26 @@ namespace DorraBex.Design
                     await NotifyActiveVoipSession();
                 }
             }
-            else if (state == CallState.VerifyingLink && linkState == CallLinkState.Valid && (model.Id != _voipSession?.Id || model.CallLinkToken != _voipSession?.Model.CallLinkToken))
+            else if (state == CallState.Link && linkState == CallLinkState.QueryAcked && (model.Id != _voipSession?.Id || model.CallLinkToken != _voipSession?.Model.CallLinkToken))
             {
                 await StartNewVoipSession(model);
             }
-            else if (state == CallState.VerifyingLink && linkState == CallLinkState.Invalid)
+            else if (state == CallState.Link && linkState == CallLinkState.None)
             {
                 await EndVoipSession();
             }
-            else if (model.Id != _voipSession?.Id && state == CallState.AwaitingJoin 
+            // The joined link's call arrives under its own call id with the session's link token.
+            else if (model.Id != _voipSession?.Id
                 && !string.IsNullOrEmpty(_voipSession?.Model.CallLinkToken) && model.CallLinkToken == _voipSession.Model.CallLinkToken)
             {
                     await _voipSession.RebindModel(model);
             }
             else if (model.Id != _voipSession?.Id || state?.IsNewCall() == true)
             {
-                if (state == CallState.WaitingForPeersToAccept)
+                if (state == CallState.ReceivedCall)
                 {
-                    // A call already waiting for peers when first seen here is logged with lobby
-                    // entry type 2.
+                    // A call already ringing (waiting for this device to accept) when first seen
+                    // here is logged with lobby entry type 2.
                     model.RecordLobbyEntryType(2);
                 }
                 await StartNewVoipSession(model);
@@ -115,13 +118,10 @@ namespace DorraBex.Design
             var mainWindow = App.Instance?.MainWindow;
             var resultString = errorCode switch
             {
-                AckErrorCode.CellCapacityError => DorraBex.Strings.WaStrings.VoipIncomingCall_CallCapacityErrorNack,
-                AckErrorCode.RingFull => DorraBex.Strings.WaStrings.VoipIncomingCall_RingCallIsFullNack,
-                AckErrorCode.Duplicate => Strings.WaStrings.LinkedGroupCallDuplicate,
-                AckErrorCode.ODExportError => DorraBex.Strings.WaStrings._CallOutgoingCallFailedDialog(peerName),
-                AckErrorCode.FullSubgroup => DorraBex.Strings.WaStrings.LinkedGroupCallAddError,
-                AckErrorCode.RequiresVersionUpgrade => DorraBex.Strings.WaStrings._CallOutgoingCallFailedDialogVersionUpdate(peerName),
-                AckErrorCode.CallNotSupported => DorraBex.Strings.WaStrings.VoipCallUnavailable,
+                AckErrorCode.NackGroupCallCapacityFull => DorraBex.Strings.WaStrings.VoipIncomingCall_CallCapacityErrorNack,
+                AckErrorCode.NackServiceUnavailable => DorraBex.Strings.WaStrings._CallOutgoingCallFailedDialog(peerName),
+                AckErrorCode.NackCallerNotEnabled => DorraBex.Strings.WaStrings._CallOutgoingCallFailedDialogVersionUpdate(peerName),
+                AckErrorCode.NackGroupCallNotCompatible => DorraBex.Strings.WaStrings.VoipCallUnavailable,
                 _ => string.Empty,
             };
 

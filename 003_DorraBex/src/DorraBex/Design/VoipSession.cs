@@ -16,6 +16,7 @@ using DorraBex.Notifications;
 using MelleVia;
 using ObdaVia.Voip;
 using WinUIEx;
+using static DorraBex.Strings;
 
 namespace DorraBex.Design
 {
@@ -91,7 +92,7 @@ namespace DorraBex.Design
 
     public string Id => Model.Id;
 
-    private int CallingNotificationVersion => Props.UwpVoipIncomingCallNotificationVersion;
+    private int CallingNotificationVersion => AbProps.Props.UwpVoipIncomingCallNotificationVersion;
 
     public async Task RebindModel(CallModel newModel)
     {
@@ -146,7 +147,7 @@ namespace DorraBex.Design
     /// </summary>
     public async Task Stop()
     {
-      await _switcher.Switch(state: false);
+      await _switcher.Switch(false);
       _subs?.Dispose();
       MelleVia.AppTrackerUtils.VoipSessionStop();
       try
@@ -277,7 +278,7 @@ namespace DorraBex.Design
       {
         return;
       }
-      await _switcher.Switch(state: true);
+      await _switcher.Switch(true);
     }
 
     /// <summary>
@@ -292,7 +293,7 @@ namespace DorraBex.Design
       }
       VoipProfiler.Start(VoipProfilerTypes.AppLaunch, "");
       // A call still waiting to start is not counted as a session start.
-      if (Model.State != CallState.WaitingToStart)
+      if (Model.State != CallState.PreCalling)
       {
         MelleVia.AppTrackerUtils.VoipSessionStart(Model.CallType == DorraBex.CallType.Video, Model.IsGroup, Model.State == ObdaVia.Voip.CallState.ReceivedCall);
       }
@@ -370,8 +371,8 @@ namespace DorraBex.Design
         {
           return false;
         }
-        // A call that went back to WaitingToStart while this method was waiting gets no window.
-        if (Model.State == CallState.WaitingToStart)
+        // A call that went back to PreCalling (not started yet) while this method was waiting gets no window.
+        if (Model.State == CallState.PreCalling)
         {
           return false;
         }
@@ -591,16 +592,16 @@ namespace DorraBex.Design
           locationId = Wam.Enum.CallFromUI.CallsTabNewCall;
           break;
         case "CallsTabRejoin":
-          locationId = Wam.Enum.CallFromUI.RejoinFromCallsTab;
+          locationId = Wam.Enum.CallFromUI.CallsTabIncoming;
           break;
         case "CallsTabIncoming":
-          locationId = Wam.Enum.CallFromUI.RejoinFromCallsTab;
+          locationId = Wam.Enum.CallFromUI.CallsTabIncoming;
           break;
         case "CallsTabOutgoing":
-          locationId = Wam.Enum.CallFromUI.CallsTabOutgoingCall;
+          locationId = Wam.Enum.CallFromUI.CallsTabOutgoing;
           break;
         case "CallsTabMissed":
-          locationId = Wam.Enum.CallFromUI.CallsTabMissedCall;
+          locationId = Wam.Enum.CallFromUI.CallsTabMissed;
           break;
         case "CallInfo":
           locationId = Wam.Enum.CallFromUI.CallInfo;
@@ -612,19 +613,19 @@ namespace DorraBex.Design
           locationId = Wam.Enum.CallFromUI.ContactInfo;
           break;
         case "GroupInfo":
-          locationId = Wam.Enum.CallFromUI.GroupInfoScreen;
+          locationId = Wam.Enum.CallFromUI.GroupChatInfo;
           break;
         case "CallsTabBottomSheet":
           locationId = Wam.Enum.CallFromUI.CallsTabBottomSheet;
           break;
         case "ChatTab":
-          locationId = Wam.Enum.CallFromUI.ChatView;
+          locationId = Wam.Enum.CallFromUI.Conversation;
           break;
         case "ChatRejoin":
-          locationId = Wam.Enum.CallFromUI.ChatRejoin;
+          locationId = Wam.Enum.CallFromUI.Conversation;
           break;
         case "GroupChatTab":
-          locationId = Wam.Enum.CallFromUI.ChatRejoin;
+          locationId = Wam.Enum.CallFromUI.Conversation;
           break;
         case "GroupChatPicker":
           locationId = Wam.Enum.CallFromUI.GroupChatPicker;
@@ -633,25 +634,25 @@ namespace DorraBex.Design
           locationId = Wam.Enum.CallFromUI.LargeGroupChatPicker;
           break;
         case "ConversationBubble":
-          locationId = Wam.Enum.CallFromUI.ConversationBubble;
+          locationId = Wam.Enum.CallFromUI.Conversation;
           break;
         case "CallLinkJoin":
-          locationId = Wam.Enum.CallFromUI.CallLinkJoin;
+          locationId = Wam.Enum.CallFromUI.CallLink;
           break;
         case "CreateCallLinkJoin":
-          locationId = Wam.Enum.CallFromUI.CallLinkJoin;
+          locationId = Wam.Enum.CallFromUI.CallLink;
           break;
         case "ScheduledCallCreationMessage":
-          locationId = Wam.Enum.CallFromUI.ScheduledCall;
+          locationId = Wam.Enum.CallFromUI.ScheduledCallCreationMessage;
           break;
         case "CallLogSyncD":
-          locationId = Wam.Enum.CallFromUI.CallLogSyncD;
+          locationId = Wam.Enum.CallFromUI.UwpCallLogSyncD;
           break;
         case "LocalReminder":
-          locationId = Wam.Enum.CallFromUI.LocalReminderScheduledCall;
+          locationId = Wam.Enum.CallFromUI.LocalReminder;
           break;
         case "CallTabPlusButton":
-          locationId = Wam.Enum.CallFromUI.CallTabPlusButton;
+          locationId = Wam.Enum.CallFromUI.CallsTabPlusButton;
           break;
         case "CallLogMessageMissed":
           locationId = Wam.Enum.CallFromUI.CallLogMessageMissed;
@@ -663,7 +664,7 @@ namespace DorraBex.Design
           locationId = Wam.Enum.CallFromUI.CallLogMessageFailed;
           break;
         case "ContactCard":
-          locationId = Wam.Enum.CallFromUI.ContactCard;
+          locationId = Wam.Enum.CallFromUI.ContactVcard;
           break;
         case "SystemMessage":
           locationId = Wam.Enum.CallFromUI.SystemMessage;
@@ -928,7 +929,7 @@ namespace DorraBex.Design
         if (convoJid is UserJid userJid)
         {
           UserCache.Instance.ByJidOnlyExisting.TryGetCached(userJid, out var data);
-          UIEncodedString displayName = ElevatedPushNamesRules.GetDisplayName(data.GetNameProvider(userJid, MyJidManagerLegacySingleton.Instance), includeVerificationName: false, isElevated: false, Model.IsLidCall, userJid);
+          UIEncodedString displayName = ElevatedPushNamesRules.GetDisplayName(data.GetNameProvider(userJid, MyJidManagerLegacySingleton.Instance), false, false, Model.IsLidCall, userJid);
           if (displayName.IsNotEmpty)
           {
             return (string)displayName;

@@ -69,7 +69,7 @@ namespace DorraBex.Pages.Recipients
                                                             })
                                                             .Where(user => excludeContacts == null || !excludeContacts.Any(c => c.Jid == user.PhoneNumberJid?.ToVoipString() || c.Jid == user.Lid?.ToVoipString()))
                                                             .Take(maxCount ?? int.MaxValue)
-                                                            .ToDictionary(user => user.GetJid(), user => new UserRecipientItemVm(user, avatarsPool.Get(user.GetJid()), dispatcher));
+                                                            .ToDictionary(user => (Jid)user.GetJid(), user => new UserRecipientItemVm(user, avatarsPool.Get(user.GetJid()), dispatcher));
 
             if (getIcons)
             {

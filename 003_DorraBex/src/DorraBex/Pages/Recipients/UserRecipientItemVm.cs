@@ -15,7 +15,7 @@ namespace DorraBex.Pages.Recipients
     /// Row view model for one user in a recipient list. The search result in _searchModel decides
     /// which name fields appear in the title and subtitle, and which of them get highlighted.
     /// </summary>
-    public class UserRecipientItemVm : BindableBase, IAddParticipantItemVm
+    public class UserRecipientItemVm : BindableBase, IAddParticipantItemVm, AddCallParticipantsVm.IItem
     {
         protected readonly UserStatus _user;
         protected Task<RichTextSource> _subtitle;
@@ -152,7 +152,7 @@ namespace DorraBex.Pages.Recipients
                         () => DisplayUserRules.CreateListItemSubtitle(_user, true));
                 }
 
-                return _subtitle != null ? this.Get(_subtitle).OrDefault() : RichTextSource.Empty;
+                return _subtitle != null ? Maybe.GetDataOrDefault(this.Get(_subtitle)) : RichTextSource.Empty;
             }
         }
 
@@ -198,7 +198,7 @@ namespace DorraBex.Pages.Recipients
 
         public bool Match(in SearchQuery query)
         {
-            var cost = SearchService.MatchUser(_user, query);
+            var cost = ContentSearch.SearchService.MatchUser(_user, query);
             UpdateSearchModel(cost);
             // An empty query keeps every row visible even when MatchUser finds nothing. The
             // highlight state is updated either way.
