@@ -10,13 +10,6 @@ namespace DorraBex;
 
 public class AddCallParticipantsVm : BindableBase, IAddCallParticipantsVm
 {
-    /// <summary>
-    /// A row of the picker: a contact that can be selected and filtered by the search.
-    /// </summary>
-    public interface IItem : IContactListItemVm, IFilterableContactListCellVm
-    {
-    }
-
     private readonly CallModel _model;
     private readonly IVmsPool<ConvoJid, IAvatarVm> _avatarsPool;
     private readonly Task<IBindableList<RecipientGroupingVm<IItem>>> _source;

@@ -15,7 +15,7 @@ namespace DorraBex.Pages.Recipients
     /// Row view model for one user in a recipient list. The search result in _searchModel decides
     /// which name fields appear in the title and subtitle, and which of them get highlighted.
     /// </summary>
-    public class UserRecipientItemVm : BindableBase, IAddParticipantItemVm, AddCallParticipantsVm.IItem
+    public class UserRecipientItemVm : BindableBase, IAddParticipantItemVm, IItem
     {
         protected readonly UserStatus _user;
         protected Task<RichTextSource> _subtitle;
