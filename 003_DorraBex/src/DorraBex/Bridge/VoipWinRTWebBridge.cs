@@ -120,9 +120,8 @@ public sealed class VoipWinRTWebBridge : IVoipBridgeToNative, IVoipSignalingBrid
     {
         try
         {
-            var window = App.Instance?.MainWindow ?? throw new InvalidOperationException("No main window");
-            var hasVideo = (((DeviceType)deviceType) & DeviceType.VideoCapture) != 0;
-            var granted = await window.CheckDevicePermissions(hasVideo, isCaller: true);
+            var mediaManager = await VoipManaged.Worker.Capture<IVoip, IMediaManager>(voip => voip.GetMediaManager());
+            var granted = await DevicePermissionUtils.RequestPermissionAsync(mediaManager, (DeviceType)deviceType);
             return VoipObtainDevicePermissionResponse.Create(granted, 0);
         }
         catch (Exception ex)
