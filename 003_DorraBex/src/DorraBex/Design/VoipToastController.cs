@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using DorraBex.Data;
 using DorraBex.SystemIntegrations;
 using Microsoft.Toolkit.Uwp.Notifications;
 using Microsoft.Windows.AppNotifications;
@@ -100,6 +101,43 @@ namespace DorraBex.Design
                 .SetProtocolActivation(new Uri(XdrResumeDeeplink));
             Show(builder, CallActiveResumeTag);
             return Task.CompletedTask;
+        }
+
+        /// <summary>The call was answered on another device; the toast offers to join it here.</summary>
+        public void ShowCallAcceptedElsewhere(CallAcceptedElsewhereEventArgs args)
+        {
+            var builder = new ToastContentBuilder()
+                .AddText(WaStrings.AcceptedElsewhere)
+                .AddButton(new ToastButton(WaStrings.JoinCallOnThisDevice, ToastLaunchArgs.CreateJoinCallAcceptedElsewhereAction(args.CallId)));
+            Show(builder, AcceptedElsewhereTag);
+        }
+
+        /// <summary>Someone waved in a voice chat; clicking the toast joins it.</summary>
+        public void ShowVoiceChatWave(VoiceChatWaveEventArgs wave)
+        {
+            var builder = new ToastContentBuilder()
+                .AddText(WaStrings._VoiceChatWaveJoinConversation(GetDisplayName(wave.SenderUserJid)))
+                .AddToastActivationInfo(ToastLaunchArgs.CreateJoinCallAcceptedElsewhereAction(wave.CallId), ToastActivationType.Foreground);
+            Show(builder, wave.CallId);
+        }
+
+        /// <summary>A group call is going on; the toast offers to join it on this device.</summary>
+        public void ShowGroupCallReminder(GroupCallReminderEventArgs reminder)
+        {
+            var builder = new ToastContentBuilder()
+                .AddText(WaStrings.VoipCallState_OngoingCall)
+                .AddButton(new ToastButton(WaStrings.JoinCallOnThisDevice, ToastLaunchArgs.CreateJoinCallAcceptedElsewhereAction(reminder.CallId)));
+            Show(builder, reminder.CallId);
+        }
+
+        private static string GetDisplayName(UserJid jid)
+        {
+            string? name = null;
+            if (jid != null)
+            {
+                ContactsContext.Instance(db => name = db.GetUserStatus(jid)?.GetDisplayName());
+            }
+            return name ?? jid?.GetRawString() ?? string.Empty;
         }
 
         public void RemoveCallActiveResumeToastFromNotificationHistory()

@@ -363,6 +363,18 @@ namespace DorraBex.SystemIntegrations
             return new ToastLaunchArgs(NotificationActionEnum.NewCallVoipAction);
         }
 
+        /// <summary>Joins an ongoing call on this device (a call taken on another device, a wave, a reminder).</summary>
+        public static ToastLaunchArgs CreateJoinCallAcceptedElsewhereAction(string callId)
+        {
+            return new ToastLaunchArgs(NotificationActionEnum.JoinCallAcceptedElsewhereAction).WithCallId(callId);
+        }
+
+        public bool IsJoinCallAcceptedElsewhereAction(out string callId)
+        {
+            callId = string.Empty;
+            return IsAction(NotificationActionEnum.JoinCallAcceptedElsewhereAction) && TryExtractCallId(out callId);
+        }
+
         public static ToastLaunchArgs CreateNewCallLinkVoipAction()
         {
             // Has no link parameter, so IsCallLinkVoipAction never matches what this builds: it

@@ -46,6 +46,7 @@ namespace DorraBex.SystemIntegrations
         IgnoreIncomingVoipAction,
         SettingsIncomingVoipAction,
         NewCallVoipAction,
-        NewCallLinkVoipAction
+        NewCallLinkVoipAction,
+        JoinCallAcceptedElsewhereAction
     }
 }
