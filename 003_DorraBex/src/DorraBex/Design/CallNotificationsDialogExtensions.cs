@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using MelleVia;
@@ -8,10 +9,21 @@ namespace DorraBex.Design
     public static class CallNotificationsDialogExtensions
     {
         /// <summary>
-        /// The one-time reminder that a call was missed because Windows silenced its notification,
-        /// asking the user to turn call notifications on.
+        /// Tells the user a call was missed because Windows silenced its notifications, and offers
+        /// to open the Windows notification settings.
         /// </summary>
-        public static Task<string> ShowCallNotificationsDialog(this FrameworkElement anchor, CallNotificationSilencedState state) =>
-            anchor.ShowDialogOk(WaStrings.CallNotificationReminderHeading, WaStrings.CallNotificationReminderDescription);
+        public static async Task ShowCallNotificationsDialog(this FrameworkElement anchor, CallNotificationSilencedState state)
+        {
+            var openSettings = WaStrings.CallNotificationReminderInfoBarButtonMessage;
+            var result = await anchor.ShowDialog(
+                WaStrings.CallNotificationReminderHeading,
+                WaStrings.CallNotificationReminderDescription,
+                [openSettings, WaStrings.Cancel],
+                openSettings);
+            if (result == openSettings)
+            {
+                await Windows.System.Launcher.LaunchUriAsync(new Uri("ms-settings:notifications"));
+            }
+        }
     }
 }
