@@ -1,4 +1,6 @@
 using System;
+using System.Reactive.Subjects;
+using ObdaVia.Voip;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using static DorraBex.Strings;
@@ -43,10 +45,32 @@ public sealed class CallViewHeader : UserControl
 }
 
 /// <summary>
-/// The place of the call-quality rating shown when a call ends.
+/// The call-quality rating shown when a call ends: five levels, a feedback box and submit. The
+/// views controller listens to the two subjects.
 /// </summary>
 public sealed class CallEndRatingView : UserControl
 {
+    public static readonly Subject<CallEndSurvey> CallEndRatingSubmit = new Subject<CallEndSurvey>();
+    public static readonly Subject<int> CallEndRatingSelect = new Subject<int>();
+
+    public CallEndRatingView()
+    {
+        var rating = 0;
+        var levels = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 4 };
+        string[] names = [WaStrings.VoipRatingLevel1, WaStrings.VoipRatingLevel2, WaStrings.VoipRatingLevel3, WaStrings.VoipRatingLevel4, WaStrings.VoipRatingLevel5];
+        for (var level = 1; level <= names.Length; level++)
+        {
+            var value = level;
+            var button = new Button { Content = names[level - 1] };
+            button.Click += (_, _) => { rating = value; CallEndRatingSelect.OnNext(value); };
+            levels.Children.Add(button);
+        }
+        var feedback = new TextBox { PlaceholderText = WaStrings.VoipRatingFeedbackText };
+        var submit = new Button { Content = WaStrings.VoipRatingSubmit };
+        submit.Click += (_, _) => CallEndRatingSubmit.OnNext(new CallEndSurvey { UserRating = rating, UserProblems = 0, UserDescription = feedback.Text });
+        Content = new StackPanel { Spacing = 8, Children = { new TextBlock { Text = WaStrings.VoipRatingHowWasYourCall }, levels, feedback, submit } };
+    }
+
     public ICallEndRatingVm Vm { get; set; }
 }
 
