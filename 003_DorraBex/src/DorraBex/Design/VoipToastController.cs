@@ -61,12 +61,7 @@ namespace DorraBex.Design
                 .AddButton(new ToastButton(WaStrings.Accept, ToastLaunchArgs.CreateAnswerVoipAction(model.Id)))
                 .AddButton(new ToastButton(WaStrings.DismissButton, ToastLaunchArgs.CreateIgnoreIncomingVoipAction(model.Id)))
                 .AddButton(new ToastButton(WaStrings.Settings, ToastLaunchArgs.CreateSettingsIncomingVoipAction(model.Id)));
-            if (photo != null)
-            {
-                builder.AddAppLogoOverride(photo, ToastGenericAppLogoCrop.Circle);
-            }
-            builder.AddToastActivationInfo(ToastLaunchArgs.CreateLaunchVoipAction(model.Id), ToastActivationType.Foreground);
-            Show(builder, model.Id);
+            ShowCallToast(builder, model, photo);
             return Task.CompletedTask;
         }
 
@@ -83,13 +78,19 @@ namespace DorraBex.Design
                 .AddText(name)
                 .AddText(text)
                 .AddButton(new ToastButton(WaStrings.Settings, ToastLaunchArgs.CreateSettingsIncomingVoipAction(model.Id)));
+            ShowCallToast(builder, model, photo);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>A toast of one call: its photo, if any, and a click that opens the call.</summary>
+        private static void ShowCallToast(ToastContentBuilder builder, CallModel model, Uri photo)
+        {
             if (photo != null)
             {
                 builder.AddAppLogoOverride(photo, ToastGenericAppLogoCrop.Circle);
             }
             builder.AddToastActivationInfo(ToastLaunchArgs.CreateLaunchVoipAction(model.Id), ToastActivationType.Foreground);
             Show(builder, model.Id);
-            return Task.CompletedTask;
         }
 
         /// <summary>The toast of a resumed active call; a click brings the call back (dorrabex://callActive).</summary>
