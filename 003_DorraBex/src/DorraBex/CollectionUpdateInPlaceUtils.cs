@@ -99,7 +99,7 @@ public static class CollectionUpdateInPlaceUtils
             {
                 // Items are matched by identity, so an item kept across updates stays the same
                 // entry and is not replaced.
-                Utils.UpdateInPlace(result, update.data, x => x, _ => { });
+                Utils.UpdateInPlace(result, update.data, x => x, null);
             
                 // Reordering only happens when a sort key was given; update.data already holds the
                 // sorted order, so items are ordered by their position there.

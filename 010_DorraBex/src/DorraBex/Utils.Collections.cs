@@ -56,7 +56,8 @@ namespace DorraBex
 
         /// <summary>
         /// Makes oldList hold one item per key of newList, in newList's order: items whose key is
-        /// gone are removed, kept items are updated in place, new keys are converted and inserted.
+        /// gone are removed, kept items are updated in place (when an updater is given), new keys are
+        /// converted and inserted.
         /// </summary>
         public static void UpdateInPlace<TX, TY, TKey>(
             IList<TX> oldList,
@@ -86,7 +87,7 @@ namespace DorraBex
                 var key = keySelectorY(newList[target]);
                 if (existing.TryGetValue(key, out var item))
                 {
-                    updateItemInPlace(item);
+                    updateItemInPlace?.Invoke(item);
                     int current = oldList.IndexOf(item);
                     if (current != target)
                     {
