@@ -6,6 +6,8 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Media;
 using DorraBex.ProtoBuf;
+using DorraBex.Data;
+using MelleVia;
 
 namespace DorraBex.Tools
 {
@@ -135,13 +137,18 @@ namespace DorraBex.Tools
         }
 
         /// <summary>
-        /// A mention of the jid as a link with the mention style: the chunk's text, without its
-        /// leading '@' when excludeAtPrefix is set. The display name is the one the text carries,
-        /// so elevatePushName changes nothing here.
+        /// A mention of the jid as a link with the mention style: a user's display name (its push
+        /// name when elevatePushName is set), a group's subject from the chunk's text, without a
+        /// leading '@' when excludeAtPrefix is set.
         /// </summary>
         public static Hyperlink AsFormattedMention(this RichTextSource.Chunk chunk, ConvoJid jid, bool elevatePushName, bool excludeAtPrefix)
         {
-            var text = (string)chunk.Value;
+            var text = jid is UserJid userJid
+                ? (string)NameDisplayConfigRules.GetDisplayName(
+                    (UserCache.Instance.ByJidOnlyExisting.TryGetCached(userJid, out UserStatus userStatus) ? userStatus : null).GetNameProvider(userJid, MyJidManagerLegacySingleton.Instance),
+                    new NameDisplayConfig(isPushNameElevated: elevatePushName, isPhoneNumberMasked: false),
+                    useYouForMyName: false)
+                : (string)chunk.Value;
             if (excludeAtPrefix && text.StartsWith('@'))
             {
                 text = text[1..];
@@ -281,7 +288,7 @@ namespace DorraBex.Tools
 
         private static T WithStrikethrough<T>(this T inline) where T : Inline
         {
-            inline.TextDecorations = inline.TextDecorations;
+            inline.TextDecorations |= global::Windows.UI.Text.TextDecorations.Strikethrough;
             return inline;
         }
 
