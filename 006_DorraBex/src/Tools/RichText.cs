@@ -137,18 +137,18 @@ namespace DorraBex.Tools
         }
 
         /// <summary>
-        /// A mention of the jid as a link with the mention style: a user's display name (its push
-        /// name when elevatePushName is set), a group's subject from the chunk's text, without a
-        /// leading '@' when excludeAtPrefix is set.
+        /// A mention of the jid as a link with the mention style: '@' and a user's display name (its
+        /// push name when elevatePushName is set) or a group's subject from the chunk's text,
+        /// without the '@' when excludeAtPrefix is set.
         /// </summary>
         public static Hyperlink AsFormattedMention(this RichTextSource.Chunk chunk, ConvoJid jid, bool elevatePushName, bool excludeAtPrefix)
         {
-            var text = jid is UserJid userJid
+            var text = "@" + (jid is UserJid userJid
                 ? (string)NameDisplayConfigRules.GetDisplayName(
                     (UserCache.Instance.ByJidOnlyExisting.TryGetCached(userJid, out UserStatus userStatus) ? userStatus : null).GetNameProvider(userJid, MyJidManagerLegacySingleton.Instance),
                     new NameDisplayConfig(isPushNameElevated: elevatePushName, isPhoneNumberMasked: false),
                     useYouForMyName: false)
-                : (string)chunk.Value;
+                : (string)chunk.Value);
             if (excludeAtPrefix && text.StartsWith('@'))
             {
                 text = text[1..];

@@ -23,6 +23,12 @@ namespace DorraBex.Tools
             // makes new, separate inlines.
             foreach (var chunk in source.Chunks)
             {
+                // A mention's leading '@' is written by the mention itself.
+                if (chunk.Type.HasFlag(RichTextFormat.LeadingCharacterMask))
+                {
+                    continue;
+                }
+
                 var linkInfo = chunk.GetLinkInfo();
                 if (linkInfo.LinkType == RichText.LinkType.None)
                 {
