@@ -5180,7 +5180,7 @@ namespace ABI.WinRTAdapter
     }
     partial class EventHandler_For_WnsToken
     {
-        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
         static unsafe EventHandler_For_WnsToken()
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_WnsToken), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
@@ -5231,7 +5231,7 @@ namespace ABI.WinRTAdapter
     }
     partial class EventHandler_For_SendVoipSignalingXmpp
     {
-        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
         static unsafe EventHandler_For_SendVoipSignalingXmpp()
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_SendVoipSignalingXmpp), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
@@ -5282,7 +5282,7 @@ namespace ABI.WinRTAdapter
     }
     partial class EventHandler_For_SendUserPreferences
     {
-        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
         static unsafe EventHandler_For_SendUserPreferences()
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_SendUserPreferences), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
@@ -5333,7 +5333,7 @@ namespace ABI.WinRTAdapter
     }
     partial class EventHandler_For_SendLidCallerDisplayInfoToJS
     {
-        public static global::System.Guid IID { get; } = new global::System.Guid("None");
+        public static global::System.Guid IID { get; } = global::ABI.WinRTAdapter.UnknownIID.Value;
         static unsafe EventHandler_For_SendLidCallerDisplayInfoToJS()
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(EventHandler_For_SendLidCallerDisplayInfoToJS), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
