@@ -25,10 +25,10 @@ namespace DorraBex
     private string _extensionDestinationPath;
     private WebView2 _webView;
     /// <summary>
-    /// Starts true, so failure dialogs for states other than TEST are not shown; only a TEST result
-    /// opens the dialog while this stays true.
+    /// Turns true once the user picks Ignore; from then on only a TEST result opens the failure
+    /// dialog.
     /// </summary>
-    private bool _hasIgnoredDialog = true;
+    private bool _hasIgnoredDialog;
     private static readonly PackagedBrowserExtension Extension = new PackagedBrowserExtension(@"Extensions\CodeVerify\Chrome", "ChromeCodeVerifyExtension", new List<string>
     {
       "background.js",
