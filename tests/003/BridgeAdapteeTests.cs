@@ -1,7 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
 using System.Reactive.Subjects;
+using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Threading.Tasks;
 using DorraBex.Bridge;
 using WinRTAdapter;
 using Xunit;
@@ -141,6 +146,34 @@ namespace DorraBex.Tests.Root
             Assert.Equal(0, second.EverythingRequested);
             Assert.Equal(1, third.EverythingRequested);
             Assert.Empty(storage.Values);
+        }
+
+        // Initialize needs the app's data folder (WinRT); the test points the cache at a temp folder.
+        [UnsafeAccessor(UnsafeAccessorKind.Field, Name = "_cacheFolder")]
+        private static extern ref string CacheFolder(MediaFilesService service);
+
+        [Fact]
+        public async Task ArchiveEntryOutsideTheChosenFolderIsNotUnpacked()
+        {
+            var root = Directory.CreateTempSubdirectory().FullName;
+            var service = new MediaFilesService(null!, null!);
+            CacheFolder(service) = root;
+            var done = new TaskCompletionSource<int>();
+            service.BulkSavingCompleted += (s, e) => done.SetResult(e.numberOfFilesSaved);
+            service.PrepareForZipArchiveSavingAndUnarchiveToFolder("u", Path.Combine(root, "Saved"), "a.zip", "h");
+            service.TryGetPendingDownload("u", out var download);
+            Directory.CreateDirectory(Path.GetDirectoryName(download.CachePath)!);
+            using (var zip = ZipFile.Open(download.CachePath, ZipArchiveMode.Create))
+            {
+                zip.CreateEntry("in/x.txt");
+                zip.CreateEntry("../Saved2/x.txt");
+            }
+
+            service.CompletePendingDownload("u", true);
+
+            Assert.Equal(1, await done.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+            Assert.True(File.Exists(Path.Combine(root, "Saved", "in", "x.txt")));
+            Assert.False(Directory.Exists(Path.Combine(root, "Saved2")));
         }
     }
 }

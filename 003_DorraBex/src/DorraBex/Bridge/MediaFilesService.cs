@@ -46,7 +46,7 @@ namespace DorraBex.Bridge
         /// <summary>Points the cache at the session's folder.</summary>
         public void Initialize(SessionData sessionData)
         {
-            _cacheFolder = sessionData.GetSessionLocalPath(CacheFolderName);
+            _cacheFolder = sessionData.GetSessionLocalFullPath(CacheFolderName);
             Directory.CreateDirectory(_cacheFolder);
         }
 
@@ -198,7 +198,7 @@ namespace DorraBex.Bridge
                 var count = await Task.Run(() =>
                 {
                     using var archive = ZipFile.OpenRead(download.CachePath);
-                    var target = Path.GetFullPath(download.UnarchiveFolder);
+                    var target = Path.GetFullPath(download.UnarchiveFolder + Path.DirectorySeparatorChar);
                     var saved = 0;
                     foreach (var entry in archive.Entries.Where(e => !string.IsNullOrEmpty(e.Name)))
                     {
