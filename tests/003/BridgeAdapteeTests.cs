@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using DorraBex.Bridge;
+using DorraBex.SystemIntegrations.Xdr;
 using WinRTAdapter;
 using Xunit;
 
@@ -146,6 +147,36 @@ namespace DorraBex.Tests.Root
             Assert.Equal(0, second.EverythingRequested);
             Assert.Equal(1, third.EverythingRequested);
             Assert.Empty(storage.Values);
+        }
+
+        private sealed class FakeLifecycleWeb : ILifecycleBridgeToWeb
+        {
+            public int Disconnects;
+
+            public void UpdateNotificationsToken(WnsToken token) { }
+
+            public void Disconnect() => Interlocked.Increment(ref Disconnects);
+
+            public void Connect() { }
+        }
+
+        [Fact]
+        public async Task ForcedResumeInTheTrayEndsWhenItsTimeIsUp()
+        {
+            var webs = Enumerable.Range(0, 20).Select(i => new FakeLifecycleWeb()).ToArray();
+            foreach (var web in webs)
+            {
+                var controller = new WebLifecycleController(null!, new XdrSdkIntegrationController(null!, null!), () => 1);
+                controller.Subscribe(web);
+                controller.ChangeSuspending(true);
+                controller.ApplyAppState(VisibilityState.SystemTray, VisibilityState.None);
+                controller.ForceResume();
+                Thread.Sleep(1);
+            }
+
+            await Task.Delay(1500);
+
+            Assert.All(webs, web => Assert.Equal(2, web.Disconnects));
         }
 
         // Initialize needs the app's data folder (WinRT); the test points the cache at a temp folder.

@@ -134,6 +134,14 @@ namespace DorraBex
                 {
                     if (!t.IsCanceled)
                     {
+                        // The timer's firing is the end: the clock can still be a little short of it.
+                        lock (_lock)
+                        {
+                            if (!timer.IsCancellationRequested)
+                            {
+                                _resumedUntilUtc = DateTime.MinValue;
+                            }
+                        }
                         UpdateConnection();
                     }
                 }, TaskScheduler.Default);
