@@ -1,8 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
 using System.Reactive.Subjects;
+using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Threading.Tasks;
 using DorraBex.Bridge;
+using DorraBex.SystemIntegrations.Xdr;
 using WinRTAdapter;
 using Xunit;
 
@@ -141,6 +147,64 @@ namespace DorraBex.Tests.Root
             Assert.Equal(0, second.EverythingRequested);
             Assert.Equal(1, third.EverythingRequested);
             Assert.Empty(storage.Values);
+        }
+
+        private sealed class FakeLifecycleWeb : ILifecycleBridgeToWeb
+        {
+            public int Disconnects;
+
+            public void UpdateNotificationsToken(WnsToken token) { }
+
+            public void Disconnect() => Interlocked.Increment(ref Disconnects);
+
+            public void Connect() { }
+        }
+
+        [Fact]
+        public async Task ForcedResumeInTheTrayEndsWhenItsTimeIsUp()
+        {
+            var webs = Enumerable.Range(0, 20).Select(i => new FakeLifecycleWeb()).ToArray();
+            foreach (var web in webs)
+            {
+                var controller = new WebLifecycleController(null!, new XdrSdkIntegrationController(null!, null!), () => 1);
+                controller.Subscribe(web);
+                controller.ChangeSuspending(true);
+                controller.ApplyAppState(VisibilityState.SystemTray, VisibilityState.None);
+                controller.ForceResume();
+                Thread.Sleep(1);
+            }
+
+            await Task.Delay(1500);
+
+            Assert.All(webs, web => Assert.Equal(2, web.Disconnects));
+        }
+
+        // Initialize needs the app's data folder (WinRT); the test points the cache at a temp folder.
+        [UnsafeAccessor(UnsafeAccessorKind.Field, Name = "_cacheFolder")]
+        private static extern ref string CacheFolder(MediaFilesService service);
+
+        [Fact]
+        public async Task ArchiveEntryOutsideTheChosenFolderIsNotUnpacked()
+        {
+            var root = Directory.CreateTempSubdirectory().FullName;
+            var service = new MediaFilesService(null!, null!);
+            CacheFolder(service) = root;
+            var done = new TaskCompletionSource<int>();
+            service.BulkSavingCompleted += (s, e) => done.SetResult(e.numberOfFilesSaved);
+            service.PrepareForZipArchiveSavingAndUnarchiveToFolder("u", Path.Combine(root, "Saved"), "a.zip", "h");
+            service.TryGetPendingDownload("u", out var download);
+            Directory.CreateDirectory(Path.GetDirectoryName(download.CachePath)!);
+            using (var zip = ZipFile.Open(download.CachePath, ZipArchiveMode.Create))
+            {
+                zip.CreateEntry("in/x.txt");
+                zip.CreateEntry("../Saved2/x.txt");
+            }
+
+            service.CompletePendingDownload("u", true);
+
+            Assert.Equal(1, await done.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+            Assert.True(File.Exists(Path.Combine(root, "Saved", "in", "x.txt")));
+            Assert.False(Directory.Exists(Path.Combine(root, "Saved2")));
         }
     }
 }
