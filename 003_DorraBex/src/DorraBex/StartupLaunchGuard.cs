@@ -6,7 +6,8 @@ namespace DorraBex
     /// <summary>
     /// Remembers whether the last start reached the loaded web client. When it did, the values it
     /// saved (installed extensions, ...) can be used again; when a start never got that far, the
-    /// next one sets everything up afresh.
+    /// next one sets everything up afresh. Until the session's settings are open (a first start,
+    /// no account yet) it reads "did not reach the web" and records nothing.
     /// </summary>
     public sealed class StartupLaunchGuard
     {
@@ -19,7 +20,17 @@ namespace DorraBex
         public StartupLaunchGuard(ISettings settings)
         {
             _settings = settings;
-            _previousLaunchReachedWeb = new Lazy<bool>(() => _settings.ReadString(SettingsKey.StartupLaunchState) == WebLoaded);
+            _previousLaunchReachedWeb = new Lazy<bool>(() =>
+            {
+                try
+                {
+                    return _settings.ReadString(SettingsKey.StartupLaunchState) == WebLoaded;
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+            });
         }
 
         /// <summary>True when the previous start reached the loaded web client.</summary>
@@ -28,14 +39,25 @@ namespace DorraBex
         /// <summary>Marks this start as begun; the previous start's outcome is read first.</summary>
         public void RecordLaunchStarted()
         {
-            _ = _previousLaunchReachedWeb.Value;
-            _settings.WriteString(SettingsKey.StartupLaunchState, LaunchStarted);
+            Record(LaunchStarted);
         }
 
         public void RecordWebLoaded()
         {
+            Record(WebLoaded);
+        }
+
+        private void Record(string state)
+        {
             _ = _previousLaunchReachedWeb.Value;
-            _settings.WriteString(SettingsKey.StartupLaunchState, WebLoaded);
+            try
+            {
+                _settings.WriteString(SettingsKey.StartupLaunchState, state);
+            }
+            catch (InvalidOperationException)
+            {
+                // The session's settings are not open yet.
+            }
         }
     }
 }
