@@ -32,7 +32,7 @@ namespace DorraBex
             }
             _contentLoaded = true;
 
-            var resourceLocator = new Uri("ms-appx:///DorraBex.Root/src/DorraBex/AcrobatPopupTitleBarView.xaml");
+            var resourceLocator = new Uri("ms-appx:///src/DorraBex/AcrobatPopupTitleBarView.xaml");
             Application.LoadComponent(this, resourceLocator, ComponentResourceLocation.Nested);
 
             ShowBackButtonStoryboard = (Storyboard)FindName("ShowBackButtonStoryboard");

@@ -24,7 +24,7 @@ namespace DorraBex
             }
             _contentLoaded = true;
 
-            var resourceLocator = new Uri("ms-appx:///DorraBex.Root/src/DorraBex/BrowserNavigationErrorScreenView.xaml");
+            var resourceLocator = new Uri("ms-appx:///src/DorraBex/BrowserNavigationErrorScreenView.xaml");
             Application.LoadComponent(this, resourceLocator, ComponentResourceLocation.Nested);
 
             MessageText = (TextBlock)FindName("MessageText");

@@ -28,7 +28,7 @@ namespace DorraBex
             }
             _contentLoaded = true;
 
-            var resourceLocator = new Uri("ms-appx:///DorraBex.Root/src/DorraBex/MainWindow.xaml");
+            var resourceLocator = new Uri("ms-appx:///src/DorraBex/MainWindow.xaml");
             Application.LoadComponent(this, resourceLocator, ComponentResourceLocation.Nested);
 
             var root = (FrameworkElement)Content;

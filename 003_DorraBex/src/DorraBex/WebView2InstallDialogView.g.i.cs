@@ -21,7 +21,7 @@ namespace DorraBex
             }
             _contentLoaded = true;
 
-            var resourceLocator = new Uri("ms-appx:///DorraBex.Root/src/DorraBex/WebView2InstallDialogView.xaml");
+            var resourceLocator = new Uri("ms-appx:///src/DorraBex/WebView2InstallDialogView.xaml");
             Application.LoadComponent(this, resourceLocator, ComponentResourceLocation.Nested);
 
             MessageText = (TextBlock)FindName("MessageText");

@@ -23,7 +23,7 @@ namespace DorraBex.Design
             }
             _contentLoaded = true;
 
-            var resourceLocator = new Uri("ms-appx:///DorraBex.Root/src/DorraBex/Design/FontScaleControlPanel.xaml");
+            var resourceLocator = new Uri("ms-appx:///src/DorraBex/Design/FontScaleControlPanel.xaml");
             Application.LoadComponent(this, resourceLocator, ComponentResourceLocation.Nested);
 
             ZoomOutButton = (Button)FindName("ZoomOutButton");
