@@ -1,5 +1,5 @@
 // What the XAML compiler writes for App: there is no App.xaml, so InitializeComponent loads no
-// markup; the App has no resources of its own beyond the WinUI control styles.
+// markup; the App's resources are the WinUI control styles and AppResourceDictionary.xaml.
 #nullable disable
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -19,6 +19,7 @@ namespace DorraBex
             _contentLoaded = true;
 
             Resources.MergedDictionaries.Add(new XamlControlsResources());
+            Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("ms-appx:///src/DorraBex/AppResourceDictionary.xaml") });
         }
     }
 }
