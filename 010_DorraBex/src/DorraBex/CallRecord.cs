@@ -50,7 +50,7 @@ namespace DorraBex
         {
             return JsonSerializer.Serialize(new
             {
-                peerJid = PeerJid?.ToString(),
+                peerJid = PeerJid?.GetRawString(),
                 callId = CallId,
                 fromMe = FromMe,
                 result = Result.ToString(),
@@ -63,12 +63,12 @@ namespace DorraBex
                 isCallLink = IsCallLink,
                 scheduledId = ScheduledId,
                 fromPrimarySync = FromPrimarySync,
-                participants = ParticipantEntries?.Select(p => new { jid = p.Jid?.ToString(), result = p.Result.ToString() }).ToList(),
-                groupJid = GroupJid?.ToString(),
-                callCreatorJid = CallCreatorJid?.ToString(),
+                participants = ParticipantEntries?.Select(p => new { jid = p.Jid?.GetRawString(), result = p.Result.ToString() }).ToList(),
+                groupJid = GroupJid?.GetRawString(),
+                callCreatorJid = CallCreatorJid?.GetRawString(),
                 bytesSent = BytesSent,
                 bytesReceived = BytesReceived,
-                initialPeerJid = InitialPeerJid?.ToString(),
+                initialPeerJid = InitialPeerJid?.GetRawString(),
                 initialGroupTransactionId = InitialGroupTransactionId,
             });
         }
