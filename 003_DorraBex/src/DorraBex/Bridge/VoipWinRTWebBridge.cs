@@ -315,6 +315,7 @@ public sealed class VoipWinRTWebBridge : IVoipBridgeToNative, IVoipSignalingBrid
         StoreTcToken(peerJid, tcTokenB64);
         var node = ParseNode(xmlNodeBase64);
         if (node == null) return;
+        VoipCallbacks.SetPendingRingtoneId(ringtoneId);
         var msgInfo = new VoipNativeMsgInfo { platform = msgPlatform, version = msgVersion, e = msgE, t = msgT, offline = msgOffline };
         var offerInfo = new VoipNativeOfferInfo { isNotContact = isOfferNotContact };
         OnWorker("HandleIncomingSignalingOffer", voip => voip.OnIncomingSignalOffer(node, msgInfo, offerInfo, ToBridgeJid(peerJid)).AsTask());
@@ -435,6 +436,7 @@ public sealed class VoipWinRTWebBridge : IVoipBridgeToNative, IVoipSignalingBrid
         {
             var reader = new BinTreeNodeReader(new TokenDictionary(null));
             var tree = reader.ParseTreeNode(new MemoryStream(Convert.FromBase64String(xmlNodeBase64)));
+            VoipStanzasStorage.Instance.Add(tree);
             return VoipSignaling.ConvertFromStanzaElement(tree);
         }
         catch (Exception ex)
