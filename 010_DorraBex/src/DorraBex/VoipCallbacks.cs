@@ -64,7 +64,7 @@ namespace DorraBex
 
         private readonly VoipTimeSeriesLogger _voipTimeSeriesLogger = VoipTimeSeriesLogger.Instance;
 
-        private readonly CancellationTokenSource _timerCancellationTokenSource = new CancellationTokenSource();
+        private CancellationTokenSource _timerCancellationTokenSource = new CancellationTokenSource();
 
         private CallNotificationSilencedState _notificationState;
 
@@ -1670,8 +1670,8 @@ namespace DorraBex
                 // fire; any earlier pending timer sees a mismatch and exits.
                 var expectedRevision = this._timerRevision = this._timerRevision + 1;
 
-                // A cancelled token throws here and the action is skipped; after CallEnded cancels
-                // the shared source, every pending and later timer ends at this point.
+                // A cancelled token throws here and the action is skipped; when CallEnded cancels
+                // the source, every timer pending then ends at this point.
                 try
                 {
                     await Task.Delay(timeout, cancellationToken);
@@ -1920,9 +1920,8 @@ namespace DorraBex
                             VoipManaged.Worker.Dispatch(this.PlayEndTone);
                         }
 
-                        // The source is never recreated, so after the first ended call every later
-                        // BeginTimer delay is cancelled at once and no stall timeout fires again.
                         this._timerCancellationTokenSource.Cancel();
+                        this._timerCancellationTokenSource = new CancellationTokenSource();
                     }
 
                     break;
