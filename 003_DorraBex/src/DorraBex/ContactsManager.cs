@@ -63,6 +63,7 @@ namespace DorraBex
             }
 
             string path = SessionDataPathUtils.GetSessionLocalPath(sessionData, "contactsState.db");
+            _settings.MakeSecretIfAbsent(SettingsKey.ContactSyncState);
             Func<byte[]> getSyncState = () => { return _settings.Read(SettingsKey.ContactSyncState); };
             _statesDatabase = new SqliteContactsStateDatabase(path, getSyncState); ;
 

@@ -65,6 +65,7 @@ public class MetaConfigRoot : IMetaConfigBridgeToNative
         }
 
         var sessionPath = SessionDataPathUtils.GetSessionLocalPath(sessionData, DbName + ".db");
+        _settings.MakeSecretIfAbsent(SettingsKey.McKey);
         // The database key is read lazily through the callback each time it is needed.
         _database = new SqliteMetaConfig(sessionPath, () => _settings.Read(SettingsKey.McKey));
 

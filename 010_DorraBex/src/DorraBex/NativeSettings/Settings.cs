@@ -77,4 +77,16 @@ public static class SettingsExtensions
         var bytes = Encoding.UTF8.GetBytes(value);
         settings.Write(key, bytes);
     }
+
+    /// <summary>
+    /// Makes a store's secret once: 32 random bytes, as SqliteDb makes its password, written only
+    /// when the key holds none yet.
+    /// </summary>
+    public static void MakeSecretIfAbsent(this ISettings settings, SettingsKey key)
+    {
+        if (settings.Read(key) == null)
+        {
+            settings.Write(key, DorraBex.Encryption.EncryptionUtils.SecureRandomBytes(32));
+        }
+    }
 }
