@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
 using DorraBex.Bridge;
+using DorraBex.Networking.Nodes;
 using WinRTAdapter;
 using Xunit;
 
@@ -54,6 +58,44 @@ namespace DorraBex.Tests.Root
             bridge.HandlePhoneNumberJid("900000000000001@lid", "10000000001@s.dorrabex.net");
 
             Assert.Equal("10000000001@s.dorrabex.net", VoipSignaling.TryGetCachedPhoneNumberJid(lid)?.ToProtocolString());
+        }
+
+        private sealed class Stanza : BinTreeNodeWriter.ITarget
+        {
+            public string Base64;
+
+            public void WriteStanza(MemoryStream stanzaStream, bool useCompression) => Base64 = Convert.ToBase64String(stanzaStream.ToArray());
+        }
+
+        /// <summary>
+        /// An incoming offer's stanza time frames its call record (as VoipCallbacks builds it at the
+        /// call's end), and the record names its jids by their strings.
+        /// </summary>
+        [Fact]
+        public void AnIncomingOffersStanzaTimeFramesTheCallRecordWhichNamesItsJids()
+        {
+            var stanza = new Stanza();
+            new BinTreeNodeWriter(new TokenDictionary(null)).Write(stanza, new ProtocolTreeNode("call",
+                new[] { new ProtocolKeyValue("t", "1700000000") },
+                new ProtocolTreeNode("offer", new[] { new ProtocolKeyValue("call-id", "offer-15") })));
+
+            // The engine's node class is absent here, so the offer stops before the engine.
+            new VoipWinRTWebBridge().HandleIncomingSignalingOffer(stanza.Base64, "web", "1", 0, 1700000000, false, false,
+                "34612345678@s.dorrabex.net", "", "ringtone-2");
+
+            Assert.True(VoipStanzasStorage.Instance.TryGetTimeFrame("offer-15", out var frame));
+            var record = JsonDocument.Parse(new CallRecord
+            {
+                PeerJid = JidFactory.CreateNewUserJid("34612345678@s.dorrabex.net"),
+                CallId = "offer-15",
+                StartTime = frame.Item1,
+                EndTime = frame.Item2,
+                ParticipantEntries = { new CallLogEntryParticipant(JidFactory.CreateNewUserJid("34612345679@s.dorrabex.net"), default) },
+            }.ToString()).RootElement;
+
+            Assert.Equal("34612345678@s.dorrabex.net", record.GetProperty("peerJid").GetString());
+            Assert.Equal("34612345679@s.dorrabex.net", record.GetProperty("participants")[0].GetProperty("jid").GetString());
+            Assert.Equal(1700000000_000, record.GetProperty("startTime").GetInt64());
         }
     }
 }
