@@ -61,6 +61,8 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Button NewMicDevicesButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.CallControlsView NormalControls;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid ParticipantSideBarGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.ParticipantSideBarView ParticipantSideBar;
@@ -114,6 +116,7 @@ namespace DorraBex.Design
             this.MicMuteButton = (global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)this.FindName("MicMuteButton");
             this.NewMicMuteButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicMuteButton");
             this.NewMicDevicesButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicDevicesButton");
+            this.NormalControls = (global::DorraBex.Design.CallControlsView)this.FindName("NormalControls");
 
             this.KeyDown += OnKeyDown;
             this.PointerPressed += OnPointerPressed;
@@ -124,6 +127,8 @@ namespace DorraBex.Design
             this.NewMicMuteButton.PointerExited += NewMicMuteButton_PointerExited;
             this.NewMicDevicesButton.PointerEntered += NewMicDevicesButton_PointerEntered;
             this.NewMicDevicesButton.PointerExited += NewMicDevicesButton_PointerExited;
+            this.NormalControls.ParticipantsButtonClick += OnParticipantsButtonClick;
+            this.NormalControls.WarningButtonClicked += WarningButton_Click;
 
             var bindings = new AudioCallView_obj1_Bindings(this);
             this.Bindings = bindings;
@@ -207,6 +212,8 @@ namespace DorraBex.Design
                 var root = _dataRoot;
                 // ViewModel.IsCallLobbyOpen, Mode=OneWay
                 if (root.ViewModel != null) root.IsCallLobbyOpenCallback.Value = root.ViewModel.IsCallLobbyOpen;
+                // ViewModel.Controls, Mode=OneWay
+                if (root.ViewModel != null) root.NormalControls.Vm = root.ViewModel.Controls;
                 if (_isTracking)
                 {
                     TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);
@@ -236,6 +243,8 @@ namespace DorraBex.Design
                 var all = string.IsNullOrEmpty(e.PropertyName);
                 // ViewModel.IsCallLobbyOpen
                 if ((all || e.PropertyName == "IsCallLobbyOpen") && root.ViewModel != null) root.IsCallLobbyOpenCallback.Value = root.ViewModel.IsCallLobbyOpen;
+                // ViewModel.Controls
+                if ((all || e.PropertyName == "Controls") && root.ViewModel != null) root.NormalControls.Vm = root.ViewModel.Controls;
             }
         }
     }

@@ -189,6 +189,20 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         }
     }
 
+    /// <summary>
+    /// The participants button of the call controls shows and hides the side bar.
+    /// </summary>
+    private void OnParticipantsButtonClick(object sender, RoutedEventArgs e)
+    {
+        if (ParticipantSideBarGrid?.Visibility == Visibility.Visible)
+        {
+            HideParticipantSidebar();
+            return;
+        }
+
+        ShowParticipantSidebar();
+    }
+
     private void HideFlyOuts()
     {
         WhenFlyoutsClosed.OnNext(true);

@@ -280,6 +280,20 @@ public sealed partial class CallControlsView : UserControl, INotifyPropertyChang
         }
     }
 
+    /// <summary>
+    /// Declines through the view model's hang-up, which rejects the call in the states it covers.
+    /// </summary>
+    private async void DeclineButton_Click(object sender, RoutedEventArgs e)
+    {
+        await Vm.HangUpAsync();
+    }
+
+    private async void EndCallButton_Click(object sender, RoutedEventArgs e)
+    {
+        Vm.ReportTapEndCall();
+        await Vm.EndCallAsync();
+    }
+
     private async void ScreenShareButton_Click(object _sender, RoutedEventArgs _e)
     {
         // Detach this handler while the flow runs, so clicks during the awaited dialogs cannot

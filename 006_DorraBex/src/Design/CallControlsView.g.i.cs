@@ -29,6 +29,10 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.VisualState NewNormalView;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Button JoinButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Button DeclineButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Button NewMicMuteButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Button NewMicDevicesButton;
@@ -38,6 +42,12 @@ namespace DorraBex.Design
         internal global::Microsoft.UI.Xaml.Controls.Button NewVideoDevicesButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton NewScreenShareButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Button ParticipantSideBarTriggerButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Button WarningButton;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Button EndCallButton;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         private bool _contentLoaded;
 
@@ -66,12 +76,19 @@ namespace DorraBex.Design
             this.NewCompactView = (global::Microsoft.UI.Xaml.VisualState)this.FindName("NewCompactView");
             this.NewNormalNarrowView = (global::Microsoft.UI.Xaml.VisualState)this.FindName("NewNormalNarrowView");
             this.NewNormalView = (global::Microsoft.UI.Xaml.VisualState)this.FindName("NewNormalView");
+            this.JoinButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("JoinButton");
+            this.DeclineButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("DeclineButton");
             this.NewMicMuteButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicMuteButton");
             this.NewMicDevicesButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewMicDevicesButton");
             this.NewVideoMuteButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewVideoMuteButton");
             this.NewVideoDevicesButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("NewVideoDevicesButton");
             this.NewScreenShareButton = (global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)this.FindName("NewScreenShareButton");
+            this.ParticipantSideBarTriggerButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("ParticipantSideBarTriggerButton");
+            this.WarningButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("WarningButton");
+            this.EndCallButton = (global::Microsoft.UI.Xaml.Controls.Button)this.FindName("EndCallButton");
 
+            this.JoinButton.Click += JoinButton_Click;
+            this.DeclineButton.Click += DeclineButton_Click;
             this.NewMicMuteButton.Click += MicMuteButton_Click;
             this.NewMicMuteButton.PointerEntered += NewMicMuteButton_PointerEntered;
             this.NewMicMuteButton.PointerExited += NewMicMuteButton_PointerExited;
@@ -82,6 +99,10 @@ namespace DorraBex.Design
             this.NewVideoMuteButton.PointerExited += NewVideoMuteButton_PointerExited;
             this.NewVideoDevicesButton.PointerEntered += NewVideoDevicesButton_PointerEntered;
             this.NewVideoDevicesButton.PointerExited += NewVideoDevicesButton_PointerExited;
+            this.NewScreenShareButton.Click += ScreenShareButton_Click;
+            this.ParticipantSideBarTriggerButton.Click += ParticipantSideBarTriggerButton_Click;
+            this.WarningButton.Click += WarningButton_Click;
+            this.EndCallButton.Click += EndCallButton_Click;
 
             var bindings = new CallControlsView_obj1_Bindings(this);
             this.Bindings = bindings;
@@ -109,6 +130,7 @@ namespace DorraBex.Design
         {
             private readonly CallControlsView _dataRoot;
             private bool _isTracking;
+            private global::System.ComponentModel.INotifyPropertyChanged _trackedVm;
 
             public CallControlsView_obj1_Bindings(CallControlsView dataRoot)
             {
@@ -124,11 +146,88 @@ namespace DorraBex.Design
             public void Update()
             {
                 var root = _dataRoot;
+                // Strings.Join
+                root.JoinButton.Content = root.Strings.Join;
+                // GetLobbyControlsVisibility(Vm.CallState, Vm.CallLinkState, Vm.IsInWaitingRoom), Mode=OneWay
+                if (root.Vm != null) root.JoinButton.Visibility = root.GetLobbyControlsVisibility(root.Vm.CallState, root.Vm.CallLinkState, root.Vm.IsInWaitingRoom);
+                // IsJoinEnabled(Vm.IsGroupCallFull), Mode=OneWay
+                if (root.Vm != null) root.JoinButton.IsEnabled = root.IsJoinEnabled(root.Vm.IsGroupCallFull);
+                // Strings.VoipToastAction_Decline
+                root.DeclineButton.Content = root.Strings.VoipToastAction_Decline;
+                // GetLobbyControlsVisibility(Vm.CallState, Vm.CallLinkState, Vm.IsInWaitingRoom), Mode=OneWay
+                if (root.Vm != null) root.DeclineButton.Visibility = root.GetLobbyControlsVisibility(root.Vm.CallState, root.Vm.CallLinkState, root.Vm.IsInWaitingRoom);
+                // GetMicMuteToolTip(Vm.IsMuted), Mode=OneWay
+                if (root.Vm != null) root.NewMicMuteButton.Content = root.GetMicMuteToolTip(root.Vm.IsMuted);
+                // GetVideoMuteToolTip(Vm.IsVideoMuted, Vm.CallState.IsVideoRequest), Mode=OneWay
+                if (root.Vm?.CallState != null) root.NewVideoMuteButton.Content = root.GetVideoMuteToolTip(root.Vm.IsVideoMuted, root.Vm.CallState.IsVideoRequest);
+                // GetScreenSharingToolTip(Vm.IsScreenSharing), Mode=OneWay
+                if (root.Vm != null) root.NewScreenShareButton.Content = root.GetScreenSharingToolTip(root.Vm.IsScreenSharing);
+                // IsScreenSharingEnabled(Vm.CallState, Vm.IsCallLink, Vm.IsVideoMuted, Vm.IsScreenSharing, Vm.IsVideo), Mode=OneWay
+                if (root.Vm != null) root.NewScreenShareButton.IsEnabled = root.IsScreenSharingEnabled(root.Vm.CallState, root.Vm.IsCallLink, root.Vm.IsVideoMuted, root.Vm.IsScreenSharing, root.Vm.IsVideo);
+                // GetToolTip(Vm.IsGroupCall, Vm.IsSidebarOpen), Mode=OneWay
+                if (root.Vm != null) root.ParticipantSideBarTriggerButton.Content = root.GetToolTip(root.Vm.IsGroupCall, root.Vm.IsSidebarOpen);
+                // IsParticipantSideBarButtonEnabled(Vm.CallState.IsVideoRequest, Vm.CallState, Vm.IsGroupCall), Mode=OneWay
+                if (root.Vm?.CallState != null) root.ParticipantSideBarTriggerButton.IsEnabled = root.IsParticipantSideBarButtonEnabled(root.Vm.CallState.IsVideoRequest, root.Vm.CallState, root.Vm.IsGroupCall);
+                // GetWarningButtonToolTip()
+                root.WarningButton.Content = root.GetWarningButtonToolTip();
+                // GetWarningButtonVisibility(Vm.IsMicAvailable, Vm.IsCameraAvailable), Mode=OneWay
+                if (root.Vm != null) root.WarningButton.Visibility = root.GetWarningButtonVisibility(root.Vm.IsMicAvailable, root.Vm.IsCameraAvailable);
+                // Strings.VoipActiveCall_ActionEndCall
+                root.EndCallButton.Content = root.Strings.VoipActiveCall_ActionEndCall;
+                // GetEndVisibility(Vm.CallState, Vm.IsGroupCall, Vm.CallLinkState), Mode=OneWay
+                if (root.Vm != null) root.EndCallButton.Visibility = root.GetEndVisibility(root.Vm.CallState, root.Vm.IsGroupCall, root.Vm.CallLinkState);
+                if (_isTracking)
+                {
+                    TrackVm(root.Vm);
+                }
             }
 
             public void StopTracking()
             {
                 _isTracking = false;
+                TrackVm(null);
+            }
+
+            private void TrackVm(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (ReferenceEquals(_trackedVm, source))
+                    return;
+                if (_trackedVm != null)
+                    _trackedVm.PropertyChanged -= OnVmPropertyChanged;
+                _trackedVm = source;
+                if (_trackedVm != null)
+                    _trackedVm.PropertyChanged += OnVmPropertyChanged;
+            }
+
+            private void OnVmPropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e)
+            {
+                var root = _dataRoot;
+                var all = string.IsNullOrEmpty(e.PropertyName);
+                bool Is(params string[] names) => all || global::System.Array.IndexOf(names, e.PropertyName) >= 0;
+                if (root.Vm == null)
+                    return;
+                // GetLobbyControlsVisibility(Vm.CallState, Vm.CallLinkState, Vm.IsInWaitingRoom)
+                if (Is("CallState", "CallLinkState", "IsInWaitingRoom")) root.JoinButton.Visibility = root.GetLobbyControlsVisibility(root.Vm.CallState, root.Vm.CallLinkState, root.Vm.IsInWaitingRoom);
+                // IsJoinEnabled(Vm.IsGroupCallFull)
+                if (Is("IsGroupCallFull")) root.JoinButton.IsEnabled = root.IsJoinEnabled(root.Vm.IsGroupCallFull);
+                // GetLobbyControlsVisibility(Vm.CallState, Vm.CallLinkState, Vm.IsInWaitingRoom)
+                if (Is("CallState", "CallLinkState", "IsInWaitingRoom")) root.DeclineButton.Visibility = root.GetLobbyControlsVisibility(root.Vm.CallState, root.Vm.CallLinkState, root.Vm.IsInWaitingRoom);
+                // GetMicMuteToolTip(Vm.IsMuted)
+                if (Is("IsMuted")) root.NewMicMuteButton.Content = root.GetMicMuteToolTip(root.Vm.IsMuted);
+                // GetVideoMuteToolTip(Vm.IsVideoMuted, Vm.CallState.IsVideoRequest)
+                if (Is("IsVideoMuted", "CallState") && root.Vm.CallState != null) root.NewVideoMuteButton.Content = root.GetVideoMuteToolTip(root.Vm.IsVideoMuted, root.Vm.CallState.IsVideoRequest);
+                // GetScreenSharingToolTip(Vm.IsScreenSharing)
+                if (Is("IsScreenSharing")) root.NewScreenShareButton.Content = root.GetScreenSharingToolTip(root.Vm.IsScreenSharing);
+                // IsScreenSharingEnabled(Vm.CallState, Vm.IsCallLink, Vm.IsVideoMuted, Vm.IsScreenSharing, Vm.IsVideo)
+                if (Is("CallState", "IsCallLink", "IsVideoMuted", "IsScreenSharing", "IsVideo")) root.NewScreenShareButton.IsEnabled = root.IsScreenSharingEnabled(root.Vm.CallState, root.Vm.IsCallLink, root.Vm.IsVideoMuted, root.Vm.IsScreenSharing, root.Vm.IsVideo);
+                // GetToolTip(Vm.IsGroupCall, Vm.IsSidebarOpen)
+                if (Is("IsGroupCall", "IsSidebarOpen")) root.ParticipantSideBarTriggerButton.Content = root.GetToolTip(root.Vm.IsGroupCall, root.Vm.IsSidebarOpen);
+                // IsParticipantSideBarButtonEnabled(Vm.CallState.IsVideoRequest, Vm.CallState, Vm.IsGroupCall)
+                if (Is("CallState", "IsGroupCall") && root.Vm.CallState != null) root.ParticipantSideBarTriggerButton.IsEnabled = root.IsParticipantSideBarButtonEnabled(root.Vm.CallState.IsVideoRequest, root.Vm.CallState, root.Vm.IsGroupCall);
+                // GetWarningButtonVisibility(Vm.IsMicAvailable, Vm.IsCameraAvailable)
+                if (Is("IsMicAvailable", "IsCameraAvailable")) root.WarningButton.Visibility = root.GetWarningButtonVisibility(root.Vm.IsMicAvailable, root.Vm.IsCameraAvailable);
+                // GetEndVisibility(Vm.CallState, Vm.IsGroupCall, Vm.CallLinkState)
+                if (Is("CallState", "IsGroupCall", "CallLinkState")) root.EndCallButton.Visibility = root.GetEndVisibility(root.Vm.CallState, root.Vm.IsGroupCall, root.Vm.CallLinkState);
             }
         }
     }

@@ -45,6 +45,8 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
             if (QualityBannerView != null) QualityBannerView.ViewModel = value?.VoipBannerVm;
             if (VideoMuteSwitchedViewControl != null) VideoMuteSwitchedViewControl.Vm = value?.PeerStateBanner;
             if (CallingErrorsViewControl != null) CallingErrorsViewControl.Vm = value?.Errors;
+            if (NormalControls != null && value != null) NormalControls.Vm = value.Controls;
+            if (ParticipantsInCallSideBarGrid != null) ParticipantsInCallSideBarGrid.Visibility = (value?.IsSidebarOpen == true).ToVisibility();
             if (value != null)
             {
                 ListViewSource.Set(value.ConnectedPeers, value.Self);
@@ -89,6 +91,19 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
     {
         _isPointerHovered = false;
         ActivityObserver.Deactivate();
+    }
+
+    /// <summary>
+    /// The participants button of the call controls shows and hides the participant side bar.
+    /// </summary>
+    private void OnParticipantsButtonClick(object sender, RoutedEventArgs e)
+    {
+        var open = ParticipantsInCallSideBarGrid.Visibility != Visibility.Visible;
+        ParticipantsInCallSideBarGrid.Visibility = open.ToVisibility();
+        if (ViewModel != null)
+        {
+            ViewModel.IsSidebarOpen = open;
+        }
     }
 
     private void OnSizeChanged(object sender, SizeChangedEventArgs e)

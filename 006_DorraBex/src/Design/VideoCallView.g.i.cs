@@ -37,6 +37,8 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.VideoMuteStateBannerView VideoMuteSwitchedViewControl;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.CallControlsView NormalControls;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid VideoSettingsSideBarGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid ParticipantsInCallSideBarGrid;
@@ -78,11 +80,14 @@ namespace DorraBex.Design
             this.CameraSwitchedViewControl = (global::DorraBex.Design.Voip.CameraSwitchedBannerView)this.FindName("CameraSwitchedViewControl");
             this.QualityBannerView = (global::DorraBex.Design.VoipBanner)this.FindName("QualityBannerView");
             this.VideoMuteSwitchedViewControl = (global::DorraBex.Design.VideoMuteStateBannerView)this.FindName("VideoMuteSwitchedViewControl");
+            this.NormalControls = (global::DorraBex.Design.CallControlsView)this.FindName("NormalControls");
             this.VideoSettingsSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoSettingsSideBarGrid");
             this.ParticipantsInCallSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("ParticipantsInCallSideBarGrid");
             this.RootDebugInfoLayerGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("RootDebugInfoLayerGrid");
             this.CallingErrorsViewControl = (global::DorraBex.Design.CallingErrorsView)this.FindName("CallingErrorsViewControl");
             this.MainTilesDebugInfoTitleBarContainer = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("MainTilesDebugInfoTitleBarContainer");
+
+            this.NormalControls.ParticipantsButtonClick += OnParticipantsButtonClick;
         }
     }
 }
