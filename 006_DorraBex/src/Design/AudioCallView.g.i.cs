@@ -153,6 +153,8 @@ namespace DorraBex.Design
                         this.ParticipantSideBarGrid = realizedParticipantSideBarGrid;
                         this.ParticipantSideBar = (global::DorraBex.Design.ParticipantSideBarView)base.FindName("ParticipantSideBar");
                         this.ParticipantSideBarGrid.Loaded += ParticipantSideBarGrid_Loaded;
+                        // ViewModel.ParticipantSideBar
+                        if (this.ViewModel != null) this.ParticipantSideBar.Vm = this.ViewModel.ParticipantSideBar;
                     }
                     break;
                 case "MicrophoneSwitchedBannerGrid":
@@ -214,6 +216,8 @@ namespace DorraBex.Design
                 if (root.ViewModel != null) root.IsCallLobbyOpenCallback.Value = root.ViewModel.IsCallLobbyOpen;
                 // ViewModel.Controls, Mode=OneWay
                 if (root.ViewModel != null) root.NormalControls.Vm = root.ViewModel.Controls;
+                // ViewModel.ParticipantSideBar
+                if (root.ParticipantSideBar != null && root.ViewModel != null) root.ParticipantSideBar.Vm = root.ViewModel.ParticipantSideBar;
                 if (_isTracking)
                 {
                     TrackViewModel(root.ViewModel as global::System.ComponentModel.INotifyPropertyChanged);

@@ -190,7 +190,8 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
     }
 
     /// <summary>
-    /// The participants button of the call controls shows and hides the side bar.
+    /// The participants button of the call controls shows and hides the side bar; outside a group
+    /// call it opens on adding participants, as the button's tooltip says.
     /// </summary>
     private void OnParticipantsButtonClick(object sender, RoutedEventArgs e)
     {
@@ -201,6 +202,10 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         }
 
         ShowParticipantSidebar();
+        if (ViewModel?.IsGroupCall != true)
+        {
+            ParticipantSideBar?.OpenAddMembersView();
+        }
     }
 
     private void HideFlyOuts()

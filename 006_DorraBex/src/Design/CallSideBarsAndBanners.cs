@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
@@ -14,19 +15,24 @@ namespace DorraBex.Design
     public sealed class ParticipantSideBarView : UserControl
     {
         private readonly ListView _participants = new ListView();
+        private readonly ContactList _addMembers = new ContactList { SelectionMode = ListViewSelectionMode.None, IsItemClickEnabled = true, Visibility = Visibility.Collapsed };
         private IParticipantSideBarVm _vm;
+        private IAddCallParticipantsVm _addMembersVm;
         private bool _isAddMembersViewOpen;
 
         public ParticipantSideBarView()
         {
             var close = new Button { Content = Glyph.Factory.Back.ToIcon() };
             close.Click += (_, _) => CrossButtonClicked?.Invoke(this, EventArgs.Empty);
+            _addMembers.ItemClick += OnAddMembersItemClick;
             var layout = new Grid();
             layout.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             layout.RowDefinitions.Add(new RowDefinition());
             Grid.SetRow(_participants, 1);
+            Grid.SetRow(_addMembers, 1);
             layout.Children.Add(close);
             layout.Children.Add(_participants);
+            layout.Children.Add(_addMembers);
             Content = layout;
         }
 
@@ -42,9 +48,58 @@ namespace DorraBex.Design
             }
         }
 
+        /// <summary>
+        /// Shows the contacts of a new add-participants model in place of the list; a pick invites
+        /// that contact to the call.
+        /// </summary>
+        public void OpenAddMembersView()
+        {
+            if (_isAddMembersViewOpen || _vm == null)
+            {
+                return;
+            }
+
+            _addMembersVm = _vm.StartChangingParticipants();
+            _addMembersVm.PropertyChanged += OnAddMembersVmPropertyChanged;
+            _addMembers.ViewModel = _addMembersVm;
+            _participants.Visibility = Visibility.Collapsed;
+            _addMembers.Visibility = Visibility.Visible;
+            _isAddMembersViewOpen = true;
+        }
+
         public void CloseAddMembersView()
         {
             _isAddMembersViewOpen = false;
+            _addMembers.Visibility = Visibility.Collapsed;
+            _participants.Visibility = Visibility.Visible;
+            if (_addMembersVm == null)
+            {
+                return;
+            }
+
+            _addMembersVm.PropertyChanged -= OnAddMembersVmPropertyChanged;
+            _addMembers.ViewModel = null;
+            _addMembersVm.Dispose();
+            _addMembersVm = null;
+        }
+
+        /// <summary>
+        /// The contacts load after the model is made; the list takes them once they are there.
+        /// </summary>
+        private void OnAddMembersVmPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(IAddCallParticipantsVm.Groups))
+            {
+                _addMembers.ViewModel = _addMembersVm;
+            }
+        }
+
+        private async void OnAddMembersItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (_addMembersVm is { } addMembersVm && e.ClickedItem is IContactListItemVm contact && addMembersVm.IsSelectable(contact))
+            {
+                await addMembersVm.AddParticipant(contact.Jid);
+            }
         }
 
         /// <summary>

@@ -47,6 +47,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
             if (CallingErrorsViewControl != null) CallingErrorsViewControl.Vm = value?.Errors;
             if (NormalControls != null && value != null) NormalControls.Vm = value.Controls;
             if (ParticipantsInCallSideBarGrid != null) ParticipantsInCallSideBarGrid.Visibility = (value?.IsSidebarOpen == true).ToVisibility();
+            if (ParticipantSideBar != null) ParticipantSideBar.Vm = value?.ParticipantSideBar;
             if (value != null)
             {
                 ListViewSource.Set(value.ConnectedPeers, value.Self);
@@ -98,11 +99,33 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
     /// </summary>
     private void OnParticipantsButtonClick(object sender, RoutedEventArgs e)
     {
-        var open = ParticipantsInCallSideBarGrid.Visibility != Visibility.Visible;
+        SetParticipantSideBarOpen(ParticipantsInCallSideBarGrid.Visibility != Visibility.Visible);
+    }
+
+    private void OnParticipantSideBarCrossButtonClicked(object sender, EventArgs e)
+    {
+        SetParticipantSideBarOpen(false);
+    }
+
+    /// <summary>
+    /// Outside a group call the side bar opens on adding participants, as the participants
+    /// button's tooltip says; closing the side bar closes that view too.
+    /// </summary>
+    private void SetParticipantSideBarOpen(bool open)
+    {
         ParticipantsInCallSideBarGrid.Visibility = open.ToVisibility();
         if (ViewModel != null)
         {
             ViewModel.IsSidebarOpen = open;
+        }
+
+        if (!open)
+        {
+            ParticipantSideBar.CloseAddMembersView();
+        }
+        else if (ViewModel?.IsGroupCall != true)
+        {
+            ParticipantSideBar.OpenAddMembersView();
         }
     }
 

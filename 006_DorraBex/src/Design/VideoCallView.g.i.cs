@@ -43,6 +43,8 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid ParticipantsInCallSideBarGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.ParticipantSideBarView ParticipantSideBar;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid RootDebugInfoLayerGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.CallingErrorsView CallingErrorsViewControl;
@@ -83,11 +85,13 @@ namespace DorraBex.Design
             this.NormalControls = (global::DorraBex.Design.CallControlsView)this.FindName("NormalControls");
             this.VideoSettingsSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoSettingsSideBarGrid");
             this.ParticipantsInCallSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("ParticipantsInCallSideBarGrid");
+            this.ParticipantSideBar = (global::DorraBex.Design.ParticipantSideBarView)this.FindName("ParticipantSideBar");
             this.RootDebugInfoLayerGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("RootDebugInfoLayerGrid");
             this.CallingErrorsViewControl = (global::DorraBex.Design.CallingErrorsView)this.FindName("CallingErrorsViewControl");
             this.MainTilesDebugInfoTitleBarContainer = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("MainTilesDebugInfoTitleBarContainer");
 
             this.NormalControls.ParticipantsButtonClick += OnParticipantsButtonClick;
+            this.ParticipantSideBar.CrossButtonClicked += OnParticipantSideBarCrossButtonClicked;
         }
     }
 }
