@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Reactive.Subjects;
 using ObdaVia.Voip;
 using Microsoft.UI.Xaml;
@@ -255,9 +258,75 @@ public sealed class VoipReactionsTrayView : UserControl
 }
 
 /// <summary>
-/// The side bar with the device settings of a video call.
+/// The side bar with the device settings of a video call: a list per kind of device, on the
+/// current choice; picking one selects it through the view model.
 /// </summary>
 public sealed class VideoSettingsSideBar : UserControl
 {
-    public IVoipDevicesVm ViewModel { get; set; }
+    private readonly DeviceType[] _types = [DeviceType.VideoCapture, DeviceType.AudioCapture, DeviceType.AudioPlayback];
+    private readonly ComboBox[] _lists;
+    private readonly IReadOnlyList<DeviceInfo>[] _devices = new IReadOnlyList<DeviceInfo>[3];
+    private IVoipDevicesVm _vm;
+    private bool _isShowing;
+
+    public VideoSettingsSideBar()
+    {
+        _lists =
+        [
+            new ComboBox { Header = WaStrings.VoipCallDeviceMenu_CameraSubheading },
+            new ComboBox { Header = WaStrings.VoipCallDeviceMenu_MicrophoneSubheading },
+            new ComboBox { Header = WaStrings.VoipCallDeviceMenu_SpeakersSubheading },
+        ];
+        var panel = new StackPanel { Spacing = 8 };
+        for (var i = 0; i < _lists.Length; i++)
+        {
+            var index = i;
+            _lists[i].HorizontalAlignment = HorizontalAlignment.Stretch;
+            _lists[i].SelectionChanged += (_, _) =>
+            {
+                var selected = _lists[index].SelectedIndex;
+                if (!_isShowing && _vm != null && selected >= 0)
+                {
+                    _vm.Select(_types[index], _devices[index][selected].DeviceId);
+                }
+            };
+            panel.Children.Add(_lists[i]);
+        }
+        Content = panel;
+    }
+
+    public IVoipDevicesVm ViewModel
+    {
+        get => _vm;
+        set
+        {
+            if (_vm != null)
+            {
+                _vm.PropertyChanged -= OnDevicesChanged;
+            }
+
+            _vm = value;
+            if (_vm != null)
+            {
+                _vm.PropertyChanged += OnDevicesChanged;
+            }
+
+            ShowDevices();
+        }
+    }
+
+    private void OnDevicesChanged(object sender, PropertyChangedEventArgs e) => ShowDevices();
+
+    private void ShowDevices()
+    {
+        _isShowing = true;
+        for (var i = 0; i < _lists.Length; i++)
+        {
+            var devices = _vm?.GetDevices(_types[i]) ?? [];
+            _devices[i] = devices;
+            _lists[i].ItemsSource = devices.Select(device => device.Name).ToList();
+            _lists[i].SelectedIndex = devices.ToList().FindIndex(device => device.IsSelected);
+        }
+        _isShowing = false;
+    }
 }

@@ -48,6 +48,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
             if (NormalControls != null && value != null) NormalControls.Vm = value.Controls;
             if (ParticipantsInCallSideBarGrid != null) ParticipantsInCallSideBarGrid.Visibility = (value?.IsSidebarOpen == true).ToVisibility();
             if (ParticipantSideBar != null) ParticipantSideBar.Vm = value?.ParticipantSideBar;
+            if (VideoSettingsSideBar != null) VideoSettingsSideBar.ViewModel = value?.Devices;
             if (value != null)
             {
                 ListViewSource.Set(value.ConnectedPeers, value.Self);

@@ -41,6 +41,8 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid VideoSettingsSideBarGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.VideoSettingsSideBar VideoSettingsSideBar;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid ParticipantsInCallSideBarGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.ParticipantSideBarView ParticipantSideBar;
@@ -84,6 +86,7 @@ namespace DorraBex.Design
             this.VideoMuteSwitchedViewControl = (global::DorraBex.Design.VideoMuteStateBannerView)this.FindName("VideoMuteSwitchedViewControl");
             this.NormalControls = (global::DorraBex.Design.CallControlsView)this.FindName("NormalControls");
             this.VideoSettingsSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoSettingsSideBarGrid");
+            this.VideoSettingsSideBar = (global::DorraBex.Design.VideoSettingsSideBar)this.FindName("VideoSettingsSideBar");
             this.ParticipantsInCallSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("ParticipantsInCallSideBarGrid");
             this.ParticipantSideBar = (global::DorraBex.Design.ParticipantSideBarView)this.FindName("ParticipantSideBar");
             this.RootDebugInfoLayerGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("RootDebugInfoLayerGrid");
