@@ -175,13 +175,54 @@ public sealed class CallingErrorsView : UserControl
 }
 
 /// <summary>
-/// The tile of one video stream; screen-share content is shown whole rather than cropped.
+/// The tile of one video stream: a swap chain the engine draws the stream into, handed to the
+/// stream's participant whenever its size changes; screen-share content is shown whole rather
+/// than cropped.
 /// </summary>
 public sealed class VideoStreamView : UserControl
 {
-    public IVideoStreamVm ViewModel { get; set; }
+    /// <summary>
+    /// The frame rate asked of the engine for a tile; the rate the app asked for is not in the
+    /// code.
+    /// </summary>
+    private const int TargetFps = 30;
 
-    public bool IsScreenShareContent { get; set; }
+    private readonly SwapChainPanel _swapChain = new SwapChainPanel();
+    private IVideoStreamVm _viewModel;
+    private bool _isScreenShareContent;
+
+    public VideoStreamView()
+    {
+        Content = _swapChain;
+        _swapChain.SizeChanged += (_, _) => HandSwapChain();
+    }
+
+    public IVideoStreamVm ViewModel
+    {
+        get => _viewModel;
+        set
+        {
+            _viewModel = value;
+            HandSwapChain();
+        }
+    }
+
+    public bool IsScreenShareContent
+    {
+        get => _isScreenShareContent;
+        set
+        {
+            _isScreenShareContent = value;
+            HandSwapChain();
+        }
+    }
+
+    /// <summary>
+    /// The stream fills the whole panel (relative coordinates 0 to 1).
+    /// </summary>
+    private void HandSwapChain() =>
+        _viewModel?.ChangeRendererAndLayout(_swapChain, TargetFps,
+            new VoipBridgeSwapChainViewParams(0, 0, 1, 1, VoipRendererCoordinateSystem.RelativeCoordinates, !IsScreenShareContent));
 }
 
 /// <summary>

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Linq;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using DorraBex.Tools;
@@ -34,7 +37,19 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
                 return;
             }
 
+            if (_viewModel != null)
+            {
+                _viewModel.PropertyChanged -= OnViewModelPropertyChanged;
+                _viewModel.ConnectedPeers.CollectionChanged -= OnConnectedPeersChanged;
+            }
+
             _viewModel = value;
+            if (_viewModel != null)
+            {
+                _viewModel.PropertyChanged += OnViewModelPropertyChanged;
+                _viewModel.ConnectedPeers.CollectionChanged += OnConnectedPeersChanged;
+            }
+
             if (CallViewHeaderControl != null) CallViewHeaderControl.Vm = value?.Header;
             if (CallEndRatingViewControl != null) CallEndRatingViewControl.Vm = value?.CallEndRating;
             if (VideoRequestControlsViewControl != null) VideoRequestControlsViewControl.Vm = value?.VideoRequestControls;
@@ -49,12 +64,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
             if (ParticipantsInCallSideBarGrid != null) ParticipantsInCallSideBarGrid.Visibility = (value?.IsSidebarOpen == true).ToVisibility();
             if (ParticipantSideBar != null) ParticipantSideBar.Vm = value?.ParticipantSideBar;
             if (VideoSettingsSideBar != null) VideoSettingsSideBar.ViewModel = value?.Devices;
-            if (value != null)
-            {
-                ListViewSource.Set(value.ConnectedPeers, value.Self);
-                ConnectedParticipantCount = value.ConnectedPeers?.Count ?? 0;
-            }
-
+            ShowVideo();
             LayoutChanged?.Invoke(this, EventArgs.Empty);
         }
     }
@@ -66,9 +76,9 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
     public ActivityObserver ActivityObserver { get; }
 
     /// <summary>
-    /// The area of the own picture-in-picture tile; the shipped markup has none.
+    /// The area of the own picture-in-picture tile.
     /// </summary>
-    private FrameworkElement PipContainer => null;
+    private FrameworkElement PipContainer => PipStreamView;
 
     public static ListViewSource<IVideoParticipantVm> GetParticipants() => ListViewSource;
 
@@ -93,6 +103,54 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
     {
         _isPointerHovered = false;
         ActivityObserver.Deactivate();
+    }
+
+    private void OnViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+    {
+        switch (e.PropertyName)
+        {
+            case null:
+            case "":
+            case nameof(IVideoCallVm.IsGroupCall):
+            case nameof(IVideoCallVm.ConnectedPeers):
+            case nameof(IVideoCallVm.PeerStream):
+            case nameof(IVideoCallVm.SelfStream):
+                ShowVideo();
+                break;
+        }
+    }
+
+    private void OnConnectedPeersChanged(object sender, NotifyCollectionChangedEventArgs e) => ShowVideo();
+
+    /// <summary>
+    /// A one-to-one call shows the peer's stream with the own preview over it; a group call shows
+    /// a tile per participant on the group panel (the connected peers, then this device last),
+    /// over the group's swap-chain panel.
+    /// </summary>
+    private void ShowVideo()
+    {
+        if (_viewModel == null)
+        {
+            return;
+        }
+
+        ListViewSource.Set(_viewModel.ConnectedPeers, _viewModel.Self);
+        ConnectedParticipantCount = _viewModel.ConnectedPeers?.Count ?? 0;
+        var isGroupCall = _viewModel.IsGroupCall;
+        MainStreamView.ViewModel = isGroupCall ? null : _viewModel.PeerStream;
+        PipStreamView.ViewModel = isGroupCall ? null : _viewModel.SelfStream;
+        MainStreamView.Visibility = (!isGroupCall).ToVisibility();
+        PipStreamView.Visibility = (!isGroupCall).ToVisibility();
+        GroupCallContainer.Visibility = isGroupCall.ToVisibility();
+        CurrentSwapChainPanel = isGroupCall ? GroupCallContainerSwapChainPanel : null;
+        GroupCallPanel.Children.Clear();
+        if (isGroupCall)
+        {
+            foreach (var participant in ListViewSource.Get().SelectMany(group => group.Items))
+            {
+                GroupCallPanel.Children.Add(CreateParticipantTile(participant));
+            }
+        }
     }
 
     /// <summary>

@@ -15,6 +15,18 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid RootVideoMainViewGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Grid VideoCallViewMainTileGrid;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.VideoStreamView MainStreamView;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.VideoStreamView PipStreamView;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Grid GroupCallContainer;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.SwapChainPanel GroupCallContainerSwapChainPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.GroupVideoCallPanel GroupCallPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid VideoCallViewTitleBar;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.CallViewHeader CallViewHeaderControl;
@@ -73,6 +85,12 @@ namespace DorraBex.Design
             this.RootVideoCallViewPanel = (global::Microsoft.UI.Xaml.Controls.RelativePanel)this.FindName("RootVideoCallViewPanel");
             this.BingScreenshotPopup = (global::Microsoft.UI.Xaml.Controls.Primitives.Popup)this.FindName("BingScreenshotPopup");
             this.RootVideoMainViewGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("RootVideoMainViewGrid");
+            this.VideoCallViewMainTileGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoCallViewMainTileGrid");
+            this.MainStreamView = (global::DorraBex.Design.VideoStreamView)this.FindName("MainStreamView");
+            this.PipStreamView = (global::DorraBex.Design.VideoStreamView)this.FindName("PipStreamView");
+            this.GroupCallContainer = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("GroupCallContainer");
+            this.GroupCallContainerSwapChainPanel = (global::Microsoft.UI.Xaml.Controls.SwapChainPanel)this.FindName("GroupCallContainerSwapChainPanel");
+            this.GroupCallPanel = (global::DorraBex.Design.GroupVideoCallPanel)this.FindName("GroupCallPanel");
             this.VideoCallViewTitleBar = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoCallViewTitleBar");
             this.CallViewHeaderControl = (global::DorraBex.Design.CallViewHeader)this.FindName("CallViewHeaderControl");
             this.CallEndRatingViewControl = (global::DorraBex.Design.CallEndRatingView)this.FindName("CallEndRatingViewControl");
