@@ -12,6 +12,7 @@ namespace DorraBex.Design
     {
         void InitVoipUIHandlerSubscriptions()
         {
+            VoipWebCore.ReturnToCall.Subscribe(_ => OpenCurrentCallWindow());
             CallEndRatingView.CallEndRatingSubmit.Subscribe(OnSubmitButtonPressed);
             CallEndRatingView.CallEndRatingSelect.Subscribe(_ => OnRatingSelected());
             AudioCallView.CompactOverlayShown.Subscribe(OnCompactOverlayShown);
@@ -41,7 +42,7 @@ namespace DorraBex.Design
             if (_voipSession is {} voipSession 
                 && VoipManaged.ActiveCall is {} model)
             {
-                // A call still waiting for peers is joined rather than just brought forward.
+                // An incoming call still ringing is joined rather than just brought forward.
                 var isJoin = model.State == CallState.ReceivedCall;
                 var currentWindow = voipSession.CurrentVoipWindow;
                 if (currentWindow == null)
