@@ -189,6 +189,25 @@ public sealed partial class AudioCallView : UserControl, IView<IAudioCallVm>
         }
     }
 
+    /// <summary>
+    /// The participants button of the call controls shows and hides the side bar; outside a group
+    /// call it opens on adding participants, as the button's tooltip says.
+    /// </summary>
+    private void OnParticipantsButtonClick(object sender, RoutedEventArgs e)
+    {
+        if (ParticipantSideBarGrid?.Visibility == Visibility.Visible)
+        {
+            HideParticipantSidebar();
+            return;
+        }
+
+        ShowParticipantSidebar();
+        if (ViewModel?.IsGroupCall != true)
+        {
+            ParticipantSideBar?.OpenAddMembersView();
+        }
+    }
+
     private void HideFlyOuts()
     {
         WhenFlyoutsClosed.OnNext(true);

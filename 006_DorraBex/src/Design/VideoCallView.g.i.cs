@@ -15,6 +15,18 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid RootVideoMainViewGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Grid VideoCallViewMainTileGrid;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.VideoStreamView MainStreamView;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.VideoStreamView PipStreamView;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.Grid GroupCallContainer;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::Microsoft.UI.Xaml.Controls.SwapChainPanel GroupCallContainerSwapChainPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.GroupVideoCallPanel GroupCallPanel;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid VideoCallViewTitleBar;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.CallViewHeader CallViewHeaderControl;
@@ -37,9 +49,15 @@ namespace DorraBex.Design
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::DorraBex.Design.VideoMuteStateBannerView VideoMuteSwitchedViewControl;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.CallControlsView NormalControls;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid VideoSettingsSideBarGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.VideoSettingsSideBar VideoSettingsSideBar;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid ParticipantsInCallSideBarGrid;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
+        internal global::DorraBex.Design.ParticipantSideBarView ParticipantSideBar;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
         internal global::Microsoft.UI.Xaml.Controls.Grid RootDebugInfoLayerGrid;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2501")]
@@ -67,6 +85,12 @@ namespace DorraBex.Design
             this.RootVideoCallViewPanel = (global::Microsoft.UI.Xaml.Controls.RelativePanel)this.FindName("RootVideoCallViewPanel");
             this.BingScreenshotPopup = (global::Microsoft.UI.Xaml.Controls.Primitives.Popup)this.FindName("BingScreenshotPopup");
             this.RootVideoMainViewGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("RootVideoMainViewGrid");
+            this.VideoCallViewMainTileGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoCallViewMainTileGrid");
+            this.MainStreamView = (global::DorraBex.Design.VideoStreamView)this.FindName("MainStreamView");
+            this.PipStreamView = (global::DorraBex.Design.VideoStreamView)this.FindName("PipStreamView");
+            this.GroupCallContainer = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("GroupCallContainer");
+            this.GroupCallContainerSwapChainPanel = (global::Microsoft.UI.Xaml.Controls.SwapChainPanel)this.FindName("GroupCallContainerSwapChainPanel");
+            this.GroupCallPanel = (global::DorraBex.Design.GroupVideoCallPanel)this.FindName("GroupCallPanel");
             this.VideoCallViewTitleBar = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoCallViewTitleBar");
             this.CallViewHeaderControl = (global::DorraBex.Design.CallViewHeader)this.FindName("CallViewHeaderControl");
             this.CallEndRatingViewControl = (global::DorraBex.Design.CallEndRatingView)this.FindName("CallEndRatingViewControl");
@@ -78,11 +102,17 @@ namespace DorraBex.Design
             this.CameraSwitchedViewControl = (global::DorraBex.Design.Voip.CameraSwitchedBannerView)this.FindName("CameraSwitchedViewControl");
             this.QualityBannerView = (global::DorraBex.Design.VoipBanner)this.FindName("QualityBannerView");
             this.VideoMuteSwitchedViewControl = (global::DorraBex.Design.VideoMuteStateBannerView)this.FindName("VideoMuteSwitchedViewControl");
+            this.NormalControls = (global::DorraBex.Design.CallControlsView)this.FindName("NormalControls");
             this.VideoSettingsSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("VideoSettingsSideBarGrid");
+            this.VideoSettingsSideBar = (global::DorraBex.Design.VideoSettingsSideBar)this.FindName("VideoSettingsSideBar");
             this.ParticipantsInCallSideBarGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("ParticipantsInCallSideBarGrid");
+            this.ParticipantSideBar = (global::DorraBex.Design.ParticipantSideBarView)this.FindName("ParticipantSideBar");
             this.RootDebugInfoLayerGrid = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("RootDebugInfoLayerGrid");
             this.CallingErrorsViewControl = (global::DorraBex.Design.CallingErrorsView)this.FindName("CallingErrorsViewControl");
             this.MainTilesDebugInfoTitleBarContainer = (global::Microsoft.UI.Xaml.Controls.Grid)this.FindName("MainTilesDebugInfoTitleBarContainer");
+
+            this.NormalControls.ParticipantsButtonClick += OnParticipantsButtonClick;
+            this.ParticipantSideBar.CrossButtonClicked += OnParticipantSideBarCrossButtonClicked;
         }
     }
 }
