@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Threading.Tasks;
 using ObdaVia.Voip;
 using Xunit;
@@ -17,8 +19,9 @@ namespace DorraBex.Tests.VoIP
         /// </summary>
         internal sealed class EngineCall
         {
-            public CallState State = CallState.ReceivedCall;
+            public CallState State = CallState.ReceivedCall, Previous;
             public int DurationMs;
+            public IntPtr InfoObject;
         }
 
         /// <summary>
@@ -28,6 +31,7 @@ namespace DorraBex.Tests.VoIP
         {
             internal EngineCall Call;
             internal CallInfo Info;
+            internal CallLinkInfo Link;
             internal readonly List<string> Requests = new();
 
             protected override object Invoke(MethodInfo targetMethod, object[] args)
@@ -37,6 +41,10 @@ namespace DorraBex.Tests.VoIP
                 {
                     case nameof(IVoip.GetCallInfo):
                         return Info;
+                    case nameof(IVoip.GetCallLinkInfo):
+                        return Link;
+                    case nameof(IVoip.MediaManagerTearDown):
+                        return null;
                     case nameof(IVoip.AcceptCall):
                         (Call.State, Call.DurationMs) = (CallState.CallActive, 90_000);
                         return Task.FromResult(0).AsAsyncOperation();
@@ -52,11 +60,11 @@ namespace DorraBex.Tests.VoIP
         private const string PeerJid = "34612345678@s.dorrabex.net";
         private static unsafe class Native
         {
-            // The engine's CallInfo and CallLinkInfo over one call.
-            public static void Objects(EngineCall call, out CallInfo info, out CallLinkInfo link)
+            // The engine's CallInfo, CallLinkInfo and CallStateChangedEventArgs over one call.
+            public static void Objects(EngineCall call, out CallInfo info, out CallLinkInfo link, out CallStateChangedEventArgs change)
             {
                 var zero = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&Zero;
-                info = CallInfo.FromAbi(NativeObject(call, "ObdaVia.Voip.__ICallInfoPublicNonVirtuals", 86,
+                info = CallInfo.FromAbi(call.InfoObject = NativeObject(call, "ObdaVia.Voip.__ICallInfoPublicNonVirtuals", 86,
                     (22, (IntPtr)(delegate* unmanaged<IntPtr, byte*, int>)&False), // IsLightweight
                     (24, zero),                                                    // ScheduledId: empty
                     (56, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&Duration),
@@ -67,6 +75,9 @@ namespace DorraBex.Tests.VoIP
                 link = CallLinkInfo.FromAbi(NativeObject(call, "ObdaVia.Voip.__ICallLinkInfoPublicNonVirtuals", 16,
                     (8, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&NoLink),   // CallLinkState: None
                     (10, zero)));                                                   // CallLinkParams: none
+                change = CallStateChangedEventArgs.FromAbi(NativeObject(call, "ObdaVia.Voip.__ICallStateChangedEventArgsPublicNonVirtuals", 10,
+                    (6, (IntPtr)(delegate* unmanaged<IntPtr, int*, int>)&Previous),
+                    (8, (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&Info)));
             }
 
             // The native objects the projection reads: an IInspectable whose vtable holds the getters
@@ -135,6 +146,12 @@ namespace DorraBex.Tests.VoIP
             private static int State(IntPtr self, int* result) => Return(result, (int)CallOf(self).State);
 
             [UnmanagedCallersOnly]
+            private static int Previous(IntPtr self, int* result) => Return(result, (int)CallOf(self).Previous);
+
+            [UnmanagedCallersOnly]
+            private static int Info(IntPtr self, IntPtr* result) => Return(result, CallOf(self).InfoObject);
+
+            [UnmanagedCallersOnly]
             private static int Duration(IntPtr self, int* result) => Return(result, CallOf(self).DurationMs);
 
             [UnmanagedCallersOnly]
@@ -148,7 +165,7 @@ namespace DorraBex.Tests.VoIP
         public async Task CallModelFollowsAnIncomingCallThroughAnswerAndHangUp()
         {
             var call = new EngineCall();
-            Native.Objects(call, out var info, out var link);
+            Native.Objects(call, out var info, out var link, out _);
             var voip = DispatchProxy.Create<IVoip, Engine>();
             var engine = (Engine)(object)voip;
             (engine.Call, engine.Info) = (call, info);
@@ -180,6 +197,54 @@ namespace DorraBex.Tests.VoIP
             Assert.Equal(CallState.None, model.State);
             Assert.Equal(CallEndReason.Success, model.EndReason);
             Assert.Equal(new[] { "AcceptCall", "GetCallInfo", "EndCall", "GetCallInfo" }, engine.Requests);
+        }
+
+        [UnsafeAccessor(UnsafeAccessorKind.StaticField, Name = "_instance")]
+        private static extern ref VoipManaged Instance(VoipManaged _);
+
+        [UnsafeAccessor(UnsafeAccessorKind.Constructor)]
+        private static extern VoipManaged NewVoipManaged(IVoip native, VoipCallbacks factory);
+
+        [UnsafeAccessor(UnsafeAccessorKind.Field, Name = "_timerCancellationTokenSource")]
+        private static extern ref CancellationTokenSource Timers(VoipCallbacks callbacks);
+
+        [Fact]
+        public void AnIncomingCallTakesThePendingRingtoneAndTheNextCallsTimeoutStaysLive()
+        {
+            // Events come on the engine's thread (no synchronization context), so xunit does not wait out the 45 s ring timer.
+            SynchronizationContext.SetSynchronizationContext(null);
+            var call = new EngineCall { State = CallState.None };
+            Native.Objects(call, out var info, out var link, out var change);
+            var voip = DispatchProxy.Create<IVoip, Engine>();
+            var engine = (Engine)(object)voip;
+            (engine.Call, engine.Info, engine.Link) = (call, info, link);
+            var callbacks = new VoipCallbacks(voip, new VoipSignaling());
+            void Report(CallState state)
+            {
+                (call.Previous, call.State) = (call.State, state);
+                callbacks.OnEvent(VoipEvent.CallStateChanged, change);
+            }
+
+            // The engine's VoipManaged (its factory needs WinRT activation), as SetCallbacks joins them.
+            Instance(null) = NewVoipManaged(voip, callbacks);
+            try
+            {
+                // The offer's ringtone id as the bridge hands it on, then the engine's incoming call.
+                VoipCallbacks.SetPendingRingtoneId("ringtone-2");
+                Report(CallState.ReceivedCall);
+                Assert.Equal("ringtone-2", VoipManaged.ActiveCall.RingtoneId);
+
+                // The call ends; the next incoming call starts its ring timeout on a live token.
+                Report(CallState.None);
+                Report(CallState.ReceivedCall);
+                Assert.Null(VoipManaged.ActiveCall.RingtoneId);
+                Assert.False(Timers(callbacks).IsCancellationRequested);
+                Report(CallState.None);
+            }
+            finally
+            {
+                Instance(null) = null;
+            }
         }
     }
 }
