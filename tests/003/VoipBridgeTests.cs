@@ -67,21 +67,31 @@ namespace DorraBex.Tests.Root
             public void WriteStanza(MemoryStream stanzaStream, bool useCompression) => Base64 = Convert.ToBase64String(stanzaStream.ToArray());
         }
 
-        /// <summary>
-        /// An incoming offer's stanza time frames its call record (as VoipCallbacks builds it at the
-        /// call's end), and the record names its jids by their strings.
-        /// </summary>
-        [Fact]
-        public void AnIncomingOffersStanzaTimeFramesTheCallRecordWhichNamesItsJids()
+        private static string Encode(ProtocolTreeNode node)
         {
             var stanza = new Stanza();
-            new BinTreeNodeWriter(new TokenDictionary(null)).Write(stanza, new ProtocolTreeNode("call",
-                new[] { new ProtocolKeyValue("t", "1700000000") },
-                new ProtocolTreeNode("offer", new[] { new ProtocolKeyValue("call-id", "offer-15") })));
+            new BinTreeNodeWriter(new TokenDictionary(null)).Write(stanza, node);
+            return stanza.Base64;
+        }
 
-            // The engine's node class is absent here, so the offer stops before the engine.
-            new VoipWinRTWebBridge().HandleIncomingSignalingOffer(stanza.Base64, "web", "1", 0, 1700000000, false, false,
+        /// <summary>
+        /// The web hands the call stanza's child with its time apart (msgT): an offer's and a later
+        /// message's times frame the call record (as VoipCallbacks builds it at the call's end), and
+        /// the record names its jids by their strings.
+        /// </summary>
+        [Fact]
+        public void AnIncomingCallsStanzaTimesFrameTheCallRecordWhichNamesItsJids()
+        {
+            var bridge = new VoipWinRTWebBridge();
+            var offer = new ProtocolTreeNode("offer",
+                new[] { new ProtocolKeyValue("call-id", "offer-15"), new ProtocolKeyValue("call-creator", "34612345678@s.dorrabex.net") },
+                new[] { new ProtocolTreeNode("audio", new[] { new ProtocolKeyValue("enc", "opus") }), new ProtocolTreeNode("video", new[] { new ProtocolKeyValue("enc", "vp8") }) });
+
+            // The engine's node class is absent here, so the offer and the terminate stop before the engine.
+            bridge.HandleIncomingSignalingOffer(Encode(offer), "web", "1", 0, 1700000000, false, false,
                 "34612345678@s.dorrabex.net", "", "ringtone-2");
+            bridge.HandleIncomingSignalingMessage(Encode(new ProtocolTreeNode("terminate", new[] { new ProtocolKeyValue("call-id", "offer-15") })),
+                "web", "1", 0, 1700000060, false, "34612345678@s.dorrabex.net", "");
 
             Assert.True(VoipStanzasStorage.Instance.TryGetTimeFrame("offer-15", out var frame));
             var record = JsonDocument.Parse(new CallRecord
@@ -96,6 +106,7 @@ namespace DorraBex.Tests.Root
             Assert.Equal("34612345678@s.dorrabex.net", record.GetProperty("peerJid").GetString());
             Assert.Equal("34612345679@s.dorrabex.net", record.GetProperty("participants")[0].GetProperty("jid").GetString());
             Assert.Equal(1700000000_000, record.GetProperty("startTime").GetInt64());
+            Assert.Equal(1700000060_000, record.GetProperty("endTime").GetInt64());
         }
     }
 }

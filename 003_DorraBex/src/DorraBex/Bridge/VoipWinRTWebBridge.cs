@@ -313,7 +313,7 @@ public sealed class VoipWinRTWebBridge : IVoipBridgeToNative, IVoipSignalingBrid
     public void HandleIncomingSignalingOffer(string xmlNodeBase64, string msgPlatform, string msgVersion, long msgE, long msgT, bool msgOffline, bool isOfferNotContact, string peerJid, string tcTokenB64, string ringtoneId)
     {
         StoreTcToken(peerJid, tcTokenB64);
-        var node = ParseNode(xmlNodeBase64);
+        var node = ParseNode(xmlNodeBase64, msgT);
         if (node == null) return;
         VoipCallbacks.SetPendingRingtoneId(ringtoneId);
         var msgInfo = new VoipNativeMsgInfo { platform = msgPlatform, version = msgVersion, e = msgE, t = msgT, offline = msgOffline };
@@ -326,7 +326,7 @@ public sealed class VoipWinRTWebBridge : IVoipBridgeToNative, IVoipSignalingBrid
     public void HandleIncomingSignalingMessage(string xmlNodeBase64, string msgPlatform, string msgVersion, long msgE, long msgT, bool msgOffline, string peerJid, string tcTokenB64)
     {
         StoreTcToken(peerJid, tcTokenB64);
-        var node = ParseNode(xmlNodeBase64);
+        var node = ParseNode(xmlNodeBase64, msgT);
         if (node == null) return;
         var msgInfo = new VoipNativeMsgInfo { platform = msgPlatform, version = msgVersion, e = msgE, t = msgT, offline = msgOffline };
         OnWorker("HandleIncomingSignalingMessage", voip => voip.OnIncomingSignalMsg(node, msgInfo, ToBridgeJid(peerJid)).AsTask());
@@ -429,14 +429,18 @@ public sealed class VoipWinRTWebBridge : IVoipBridgeToNative, IVoipSignalingBrid
         }
     }
 
-    /// <summary>The web sends signaling nodes binary-encoded (no token table) in Base64.</summary>
-    private static XmlNode? ParseNode(string xmlNodeBase64)
+    /// <summary>
+    /// The web sends signaling nodes binary-encoded (no token table) in Base64: the call stanza's
+    /// child, with the stanza's time apart. An offer's or message's time (msgT) is recorded under
+    /// the child's call-id, as a call node carrying "t" over the child.
+    /// </summary>
+    private static XmlNode? ParseNode(string xmlNodeBase64, long? msgT = null)
     {
         try
         {
             var reader = new BinTreeNodeReader(new TokenDictionary(null));
             var tree = reader.ParseTreeNode(new MemoryStream(Convert.FromBase64String(xmlNodeBase64)));
-            VoipStanzasStorage.Instance.Add(tree);
+            if (msgT != null) VoipStanzasStorage.Instance.Add(new ProtocolTreeNode("call", new[] { new ProtocolKeyValue("t", msgT.ToString()) }, tree));
             return VoipSignaling.ConvertFromStanzaElement(tree);
         }
         catch (Exception ex)
