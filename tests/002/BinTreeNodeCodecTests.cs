@@ -21,7 +21,7 @@ namespace DorraBex.Tests.Smax
             }
         }
 
-        private static byte[] Write(ProtocolTreeNode node)
+        internal static byte[] Write(ProtocolTreeNode node)
         {
             var target = new CapturingTarget();
             new BinTreeNodeWriter(new TokenDictionary(null)).Write(target, node);

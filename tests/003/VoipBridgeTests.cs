@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text.Json;
 using DorraBex.Bridge;
 using DorraBex.Networking.Nodes;
@@ -60,19 +59,7 @@ namespace DorraBex.Tests.Root
             Assert.Equal("10000000001@s.dorrabex.net", VoipSignaling.TryGetCachedPhoneNumberJid(lid)?.ToProtocolString());
         }
 
-        private sealed class Stanza : BinTreeNodeWriter.ITarget
-        {
-            public string Base64;
-
-            public void WriteStanza(MemoryStream stanzaStream, bool useCompression) => Base64 = Convert.ToBase64String(stanzaStream.ToArray());
-        }
-
-        private static string Encode(ProtocolTreeNode node)
-        {
-            var stanza = new Stanza();
-            new BinTreeNodeWriter(new TokenDictionary(null)).Write(stanza, node);
-            return stanza.Base64;
-        }
+        private static string Encode(ProtocolTreeNode node) => Convert.ToBase64String(Smax.BinTreeNodeCodecTests.Write(node));
 
         /// <summary>
         /// The web hands the call stanza's child with its time apart (msgT): an offer's and a later
