@@ -39,7 +39,10 @@ namespace DorraBex.Smax.Generated.DirtyBits.Outgoing
                 return null;
             }
 
-            Values.TryGetKey(value, out var val);
+            if (!Values.TryGetKey(value, out var val))
+            {
+                return null;
+            }
             return val;
         }
     }
