@@ -84,6 +84,7 @@ namespace DorraBex.Networking.Smax
 
             // Convert children with expected tag name under parent node
             var tagName = pathArray[pathArray.Length - 1];
+            var conversionFailed = false;
             var children = currentNode.GetAllChildren(tagName)
                 .Select(child =>
                 {
@@ -98,8 +99,9 @@ namespace DorraBex.Networking.Smax
                     else
                     {
                         ParseError = result.Right().Value.GetMessage();
+                        conversionFailed = true;
                         // The placeholder default value never reaches the caller, because the
-                        // non-null ParseError check below replaces the list with an empty one.
+                        // failure check below replaces the list with an empty one.
                         return default(T)!;
                     }
                 })
@@ -107,7 +109,7 @@ namespace DorraBex.Networking.Smax
             result = children;
 
             // The conversion might have failed without throwing an exception
-            if (ParseError != null)
+            if (conversionFailed)
             {
                 result = new List<T>();
                 return false;
