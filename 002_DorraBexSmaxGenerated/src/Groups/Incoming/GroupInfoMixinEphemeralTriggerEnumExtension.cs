@@ -32,7 +32,6 @@ public static class GroupInfoMixinEphemeralTriggerEnumExtension
             return null;
         }
         
-        Values.TryGetKey(value, out var key);
-        return key;
+        return Values.TryGetKey(value, out var key) ? key : null;
     }
 }
