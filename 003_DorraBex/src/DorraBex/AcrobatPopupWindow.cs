@@ -376,11 +376,12 @@ internal sealed class AcrobatPopupWindow : IDisposable
         CoreWebView2NewWindowRequestedEventArgs args)
     {
         // Handled is always set, so no new WebView window is ever created; valid absolute
-        // addresses open in the default handler and others are dropped.
+        // http and https addresses open in the default handler and others are dropped.
         args.Handled = true;
 
         if (!string.IsNullOrWhiteSpace(args.Uri)
-            && Uri.TryCreate(args.Uri, UriKind.Absolute, out var uri))
+            && Uri.TryCreate(args.Uri, UriKind.Absolute, out var uri)
+            && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
         {
             // The launch task is not awaited, so its result and failures are ignored.
             _ = Windows.System.Launcher.LaunchUriAsync(uri);
