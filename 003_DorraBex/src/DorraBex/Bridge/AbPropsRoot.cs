@@ -56,6 +56,7 @@ public class AbPropsRoot : WinRTAdapter.IAbPropsBridgeToNative
         }
 
         var dbLocation = SessionDataPathUtils.GetSessionLocalPath(sessionData, $"{DbName}.db");
+        _exposures = null;
         _settings.MakeSecretIfAbsent(SettingsKey.AbKey);
         // The key is read lazily through the callback, at the point the store needs it rather than
         // at construction.
