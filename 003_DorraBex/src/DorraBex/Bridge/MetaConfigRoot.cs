@@ -51,6 +51,7 @@ public class MetaConfigRoot : IMetaConfigBridgeToNative
     {
         // Cleared first so even the early returns below start the session with no stale exposures.
         _exposures.Clear();
+        _database = null;
 
         if (!AbProps.Props.McEnabled)
         {
