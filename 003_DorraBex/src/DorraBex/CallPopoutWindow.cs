@@ -241,7 +241,8 @@ internal sealed class CallPopoutWindow : IDisposable
         // Set before the URI check so that no webview window opens, even for a URI that cannot be
         // parsed.
         args.Handled = true;
-        if (!string.IsNullOrWhiteSpace(args.Uri) && Uri.TryCreate(args.Uri, UriKind.Absolute, out var uri))
+        if (!string.IsNullOrWhiteSpace(args.Uri) && Uri.TryCreate(args.Uri, UriKind.Absolute, out var uri)
+            && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
         {
             _ = Windows.System.Launcher.LaunchUriAsync(uri);
         }
