@@ -127,11 +127,11 @@ internal class CircularImageHelper
                 var outputIndex = (outputY * outputDiameter + outputX) * 4;
                 var originalIndex = ((uint)originalY * originalWidth + (uint)originalX) * 4;
                 
-                outputPixels[outputIndex] = originalPixels[originalIndex];
-                outputPixels[outputIndex + 1] = originalPixels[originalIndex + 1];
-                outputPixels[outputIndex + 2] = originalPixels[originalIndex + 2];
-                // Colour bytes are copied unscaled while only alpha is reduced, so the softened
-                // edge keeps its premultiplied colour values.
+                outputPixels[outputIndex] = (byte)(originalPixels[originalIndex] * alphaMultiplier);
+                outputPixels[outputIndex + 1] = (byte)(originalPixels[originalIndex + 1] * alphaMultiplier);
+                outputPixels[outputIndex + 2] = (byte)(originalPixels[originalIndex + 2] * alphaMultiplier);
+                // Colour bytes are scaled by the same multiplier as alpha, so the softened
+                // edge stays valid premultiplied data.
                 outputPixels[outputIndex + 3] = (byte)(originalPixels[originalIndex + 3] * alphaMultiplier);
             }
         }
