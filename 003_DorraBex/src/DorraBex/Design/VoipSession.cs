@@ -105,13 +105,12 @@ namespace DorraBex.Design
       catch (Exception)
       {
       }
+      Model = newModel;
       _voipCoordinatorEntity = await TryGetCoordinatorEntity(await GetName(newModel.GetJid()));
       await Deployment.Current.Dispatcher.ContinueIn();
-      // The model and view model are swapped only while a window exists. Without a window the old
-      // model is kept.
+      // The view model is swapped only while a window exists.
       if (CurrentVoipWindow != null && _voipVmFactory != null)
       {
-        Model = newModel;
         IVoipVm vm = _voipVmFactory.Create(newModel, false);
         CurrentVoipWindow.RebindVm(vm);
       }
@@ -434,6 +433,17 @@ namespace DorraBex.Design
               return false;
             }
             MainWindow?.Activate();
+          }
+          else
+          {
+            try
+            {
+              await Task.Delay(100, cancellation);
+            }
+            catch (TaskCanceledException)
+            {
+              return false;
+            }
           }
           if (cancellation.IsCancellationRequested)
           {
