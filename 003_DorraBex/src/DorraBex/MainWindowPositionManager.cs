@@ -130,7 +130,10 @@ namespace DorraBex
                     SaveMainWindowPosition(position);
                     SaveMainWindowSize(size);
                 }
-                SaveMainWindowState(state);
+                if (state != WindowState.Minimized)
+                {
+                    SaveMainWindowState(state);
+                }
             }
             catch (Exception ex)
             {
