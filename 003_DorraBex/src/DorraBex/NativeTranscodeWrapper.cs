@@ -68,8 +68,8 @@ public class NativeTranscodeWrapper : Media.ITranscoder
             {
                 return await TranscodeAudioTask(sourcePath, destPath, transcoderProgress.OnProgress, token);
             }
-            // The absolute destination path is returned on every path through this function, and
-            // the caller checks whether the file exists.
+            // The absolute destination path is returned when the steps complete, and the caller
+            // checks whether the file exists.
             string result = MediaStorage.GetAbsolutePath(destPath);
             List<string> filesToErase = new List<string>();
             try
@@ -115,6 +115,8 @@ public class NativeTranscodeWrapper : Media.ITranscoder
             }
             catch (Exception)
             {
+                DeleteFileSafe(destPath);
+                throw;
             }
             finally
             {
