@@ -163,6 +163,10 @@ namespace DorraBex
         private System.Collections.Generic.IEnumerable<string> FindMediaTrackPathsByExtension(params string[] extensions)
         {
             var extensionsSet = new System.Collections.Generic.HashSet<string>(extensions);
+            if (!Directory.Exists(_resultDirectory))
+            {
+                yield break;
+            }
             foreach (var file in Directory.GetFiles(_resultDirectory))
             {
                 // The extension is compared lowercase without the dot, so "AAC" matches "aac".
