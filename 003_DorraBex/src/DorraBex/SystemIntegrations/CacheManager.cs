@@ -82,7 +82,7 @@ public class CacheManager
 			// fails as usual offline.
 			if (!(cacheMetadata.ExpiresTimestamp < DateTime.UtcNow))
 			{
-				using Windows.Storage.Streams.IRandomAccessStream stream = await Windows.Storage.Streams.FileRandomAccessStream.OpenAsync(cacheFilePath, Windows.Storage.FileAccessMode.Read);
+				Windows.Storage.Streams.IRandomAccessStream stream = await Windows.Storage.Streams.FileRandomAccessStream.OpenAsync(cacheFilePath, Windows.Storage.FileAccessMode.Read);
 				e.Response = _core.Environment.CreateWebResourceResponse(stream, 200, "OK", GetCorsHeaders(cacheMetadata.ContentType));
 			}
 		}
