@@ -41,6 +41,9 @@ namespace Microsoft.Graphics.Canvas
         public static CanvasBitmap CreateFromSoftwareBitmap(CanvasDevice device, SoftwareBitmap sourceBitmap)
             => new(device, sourceBitmap.PixelWidth, sourceBitmap.PixelHeight);
 
+        /// <summary>The bitmap's pixels, four bytes each; nothing draws here, so they stay zero.</summary>
+        public byte[] GetPixelBytes() => new byte[Description.Width * Description.Height * 4];
+
         public void Dispose()
         {
         }

@@ -1,6 +1,8 @@
 using Microsoft.Graphics.Canvas;
+using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml.Media.Imaging;
 using System;
+using System.Runtime.InteropServices.WindowsRuntime;
 using System.Threading.Tasks;
 using Windows.Graphics.Imaging;
 using Windows.Media.Playback;
@@ -15,10 +17,12 @@ public class MediaPlayerVideoFrameGrabber : IDisposable
     /// </summary>
     private readonly TaskCompletionSource<WriteableBitmap> _taskCompletionSource = new();
     private readonly MediaPlayer _mediaPlayer = new();
+    private DispatcherQueue _dispatcherQueue;
 
     public Task<WriteableBitmap> GetVideoFrame(string videoPath)
     {
-        _mediaPlayer.Source = Windows.Media.Core.MediaSource.CreateFromUri(new(@"ms-appx:///Assets/example_video.mkv"));
+        _dispatcherQueue = DispatcherQueue.GetForCurrentThread();
+        _mediaPlayer.Source = Windows.Media.Core.MediaSource.CreateFromUri(new(videoPath));
         _mediaPlayer.VideoFrameAvailable += OnVideoFrameAvailable;
         // Frame server mode is what raises VideoFrameAvailable and lets frames be copied out
         // instead of rendered.
@@ -45,12 +49,24 @@ public class MediaPlayerVideoFrameGrabber : IDisposable
             // Draws the current frame onto the surface sized to the video's natural dimensions.
             mediaPlayer.CopyFrameToVideoSurface(canvasBitmap);
 
-            var writeableBitmap = new WriteableBitmap(videoWidth, videoHeight);
+            var pixels = canvasBitmap.GetPixelBytes();
 
-            sofwareBitmap.CopyToBuffer(writeableBitmap.PixelBuffer);
-            // TrySet calls keep later frames or errors from throwing once the task is already
-            // complete.
-            _taskCompletionSource.TrySetResult(writeableBitmap);
+            _dispatcherQueue.TryEnqueue(() =>
+            {
+                try
+                {
+                    var writeableBitmap = new WriteableBitmap(videoWidth, videoHeight);
+
+                    pixels.CopyTo(writeableBitmap.PixelBuffer);
+                    // TrySet calls keep later frames or errors from throwing once the task is already
+                    // complete.
+                    _taskCompletionSource.TrySetResult(writeableBitmap);
+                }
+                catch (Exception e)
+                {
+                    _taskCompletionSource.TrySetException(e);
+                }
+            });
         }
         catch (Exception e)
         {
