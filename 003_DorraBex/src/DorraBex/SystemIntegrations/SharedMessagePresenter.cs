@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Windows.ApplicationModel.DataTransfer;
+using Windows.Foundation;
 using Windows.Storage;
 using Windows.Storage.Streams;
 using WinRT;
@@ -27,6 +28,8 @@ public class SharedMessagePresenter
 
     [DllImport("user32.dll", EntryPoint = "IsIconic")]
     private static extern bool IsIconic(IntPtr hWnd);
+
+    private TypedEventHandler<DataTransferManager, DataRequestedEventArgs> _dataRequestedHandler;
 
     public async Task OpenWindowsSharesheetForShare(
         StorageFile storageFile,
@@ -72,11 +75,22 @@ public class SharedMessagePresenter
 
             SetForegroundWindow(windowHandle);
 
-            // Each call adds a new handler to the manager for this window, and none is removed
-            // here.
+            // Each call replaces the previous handler on the manager for this window, and the
+            // handler removes itself once it has served its request.
             DataTransferManager dataTransferManager = DataTransferManagerInterop.GetForWindow(windowHandle);
-            dataTransferManager.DataRequested += (sender, args) =>
+            if (_dataRequestedHandler != null)
             {
+                dataTransferManager.DataRequested -= _dataRequestedHandler;
+            }
+
+            TypedEventHandler<DataTransferManager, DataRequestedEventArgs> handler = null;
+            handler = (sender, args) =>
+            {
+                sender.DataRequested -= handler;
+                if (_dataRequestedHandler == handler)
+                {
+                    _dataRequestedHandler = null;
+                }
                 // The deferral keeps the request open until the data is filled, and the finally
                 // block always completes it, even when filling throws.
                 var deferral = args.Request.GetDeferral();
@@ -95,6 +109,8 @@ public class SharedMessagePresenter
                     deferral.Complete();
                 }
             };
+            _dataRequestedHandler = handler;
+            dataTransferManager.DataRequested += handler;
 
             DataTransferManagerInterop.ShowShareUIForWindow(windowHandle);
             
