@@ -71,5 +71,16 @@ namespace DorraBex.Tests.Root
 
             Assert.Equal(0, provider.AbpropsWebRefreshId.Value);
         }
+
+        [Fact]
+        public void MismatchedAbPropsJsonReadsAsTheDefault()
+        {
+            var storage = new FakeStorage();
+            using var provider = new WebPreferencesProvider(storage);
+
+            storage.Set("abprops", "{\"abKey\":\"k1\",\"lastSyncTime\":\"1700000000\"}");
+
+            Assert.Null(provider.AbProps.Value);
+        }
     }
 }

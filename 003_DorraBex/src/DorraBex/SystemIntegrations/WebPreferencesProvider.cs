@@ -382,13 +382,19 @@ namespace DorraBex.SystemIntegrations
                 var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
                 if (!string.IsNullOrEmpty(stringValue))
                 {
-                    // Malformed JSON throws JsonException, which propagates out of Value. A JSON
-                    // null literal falls through to the default.
-                    var value = JsonSerializer.Deserialize<T>(stringValue, options);
-                    if (value != null)
+                    // Malformed or mismatched JSON reads as the default. A JSON null literal also
+                    // falls through to the default.
+                    try
                     {
-                        result = value;
-                        return true;
+                        var value = JsonSerializer.Deserialize<T>(stringValue, options);
+                        if (value != null)
+                        {
+                            result = value;
+                            return true;
+                        }
+                    }
+                    catch (JsonException)
+                    {
                     }
                 }
                 result = default;
