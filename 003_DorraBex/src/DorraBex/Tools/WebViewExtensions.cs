@@ -451,10 +451,15 @@ public static class WebViewExtensions
     {
         try
         {
+            // NavigationStarting is raised only for the main frame, so this holds the URI of the
+            // current top-level document load.
+            string? topLevelDocumentUri = null;
+
             core.NavigationStarting += (sender, e) =>
             {
                 try
                 {
+                    topLevelDocumentUri = e.Uri;
                     // This can run together with the WebResourceRequested handler for the same
                     // document load, so one load may trigger the same Navigate twice.
                     HandleNavigation(e.Uri);
@@ -470,7 +475,9 @@ public static class WebViewExtensions
             {
                 try
                 {
-                    if (e.ResourceContext is CoreWebView2WebResourceContext.Document)
+                    // Document requests for frames are skipped; only the top-level document is handled.
+                    if (e.ResourceContext is CoreWebView2WebResourceContext.Document
+                        && e.Request.Uri == topLevelDocumentUri)
                     {
                         HandleNavigation(e.Request.Uri);
                     }
