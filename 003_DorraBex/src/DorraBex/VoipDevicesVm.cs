@@ -148,6 +148,7 @@ namespace DorraBex
                 // Changing the camera drops the cached MediaCapture, so the next
                 // GetMediaCaptureAsync builds one for the new device. Re-selecting the same id
                 // keeps the cache.
+                _mediaCapture?.Dispose();
                 _mediaCapture = null;
             }
         }
