@@ -315,9 +315,10 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
             return;
         }
 
-        // VSR is wanted only for a one-to-one video call with no peer screen sharing. For example,
+        // VSR is wanted only when the user preference is on, for a one-to-one video call with no
+        // peer screen sharing. For example,
         // a video call that becomes a group call derives false and turns VSR off.
-        bool desired = _vsrMasterEnabled && IsVideo && !IsGroupCall && !IsAnyPeerScreenSharing;
+        bool desired = _vsrMasterEnabled && _isVsrUserEnabled && IsVideo && !IsGroupCall && !IsAnyPeerScreenSharing;
         ApplyVideoSuperResolution(desired);
     }
 
