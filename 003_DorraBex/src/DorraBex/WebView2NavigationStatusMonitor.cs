@@ -149,7 +149,7 @@ namespace DorraBex
 
                     _navigationStatusSubject.OnNext(status);
                 }
-                else if (_navigationStatusSubject.Value != NavigationStatus.InProgress)
+                else if (_navigationInProgress.ContainsKey(_lastNavigationId) && _navigationStatusSubject.Value != NavigationStatus.InProgress)
                 {
                     _navigationStatusSubject.OnNext(NavigationStatus.InProgress);
                 }
