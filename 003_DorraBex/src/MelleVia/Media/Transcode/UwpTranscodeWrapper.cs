@@ -47,7 +47,7 @@ namespace MelleVia.Media.Transcode
                     transcodeOp = prepareOp.TranscodeAsync();
                     transcodeOp.Progress += OnTranscodeProgress;
 
-                    await transcodeOp;
+                    await transcodeOp.AsTask(cancellationToken);
                     resultPath = destinationFile.Path;
                 }
             }
