@@ -27,6 +27,14 @@ namespace DorraBex.Tests.Messages
             }, source.Chunks.Select(chunk => (chunk.Type, (string)chunk.Value, chunk.AuxiliaryData)));
         }
 
+        [Fact]
+        public void TemplateWithoutContentTextGivesEmptyRichText()
+        {
+            var message = new Message { Template = new MessageTemplate { HydratedTitleText = "Hi" } };
+
+            Assert.True(message.GetRichTextSource().IsEmpty);
+        }
+
         [Theory]
         [InlineData("Yes", "Hi", "Body", MessageType.Text, "data", null, null, null, "Yes")]
         [InlineData(null, "Hi", "Body", MessageType.Text, "data", null, null, null, "*Hi*\n\nBody")]

@@ -57,7 +57,7 @@ public static class MessageRichTextSourceExtensions
             // Templates contribute only their content text here, while GetText would also add the
             // title.
             text = message.Template != null
-                ? message.Template.HydratedContentText.PrepareTextForRendering()
+                ? message.Template.HydratedContentText?.PrepareTextForRendering()
                 : message.GetText();
         }
         else
