@@ -66,9 +66,12 @@ namespace DorraBex.Design.Components
 
         protected override Windows.Foundation.Size MeasureOverride(Windows.Foundation.Size availableSize)
         {
-            // The control claims all the space it is offered and does not measure its children
-            // here.
-            return availableSize;
+            // The control claims all the finite space it is offered; along an unbounded axis it
+            // takes the size its children ask for.
+            var desired = base.MeasureOverride(availableSize);
+            return new Windows.Foundation.Size(
+                double.IsInfinity(availableSize.Width) ? desired.Width : availableSize.Width,
+                double.IsInfinity(availableSize.Height) ? desired.Height : availableSize.Height);
         }
 
         /// <summary>
