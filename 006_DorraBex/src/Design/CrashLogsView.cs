@@ -55,7 +55,7 @@ public sealed partial class CrashLogsView : UserControl
     {
         InitializeComponent();
 
-        _ = DorraBex.FailuresHistory.Instance;
+        _subscription = DorraBex.FailuresHistory.Instance.ObserveOn(DispatcherQueueAdapter.For(this)).Subscribe(OnAdded);
         ListView.ItemsSource = _items;
     }
 
