@@ -16,10 +16,18 @@ public sealed partial class GroupAvatarsView : UserControl, IView<IGroupAvatarsV
 
     public GroupAvatarsView()
     {
-        // The handler is attached only here, so once unloaded the control stops tracking list
-        // changes until ViewModel is set to a different value.
+        // The handlers are attached only here; once unloaded the control stops tracking list
+        // changes and resumes tracking the current ViewModel when loaded again.
         InitializeComponent();
-        Unloaded += (_, _) => { _sub?.Dispose(); };
+        Unloaded += (_, _) => { _sub?.Dispose(); _sub = null; };
+        Loaded += (_, _) =>
+        {
+            if (_sub == null && ViewModel?.GroupParticipantAvatars != null)
+            {
+                _sub = ViewModel.GroupParticipantAvatars.WhenChanged().WeakSubscribe(_ => OnNumAvatarsChanged());
+                OnNumAvatarsChanged();
+            }
+        };
     }
 
     protected override Size ArrangeOverride(Size finalSize)
