@@ -145,7 +145,7 @@ public class GroupVideoCallPanel : Panel
                 VideoCallView.MaxParticipantsInPageSS,
                 VideoCallView.IsLayoutCompact,
                 VideoCallView.IsLayoutSS,
-                Ratio,
+                IsDominantSpeaker ? VideoCallView.DominantSpeakerRatio : Ratio,
                 IsDominantSpeaker);
 
         var currentSwapChainPanel = VideoCallView.GetCurrentSwapChainPanel();
