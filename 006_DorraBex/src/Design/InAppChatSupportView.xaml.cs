@@ -77,9 +77,9 @@ public sealed partial class InAppChatSupportView : Grid, IView<IInAppChatSupport
     {
         CloseEvent?.Invoke(sender, null);
 
-        // The mail dialog opens only when HasContactedSupport is already true; a false or null
+        // The mail dialog opens only when HasContactedSupport is still false; a null
         // view model skips it.
-        if (ViewModel?.HasContactedSupport == true)
+        if (ViewModel?.HasContactedSupport == false)
         {
             await ContactSupportDialog.ShowDefaultMailAppDialog(this);
 
