@@ -81,9 +81,15 @@ public class TokensFieldListView : ListView
         // it sends the text box back to the end.
         if (_panel.Children[2] is Border placeholder)
         {
+            placeholder.Tapped -= OnPlaceholderTapped;
             placeholder.Tapped += OnPlaceholderTapped;
         }
         
+        _textBox.PreviewKeyDown -= OnTextKeyDown;
+        _textBox.TextChanged -= OnTextChanged;
+        _textBox.GotFocus -= OnTextGotFocus;
+        _textBox.LostFocus -= OnTextLostFocus;
+        _textBox.SelectionChanged -= OnTextSelectionChanged;
         _textBox.PreviewKeyDown += OnTextKeyDown;
         _textBox.TextChanged += OnTextChanged;
         _textBox.GotFocus += OnTextGotFocus;
@@ -92,6 +98,7 @@ public class TokensFieldListView : ListView
 
         if (Items != null)
         {
+            Items.VectorChanged -= OnItemsChanged;
             Items.VectorChanged += OnItemsChanged;
         }
     }
