@@ -82,6 +82,9 @@ public class BackdropBlurAndSaturationBrush : XamlCompositionBrushBase
         group.Add(saturationAnimation);
 
         SetAnimation(group);
+
+        _blurEffect.BlurAmount = blur;
+        _satEffect.Saturation = saturation;
     }
 
     public void Change(float blur, float saturation)
