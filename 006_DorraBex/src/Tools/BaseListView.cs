@@ -308,7 +308,7 @@ public class BaseListView : ListView
                 return true;
 
             var itemsCount = list.Items?.Count;
-            if (itemsCount is null)
+            if (itemsCount is null or 0)
                 return true;
 
             // Unlike BottomTarget, a missing stack panel counts as reached, so the target is
