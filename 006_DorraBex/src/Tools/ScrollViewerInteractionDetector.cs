@@ -124,8 +124,7 @@ namespace DorraBex.Tools
 			_interactingWithVerticalScrollBar = false;
 			_interactingWithScrollViewer = false;
 			_declareInteractingWithScrollViewerUntilFinalViewChange = false;
-			_waitingForViewChange = false;
-			_waitingForDirectManipulation = false;
+			UnhookCompositionTargetRendering();
 			_scrollViewerInDirectManipulation = false;
 			_compositionTargetRenderingCount = 0;
 			_contactPointerIds.Clear();
