@@ -60,36 +60,54 @@ public static class UIBrushesUtils
     private static SolidColorBrush _missedBadgeBrush = null;
 
     /// <summary>
-    /// [ThreadStatic] initializers run once, on the thread that first uses this class; other
-    /// threads see null or 0.
+    /// These brushes are created on first access on each thread.
     /// </summary>
-    [ThreadStatic]
-    public static SolidColorBrush TransparentBrush = new SolidColorBrush(Colors.Transparent);
+    public static SolidColorBrush TransparentBrush
+    {
+        get => _transparentBrush ?? (_transparentBrush = new SolidColorBrush(Colors.Transparent));
+        set => _transparentBrush = value;
+    }
 
     [ThreadStatic]
-    public static SolidColorBrush WhiteBrush = new SolidColorBrush(Colors.White);
+    private static SolidColorBrush _transparentBrush;
+
+    public static SolidColorBrush WhiteBrush
+    {
+        get => _whiteBrush ?? (_whiteBrush = new SolidColorBrush(Colors.White));
+        set => _whiteBrush = value;
+    }
 
     [ThreadStatic]
-    public static SolidColorBrush BlackBrush = new SolidColorBrush(Colors.Black);
+    private static SolidColorBrush _whiteBrush;
+
+    public static SolidColorBrush BlackBrush
+    {
+        get => _blackBrush ?? (_blackBrush = new SolidColorBrush(Colors.Black));
+        set => _blackBrush = value;
+    }
 
     [ThreadStatic]
-    public static Brush SubtleBrushGray = new SolidColorBrush(Windows.UI.Color.FromArgb(byte.MaxValue, 153, 153, 153));
+    private static SolidColorBrush _blackBrush;
+
+    public static Brush SubtleBrushGray
+    {
+        get => _subtleBrushGray ?? (_subtleBrushGray = new SolidColorBrush(Windows.UI.Color.FromArgb(byte.MaxValue, 153, 153, 153)));
+        set => _subtleBrushGray = value;
+    }
 
     [ThreadStatic]
+    private static Brush _subtleBrushGray;
+
     public static FontFamily FontFamilySymbols = (Application.Current.Resources["DorraBexIconFontFamily"] as FontFamily) ?? FontFamily.XamlAutoFontFamily;
 
     /// <summary>
     /// The cast throws if the resource is absent or not a double.
     /// </summary>
-    [ThreadStatic]
     public static double FontSizeSmall = (double)Application.Current.Resources["PhoneFontSizeSmall"];
 
-    [ThreadStatic]
     public static double FontSizeNormal = (double)Application.Current.Resources["PhoneFontSizeNormal"];
 
-    [ThreadStatic]
     public static double FontSizeMedium = (double)Application.Current.Resources["PhoneFontSizeMedium"];
 
-    [ThreadStatic]
     public static double FontSizeLarge = (double)Application.Current.Resources["PhoneFontSizeLarge"];
 }
