@@ -25,7 +25,7 @@ namespace ObdaVia {
         {
             // The factory returns a raw pointer that this code owns; rgb is passed straight to the
             // native constructor.
-            nint __instance = ___IVideoUtilsMp4FactoryMethods.CreateInstance(_objRef_global__ObdaVia___IVideoUtilsMp4Factory, stream, rgb);
+            nint __instance = global::ABI.ObdaVia.__IVideoUtilsMp4FactoryMethods.CreateInstance(_objRef_global__ObdaVia___IVideoUtilsMp4Factory, stream, rgb);
             try
             {
                 // GetObjectReferenceForInterface takes its own reference, so the raw pointer can
