@@ -47,6 +47,10 @@ namespace DorraBex
 			// The provider is called on each use, so reads and stores go to whatever it returns at
 			// that moment.
 			var myData = _storageProvider();
+			if (myData == null)
+			{
+				return;
+			}
 
 			var myJid = myData.Jid;
 
