@@ -70,7 +70,16 @@ namespace DorraBex
 
             async void SetCollectionResetWhenTaskCompletes()
             {
-                var items = await itemsTask;
+                IEnumerable<T> items;
+                try
+                {
+                    items = await itemsTask;
+                }
+                catch (Exception)
+                {
+                    // A failed or cancelled task leaves the list empty.
+                    return;
+                }
                 result.Reset(items);
             }
         }
