@@ -57,6 +57,10 @@ public partial class ConvoThreadKey
     public ConvoThreadKey WithNewSessionStartTime(DateTime startTime)
     {
         // Keeps the same content instance, so the copy stays equal to the original under IsSame.
+        if (Wid.GetRawString() is not null)
+        {
+            return new ConvoThreadKey(Wid, Content) { SessionStartTime = startTime };
+        }
         return new ConvoThreadKey(ConvoJid, AccountId, Content) { SessionStartTime = startTime };
     }
 
