@@ -137,7 +137,14 @@ namespace DorraBex
                 
                 // Emitted every step, so a healthy object reports delta 0 once per period, and a
                 // stalled one reports a growing delta: start 5 at step 8 gives (5, 3).
-                Subject.OnNext((start, delta));
+                try
+                {
+                    Subject.OnNext((start, delta));
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
 
                 // Only a fresh start sends a ping, so a stalled object is not flooded with one
                 // ping per period.
