@@ -290,7 +290,7 @@ namespace DorraBex
                 var dispatcher = _dispatcher;
                 
                 // Runs synchronously on whatever thread completes the task, then only queues the
-                // continuation; a faulted task still resumes, and GetResult does not throw its
+                // continuation; a faulted task still resumes, and GetResult rethrows its
                 // error.
                 _task.ContinueWith(a => dispatcher.Dispatch(continuation, null, null), CancellationToken.None, TaskContinuationOptions.ExecuteSynchronously, TaskScheduler.Default);
             }
@@ -298,6 +298,7 @@ namespace DorraBex
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public void GetResult()
             {
+                _task.GetAwaiter().GetResult();
             }
         }
 
