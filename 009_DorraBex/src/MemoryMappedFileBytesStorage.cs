@@ -76,12 +76,12 @@ public class MemoryMappedFileBytesStorage : IDisposable
         var length = bytesToWrite?.Length ?? 0;
         var result = true;
 
-        // An oversized payload is truncated to _maxLength and stored anyway; the false result only
-        // reports the truncation.
-        if (length > _maxLength)
+        // An oversized payload is truncated to _maxLength (and to the ushort range of the stored
+        // length) and stored anyway; the false result only reports the truncation.
+        if (length > _maxLength || length > ushort.MaxValue)
         {
             Log.Warn($"Length={length}, maxLength={_maxLength}");
-            length = _maxLength;
+            length = Math.Min(_maxLength, ushort.MaxValue);
             result = false;
         }
 
