@@ -73,19 +73,26 @@ namespace DorraBex
 
 		public bool IsMe(UserJid jid)
 		{
-			// Matches by substring of the raw jid, LID first then number; empty values are skipped
+			// Matches the user part of the raw jid, LID first then number; empty values are skipped
 			// because they would match every jid.
-			if (!string.IsNullOrEmpty(MyLid) && jid?.GetRawString().Contains(MyLid) == true)
+			var user = jid == null ? null : UserPart(jid.GetRawString());
+			if (!string.IsNullOrEmpty(MyLid) && user == UserPart(MyLid))
 			{
 				return true;
 			}
 
 			if (!string.IsNullOrEmpty(MyNumber))
 			{
-				return jid?.GetRawString().Contains(MyNumber) ?? false;
+				return user == UserPart(MyNumber);
 			}
 
 			return false;
+		}
+
+		private static string UserPart(string jid)
+		{
+			var end = jid.IndexOfAny(new[] { ':', '@' });
+			return end < 0 ? jid : jid.Substring(0, end);
 		}
 	}
 }

@@ -115,6 +115,17 @@ namespace DorraBex.Tests.Jids
             Assert.Equal(UserJidType.Pn, UserJidTypeExtension.ParseJidType((byte)UserJidType.NORMAL_JID));
             Assert.Equal(UserJidType.Lid, UserJidTypeExtension.ParseJidType((byte)UserJidType.PRIVACY_JID));
         }
+
+        [Fact]
+        public void IsMeTakesNoJidThatOnlyEndsInMine()
+        {
+            var myJids = new MyJidsManager("123456789012345:3@lid", "34612345678:3@s.dorrabex.net");
+
+            Assert.True(myJids.IsMe(JidFactory.CreateNewUserJid("34612345678@s.dorrabex.net")));
+            Assert.True(myJids.IsMe(JidFactory.CreateNewUserJid("123456789012345@lid")));
+            Assert.False(myJids.IsMe(JidFactory.CreateNewUserJid("934612345678@s.dorrabex.net")));
+            Assert.False(myJids.IsMe(JidFactory.CreateNewUserJid("9123456789012345@lid")));
+        }
     }
 
     public class JidCheckerTests
