@@ -14,13 +14,16 @@ namespace DorraBex
 
         public static PropertyChangedEventArgs GetArgs(string propertyName)
         {
-            if (!Cache.TryGetValue(propertyName, out var args))
+            lock (Cache)
             {
-                args = new PropertyChangedEventArgs(propertyName);
-                Cache[propertyName] = args;
-            }
+                if (!Cache.TryGetValue(propertyName, out var args))
+                {
+                    args = new PropertyChangedEventArgs(propertyName);
+                    Cache[propertyName] = args;
+                }
 
-            return args;
+                return args;
+            }
         }
 
         protected void RaisePropertyChanged([CallerMemberName] string propertyName = null)
