@@ -41,7 +41,21 @@ namespace DorraBex
 
 		public override void Send(SendOrPostCallback d, object state)
 		{
-			Dispatch(state, d);
+			if (IsCurrent)
+			{
+				d(state);
+				return;
+			}
+
+			using (var done = new ManualResetEventSlim(false))
+			{
+				Dispatch(state, s =>
+				{
+					try { d(s); }
+					finally { done.Set(); }
+				});
+				done.Wait();
+			}
 		}
 
 		public void Dispose()
