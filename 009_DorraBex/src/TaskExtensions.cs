@@ -195,7 +195,7 @@ namespace DorraBex
 
 				return tcs.Task;
 			}
-			return Task.WhenAny(task, tcs.Task);
+			return Task.WhenAny(task, tcs.Task).Unwrap();
 		}
 
 		/// <summary>
