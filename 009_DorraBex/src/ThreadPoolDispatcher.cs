@@ -42,9 +42,11 @@ namespace DorraBex
 			catch (Exception ex)
 			{
 				_isCurrentThread.Value = false;
-				UnhandledException?.Invoke(this, ex);
-				// Subscribers are notified first, then the exception leaves the work item.
-				throw;
+				var subscribers = UnhandledException;
+				// The exception leaves the work item only when no subscriber is there to handle it.
+				if (subscribers == null)
+					throw;
+				subscribers.Invoke(this, ex);
 			}
 			finally
 			{
