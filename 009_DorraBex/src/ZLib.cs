@@ -27,9 +27,10 @@ namespace DorraBex
                 catch (Exception securityDescriptor)
                 {
                     FailuresService.Investigate(securityDescriptor, "Zlib.Decompress()");
+                    throw;
                 }
                 // The buffer is disposed once this returns, so the result must not keep a
-                // reference to the stream. On failure, decompressedLength stays 0.
+                // reference to the stream. On failure, the error is logged and rethrown.
                 return outputFunction.Invoke(outputStream);
             }
         }
