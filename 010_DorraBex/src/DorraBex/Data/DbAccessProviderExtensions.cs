@@ -217,10 +217,16 @@ namespace DorraBex.Data
                 using (var token = _dbAccess.GetToken())
                 {
                     _db = token.GetResource();
-                    handler(state);
-                    // Skipped if handler throws, so _db keeps the released resource and IsCurrent
-                    // stays true after that.
-                    _db = null;
+                    try
+                    {
+                        handler(state);
+                    }
+                    finally
+                    {
+                        // Runs even if handler throws, so _db never keeps the released resource
+                        // and IsCurrent turns false once the callback ends.
+                        _db = null;
+                    }
                 }
             }
         }
