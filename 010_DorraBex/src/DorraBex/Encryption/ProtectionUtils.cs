@@ -30,7 +30,7 @@ public static class ProtectionUtils
         // Null input is returned unchanged, mirroring ProtectBytes.
         if (value == null) return value;
 
-        var dataProtectionProvider = new DataProtectionProvider("LOCAL=user");
+        var dataProtectionProvider = new DataProtectionProvider();
         var protectedData = CryptographicBuffer.CreateFromByteArray(value);
         var unprotectedData = await dataProtectionProvider.UnprotectAsync(protectedData);
         return unprotectedData?.ToArray();
