@@ -22,8 +22,8 @@ namespace DorraBex
         private struct KSPROPERTY
         {
             public Guid Set;
-            public ulong Id;
-            public ulong Flags;
+            public uint Id;
+            public uint Flags;
         }
 
         private struct KSCAMERA_EXTENDEDPROP_HEADER
@@ -117,8 +117,8 @@ namespace DorraBex
             var kp = new KSPROPERTY
             {
                 Set = KSPROPERTYSETID_ExtendedCameraControl,
-                Id = ControlKind,
-                Flags = KSPROPERTY_TYPE_GET
+                Id = (uint) ControlKind,
+                Flags = (uint) KSPROPERTY_TYPE_GET
             };
 
             var internalProperty = GetMarshalledBytes(kp);
@@ -150,12 +150,12 @@ namespace DorraBex
             var kp = new KSPROPERTY
             {
                 Set = KSPROPERTYSETID_ExtendedCameraControl,
-                Id = ControlKind,
-                Flags = KSPROPERTY_TYPE_SET
+                Id = (uint) ControlKind,
+                Flags = (uint) KSPROPERTY_TYPE_SET
             };
 
             // PinId set to filter scope applies the setting to the whole device. Size counts the
-            // header plus one value struct, but only the header bytes are sent.
+            // header plus one value struct, and a zeroed value struct is sent after the header.
             var exProp = new KSCAMERA_EXTENDEDPROP_HEADER
             {
                 Version = 1,
@@ -167,7 +167,7 @@ namespace DorraBex
             };
 
             var internalKp = GetMarshalledBytes<KSPROPERTY>(kp);
-            var extendedProperty = GetMarshalledBytes<KSCAMERA_EXTENDEDPROP_HEADER>(exProp);
+            var extendedProperty = GetMarshalledBytes<KSCAMERA_EXTENDEDPROP_HEADER>(exProp).Concat(GetMarshalledBytes(new KSCAMERA_EXTENDEDPROP_VALUE())).ToArray();
 
             var result = _controller.SetDevicePropertyByExtendedId(internalKp, extendedProperty);
 
