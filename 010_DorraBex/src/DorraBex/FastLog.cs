@@ -285,13 +285,16 @@ namespace DorraBex {
 
         public static async Task<HttpStatusCode> UploadLog(string path, LogAttributes attrs, string pathToWebLogs = null) {
             var (crashLogUrl, loggerHostname) = GenerateUrl(attrs, false);
+            var (gateUrl, gateHostname) = GenerateUrl(attrs, true);
             var userAgent = AppState.GetUserAgentForClbAndMedia();
+
+            using var gateClient = HttpUtils.CreateHttpClient(gateUrl, gateHostname, userAgent, DecompressionMethods.Deflate);
 
             using var client = HttpUtils.CreateHttpClient(crashLogUrl, loggerHostname, userAgent, DecompressionMethods.Deflate);
 
             // An empty POST is sent first, and the file is only opened and sent when this returns
             // 200.
-            using var emptyResponse = await client.PostAsync(client.BaseAddress, null);
+            using var emptyResponse = await gateClient.PostAsync(gateClient.BaseAddress, null);
             if (emptyResponse.StatusCode != HttpStatusCode.OK) {
                 return emptyResponse.StatusCode;
             }
