@@ -29,7 +29,7 @@ public class HttpUtils
 		HttpResponseMessage result;
 		try
 		{
-			using HttpResponseMessage response = await client.SendAsync(request);
+			HttpResponseMessage response = await client.SendAsync(request);
 			result = response;
 		}
 		catch (Exception ex) when (ex is OutOfMemoryException)
@@ -84,7 +84,10 @@ public class HttpUtils
 					{
 						using HttpResponseMessage response = await client.GetAsync(client.BaseAddress, token.Token);
 						HttpStatusCode responseCode = response.StatusCode;
-						Stream stream = await response.Content.ReadAsStreamAsync();
+						Stream httpStream = await response.Content.ReadAsStreamAsync();
+						MemoryStream stream = new MemoryStream();
+						await httpStream.CopyToAsync(stream);
+						stream.Position = 0L;
 						observer.OnNext(new HttpResponseResult(responseCode, response.Headers, stream));
 					}
 					catch (Exception ex) when (ex is OutOfMemoryException)
@@ -243,7 +246,8 @@ public class HttpUtils
 			{
 				if (contentType != null)
 				{
-					client.DefaultRequestHeaders.AddWithFailureLogging("Content-Type", contentType);
+					content.Headers.Remove("Content-Type");
+					content.Headers.AddWithFailureLogging("Content-Type", contentType);
 				}
 				try
 				{
