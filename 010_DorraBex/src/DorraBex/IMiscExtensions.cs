@@ -48,7 +48,7 @@ namespace DorraBex
 					}
 					else
 					{
-						renameTarget = MediaStorage.GetAbsolutePath(path);
+						renameTarget = MediaStorage.GetAbsolutePath(renameTarget);
 					}
 					using (NativeMediaStorage nativeMediaStorage = new NativeMediaStorage())
 					{
