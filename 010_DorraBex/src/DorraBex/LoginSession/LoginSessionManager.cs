@@ -72,9 +72,18 @@ public class LoginSessionManager : ILoginSessionDataProvider
         // Async void lambda: exceptions from deriving or rekeying are not observed by Initialize.
         _encryptionSubscription = _dbEncryptionObserver.WhenEncryptionChanged.Subscribe(async isEnabled =>
         {
-            // One rekey per flip; isEnabled is the observer's new state.
-            var newSecret = await DeriveSessionDbSecret(isEnabled);
-            _sessionDataStorage?.ChangeDbSecret(newSecret);
+            try
+            {
+                await Dispatcher.ContinueIn();
+                // One rekey per flip; isEnabled is the observer's new state.
+                var newSecret = await DeriveSessionDbSecret(isEnabled);
+                await Dispatcher.ContinueIn();
+                _sessionDataStorage?.ChangeDbSecret(newSecret);
+            }
+            catch (Exception ex)
+            {
+                FailuresService.Investigate(ex, "Session db rekey failed");
+            }
         });
 
         var allSessions = _sessionDataStorage.ReadAllSessions();
