@@ -413,8 +413,7 @@ namespace DorraBex
 
         /// <summary>
         /// Known-folder moves can only rename within one directory (see the overload below). Other
-        /// paths also move directories, but the directory fallback uses src and dst without
-        /// RemoveFilePrefix.
+        /// paths also move directories.
         /// </summary>
         public void MoveFile(string src, string dst)
         {
@@ -456,10 +455,10 @@ namespace DorraBex
                 }
                 else
                 {
-                    DirectoryInfo directoryInfo = new DirectoryInfo(src);
+                    DirectoryInfo directoryInfo = new DirectoryInfo(MediaStorage.RemoveFilePrefix(src));
                     if (directoryInfo.Exists)
                     {
-                        directoryInfo.MoveTo(dst);
+                        directoryInfo.MoveTo(MediaStorage.RemoveFilePrefix(dst));
                     }
                     else
                     {
@@ -500,10 +499,10 @@ namespace DorraBex
                     fileInfo.MoveTo(MediaStorage.RemoveFilePrefix(dst));
                     return;
                 }
-                DirectoryInfo directoryInfo = new DirectoryInfo(src);
+                DirectoryInfo directoryInfo = new DirectoryInfo(MediaStorage.RemoveFilePrefix(src));
                 if (directoryInfo.Exists)
                 {
-                    directoryInfo.MoveTo(dst);
+                    directoryInfo.MoveTo(MediaStorage.RemoveFilePrefix(dst));
                     return;
                 }
                 throw new FileNotFoundException();
