@@ -127,7 +127,19 @@ namespace DorraBex
 					}
 				}
 
-				OnNetworkStatusChangedImpl(newState, profiler, expectedOldState);
+				try
+				{
+					OnNetworkStatusChangedImpl(newState, profiler, expectedOldState);
+				}
+				catch
+				{
+					lock (_onNetworkStatusChangedLockObject)
+					{
+						_onNetworkStatusChangedDirtyParams = null;
+						_onNetworkStatusChangedCurrentlyRunning = false;
+					}
+					throw;
+				}
 
 				// The running flag is cleared inside the same lock that checks for pending
 				// arguments, so a caller arriving afterwards starts a fresh run instead of being
@@ -478,7 +490,7 @@ namespace DorraBex
 					generation = 4;
 					break;
 				case WwanDataClass.Umts:
-					generation = 2;
+					generation = 3;
 					break;
 				case WwanDataClass.None:
 					generation = 0;
