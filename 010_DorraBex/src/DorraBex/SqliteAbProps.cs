@@ -76,6 +76,7 @@ namespace DorraBex
                         "DROP TABLE IF EXISTS metadata",
                         "DROP TABLE IF EXISTS ConfigCodes",
                         "DROP TABLE IF EXISTS EventCodes",
+                        "DROP TABLE IF EXISTS ConfigSettings",
                         CommitTxStmt
                     ];
                     RunStatements(statements);
