@@ -69,9 +69,15 @@ public class SqliteContactsStateDatabase : SqliteData, IGenericSettingsDatabase<
             RunStatement(BeginTxStmt);
             foreach (string id in ids)
             {
-                _insertStmt.Bind(0, id);
-                _insertStmt.Step();
-                _insertStmt.Reset();
+                try
+                {
+                    _insertStmt.Bind(0, id);
+                    _insertStmt.Step();
+                }
+                finally
+                {
+                    _insertStmt.Reset();
+                }
             }
 
             RunStatement(CommitTxStmt);
@@ -93,9 +99,15 @@ public class SqliteContactsStateDatabase : SqliteData, IGenericSettingsDatabase<
             RunStatement(BeginTxStmt);
             foreach (string id in ids)
             {
-                _removeStmt.Bind(0, id);
-                _removeStmt.Step();
-                _removeStmt.Reset();
+                try
+                {
+                    _removeStmt.Bind(0, id);
+                    _removeStmt.Step();
+                }
+                finally
+                {
+                    _removeStmt.Reset();
+                }
             }
 
             RunStatement(CommitTxStmt);
