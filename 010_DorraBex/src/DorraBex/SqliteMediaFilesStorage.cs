@@ -188,7 +188,10 @@ public class SqliteMediaFilesStorage : SqliteData
                 using var statement = Db.PrepareStatement(stmt);
                 statement.Bind(0, fileHash);
                 statement.Bind(1, extension);
-                statement.Step();
+                if (!statement.Step())
+                {
+                    return null;
+                }
                 return (string)statement.Columns[0];
         }
         catch (Exception ex)
