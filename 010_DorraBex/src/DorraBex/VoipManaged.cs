@@ -49,6 +49,7 @@ namespace DorraBex
 
         private static VoipManaged _instance;
         private static bool ConnectionEventsRegistered = false;
+        private static IVoip _networkVoip;
 
         private static readonly object LazyInitLock = new object();
 
@@ -177,8 +178,8 @@ namespace DorraBex
                 native.SetCallbacks(factory);
                 var i = new VoipManaged(native, factory);
                 // Hooks network changes once per process; the guard inside keeps a re-created
-                // instance after Deinitialize from subscribing twice, so later instances keep
-                // receiving updates through the first subscription's captured engine.
+                // instance after Deinitialize from subscribing twice, so later instances receive
+                // updates through the same subscription, which targets the newest engine.
                 OnVoipInstanceCreated(native);
 
                 var setScreenSizeTask = SetScreenSizeAsync(DefaultVideoSize.X, DefaultVideoSize.Y, native);
@@ -291,7 +292,13 @@ namespace DorraBex
 
         private static void OnVoipInstanceCreated(IVoip instance)
         {
-            if (ConnectionEventsRegistered) return;
+            _networkVoip = instance;
+
+            if (ConnectionEventsRegistered)
+            {
+                UpdateNetworkType(instance, ConvertConnectionTypeToVoipNetworkType(NetworkStateMonitor.Instance.State.UserConnectionType));
+                return;
+            }
 
             ConnectionEventsRegistered = true;
 
@@ -301,7 +308,7 @@ namespace DorraBex
                 .DistinctUntilChanged()
                 .Subscribe(netType =>
                 {
-                    UpdateNetworkType(instance, netType);
+                    UpdateNetworkType(_networkVoip, netType);
                 });
         }
 
