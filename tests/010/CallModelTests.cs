@@ -246,5 +246,20 @@ namespace DorraBex.Tests.VoIP
                 Instance(null) = null;
             }
         }
+
+        [Fact]
+        public async Task ADeviceListEntryThatIsNoDeviceJidIsSkipped()
+        {
+            // The response comes a moment after the query, as the bridge hands it on.
+            VoipSignaling.RequestDeviceJidList = jid => Task.Delay(100).ContinueWith(_ => VoipSignaling.HandleDeviceJidList(jid, new[] { "" }));
+            try
+            {
+                Assert.Empty(await VoipSignaling.GetDeviceJidListAsync(JidFactory.CreateNewUserJid(PeerJid)));
+            }
+            finally
+            {
+                VoipSignaling.RequestDeviceJidList = null;
+            }
+        }
     }
 }

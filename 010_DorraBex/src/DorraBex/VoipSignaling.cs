@@ -166,7 +166,9 @@ public class VoipSignaling
 
         var cachedDeviceJids = deviceJidsSerialized?
             .Where(dJid => dJid != null)
-            .Select(dJid => JidFactory.CreateNewDeviceJidSafe(dJid)!.ToVoipBridgeJid())
+            .Select(dJid => JidFactory.CreateNewDeviceJidSafe(dJid))
+            .Where(deviceJid => deviceJid != null)
+            .Select(deviceJid => deviceJid!.ToVoipBridgeJid())
             .ToArray();
 
         // Sorting by deviceId happens only when there are at least two entries and the first one
