@@ -95,7 +95,7 @@ namespace MelleVia
                 // half a cell.
                 var emptyTilesCount = (numRows * numCols) - cellsCount;
                 var horizontalOffset = (emptyTilesCount * cellSize.Width) / 2;
-                for (col = 0; col < numCols; col++)
+                for (col = 0; col < numCols - emptyTilesCount; col++)
                 {
                     yield return new Rect(new Point(horizontalOffset + cellSize.Width * col, cellSize.Height * row), cellSize);
                 }
