@@ -72,7 +72,7 @@ namespace MelleVia
             return false;
         }
 
-        public override int GetHashCode() => ((IsPushNameElevated.GetHashCode() * 397) ^ MaskPhoneNumberInConvo.GetHashCode()) * 397 ^ (MaskedPhoneNumberExceptions?.GetHashCode() ?? 0);
+        public override int GetHashCode() => ((IsPushNameElevated.GetHashCode() * 397) ^ MaskPhoneNumberInConvo.GetHashCode()) * 397 ^ (MaskedPhoneNumberExceptions?.Count ?? 0);
     }
 
     public static class NameDisplayConfigRules
