@@ -68,7 +68,7 @@ public static class FileUtils
         stream.Flush();
         stream.Position = 0;
 
-        byte[] bytes = Encoding.ASCII.GetBytes(fileContent);
+        byte[] bytes = Encoding.UTF8.GetBytes(fileContent);
 
         stream.Write(bytes, 0, bytes.Length);
     }
