@@ -58,12 +58,12 @@ namespace MelleVia.Voip
                                     videoSegments.ForEach(PrintTimeSeriesFile);
                                 }
 
+                                var dataDirectorySize =
+                                    FileUtils.FolderSizeNonRecursive(fullDataDirPath);
                                 var zipFileRelativePath = CompressTimeSeriesLogs(dataDirectory);
                                 if (zipFileRelativePath != null)
                                 {
                                     var compressedFileSize = FileUtils.FileSize(fs.GetFullFsPath(zipFileRelativePath));
-                                    var dataDirectorySize =
-                                        FileUtils.FolderSizeNonRecursive(fullDataDirPath);
                                     var wam = new CallReplayerUpload()
                                     {
                                         CompressionGain =
@@ -169,6 +169,10 @@ namespace MelleVia.Voip
                     return 0;
                 }
             });
+            for (var i = 0; i < videoSegments.Length; i++)
+            {
+                videoSegments[i] = dataDirectory + @"\" + videoSegments[i];
+            }
 
             try
             {
