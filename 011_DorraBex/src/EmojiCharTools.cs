@@ -72,16 +72,20 @@ namespace DorraBex
         public static UIEncodedString RemoveSkinTones(UIEncodedString uiCodepoints)
         {
             var removedSkinTones = uiCodepoints.Value;
+            var searchFrom = 0;
             while (true)
             {
-                var skinToneIdx = removedSkinTones.IndexOf(SkinModifierPrefix);
+                var skinToneIdx = removedSkinTones.IndexOf(SkinModifierPrefix, searchFrom);
                 // Stops when the prefix is the last char, since no pair follows it.
                 if (skinToneIdx == -1 || skinToneIdx + 1 == removedSkinTones.Length) break;
                 var skinModifier = ToSkinModifierEnum(removedSkinTones.Substring(skinToneIdx, 2));
 
-                // Stops at the first prefix that is not a tone modifier, so any later tones stay
-                // in place.
-                if (skinModifier < EmojiSkinModifier.Light || skinModifier > EmojiSkinModifier.Dark) break;
+                // Skips any prefix that is not a tone modifier and keeps searching after it.
+                if (skinModifier < EmojiSkinModifier.Light || skinModifier > EmojiSkinModifier.Dark)
+                {
+                    searchFrom = skinToneIdx + 1;
+                    continue;
+                }
                 removedSkinTones = removedSkinTones.Remove(skinToneIdx, 2);
             }
 

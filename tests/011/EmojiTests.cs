@@ -103,6 +103,15 @@ namespace DorraBex.Tests.RichText
         }
 
         [Fact]
+        public void SkinToneIsRemovedBehindABaseWithTheToneHighSurrogate()
+        {
+            // Father Christmas (U+1F385) shares its high surrogate with the tone modifiers.
+            var emoji = EmojiChar.GetEmojiChar(UIEncodedString.WrapString("\U0001F385" + MediumTone));
+
+            Assert.Equal("\U0001F385", (string)emoji.DefaultCodepoints);
+        }
+
+        [Fact]
         public void CoupleVariationsToneBothPeople()
         {
             var couple = EmojiChar.GetEmojiChar(UIEncodedString.WrapString("\U0001F46D"));
