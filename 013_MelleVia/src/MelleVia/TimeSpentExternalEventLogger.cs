@@ -32,10 +32,10 @@ namespace MelleVia
         /// </summary>
         private readonly TimeSpan _minEventDuration = TimeSpan.FromSeconds(1);
         /// <summary>
-        /// Shared by every scheduled tick and never recreated, so once stopped this logger cannot
-        /// schedule again.
+        /// Shared by every scheduled tick, and replaced on start once cancelled so that a stopped
+        /// logger can schedule again.
         /// </summary>
-        private readonly CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
+        private CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
 
         public TimeSpentExternalEventLogger(
             ISessionManager sessionManager,
@@ -61,6 +61,11 @@ namespace MelleVia
                     // The offset is taken from the session current at start, and later ticks keep
                     // measuring against that same session.
                     var session = _sessionManager.GetOrCreateValidSession();
+                    if (_cancellationTokenSource.IsCancellationRequested)
+                    {
+                        _cancellationTokenSource = new CancellationTokenSource();
+                    }
+
                     _event = new ExternalEvent(
                         source,
                         session,
