@@ -56,8 +56,8 @@ namespace DorraBex.Smax.Generated.Presence.Incoming {
         if (!standardLibrary.TryGetOptionalStringEnumValue(node, new string[] { "deny", "error", "none" }, new string[] { "last" }, false, null, out lastAttrValue)) {
           return new SmaxError(standardLibrary.ParseError);
         }
-        // The enum lookup only sees values already checked against the allowed list, so its
-        // fallback to Deny is not reached from here.
+        // The enum lookup only sees values already checked against the allowed list, so it
+        // never gives null from here.
         Last? lastAttr = lastAttrValue == null ? default(Last?) : LastSeenWithOtherValueMixinLastEnumExtension.GetEnum(lastAttrValue);
         return new LastSeenWithOtherValueMixin(node, fromAttr, typeAttr, lastAttr);
       } catch (CorruptStreamException e) {

@@ -27,14 +27,12 @@ namespace DorraBex.Smax.Generated.Presence.Incoming {
     public static LastSeenWithOtherValueMixin.Last? GetEnum(
       string value
     ) {
-      // Null input maps to null; an unknown non-null string instead returns default(Last), which
-      // is Deny.
+      // Null input and an unknown string map to null.
       if (value == null) {
         return default(LastSeenWithOtherValueMixin.Last?);
       }
       LastSeenWithOtherValueMixin.Last key;
-      Values.TryGetKey(value, out key);
-      return key;
+      return Values.TryGetKey(value, out key) ? key : null;
     }
   }
 }
