@@ -61,7 +61,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
           // typeAttr to strings that the type table maps.
           Type typeAttrEnumVariable = BotListResponseSuccessV3BotSectionTypeEnumExtension.GetEnum(typeAttr).Value;
           // This list must stay in step with the DisplayType table, or a value accepted here would
-          // fall through GetEnum and be read as Hidden.
+          // give null from GetEnum and make .Value throw.
           if (!parser.TryGetRequiredStringEnumValue(node, new string[] { "hidden", "hscroll", "hscroll_icebreakers", "hscroll_large", "hscroll_small", "listview" }, new string[] { "display_type" }, false, null, out string displayTypeAttr))
             return new SmaxError(parser.ParseError);
           DisplayType displayTypeAttrEnumVariable = BotListResponseSuccessV3BotSectionDisplayTypeEnumExtension.GetEnum(displayTypeAttr).Value;

@@ -37,10 +37,8 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
       // A null wire value maps to a null result instead of reaching the reverse lookup.
       if (value == null)
         return null;
-      // When the string is not in the table, TryGetKey's result is ignored and the out value keeps
-      // the enum default, so an unknown string comes back as Hidden, not null.
-      BotListResponseSuccessV3BotSectionDisplayTypeEnumExtension.Values.TryGetKey(value, out BotListResponseSuccessV3BotSection.DisplayType result);
-      return result;
+      // A string that is not in the table gives null.
+      return BotListResponseSuccessV3BotSectionDisplayTypeEnumExtension.Values.TryGetKey(value, out BotListResponseSuccessV3BotSection.DisplayType result) ? result : null;
     }
   }
 }
