@@ -77,16 +77,14 @@ namespace DorraBex.Smax.Generated.Blocklists.Incoming
         }
 
         /// <summary>
-        /// Null input gives null. An unknown string leaves key at its default, so GetEnum returns
-        /// Lid instead of null.
+        /// Null input and an unknown string give null.
         /// </summary>
         public static UpdateBlockListResponseInvalidRequestError.AddressingMode? GetEnum(string? value) {
             if (value == null) {
                 return null;
             }
             UpdateBlockListResponseInvalidRequestError.AddressingMode key;
-            Values.TryGetKey(value, out key);
-            return key;
+            return Values.TryGetKey(value, out key) ? key : null;
         }
     }
 }
