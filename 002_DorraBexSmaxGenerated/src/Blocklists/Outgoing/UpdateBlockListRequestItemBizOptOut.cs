@@ -121,8 +121,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Outgoing
         }
 
         /// <summary>
-        /// Null input gives null. For an unknown string, TryGetKey leaves result at the enum
-        /// default, False (0), not null.
+        /// Null input and an unknown string give null.
         /// </summary>
         public static UpdateBlockListRequestItemBizOptOut.FirstMessage? GetEnum(string value)
         {
@@ -130,8 +129,7 @@ namespace DorraBex.Smax.Generated.Blocklists.Outgoing
             {
                 return null;
             }
-            Values.TryGetKey(value, out var result);
-            return result;
+            return Values.TryGetKey(value, out var result) ? result : null;
         }
     }
 }
