@@ -134,8 +134,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
         }
 
         /// <summary>
-        /// A null input gives null. An unknown string does not give null: TryGetKey leaves the key
-        /// at its default, False.
+        /// A null input and an unknown string give null.
         /// </summary>
         public static BotListResponseSuccessV1BotBot.Default? GetEnum(string value)
         {
@@ -143,8 +142,7 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
             {
                 return null;
             }
-            Values.TryGetKey(value, out var key);
-            return key;
+            return Values.TryGetKey(value, out var key) ? key : null;
         }
     }
     /// <summary>
