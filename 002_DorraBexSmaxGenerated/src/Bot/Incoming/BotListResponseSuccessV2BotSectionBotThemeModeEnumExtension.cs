@@ -19,11 +19,8 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				return null;
 			}
 
-			// An unknown string yields the enum default, Dark, not null, so only strings already
-			// checked against the valid cases should be passed in.
-			Values.TryGetKey(value, out BotListResponseSuccessV2BotSectionBotTheme.Mode key);
-
-			return key;
+			// An unknown string gives null.
+			return Values.TryGetKey(value, out BotListResponseSuccessV2BotSectionBotTheme.Mode key) ? key : null;
 		}
 
 		private static readonly DorraBex.Networking.Smax.BiDictionary<BotListResponseSuccessV2BotSectionBotTheme.Mode, string> Values = new DorraBex.Networking.Smax.BiDictionary<BotListResponseSuccessV2BotSectionBotTheme.Mode, string>() {
