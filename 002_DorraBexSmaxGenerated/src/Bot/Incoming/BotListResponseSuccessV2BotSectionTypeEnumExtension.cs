@@ -20,11 +20,9 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				return null;
 			}
 
-			// An unknown string leaves key at the enum default, All, rather than returning null;
-			// callers only pass strings already checked against the valid cases.
-			Values.TryGetKey(value, out BotListResponseSuccessV2BotSection.Type key);
-
-			return key;
+			// An unknown string gives null; callers only pass strings already checked against the
+			// valid cases.
+			return Values.TryGetKey(value, out BotListResponseSuccessV2BotSection.Type key) ? key : null;
 		}
 
 		private static readonly DorraBex.Networking.Smax.BiDictionary<BotListResponseSuccessV2BotSection.Type, string> Values = new DorraBex.Networking.Smax.BiDictionary<BotListResponseSuccessV2BotSection.Type, string>() {
