@@ -19,11 +19,8 @@ namespace DorraBex.Smax.Generated.Bot.Incoming
 				return null;
 			}
 
-			// An unknown string yields the enum default, All, instead of null, so only checked
-			// strings should be passed here.
-			Values.TryGetKey(value, out BotListResponseSuccessV3BotSection.Type key);
-
-			return key;
+			// An unknown string gives null.
+			return Values.TryGetKey(value, out BotListResponseSuccessV3BotSection.Type key) ? key : null;
 		}
 
 		private static readonly DorraBex.Networking.Smax.BiDictionary<BotListResponseSuccessV3BotSection.Type, string> Values = new DorraBex.Networking.Smax.BiDictionary<BotListResponseSuccessV3BotSection.Type, string>() {
