@@ -119,8 +119,7 @@ namespace DorraBex.Smax.Generated.Bot.Outgoing
                 return default;
             }
             BotListRequestBot.V result;
-            Values.TryGetKey(value, out result);
-            return result;
+            return Values.TryGetKey(value, out result) ? result : null;
         }
     }
 
