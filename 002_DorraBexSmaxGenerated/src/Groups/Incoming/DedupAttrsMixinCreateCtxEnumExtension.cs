@@ -24,16 +24,14 @@ namespace DorraBex.Smax.Generated.Groups.Incoming {
 			return v;
 		}
 		/// <summary>
-		/// Null input gives null. An unknown string yields the enum's default value instead of
-		/// null, so callers must check the string first.
+		/// Null input and an unknown string give null.
 		/// </summary>
 		public static DedupAttrsMixin.CreateCtx? GetEnum(String value) {
 			if (value == null) {
 				return null;
 			}
 			DedupAttrsMixin.CreateCtx k;
-			Values.TryGetKey(value, out k);
-			return k;
+			return Values.TryGetKey(value, out k) ? k : null;
 		}
 	}
 }
