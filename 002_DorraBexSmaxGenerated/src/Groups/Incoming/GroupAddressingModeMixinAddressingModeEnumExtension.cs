@@ -20,15 +20,13 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
 
 		public static GroupAddressingModeMixin.AddressingMode? GetEnum(string value)
 		{
-			// Null maps to null; an unknown string falls through TryGetKey and returns whatever
-			// key it leaves.
+			// Null and an unknown string map to null.
 			if (value == null)
 			{
 				return null;
 			}
 
-			Values.TryGetKey(value, out var key);
-			return key;
+			return Values.TryGetKey(value, out var key) ? key : null;
 		}
 	}
 }
