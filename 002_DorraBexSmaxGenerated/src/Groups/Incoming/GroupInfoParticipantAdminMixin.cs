@@ -30,8 +30,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
                 return null;
             }
 
-            Values.TryGetKey(value, out GroupInfoParticipantAdminMixin.Type key);
-            return key;
+            return Values.TryGetKey(value, out GroupInfoParticipantAdminMixin.Type key) ? key : null;
         }
     }
 
