@@ -25,16 +25,14 @@ namespace DorraBex.Smax.Generated.Groups.Incoming {
 			return v;
 		}
 		/// <summary>
-		/// Null input gives null. An unknown non-null string leaves k at its default, so it returns
-		/// InviteLink rather than null.
+		/// Null input and an unknown string give null.
 		/// </summary>
 		public static MembershipRequestMethodAttributeMixin.RequestMethod? GetEnum(String value) {
 			if (value == null) {
 				return null;
 			}
 			MembershipRequestMethodAttributeMixin.RequestMethod k;
-			Values.TryGetKey(value, out k);
-			return k;
+			return Values.TryGetKey(value, out k) ? k : null;
 		}
 	}
 	public sealed class MembershipRequestMethodAttributeMixin {
