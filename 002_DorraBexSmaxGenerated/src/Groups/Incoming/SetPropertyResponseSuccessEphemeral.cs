@@ -22,9 +22,8 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
         }
 
         /// <summary>
-        /// A null input gives null. An unknown string gives the enum's default, AccountSetting,
-        /// rather than null, because the result of TryGetKey is ignored. Callers here pass only
-        /// values that are already validated.
+        /// A null input and an unknown string give null. Callers here pass only values that are
+        /// already validated.
         /// </summary>
         public static SetPropertyResponseSuccessEphemeral.Trigger? GetEnum(string value)
         {
@@ -32,8 +31,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
               return null;
             }
             SetPropertyResponseSuccessEphemeral.Trigger key;
-            Values.TryGetKey(value, out key);
-            return key;
+            return Values.TryGetKey(value, out key) ? key : null;
  
         }
         private static readonly BiDictionary<SetPropertyResponseSuccessEphemeral.Trigger, string> Values = new BiDictionary<SetPropertyResponseSuccessEphemeral.Trigger, string>
@@ -74,7 +72,7 @@ namespace DorraBex.Smax.Generated.Groups.Incoming
                 if (!ctx.TryGetRequiredLongAttributeValue(node, new []{"expiration"}, false, null, 0, 2147483647, out expirationAttr)) return new SmaxError(ctx.ParseError);
                 string triggerAttr;
                 // The trigger is validated against the three wire strings first, so the later
-                // GetEnum call never hits its unknown-string default.
+                // GetEnum call never meets an unknown string.
                 if (!ctx.TryGetOptionalStringEnumValue(node, new []{"account_setting", "bulk_change", "chat_setting"}, new []{ "trigger" }, false, null, out triggerAttr)) return new SmaxError(ctx.ParseError);
                 return new SetPropertyResponseSuccessEphemeral(node, expirationAttr, triggerAttr == null ? null:(SetPropertyResponseSuccessEphemeral.Trigger?)SetPropertyResponseSuccessEphemeralTriggerEnumExtension.GetEnum(triggerAttr));
             }
