@@ -19,8 +19,7 @@ namespace DorraBex.Smax.Generated.Groups.Outgoing
         }
 
         /// <summary>
-        /// A null input gives null. Input that is not null but unknown yields whatever TryGetKey
-        /// leaves in result, which is the enum default and not null.
+        /// A null input and an unknown string give null.
         /// </summary>
         public static BatchGetGroupInfoRequestQuery.Context? GetEnum(string value)
         {
@@ -28,8 +27,7 @@ namespace DorraBex.Smax.Generated.Groups.Outgoing
             {
                 return null;
             }
-            Values.TryGetKey(value, out BatchGetGroupInfoRequestQuery.Context result);
-            return result;
+            return Values.TryGetKey(value, out BatchGetGroupInfoRequestQuery.Context result) ? result : null;
         }
     }
 }
