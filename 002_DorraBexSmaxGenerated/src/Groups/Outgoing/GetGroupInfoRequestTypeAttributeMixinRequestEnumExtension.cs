@@ -32,8 +32,7 @@ namespace DorraBex.Smax.Generated.Groups.Outgoing
         }
 
         /// <summary>
-        /// A null input gives null. An unrecognised string falls back to the first enum member,
-        /// AcceptInviteConflictRecovery, instead of null.
+        /// A null input and an unrecognised string give null.
         /// </summary>
         public static GetGroupInfoRequestTypeAttributeMixin.Request? GetEnum(string value)
         {
@@ -41,8 +40,7 @@ namespace DorraBex.Smax.Generated.Groups.Outgoing
             {
                 return null;
             }
-            Values.TryGetKey(value, out GetGroupInfoRequestTypeAttributeMixin.Request result);
-            return result;
+            return Values.TryGetKey(value, out GetGroupInfoRequestTypeAttributeMixin.Request result) ? result : null;
         }
     }
 }
