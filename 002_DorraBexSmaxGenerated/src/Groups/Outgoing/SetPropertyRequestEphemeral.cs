@@ -18,12 +18,11 @@ static readonly BiDictionary<SetPropertyRequestEphemeral.Trigger, string> Values
     return value;
 }
 /// <summary>
-/// A null input gives null. An unknown string gives the default key, AccountSetting, not null.
+/// A null input and an unknown string give null.
 /// </summary>
 public static SetPropertyRequestEphemeral.Trigger? GetEnum(string value) {
     if (value == null) return null;
-    Values.TryGetKey(value, out var key);
-    return key;
+    return Values.TryGetKey(value, out var key) ? key : null;
 }
 }
 
