@@ -23,8 +23,7 @@ namespace DorraBex.Smax.Generated.Presence.Outgoing
         }
 
         /// <summary>
-        /// Null gives null. An unknown string returns Available, the default value, because
-        /// TryGetKey's result is ignored.
+        /// Null and an unknown string give null.
         /// </summary>
         public static AvailabilityRequest.Type? GetEnum(string value)
         {
@@ -32,8 +31,7 @@ namespace DorraBex.Smax.Generated.Presence.Outgoing
             {
                 return null;
             }
-            Values.TryGetKey(value, out AvailabilityRequest.Type e);
-            return e;
+            return Values.TryGetKey(value, out AvailabilityRequest.Type e) ? e : null;
         }
     }
 
