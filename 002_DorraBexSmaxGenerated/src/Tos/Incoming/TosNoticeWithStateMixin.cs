@@ -22,8 +22,7 @@ namespace DorraBex.Smax.Generated.Tos.Incoming
         }
 
         /// <summary>
-        /// Null input gives null. An unknown string is not reported as missing: TryGetKey's result
-        /// is ignored, so the method returns State.False, the enum's default.
+        /// Null input and an unknown string give null.
         /// </summary>
         public static TosNoticeWithStateMixin.State? GetEnum(string value)
         {
@@ -31,8 +30,7 @@ namespace DorraBex.Smax.Generated.Tos.Incoming
             {
                 return null;
             }
-            Values.TryGetKey(value, out TosNoticeWithStateMixin.State e);
-            return e;
+            return Values.TryGetKey(value, out TosNoticeWithStateMixin.State e) ? e : null;
         }
     }
 
