@@ -54,11 +54,9 @@ namespace DorraBex.Smax.Generated.Tos.Outgoing
 
         public static TosNoticeWithStageMixin.Stage? GetEnum(string value)
         {
-            // Null input gives null; an unknown string instead falls through with key left at its
-            // default, Stage._0.
+            // Null input and an unknown string give null.
             if (value == null) return default;
-            Values.TryGetKey(value, out TosNoticeWithStageMixin.Stage key);
-            return key;
+            return Values.TryGetKey(value, out TosNoticeWithStageMixin.Stage key) ? key : null;
         }
     }
 }
