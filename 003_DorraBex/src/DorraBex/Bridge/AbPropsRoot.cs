@@ -47,6 +47,7 @@ public class AbPropsRoot : WinRTAdapter.IAbPropsBridgeToNative
     public void Initialize(SessionData sessionData)
     {
         var clientKey = sessionData.ClientKey;
+        _database = null;
         // Without a client key there is no local store; empty values are published and _database
         // stays null, so the bridge calls below do nothing.
         if (clientKey == null)
