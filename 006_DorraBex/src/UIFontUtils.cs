@@ -7,8 +7,7 @@ namespace DorraBex;
 public static class UIFontUtils
 {
     /// <summary>
-    /// Null if the resource is not a FontFamily, and on every thread but the first.
+    /// Null if the resource is not a FontFamily.
     /// </summary>
-    [ThreadStatic]
     public static FontFamily DorraBexIconFontFamily = Application.Current.Resources["DorraBexIconFontFamily"] as FontFamily;
 }
