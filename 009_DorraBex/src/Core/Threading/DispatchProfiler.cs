@@ -238,10 +238,7 @@ namespace DorraBex.Core.Threading
 
         public override void Send(SendOrPostCallback d, object? state)
         {
-            Dispatch(
-                state, d,
-                Interlocked.Increment(ref _continuations)
-            );
+            this.InvokeSynchronous(() => d(state), null);
         }
 
         public void Dispatch(object? s, SendOrPostCallback handler)
