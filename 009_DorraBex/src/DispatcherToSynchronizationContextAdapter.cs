@@ -12,10 +12,10 @@ namespace DorraBex
         }
 
         /// <summary>
-        /// Send queues like Post and returns before the callback runs, so callers that expect Send
-        /// to block are not waited for.
+        /// Send blocks until the callback has run, running it inline when already on the
+        /// dispatcher.
         /// </summary>
         public override void Post(SendOrPostCallback d, object state) => _dispatcher.Dispatch(state, d);
-        public override void Send(SendOrPostCallback d, object state) => _dispatcher.Dispatch(state, d);
+        public override void Send(SendOrPostCallback d, object state) => _dispatcher.InvokeSynchronous(() => d(state), null);
     }
 }
