@@ -30,7 +30,7 @@ namespace DorraBex
 
         public override void Post(SendOrPostCallback d, object? state) => Dispatch(state!, d);
 
-        public override void Send(SendOrPostCallback d, object? state) => Dispatch(state!, d);
+        public override void Send(SendOrPostCallback d, object? state) => this.InvokeSynchronous(() => d(state), null);
 
         public void Dispatch(object state, SendOrPostCallback handler)
         {
