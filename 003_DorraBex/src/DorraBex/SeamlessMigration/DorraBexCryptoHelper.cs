@@ -84,9 +84,9 @@ internal static class DorraBexCryptoHelper
 
     private static Task<IBuffer> UnprotectAsync(byte[]? protectedSecret)
     {
-        // "LOCAL=user" ties the protection to the current Windows user, so another account cannot
-        // unprotect this data.
-        var dataProtectionProvider = new DataProtectionProvider("LOCAL=user");
+        // Unprotecting reads the protection descriptor stored with the data, so another account
+        // still cannot unprotect it.
+        var dataProtectionProvider = new DataProtectionProvider();
         var secret = CryptographicBuffer.CreateFromByteArray(protectedSecret);
         return dataProtectionProvider.UnprotectAsync(secret).AsTask();
     }
