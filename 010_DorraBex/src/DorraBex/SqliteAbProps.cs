@@ -205,9 +205,15 @@ namespace DorraBex
         {
             Sqlite.PreparedStatement stmt = MemoizeStatement(
                 ref _insertExposureKeyStmt, "INSERT OR IGNORE INTO ExposureKeys (ExpoKey) VALUES (?);");
-            stmt.Bind(0, key);
-            stmt.Step();
-            stmt.Reset();
+            try
+            {
+                stmt.Bind(0, key);
+                stmt.Step();
+            }
+            finally
+            {
+                stmt.Reset();
+            }
         }
 
         public Dictionary<string, bool> GetExposures()
@@ -229,9 +235,15 @@ namespace DorraBex
             // inserted.
             string sql = "UPDATE ExposureKeys SET Acked = 1 WHERE ExpoKey = ? ";
             Sqlite.PreparedStatement stmt = MemoizeStatement(ref _ackExposureStmt, sql);
-            stmt.Bind(0, key);
-            stmt.Step();
-            stmt.Reset();
+            try
+            {
+                stmt.Bind(0, key);
+                stmt.Step();
+            }
+            finally
+            {
+                stmt.Reset();
+            }
         }
 
         /// <summary>
