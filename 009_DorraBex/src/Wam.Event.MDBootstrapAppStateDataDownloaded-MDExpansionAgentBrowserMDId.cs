@@ -15,21 +15,21 @@ namespace DorraBex
                 /// </summary>
                 public void Reset()
                 {
-                    this.AppContext = (string)null;
+                    this.AppContext = null;
                     this.AppContextBitfield = new long?();
                     this.ApplicationState = new Wam.Enum.ApplicationState?();
-                    this.HistorySyncRetryRequestId = (string)null;
+                    this.HistorySyncRetryRequestId = null;
                     this.MDBootstrapContactsCount = new long?();
                     this.MDBootstrapHistoryPayloadType = new Wam.Enum.MDBootstrapHistoryPayloadType?();
                     this.MDBootstrapPayloadSize = new long?();
                     this.MDBootstrapPayloadType = new Wam.Enum.MDBootstrapPayloadType?();
                     this.MDBootstrapStepDuration = new long?();
                     this.MDBootstrapStepResult = new Wam.Enum.MDBootstrapStepResult?();
-                    this.MDRegAttemptId = (string)null;
-                    this.MDSessionId = (string)null;
+                    this.MDRegAttemptId = null;
+                    this.MDSessionId = null;
                     this.MDStorageQuotaBytes = new long?();
                     this.MDStorageQuotaUsedBytes = new long?();
-                    this.MDSyncFailureReason = (string)null;
+                    this.MDSyncFailureReason = null;
                     this.MDTimestamp = new long?();
                 }
 
@@ -114,15 +114,15 @@ namespace DorraBex
                 /// </summary>
                 public void Reset()
                 {
-                    this.AppContext = (string)null;
+                    this.AppContext = null;
                     this.AppContextBitfield = new long?();
                     this.ApplicationState = new Wam.Enum.ApplicationState?();
                     this.ChunkChatsApplied = new long?();
                     this.ChunkMsgsApplied = new long?();
                     this.Collection = new Wam.Enum.Collection?();
-                    this.GkContext = (string)null;
+                    this.GkContext = null;
                     this.HistorySyncChunkOrder = new long?();
-                    this.HistorySyncRetryRequestId = (string)null;
+                    this.HistorySyncRetryRequestId = null;
                     this.HistorySyncStageProgress = new long?();
                     this.MDBootstrapChatsCount = new long?();
                     this.MDBootstrapContactsCount = new long?();
@@ -133,10 +133,10 @@ namespace DorraBex
                     this.MDBootstrapSource = new Wam.Enum.MDBootstrapSource?();
                     this.MDBootstrapStepDuration = new long?();
                     this.MDBootstrapStepResult = new Wam.Enum.MDBootstrapStepResult?();
-                    this.MDDroppedMsgType = (string)null;
-                    this.MDRegAttemptId = (string)null;
-                    this.MDSessionId = (string)null;
-                    this.MDSyncFailureReason = (string)null;
+                    this.MDDroppedMsgType = null;
+                    this.MDRegAttemptId = null;
+                    this.MDSessionId = null;
+                    this.MDSyncFailureReason = null;
                     this.MDTimestamp = new long?();
                     this.SentViaMms = new bool?();
                     this.UsedSnapshot = new bool?();
@@ -222,11 +222,11 @@ namespace DorraBex
                 /// </summary>
                 public void Reset()
                 {
-                    this.AppContext = (string)null;
+                    this.AppContext = null;
                     this.AppContextBitfield = new long?();
                     this.ApplicationState = new Wam.Enum.ApplicationState?();
                     this.HistorySyncChunkOrder = new long?();
-                    this.HistorySyncRetryRequestId = (string)null;
+                    this.HistorySyncRetryRequestId = null;
                     this.HistorySyncStageProgress = new long?();
                     this.MDBootstrapChatsCount = new long?();
                     this.MDBootstrapHistoryPayloadType = new Wam.Enum.MDBootstrapHistoryPayloadType?();
@@ -237,11 +237,11 @@ namespace DorraBex
                     this.MDBootstrapStepDuration = new long?();
                     this.MDBootstrapStepResult = new Wam.Enum.MDBootstrapStepResult?();
                     this.MDHsOldestMessageTimestamp = new long?();
-                    this.MDRegAttemptId = (string)null;
-                    this.MDSessionId = (string)null;
+                    this.MDRegAttemptId = null;
+                    this.MDSessionId = null;
                     this.MDStorageQuotaBytes = new long?();
                     this.MDStorageQuotaUsedBytes = new long?();
-                    this.MDSyncFailureReason = (string)null;
+                    this.MDSyncFailureReason = null;
                     this.MDTimestamp = new long?();
                 }
 
@@ -297,12 +297,12 @@ namespace DorraBex
                 public void Reset()
                 {
                     this.HistorySyncChunkOrder = new long?();
-                    this.HistorySyncRetryRequestId = (string)null;
+                    this.HistorySyncRetryRequestId = null;
                     this.HistorySyncStageProgress = new long?();
                     this.MDBootstrapHistoryPayloadType = new Wam.Enum.MDBootstrapHistoryPayloadType?();
                     this.MDBootstrapPayloadType = new Wam.Enum.MDBootstrapPayloadType?();
-                    this.MDSessionId = (string)null;
-                    this.MDSyncFailureReason = (string)null;
+                    this.MDSessionId = null;
+                    this.MDSyncFailureReason = null;
                     this.MDTimestamp = new long?();
                 }
 
@@ -361,7 +361,7 @@ namespace DorraBex
                     this.LastProcessedNotificationChunkProgress = new long?();
                     this.MDBootstrapHistoryPayloadType = new Wam.Enum.MDBootstrapHistoryPayloadType?();
                     this.MDHistorySyncStatusResult = new Wam.Enum.MDHistorySyncStatusResult?();
-                    this.MDSessionId = (string)null;
+                    this.MDSessionId = null;
                     this.MDTimestamp = new long?();
                     this.MissingNotificationCount = new long?();
                     this.NextNotificationChunkOrder = new long?();
@@ -415,12 +415,12 @@ namespace DorraBex
                 public long? ChatsCnt { get; set; }
                 public void Reset()
                 {
-                    this.AssignerAgentId = (string)null;
-                    this.AssignerBrowserId = (string)null;
+                    this.AssignerAgentId = null;
+                    this.AssignerBrowserId = null;
                     this.AssignerMDId = new long?();
                     this.ChatAssignmentAction = new Wam.Enum.ChatAssignmentActionType?();
-                    this.ChatAssignmentAgentId = (string)null;
-                    this.ChatAssignmentBrowserId = (string)null;
+                    this.ChatAssignmentAgentId = null;
+                    this.ChatAssignmentBrowserId = null;
                     this.ChatAssignmentChatType = new Wam.Enum.ChatAssignmentChatType?();
                     this.ChatAssignmentEntryPoint = new Wam.Enum.ChatAssignmentEntryPointType?();
                     this.ChatAssignmentMDId = new long?();
@@ -466,9 +466,9 @@ namespace DorraBex
                 public Wam.Enum.MDChatAssignmentSecondaryActionType? MDChatAssignmentSecondaryActionType { get; set; }
                 public void Reset()
                 {
-                    this.MDChatAssignmentSecondaryActionAgentId = (string)null;
+                    this.MDChatAssignmentSecondaryActionAgentId = null;
                     this.MDChatAssignmentSecondaryActionAssignmentType = new Wam.Enum.MDChatAssignmentAssignmentType?();
-                    this.MDChatAssignmentSecondaryActionBrowserId = (string)null;
+                    this.MDChatAssignmentSecondaryActionBrowserId = null;
                     this.MDChatAssignmentSecondaryActionChatType = new Wam.Enum.MDChatAssignmentChatType?();
                     this.MDChatAssignmentSecondaryActionError = new Wam.Enum.ErrorType?();
                     this.MDChatAssignmentSecondaryActionMDId = new long?();
@@ -513,9 +513,9 @@ namespace DorraBex
                 {
                     this.Collection = new Wam.Enum.Collection?();
                     this.MDCriticalEventCode = new Wam.Enum.MDSyncDCriticalEventCode?();
-                    this.MDCriticalEventErrorMessage = (string)null;
-                    this.MDCriticalEventStage = (string)null;
-                    this.MutationActionName = (string)null;
+                    this.MDCriticalEventErrorMessage = null;
+                    this.MDCriticalEventStage = null;
+                    this.MutationActionName = null;
                 }
 
                 public override uint GetCode()
@@ -612,8 +612,8 @@ namespace DorraBex
                 /// </summary>
                 public void Reset()
                 {
-                    this.AgentId = (string)null;
-                    this.BrowserId = (string)null;
+                    this.AgentId = null;
+                    this.BrowserId = null;
                     this.CompanionMDId = new long?();
                     this.IsCustomAgentName = new bool?();
                     this.IsNewAgent = new bool?();

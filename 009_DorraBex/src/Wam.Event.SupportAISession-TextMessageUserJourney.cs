@@ -13,9 +13,9 @@ namespace DorraBex
 				/// </summary>
 				public void Reset()
 				{
-					this.CitationCmsId = (string)null;
+					this.CitationCmsId = null;
 					this.SupportAIErrorCode = new long?();
-					this.SupportAIErrorMessage = (string)null;
+					this.SupportAIErrorMessage = null;
 					this.SupportAIEventType = new DorraBex.Wam.Enum.SupportAIEventType?();
 				}
 
@@ -51,7 +51,7 @@ namespace DorraBex
 				/// </summary>
 				public string SupportLogId { get; set; }
 
-				public void Reset() => this.SupportLogId = (string)null;
+				public void Reset() => this.SupportLogId = null;
 
 				public override uint GetCode() => 2768;
 
@@ -123,7 +123,7 @@ namespace DorraBex
 				public void Reset()
 				{
 					this.SuspiciousCharLinkDialogInteractionType = new DorraBex.Wam.Enum.SuspiciousCharLinkDialogInteractionType?();
-					this.SuspiciousCharLinkDialogInteractionUuid = (string)null;
+					this.SuspiciousCharLinkDialogInteractionUuid = null;
 					this.SuspiciousCharLinkDialogVersion = new long?();
 				}
 
@@ -327,21 +327,21 @@ namespace DorraBex
 				/// </summary>
 				public void Reset()
 				{
-					this.Fbid = (string)null;
-					this.GeGroupId = (string)null;
+					this.Fbid = null;
+					this.GeGroupId = null;
 					this.TeeFeedbackFeature = new DorraBex.Wam.Enum.TeeFeedbackFeature?();
 					this.TeeFeedbackKind = new long?();
 					this.TeeFeedbackType = new DorraBex.Wam.Enum.TeeFeedbackType?();
 					this.TeeMessageCount = new long?();
 					this.TeeModelId = new long?();
 					this.TeePromptId = new long?();
-					this.TeeRequestId = (string)null;
+					this.TeeRequestId = null;
 					this.TeeRequestSize = new long?();
 					this.TeeResponseCount = new long?();
 					this.TeeResponseSize = new long?();
 					this.TeeTimeToFirstToken = new long?();
 					this.TeeTimeToLastToken = new long?();
-					this.TeeTtitMsArray = (string)null;
+					this.TeeTtitMsArray = null;
 					this.WordCount = new long?();
 				}
 
@@ -400,7 +400,7 @@ namespace DorraBex
 					this.TeeNodeSelectionType = new DorraBex.Wam.Enum.TeeNodeSelectionType?();
 					this.TeeOhaiDecapAtEdge = new bool?();
 					this.TeeOhaiRelay = new DorraBex.Wam.Enum.TeeOhaiRelay?();
-					this.TeeRequestId = (string)null;
+					this.TeeRequestId = null;
 					this.TeeServiceBackend = new DorraBex.Wam.Enum.TeeServiceBackend?();
 				}
 
@@ -511,29 +511,29 @@ namespace DorraBex
 				/// </summary>
 				public void Reset()
 				{
-					this.AISessionId = (string)null;
-					this.Fbid = (string)null;
+					this.AISessionId = null;
+					this.Fbid = null;
 					this.HasNetwork = new bool?();
 					this.ResponseHasToolRequest = new bool?();
 					this.TeeChatType = new DorraBex.Wam.Enum.TeeChatType?();
 					this.TeeConnectionFlow = new DorraBex.Wam.Enum.TeeConnectionFlow?();
-					this.TeeGroupId = (string)null;
+					this.TeeGroupId = null;
 					this.TeeGroupSize = new long?();
 					this.TeeHasMiKvSecret = new bool?();
 					this.TeeMediaTotalSize = new long?();
-					this.TeeMediaTypeCount = (string)null;
+					this.TeeMediaTypeCount = null;
 					this.TeeMessageCount = new long?();
-					this.TeeMessageTypeCount = (string)null;
+					this.TeeMessageTypeCount = null;
 					this.TeeNodeTokenAge = new long?();
 					this.TeeOhaiDecapAtEdge = new bool?();
 					this.TeeOhaiHttpResponseStatusCode = new long?();
 					this.TeeOhaiRelay = new DorraBex.Wam.Enum.TeeOhaiRelay?();
 					this.TeeRatlsHttpResponseStatusCode = new long?();
-					this.TeeRelayPreferenceRates = (string)null;
-					this.TeeRequestId = (string)null;
+					this.TeeRelayPreferenceRates = null;
+					this.TeeRequestId = null;
 					this.TeeRequestMessageType = new DorraBex.Wam.Enum.MediaType?();
 					this.TeeRequestSize = new long?();
-					this.TeeRequestTone = (string)null;
+					this.TeeRequestTone = null;
 					this.TeeRequestType = new DorraBex.Wam.Enum.TeeRequestType?();
 					this.TeeResponseCount = new long?();
 					this.TeeResponseResult = new DorraBex.Wam.Enum.TeeResponseResult?();
@@ -546,7 +546,7 @@ namespace DorraBex
 					this.TeeServiceBackend = new DorraBex.Wam.Enum.TeeServiceBackend?();
 					this.TeeTimeToFirstToken = new long?();
 					this.TeeTimeToLastToken = new long?();
-					this.TeeTtitMsArray = (string)null;
+					this.TeeTtitMsArray = null;
 					this.WebSearchPerformed = new bool?();
 				}
 
@@ -615,9 +615,9 @@ namespace DorraBex
 
 				public void Reset()
 				{
-					this.Answer = (string)null;
+					this.Answer = null;
 					this.QbmFlag = new DorraBex.Wam.Enum.QbmFlag?();
-					this.TemplateId = (string)null;
+					this.TemplateId = null;
 				}
 
 				public override uint GetCode() => 6284;
@@ -643,9 +643,9 @@ namespace DorraBex
 
 				public void Reset()
 				{
-					this.Answer = (string)null;
-					this.HsmTagStr = (string)null;
-					this.TemplateId = (string)null;
+					this.Answer = null;
+					this.HsmTagStr = null;
+					this.TemplateId = null;
 				}
 
 				public override uint GetCode() => 7226;
@@ -771,7 +771,7 @@ namespace DorraBex
 				public void Reset()
 				{
 					this.PsTestBooleanField = new bool?();
-					this.PsTestStringField = (string)null;
+					this.PsTestStringField = null;
 					this.PsTimeSinceLastEventInMin = new long?();
 				}
 
