@@ -58,14 +58,14 @@ namespace DorraBex
                     // being handed to Change. The stored value is therefore the enum's numeric
                     // value, so renumbering an enum member changes what earlier-recorded data
                     // means.
-                    Wam.Change(fields, 13, (long?)Wam.EnumToLong<Wam.Enum.ApplicationState>(this.ApplicationState));
+                    Wam.Change(fields, 13, Wam.EnumToLong<Wam.Enum.ApplicationState>(this.ApplicationState));
                     Wam.Change(fields, 16, this.HistorySyncRetryRequestId);
                     Wam.Change(fields, 5, this.MDBootstrapContactsCount);
-                    Wam.Change(fields, 11, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
+                    Wam.Change(fields, 11, Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
                     Wam.Change(fields, 4, this.MDBootstrapPayloadSize);
-                    Wam.Change(fields, 2, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
+                    Wam.Change(fields, 2, Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
                     Wam.Change(fields, 6, this.MDBootstrapStepDuration);
-                    Wam.Change(fields, 7, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapStepResult>(this.MDBootstrapStepResult));
+                    Wam.Change(fields, 7, Wam.EnumToLong<Wam.Enum.MDBootstrapStepResult>(this.MDBootstrapStepResult));
                     Wam.Change(fields, 10, this.MDRegAttemptId);
                     Wam.Change(fields, 1, this.MDSessionId);
                     Wam.Change(fields, 8, this.MDStorageQuotaBytes);
@@ -162,23 +162,23 @@ namespace DorraBex
                     // newly added property needs key 27 or higher, and a matching line in Reset.
                     Wam.Change(fields, 22, this.AppContext);
                     Wam.Change(fields, 23, this.AppContextBitfield);
-                    Wam.Change(fields, 21, (long?)Wam.EnumToLong<Wam.Enum.ApplicationState>(this.ApplicationState));
+                    Wam.Change(fields, 21, Wam.EnumToLong<Wam.Enum.ApplicationState>(this.ApplicationState));
                     Wam.Change(fields, 15, this.ChunkChatsApplied);
                     Wam.Change(fields, 16, this.ChunkMsgsApplied);
-                    Wam.Change(fields, 5, (long?)Wam.EnumToLong<Wam.Enum.Collection>(this.Collection));
+                    Wam.Change(fields, 5, Wam.EnumToLong<Wam.Enum.Collection>(this.Collection));
                     Wam.Change(fields, 26, this.GkContext);
                     Wam.Change(fields, 14, this.HistorySyncChunkOrder);
                     Wam.Change(fields, 24, this.HistorySyncRetryRequestId);
                     Wam.Change(fields, 11, this.HistorySyncStageProgress);
                     Wam.Change(fields, 17, this.MDBootstrapChatsCount);
                     Wam.Change(fields, 8, this.MDBootstrapContactsCount);
-                    Wam.Change(fields, 10, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
+                    Wam.Change(fields, 10, Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
                     Wam.Change(fields, 25, this.MDBootstrapInlineContactsCount);
                     Wam.Change(fields, 18, this.MDBootstrapMessagesCount);
-                    Wam.Change(fields, 3, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
-                    Wam.Change(fields, 2, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapSource>(this.MDBootstrapSource));
+                    Wam.Change(fields, 3, Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
+                    Wam.Change(fields, 2, Wam.EnumToLong<Wam.Enum.MDBootstrapSource>(this.MDBootstrapSource));
                     Wam.Change(fields, 6, this.MDBootstrapStepDuration);
-                    Wam.Change(fields, 12, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapStepResult>(this.MDBootstrapStepResult));
+                    Wam.Change(fields, 12, Wam.EnumToLong<Wam.Enum.MDBootstrapStepResult>(this.MDBootstrapStepResult));
                     Wam.Change(fields, 19, this.MDDroppedMsgType);
                     Wam.Change(fields, 9, this.MDRegAttemptId);
                     Wam.Change(fields, 1, this.MDSessionId);
@@ -258,18 +258,18 @@ namespace DorraBex
                 {
                     Wam.Change(fields, 18, this.AppContext);
                     Wam.Change(fields, 19, this.AppContextBitfield);
-                    Wam.Change(fields, 17, (long?)Wam.EnumToLong<Wam.Enum.ApplicationState>(this.ApplicationState));
+                    Wam.Change(fields, 17, Wam.EnumToLong<Wam.Enum.ApplicationState>(this.ApplicationState));
                     Wam.Change(fields, 15, this.HistorySyncChunkOrder);
                     Wam.Change(fields, 20, this.HistorySyncRetryRequestId);
                     Wam.Change(fields, 14, this.HistorySyncStageProgress);
                     Wam.Change(fields, 6, this.MDBootstrapChatsCount);
-                    Wam.Change(fields, 13, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
+                    Wam.Change(fields, 13, Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
                     Wam.Change(fields, 5, this.MDBootstrapMessagesCount);
                     Wam.Change(fields, 4, this.MDBootstrapPayloadSize);
                     Wam.Change(fields, 21, this.MDBootstrapPayloadThumbnailsSize);
-                    Wam.Change(fields, 2, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
+                    Wam.Change(fields, 2, Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
                     Wam.Change(fields, 7, this.MDBootstrapStepDuration);
-                    Wam.Change(fields, 8, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapStepResult>(this.MDBootstrapStepResult));
+                    Wam.Change(fields, 8, Wam.EnumToLong<Wam.Enum.MDBootstrapStepResult>(this.MDBootstrapStepResult));
                     Wam.Change(fields, 11, this.MDHsOldestMessageTimestamp);
                     Wam.Change(fields, 12, this.MDRegAttemptId);
                     Wam.Change(fields, 1, this.MDSessionId);
@@ -322,8 +322,8 @@ namespace DorraBex
                     Wam.Change(fields, 6, this.HistorySyncChunkOrder);
                     Wam.Change(fields, 7, this.HistorySyncRetryRequestId);
                     Wam.Change(fields, 5, this.HistorySyncStageProgress);
-                    Wam.Change(fields, 3, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
-                    Wam.Change(fields, 2, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
+                    Wam.Change(fields, 3, Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
+                    Wam.Change(fields, 2, Wam.EnumToLong<Wam.Enum.MDBootstrapPayloadType>(this.MDBootstrapPayloadType));
                     Wam.Change(fields, 1, this.MDSessionId);
                     Wam.Change(fields, 8, this.MDSyncFailureReason);
                     Wam.Change(fields, 4, this.MDTimestamp);
@@ -381,12 +381,12 @@ namespace DorraBex
                 /// </summary>
                 public override void SerializeFields(Wam.IWriter fields)
                 {
-                    Wam.Change(fields, 1, (long?)Wam.EnumToLong<Wam.Enum.ActiveTimeAfterPairing>(this.ActiveTimeAfterPairing));
+                    Wam.Change(fields, 1, Wam.EnumToLong<Wam.Enum.ActiveTimeAfterPairing>(this.ActiveTimeAfterPairing));
                     Wam.Change(fields, 12, this.IsLoopRunning);
                     Wam.Change(fields, 2, this.LastProcessedNotificationChunkOrder);
                     Wam.Change(fields, 3, this.LastProcessedNotificationChunkProgress);
-                    Wam.Change(fields, 4, (long?)Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
-                    Wam.Change(fields, 5, (long?)Wam.EnumToLong<Wam.Enum.MDHistorySyncStatusResult>(this.MDHistorySyncStatusResult));
+                    Wam.Change(fields, 4, Wam.EnumToLong<Wam.Enum.MDBootstrapHistoryPayloadType>(this.MDBootstrapHistoryPayloadType));
+                    Wam.Change(fields, 5, Wam.EnumToLong<Wam.Enum.MDHistorySyncStatusResult>(this.MDHistorySyncStatusResult));
                     Wam.Change(fields, 6, this.MDSessionId);
                     Wam.Change(fields, 7, this.MDTimestamp);
                     Wam.Change(fields, 8, this.MissingNotificationCount);
@@ -440,11 +440,11 @@ namespace DorraBex
                     Wam.Change(fields, 1, this.AssignerAgentId);
                     Wam.Change(fields, 2, this.AssignerBrowserId);
                     Wam.Change(fields, 3, this.AssignerMDId);
-                    Wam.Change(fields, 4, (long?)Wam.EnumToLong<Wam.Enum.ChatAssignmentActionType>(this.ChatAssignmentAction));
+                    Wam.Change(fields, 4, Wam.EnumToLong<Wam.Enum.ChatAssignmentActionType>(this.ChatAssignmentAction));
                     Wam.Change(fields, 5, this.ChatAssignmentAgentId);
                     Wam.Change(fields, 6, this.ChatAssignmentBrowserId);
-                    Wam.Change(fields, 7, (long?)Wam.EnumToLong<Wam.Enum.ChatAssignmentChatType>(this.ChatAssignmentChatType));
-                    Wam.Change(fields, 8, (long?)Wam.EnumToLong<Wam.Enum.ChatAssignmentEntryPointType>(this.ChatAssignmentEntryPoint));
+                    Wam.Change(fields, 7, Wam.EnumToLong<Wam.Enum.ChatAssignmentChatType>(this.ChatAssignmentChatType));
+                    Wam.Change(fields, 8, Wam.EnumToLong<Wam.Enum.ChatAssignmentEntryPointType>(this.ChatAssignmentEntryPoint));
                     Wam.Change(fields, 9, this.ChatAssignmentMDId);
                     Wam.Change(fields, 10, this.ChatsCnt);
                 }
@@ -488,13 +488,13 @@ namespace DorraBex
                 public override void SerializeFields(Wam.IWriter fields)
                 {
                     Wam.Change(fields, 1, this.MDChatAssignmentSecondaryActionAgentId);
-                    Wam.Change(fields, 8, (long?)Wam.EnumToLong<Wam.Enum.MDChatAssignmentAssignmentType>(this.MDChatAssignmentSecondaryActionAssignmentType));
+                    Wam.Change(fields, 8, Wam.EnumToLong<Wam.Enum.MDChatAssignmentAssignmentType>(this.MDChatAssignmentSecondaryActionAssignmentType));
                     Wam.Change(fields, 2, this.MDChatAssignmentSecondaryActionBrowserId);
-                    Wam.Change(fields, 3, (long?)Wam.EnumToLong<Wam.Enum.MDChatAssignmentChatType>(this.MDChatAssignmentSecondaryActionChatType));
-                    Wam.Change(fields, 4, (long?)Wam.EnumToLong<Wam.Enum.ErrorType>(this.MDChatAssignmentSecondaryActionError));
+                    Wam.Change(fields, 3, Wam.EnumToLong<Wam.Enum.MDChatAssignmentChatType>(this.MDChatAssignmentSecondaryActionChatType));
+                    Wam.Change(fields, 4, Wam.EnumToLong<Wam.Enum.ErrorType>(this.MDChatAssignmentSecondaryActionError));
                     Wam.Change(fields, 5, this.MDChatAssignmentSecondaryActionMDId);
-                    Wam.Change(fields, 6, (long?)Wam.EnumToLong<Wam.Enum.MDChatAssignmentSourceType>(this.MDChatAssignmentSecondaryActionSource));
-                    Wam.Change(fields, 7, (long?)Wam.EnumToLong<Wam.Enum.MDChatAssignmentSecondaryActionType>(this.MDChatAssignmentSecondaryActionType));
+                    Wam.Change(fields, 6, Wam.EnumToLong<Wam.Enum.MDChatAssignmentSourceType>(this.MDChatAssignmentSecondaryActionSource));
+                    Wam.Change(fields, 7, Wam.EnumToLong<Wam.Enum.MDChatAssignmentSecondaryActionType>(this.MDChatAssignmentSecondaryActionType));
                 }
             }
 
@@ -529,8 +529,8 @@ namespace DorraBex
                 /// </summary>
                 public override void SerializeFields(Wam.IWriter fields)
                 {
-                    Wam.Change(fields, 2, (long?)Wam.EnumToLong<Wam.Enum.Collection>(this.Collection));
-                    Wam.Change(fields, 1, (long?)Wam.EnumToLong<Wam.Enum.MDSyncDCriticalEventCode>(this.MDCriticalEventCode));
+                    Wam.Change(fields, 2, Wam.EnumToLong<Wam.Enum.Collection>(this.Collection));
+                    Wam.Change(fields, 1, Wam.EnumToLong<Wam.Enum.MDSyncDCriticalEventCode>(this.MDCriticalEventCode));
                     Wam.Change(fields, 4, this.MDCriticalEventErrorMessage);
                     Wam.Change(fields, 5, this.MDCriticalEventStage);
                     Wam.Change(fields, 3, this.MutationActionName);
@@ -579,16 +579,16 @@ namespace DorraBex
                 /// </summary>
                 public override void SerializeFields(Wam.IWriter fields)
                 {
-                    Wam.Change(fields, 1, (long?)Wam.EnumToLong<Wam.Enum.MessageChatType>(this.ChatType));
-                    Wam.Change(fields, 8, (long?)Wam.EnumToLong<Wam.Enum.EncryptionTypeCode>(this.EncryptionType));
-                    Wam.Change(fields, 7, (long?)Wam.EnumToLong<Wam.Enum.InvisibleMessageCategoryType>(this.InvisibleMessageCategory));
+                    Wam.Change(fields, 1, Wam.EnumToLong<Wam.Enum.MessageChatType>(this.ChatType));
+                    Wam.Change(fields, 8, Wam.EnumToLong<Wam.Enum.EncryptionTypeCode>(this.EncryptionType));
+                    Wam.Change(fields, 7, Wam.EnumToLong<Wam.Enum.InvisibleMessageCategoryType>(this.InvisibleMessageCategory));
                     Wam.Change(fields, 3, this.IsLid);
                     // LocalAddressingMode and ServerAddressingMode go through the same EnumToLong
                     // conversion, so only the key tells them apart.
-                    Wam.Change(fields, 5, (long?)Wam.EnumToLong<Wam.Enum.AddressingMode>(this.LocalAddressingMode));
+                    Wam.Change(fields, 5, Wam.EnumToLong<Wam.Enum.AddressingMode>(this.LocalAddressingMode));
                     Wam.Change(fields, 2, this.Revoke);
-                    Wam.Change(fields, 6, (long?)Wam.EnumToLong<Wam.Enum.AddressingMode>(this.ServerAddressingMode));
-                    Wam.Change(fields, 4, (long?)Wam.EnumToLong<Wam.Enum.TypeOfGroupEnum>(this.TypeOfGroup));
+                    Wam.Change(fields, 6, Wam.EnumToLong<Wam.Enum.AddressingMode>(this.ServerAddressingMode));
+                    Wam.Change(fields, 4, Wam.EnumToLong<Wam.Enum.TypeOfGroupEnum>(this.TypeOfGroup));
                 }
             }
 
