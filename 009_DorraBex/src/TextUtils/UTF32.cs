@@ -8,30 +8,30 @@ namespace DorraBex.TextUtils
 	{
 		public static IEnumerable<char> ToUtf16(IEnumerable<uint> chars)
 		{
-			foreach (uint num in chars)
+			foreach (uint codePoint in chars)
 			{
 				// 0xD800–0xDFFF are surrogate code units and cannot stand alone as code points.
-				if (num >= 55296 && num < 57344)
+				if (codePoint >= 55296 && codePoint < 57344)
 				{
-					throw new InvalidOperationException("Invalid char " + num.ToString("x"));
+					throw new InvalidOperationException("Invalid char " + codePoint.ToString("x"));
 				}
-				if (num >= 65536 && num < 1114112)
+				if (codePoint >= 65536 && codePoint < 1114112)
 				{
-					uint num2 = 55296u;
-					uint num3 = 56320u;
-					uint num4 = num;
+					uint highSurrogate = 55296u;
+					uint lowSurrogate = 56320u;
+					uint offset = codePoint;
 					// Example: 0x1F600 - 0x10000 = 0xF600. The low 10 bits give DE00 and the high
 					// bits give D83D.
-					num4 -= 65536;
-					num3 |= (num4 & 0x3FF);
-					num4 >>= 10;
-					num2 |= (num4 & 0x3FF);
-					yield return (char)num2;
-					yield return (char)num3;
+					offset -= 65536;
+					lowSurrogate |= (offset & 0x3FF);
+					offset >>= 10;
+					highSurrogate |= (offset & 0x3FF);
+					yield return (char)highSurrogate;
+					yield return (char)lowSurrogate;
 				}
 				else
 				{
-					yield return (char)num;
+					yield return (char)codePoint;
 				}
 			}
 		}
@@ -56,25 +56,25 @@ namespace DorraBex.TextUtils
 			int i = startIndex;
 			while (i < startIndex + length)
 			{
-				char num = chars[i++];
-				if (num < 55296 || num >= 57344)
+				char c = chars[i++];
+				if (c < 55296 || c >= 57344)
 				{
-					yield return num;
+					yield return c;
 					continue;
 				}
-				uint num2 = num;
-				if ((num2 & 0xFC00) != 55296)
+				uint high = c;
+				if ((high & 0xFC00) != 55296)
 				{
-					throw new InvalidOperationException("1st char in surrogate pair - Unexpected char " + num2.ToString("x"));
+					throw new InvalidOperationException("1st char in surrogate pair - Unexpected char " + high.ToString("x"));
 				}
-				num2 = (num2 & 0x3FF) << 10;
-				num = chars[i++];
-				uint num3 = num;
-				if ((num3 & 0xFC00) != 56320)
+				high = (high & 0x3FF) << 10;
+				c = chars[i++];
+				uint low = c;
+				if ((low & 0xFC00) != 56320)
 				{
-					throw new InvalidCastException("2nd char in surrogate pair - unexpected char " + num3.ToString("x"));
+					throw new InvalidCastException("2nd char in surrogate pair - unexpected char " + low.ToString("x"));
 				}
-				yield return (num2 | (num3 & 0x3FF)) + 65536;
+				yield return (high | (low & 0x3FF)) + 65536;
 			}
 		}
 
