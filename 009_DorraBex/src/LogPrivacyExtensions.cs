@@ -19,17 +19,16 @@ namespace DorraBex
                 return possiblyPhoneNumberString;
             }
 
-            string originalString = possiblyPhoneNumberString;
             var length = possiblyPhoneNumberString.Length;
             if (length >= MinPhoneNumberLength && length <= MaxPhoneNumberLength &&
                 possiblyPhoneNumberString.All(char.IsDigit))
             {
-                const int temp = 3;
-                return possiblyPhoneNumberString.Substring(0, temp) + "…" +
-                       possiblyPhoneNumberString.Substring(possiblyPhoneNumberString.Length - temp);
+                const int visibleDigits = 3;
+                return possiblyPhoneNumberString.Substring(0, visibleDigits) + "…" +
+                       possiblyPhoneNumberString.Substring(possiblyPhoneNumberString.Length - visibleDigits);
             }
 
-            return originalString;
+            return possiblyPhoneNumberString;
         }
     }
 }

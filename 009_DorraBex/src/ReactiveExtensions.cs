@@ -87,12 +87,12 @@ namespace DorraBex
 
 		public static IObservable<T> ObserveOn<T>(this IObservable<T> observable, IThreadDispatcher dispatcher)
 		{
-			return observable.ObserveOn((SynchronizationContext)new DispatcherToSynchronizationContextAdapter(dispatcher));
+			return observable.ObserveOn(new DispatcherToSynchronizationContextAdapter(dispatcher));
 		}
 
 		public static IObservable<T> SubscribeOn<T>(this IObservable<T> observable, IThreadDispatcher dispatcher)
 		{
-			return observable.SubscribeOn((SynchronizationContext)new DispatcherToSynchronizationContextAdapter(dispatcher));
+			return observable.SubscribeOn(new DispatcherToSynchronizationContextAdapter(dispatcher));
 		}
 
 		/// <summary>

@@ -69,9 +69,7 @@ namespace DorraBex
 			{
 				return null;
 			}
-			T? nullable = result;
-			T? result2 = nullable;
-			return result2;
+			return result;
 		}
 
 		public static bool TryRemoveAt<T>(this IList<T> list, int index)
@@ -90,8 +88,8 @@ namespace DorraBex
 		/// </summary>
 		public static bool TryRemoveFirst<TList, TItem>(this TList list, Func<TItem, bool> action) where TList : IList<TItem>, IReadOnlyList<TItem>
 		{
-			int num = list.IndexOf(action);
-			return list.TryRemoveAt(num);
+			int index = list.IndexOf(action);
+			return list.TryRemoveAt(index);
 		}
 
 		public static int IndexOf<T>(this IReadOnlyList<T> list, Func<T, bool> action)

@@ -66,9 +66,8 @@ namespace DorraBex.Core
 
 		public override bool Equals(object obj)
 		{
-			if (obj is Wid)
+			if (obj is Wid other)
 			{
-				Wid other = (Wid)obj;
 				return Equals(other);
 			}
 			return false;
