@@ -28,7 +28,7 @@ namespace DorraBex.GProtoBuf {
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 public static pbr::MessageDescriptor Descriptor {
-                  get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[FastRatchetKeySenderKeyDistributionMessageFieldNumber]; }
+                  get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[15]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -79,7 +79,7 @@ namespace DorraBex.GProtoBuf {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 				public static pbr::MessageDescriptor Descriptor {
-					get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[StatusQuestionAnswerMessageFieldNumber]; }
+					get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[105]; }
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

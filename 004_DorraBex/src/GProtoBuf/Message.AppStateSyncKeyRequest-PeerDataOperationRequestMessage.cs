@@ -121,7 +121,7 @@ namespace DorraBex.GProtoBuf {
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pb::Reflection.MessageDescriptor Descriptor {
-                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ListMessageFieldNumber]; }
+                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[36]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -330,7 +330,7 @@ namespace DorraBex.GProtoBuf {
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pb::Reflection.MessageDescriptor Descriptor {
-                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ViewOnceMessageFieldNumber]; }
+                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[37]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -584,7 +584,7 @@ namespace DorraBex.GProtoBuf {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static pb::Reflection.MessageDescriptor Descriptor {
-                get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[OrderMessageFieldNumber]; }
+                get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[38]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -470,7 +470,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[GroupInviteMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[28]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -629,7 +629,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[TemplateButtonReplyMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[29]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

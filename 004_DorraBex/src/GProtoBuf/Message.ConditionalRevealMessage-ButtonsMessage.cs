@@ -837,7 +837,7 @@ namespace DorraBex.GProtoBuf {
         public static pbr::MessageDescriptor Descriptor {
           // The index selects this type by its position among Message's nested types in the
           // descriptor, and it has to match that order.
-          get { return Message.Descriptor.NestedTypes[BcallMessageFieldNumber]; }
+          get { return Message.Descriptor.NestedTypes[72]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

@@ -176,7 +176,7 @@ namespace DorraBex.GProtoBuf {
 	    		    
 	    		    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     				public static pbr::MessageDescriptor Descriptor {
-      					get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ButtonsResponseMessageFieldNumber]; }
+      					get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[43]; }
     				}
     				
     				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -270,7 +270,7 @@ namespace DorraBex.GProtoBuf {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pbr::MessageDescriptor Descriptor {
-					get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[CallLogMesssageFieldNumber]; }
+					get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[69]; }
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -420,7 +420,7 @@ namespace DorraBex.GProtoBuf {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 				public static pbr::MessageDescriptor Descriptor {
-					get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[MessageHistoryBundleFieldNumber]; }
+					get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[70]; }
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -767,7 +767,7 @@ namespace DorraBex.GProtoBuf {
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pbr::MessageDescriptor Descriptor {
-					get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[EncCommentMessageFieldNumber]; }
+					get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[71]; }
 				}
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -741,7 +741,7 @@ internal sealed partial class Message : pb::IMessage<Message>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static pbr::MessageDescriptor Descriptor {
         get {
-          return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ScheduledCallEditMessageFieldNumber];
+          return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[65];
         }
       }
 

@@ -809,7 +809,7 @@ internal sealed partial class Message : IMessage<Message>, IMessage, IEquatable<
             public static MessageParser<AppStateSyncKey> Parser => _parser;
 
             [DebuggerNonUserCode]
-            public static MessageDescriptor Descriptor => DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ProductMessageFieldNumber];
+            public static MessageDescriptor Descriptor => DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[30];
 
             [DebuggerNonUserCode]
             MessageDescriptor IMessage.Descriptor => Descriptor;
@@ -1043,7 +1043,7 @@ internal sealed partial class Message : IMessage<Message>, IMessage, IEquatable<
             public static MessageParser<AppStateSyncKeyId> Parser => _parser;
 
             [DebuggerNonUserCode]
-            public static MessageDescriptor Descriptor => DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[DeviceSentMessageFieldNumber];
+            public static MessageDescriptor Descriptor => DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[31];
 
             [DebuggerNonUserCode]
             MessageDescriptor IMessage.Descriptor => Descriptor;

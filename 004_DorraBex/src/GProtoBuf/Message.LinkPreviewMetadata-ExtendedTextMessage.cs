@@ -405,7 +405,7 @@ namespace DorraBex.GProtoBuf {
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public static pbr::MessageDescriptor Descriptor {
-            get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ContactsArrayMessageFieldNumber]; }
+            get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[13]; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -265,7 +265,7 @@ namespace DorraBex.GProtoBuf {
                 public static pbr::MessageDescriptor Descriptor {
                     // The index has to be this type's position among Message's nested types in the
                     // schema descriptor. Otherwise reflection and JSON output see another type.
-                    get { return Message.Descriptor.NestedTypes[ScheduledCallCreationMessageFieldNumber]; }
+                    get { return Message.Descriptor.NestedTypes[61]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -86,7 +86,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[RichResponseMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[97]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -537,7 +537,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[StatusNotificationMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[98]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -234,7 +234,7 @@ namespace DorraBex.GProtoBuf {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 				public static pbr::MessageDescriptor Descriptor {
-					get { return Message.Descriptor.NestedTypes[LimitSharingMessageFieldNumber]; }
+					get { return Message.Descriptor.NestedTypes[99]; }
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -479,7 +479,7 @@ namespace DorraBex.GProtoBuf {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 				public static pbr::MessageDescriptor Descriptor {
-					get { return Message.Descriptor.NestedTypes[BotTaskMessageFieldNumber]; }
+					get { return Message.Descriptor.NestedTypes[100]; }
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -708,7 +708,7 @@ namespace DorraBex.GProtoBuf {
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 				public static pbr::MessageDescriptor Descriptor {
-					get { return Message.Descriptor.NestedTypes[QuestionMessageFieldNumber]; }
+					get { return Message.Descriptor.NestedTypes[101]; }
 				}
 
 				[global::System.Diagnostics.DebuggerNonUserCodeAttribute]

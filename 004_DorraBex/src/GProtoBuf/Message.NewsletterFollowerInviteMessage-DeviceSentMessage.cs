@@ -182,7 +182,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[PtvMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[66]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -652,7 +652,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[BotInvokeMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[67]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -471,7 +471,7 @@ namespace DorraBex.GProtoBuf {
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public static pbr::MessageDescriptor Descriptor {
-            get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.Message.ViewOnceMessageV2ExtensionFieldNumber]; }
+            get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[59]; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

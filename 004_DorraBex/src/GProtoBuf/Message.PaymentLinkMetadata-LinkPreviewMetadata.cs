@@ -461,7 +461,7 @@ namespace DorraBex.GProtoBuf
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pbr::MessageDescriptor Descriptor {
-                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ChatFieldNumber]; }
+                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[11]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -661,7 +661,7 @@ namespace DorraBex.GProtoBuf
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pbr::MessageDescriptor Descriptor {
-                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[ProtocolMessageFieldNumber]; }
+                    get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[12]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

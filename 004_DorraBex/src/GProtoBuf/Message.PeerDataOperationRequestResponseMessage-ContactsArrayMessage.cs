@@ -526,7 +526,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.Message.InvoiceMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[41]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

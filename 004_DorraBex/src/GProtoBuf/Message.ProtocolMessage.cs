@@ -170,7 +170,7 @@ namespace DorraBex.GProtoBuf {
           // Looks up this type's descriptor by position in the enclosing Message's nested types.
           // The index is 20, taken from the RequestWelcomeMessageMetadata field-number constant,
           // so changing that constant moves the lookup.
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[RequestWelcomeMessageMetadataFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[20]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

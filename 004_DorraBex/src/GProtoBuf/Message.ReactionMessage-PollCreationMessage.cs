@@ -26,7 +26,7 @@ namespace DorraBex.GProtoBuf
         public static pbr::MessageDescriptor Descriptor {
           // The descriptor is looked up by position among Message's nested types, so the value
           // used as the index has to equal this type's position there.
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[LottieStickerMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[74]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -438,7 +438,7 @@ namespace DorraBex.GProtoBuf
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[EventMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[75]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -667,7 +667,7 @@ namespace DorraBex.GProtoBuf
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[EncEventResponseMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[76]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

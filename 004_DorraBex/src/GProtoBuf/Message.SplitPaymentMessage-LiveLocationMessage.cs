@@ -399,7 +399,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[KeepInChatMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[51]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -179,7 +179,7 @@ namespace DorraBex.GProtoBuf
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pb::Reflection.MessageDescriptor Descriptor
                 {
-                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[EventCoverImageFieldNumber]; }
+                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[85]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -451,7 +451,7 @@ namespace DorraBex.GProtoBuf
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pb::Reflection.MessageDescriptor Descriptor
                 {
-                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[StickerPackMessageFieldNumber]; }
+                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[86]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -766,7 +766,7 @@ namespace DorraBex.GProtoBuf
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pb::Reflection.MessageDescriptor Descriptor
                 {
-                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[StatusMentionMessageFieldNumber]; }
+                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[87]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1093,7 +1093,7 @@ namespace DorraBex.GProtoBuf
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public static pb::Reflection.MessageDescriptor Descriptor
                 {
-                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[PollResultSnapshotMessageFieldNumber]; }
+                    get { return DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[88]; }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

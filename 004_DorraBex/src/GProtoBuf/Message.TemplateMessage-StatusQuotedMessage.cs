@@ -556,7 +556,7 @@ namespace DorraBex.GProtoBuf
                 [DebuggerNonUserCode]
                 public static MessageDescriptor Descriptor
                 {
-                    get { return Message.Descriptor.NestedTypes[ViewOnceMessageV2FieldNumber]; }
+                    get { return Message.Descriptor.NestedTypes[55]; }
                 }
 
                 [DebuggerNonUserCode]
@@ -989,7 +989,7 @@ namespace DorraBex.GProtoBuf
                 [DebuggerNonUserCode]
                 public static MessageDescriptor Descriptor
                 {
-                    get => Message.Descriptor.NestedTypes[EncReactionMessageFieldNumber]; 
+                    get => Message.Descriptor.NestedTypes[56]; 
                 }
 
                 [DebuggerNonUserCode]

@@ -35,7 +35,7 @@ namespace DorraBex.GProtoBuf {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.Message.PollCreationMessageFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[49]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

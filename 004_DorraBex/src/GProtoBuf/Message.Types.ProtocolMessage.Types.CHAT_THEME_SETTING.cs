@@ -25,7 +25,7 @@ internal sealed partial class Message : pb::IMessage<Message> {
 
       [global::System.Diagnostics.DebuggerNonUserCode]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[RequestPaymentMessageFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[22]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCode]

@@ -20,7 +20,7 @@ internal sealed partial class Message {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pb::Reflection.MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[Message.DeclinePaymentRequestMessageFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[23]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

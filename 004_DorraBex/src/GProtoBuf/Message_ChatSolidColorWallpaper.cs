@@ -20,7 +20,7 @@ internal sealed partial class Message {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pb::Reflection.MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[Message.TemplateMessageFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[25]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

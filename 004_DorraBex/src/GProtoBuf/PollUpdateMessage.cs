@@ -31,7 +31,7 @@ namespace DorraBex.GProtoBuf
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[CommentMessageFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.Message.Descriptor.NestedTypes[77]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

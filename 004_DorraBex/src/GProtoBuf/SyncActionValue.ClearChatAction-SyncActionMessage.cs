@@ -126,7 +126,7 @@ namespace DorraBex.GProtoBuf {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.SyncActionValue.LabelAssociationActionFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[15]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -448,7 +448,7 @@ namespace DorraBex.GProtoBuf {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.SyncActionValue.ArchiveChatActionFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[17]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -684,7 +684,7 @@ namespace DorraBex.GProtoBuf {
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.SyncActionValue.DeleteMessageForMeActionFieldNumber]; }
+        get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[18]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

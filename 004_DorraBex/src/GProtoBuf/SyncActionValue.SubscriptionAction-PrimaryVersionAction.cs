@@ -590,7 +590,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.SyncActionValue.AndroidUnsupportedActionsFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[26]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -752,7 +752,7 @@ namespace DorraBex.GProtoBuf {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[global::DorraBex.GProtoBuf.SyncActionValue.AgentActionFieldNumber]; }
+          get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[27]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

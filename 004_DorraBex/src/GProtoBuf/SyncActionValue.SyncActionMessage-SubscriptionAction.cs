@@ -95,7 +95,7 @@ public sealed partial class SyncActionValue : pb::IMessage<SyncActionValue>
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[KeyExpirationFieldNumber]; }
+    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[19]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -277,7 +277,7 @@ public sealed partial class SyncActionValue : pb::IMessage<SyncActionValue>
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[MarkChatAsReadActionFieldNumber]; }
+    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[20]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -403,7 +403,7 @@ public sealed partial class SyncActionValue : pb::IMessage<SyncActionValue>
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[ClearChatActionFieldNumber]; }
+    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[21]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -557,7 +557,7 @@ public sealed partial class SyncActionValue : pb::IMessage<SyncActionValue>
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[DeleteChatActionFieldNumber]; }
+    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[22]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -801,7 +801,7 @@ public sealed partial class SyncActionValue : pb::IMessage<SyncActionValue>
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[UnarchiveChatsSettingFieldNumber]; }
+    get { return global::DorraBex.GProtoBuf.SyncActionValue.Descriptor.NestedTypes[23]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

@@ -265,7 +265,7 @@ namespace DorraBex.GProtoBuf
                 {
                     get
                     {
-                        return SyncActionValue.Descriptor.NestedTypes[RecentEmojiWeightsActionFieldNumber];
+                        return SyncActionValue.Descriptor.NestedTypes[11];
                     }
                 }
 
@@ -1178,7 +1178,7 @@ namespace DorraBex.GProtoBuf
                 {
                     get
                     {
-                        return SyncActionValue.Descriptor.NestedTypes[LabelEditActionFieldNumber];
+                        return SyncActionValue.Descriptor.NestedTypes[14];
                     }
                 }
 
