@@ -199,13 +199,13 @@ namespace DorraBex
                 // RISK uses the error text; every other failing state uses the generic failure
                 // text.
                 string btAlertMessage = detailsEnum == "RISK" ? WaStrings.BinaryTransparencyValidationErrorContent : WaStrings.BinaryTransparencyValidationFailureContent;
-                IReadOnlyList<string> list = (IReadOnlyList<string>) new List<string>()
+                IReadOnlyList<string> buttons = new List<string>()
                 {
                   WaStrings.BinaryTransparencyIgnore,
                   WaStrings.BinaryTransparencyReload
                 };
-                string str = await this._webView.ShowDialog(WaStrings.BinaryTransparencyValidationFailureTitle, btAlertMessage, list, WaStrings.BinaryTransparencyReload, DialogBehavior.Info);
-                if (str == WaStrings.BinaryTransparencyReload)
+                string pressedButton = await this._webView.ShowDialog(WaStrings.BinaryTransparencyValidationFailureTitle, btAlertMessage, buttons, WaStrings.BinaryTransparencyReload, DialogBehavior.Info);
+                if (pressedButton == WaStrings.BinaryTransparencyReload)
                 {
                   FailuresService.Count("Binary Transparency: action reload", "BinaryTransparencyWebResourceRequested", "D:\\full-dalrinia\\dorrabex\\windows\\main\\src\\DorraBex.Root\\BinaryTransparency.cs");
                   this._webView.CoreWebView2.Reload();

@@ -60,8 +60,8 @@ public class BrowserExtensionFolderStore
     /// </summary>
     public void WriteTransformedFile(PackagedBrowserExtension extension, string fileName, Func<string, string> transform)
     {
-        string text = files.ReadAllText(Path.Combine(GetPackagedPath(extension), fileName));
-        files.WriteAllText(Path.Combine(GetInstalledPath(extension), fileName), transform.Invoke(text));
+        string shippedText = files.ReadAllText(Path.Combine(GetPackagedPath(extension), fileName));
+        files.WriteAllText(Path.Combine(GetInstalledPath(extension), fileName), transform.Invoke(shippedText));
     }
 
     private string GetPackagedPath(PackagedBrowserExtension extension)

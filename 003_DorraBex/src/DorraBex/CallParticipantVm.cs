@@ -219,14 +219,14 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	{
 		get
 		{
-			string text = TryGetInfo().CallReaction;
-			bool flag = !text.IsNullOrEmpty();
-			if (flag)
+			string reaction = TryGetInfo().CallReaction;
+			bool isReacting = !reaction.IsNullOrEmpty();
+			if (isReacting)
 			{
 				DateTime? participantReactingTime = ParticipantReactingTime;
 				// A different reaction text restarts the timestamp even if one is already set. The
 				// same text read again keeps the original time.
-				if (!participantReactingTime.HasValue || _previousParticipantReaction != text)
+				if (!participantReactingTime.HasValue || _previousParticipantReaction != reaction)
 				{
 					ParticipantReactingTime = DateTime.UtcNow;
 				}
@@ -237,8 +237,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			}
 			// This is stored after the comparison above, so the next read compares against this
 			// read's text.
-			_previousParticipantReaction = text;
-			return flag;
+			_previousParticipantReaction = reaction;
+			return isReacting;
 		}
 	}
 
@@ -346,8 +346,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			// or Orientation270 (turned sideways), in which case it gives 720/1280 = 0.5625.
 			if (videoWidth > 0 && videoHeight > 0)
 			{
-				bool num = callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation90 || callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation270;
-				if (!num)
+				bool isTurnedSideways = callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation90 || callParticipantDetailInfo.VideoOrientation == VideoOrientation.Orientation270;
+				if (!isTurnedSideways)
 				{
 					return (double)Math.Max(videoWidth, videoHeight) / (double)Math.Min(videoWidth, videoHeight);
 				}
@@ -356,8 +356,8 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 			// With no size known, Default or Orientation180 gives 16/9 ≈ 1.778, and every other
 			// orientation gives 9/16 = 0.5625.
 			VideoOrientation videoOrientation = callParticipantDetailInfo.VideoOrientation;
-			bool num2 = videoOrientation == VideoOrientation.Default || videoOrientation == VideoOrientation.Orientation180;
-			if (!num2)
+			bool isUpright = videoOrientation == VideoOrientation.Default || videoOrientation == VideoOrientation.Orientation180;
+			if (!isUpright)
 			{
 				return 0.5625;
 			}
@@ -534,22 +534,22 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 
 	private string TryGetGuestName()
 	{
-		string text = TryGetRawGuestName();
-		if (!string.IsNullOrEmpty(text))
+		string rawGuestName = TryGetRawGuestName();
+		if (!string.IsNullOrEmpty(rawGuestName))
 		{
-			return NameFormatter.FormatAsGuestName(text, () => AbProps.Props.WebGuestCallingRepresentationEnabled, Strings.WaStrings.GuestLabel);
+			return NameFormatter.FormatAsGuestName(rawGuestName, () => AbProps.Props.WebGuestCallingRepresentationEnabled, Strings.WaStrings.GuestLabel);
 		}
 		return null;
 	}
 
 	private string TryGetRawGuestName()
 	{
-		string text = TryGetParticipantGuestName();
+		string participantGuestName = TryGetParticipantGuestName();
 		// A guest name carried on the participant info wins. The model is asked only when there is
 		// none and a user jid exists.
-		if (text != null || _userJid == null)
+		if (participantGuestName != null || _userJid == null)
 		{
-			return text;
+			return participantGuestName;
 		}
 		return _model.TryGetGuestDisplayName(_userJid);
 	}
@@ -700,9 +700,9 @@ public class CallParticipantVm : BindableBase, Design.IVideoStreamVm, Design.IVi
 	public async Task<bool> RequestRemoveCallParticipant(UserJid participantJid)
 	{
 		// The removal metric is reported whether or not the request succeeded.
-		bool num = await _model.Operations.RequestRemoveCallParticipant(participantJid.ToVoipBridgeJid()) == 0;
+		bool removed = await _model.Operations.RequestRemoveCallParticipant(participantJid.ToVoipBridgeJid()) == 0;
 		CallUserJourneyMetrics.ReportRemoveUser();
-		return num;
+		return removed;
 	}
 
 	public async Task<bool> TryBlockUser(FrameworkElement anchor, UserJid participantJid)

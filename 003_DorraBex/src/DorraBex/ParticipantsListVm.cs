@@ -315,9 +315,9 @@ namespace DorraBex
             out List<string> removedConnectedJids,
             out bool callTypeChanged)
         {
-            var val = model.Participants;
+            var participants = model.Participants;
             // With no participant list nothing is touched and the call reports no change.
-            if (val == null)
+            if (participants == null)
             {
                 addedConnectedJids = new List<string>();
                 removedConnectedJids = new List<string>();
@@ -331,18 +331,18 @@ namespace DorraBex
             callTypeChanged = isChanged;
             _callType = model.CallType;
 
-            isChanged |= _everything.Update(val, out var addedJids, out var removedJids);
+            isChanged |= _everything.Update(participants, out var addedJids, out var removedJids);
 
-            isChanged |= _connected.Update(val, out addedConnectedJids, out removedConnectedJids);
+            isChanged |= _connected.Update(participants, out addedConnectedJids, out removedConnectedJids);
 
             // The added and removed lists for this group are thrown away; only the connected
             // group's lists reach the caller.
-            isChanged |= _invited.Update(val, out removedJids, out addedJids);
+            isChanged |= _invited.Update(participants, out removedJids, out addedJids);
 
-            isChanged |= _screenSharingPeers.Update(val, out addedJids, out removedJids);
+            isChanged |= _screenSharingPeers.Update(participants, out addedJids, out removedJids);
 
             isChanged |= _dominant.UpdateRanking(
-                val,
+                participants,
                 model.ParticipantsInCompactOverlay,
                 0);
 
@@ -353,13 +353,13 @@ namespace DorraBex
                 int participantsInPage = i == 0 ? model.MaxParticipantsInPageGroup - 1 : model.MaxParticipantsInPageGroup;
                 int shift = model.MaxParticipantsInPageGroup * i;
                 isChanged |= _groupPages[i].UpdateRanking(
-                    val,
+                    participants,
                     participantsInPage,
                     shift - 1);
             }
 
             isChanged |= _dominantSpeaker.UpdateRanking(
-                    val,
+                    participants,
                     1,
                     0);
 
@@ -371,12 +371,12 @@ namespace DorraBex
                 var shift = i == 0 ? 1 : model.MaxParticipantsInPageSS * i;
 
                 isChanged |= _screenSharePages[i].UpdateRanking(
-                        val,
+                        participants,
                         participantsInPage,
                         shift - 1);
 
                 isChanged |= _speakerPages[i].UpdateRanking(
-                        val,
+                        participants,
                         participantsInPage,
                         shift);
             }

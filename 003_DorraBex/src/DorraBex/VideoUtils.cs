@@ -97,13 +97,13 @@ public class VideoUtils : IVideoUtils, IDisposable
         {
             return false;
         }
-        byte[] array = new byte[3];
+        byte[] header = new byte[3];
         // Rewinds before and after reading, so the backend later reads from the start of the
         // stream.
         input.Position = 0L;
-        input.Read(array, 0, array.Length);
+        input.Read(header, 0, header.Length);
         input.Position = 0L;
-        if (array[0] == 71 && array[1] == 73 && array[2] == 70)
+        if (header[0] == 71 && header[1] == 73 && header[2] == 70)
         {
             return true;
         }

@@ -170,8 +170,7 @@ public sealed partial class VoipVm : BindableBase, IVoipVm
     async Task<string> IDebugVideoVm.GetString()
     {
         // The engine reports no picture-in-picture state, so only its video info is shown.
-        var str = await GetVideoInfoStringAsync();
-        return str;
+        return await GetVideoInfoStringAsync();
     }
 
     public VsrDebugInfo? GetVsrDebugInfo()

@@ -245,10 +245,10 @@ namespace DorraBex
 
         public void TryShareScreenSync(Windows.Graphics.Capture.GraphicsCaptureItem item, bool shareAudio)
         {
-            var flag = _model.Operations.ShareScreenSync(item, true);
+            var shareResult = _model.Operations.ShareScreenSync(item, true);
             SetSharingAudio(shareAudio, !shareAudio, true);
 
-            if (flag != 0)
+            if (shareResult != 0)
             {
                 FailuresService.Count($"failed in ShareScreen({shareAudio})");
             }

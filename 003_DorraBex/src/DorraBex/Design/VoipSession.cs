@@ -59,19 +59,19 @@ namespace DorraBex.Design
         {
           processChildren = MemoryReporter.GetProcessChildren();
         }
-        double data = performanceData.CpuUtilizationPercent;
-        _cpuUtilizationPeak = Math.Max(_cpuUtilizationPeak, data);
-        _cpuUtilizationSamplesSum += data;
+        double cpuUtilization = performanceData.CpuUtilizationPercent;
+        _cpuUtilizationPeak = Math.Max(_cpuUtilizationPeak, cpuUtilization);
+        _cpuUtilizationSamplesSum += cpuUtilization;
         _cpuUtilizationNumSamples++;
         // Reports the running mean and the peak after every sample. With CPU samples of 20 and 40,
         // the mean is 30 and the peak is 40.
         Model?.RecordCallCpuStats(_cpuUtilizationSamplesSum / _cpuUtilizationNumSamples, _cpuUtilizationPeak);
         MemoryUsage totalMemory = MemoryReporter.GetTotalMemory(processChildren, null);
         // Converts working-set bytes to MiB. For example, 524,288,000 bytes / 1,048,576 = 500 MiB.
-        double num = 1024.0 * 1024.0;
-        double data2 = (double)totalMemory.WorkingSet / num;
-        _memUtilizationPeak = Math.Max(_memUtilizationPeak, data2);
-        _memUtilizationSamplesSum += data2;
+        double bytesPerMiB = 1024.0 * 1024.0;
+        double workingSetMiB = (double)totalMemory.WorkingSet / bytesPerMiB;
+        _memUtilizationPeak = Math.Max(_memUtilizationPeak, workingSetMiB);
+        _memUtilizationSamplesSum += workingSetMiB;
         _memUtilizationNumSamples++;
         Model?.RecordCallMemStats(_memUtilizationSamplesSum / _memUtilizationNumSamples, _memUtilizationPeak);
         _ = BuildDetails.IsDebug;
@@ -242,8 +242,8 @@ namespace DorraBex.Design
       {
         // Lower-cases the caller name and replaces spaces with hyphens to build the failure key.
         // For example, "Open Camera" becomes "open-camera".
-        string text = item.CallerName.ToLower().Replace(' ', '-');
-        FailuresService.Count($"windows-api-failure-{text}: {item.CallerName}(), hresult: {item.Hresult}, ErrorMsg: {item.ErrorMsg}");
+        string failureKey = item.CallerName.ToLower().Replace(' ', '-');
+        FailuresService.Count($"windows-api-failure-{failureKey}: {item.CallerName}(), hresult: {item.Hresult}, ErrorMsg: {item.ErrorMsg}");
       }
       if (Model?.CameraPermissionsFailure ?? false)
       {
@@ -413,10 +413,10 @@ namespace DorraBex.Design
             Log.Warn("VoipWindow FAILURE: Showing incoming Voip TOAST");
             VoipToastController toastController = _toastController;
             CallModel model = Model;
-            Uri item = await getPhotoTask;
+            Uri photo = await getPhotoTask;
             string name = await getNameTask;
-            string item2 = await getGroupNameTask;
-            await toastController.ShowCall(model, item, name, item2);
+            string groupName = await getGroupNameTask;
+            await toastController.ShowCall(model, photo, name, groupName);
             return false;
           }
           // Activating the main window before and after a short pause gives the next attempt to
@@ -848,8 +848,7 @@ namespace DorraBex.Design
       sw.Stop();
       // Clears the click-to-call measurement so a failed launch leaves no stale start time.
       VoipProfiler.Cleanup(VoipProfilerTypes.ClickToCall);
-      long num = sw.ElapsedMilliseconds;
-      Log.Warn($"VoipWindow launch FAILURE, Time={num}ms");
+      Log.Warn($"VoipWindow launch FAILURE, Time={sw.ElapsedMilliseconds}ms");
       return null;
     }
 

@@ -61,8 +61,8 @@ public class CacheManager
 		Windows.Foundation.Deferral deferral = e.GetDeferral();
 		try
 		{
-			string text = GetCacheKey(uri);
-			string cacheFilePath = Path.Combine(_cacheFolderPath, text);
+			string cacheKey = GetCacheKey(uri);
+			string cacheFilePath = Path.Combine(_cacheFolderPath, cacheKey);
 			string metadataFilePath = cacheFilePath + ".meta";
 			// Both the body and its metadata must exist; a body without metadata is never served.
 			if (!File.Exists(cacheFilePath) || !File.Exists(metadataFilePath))
