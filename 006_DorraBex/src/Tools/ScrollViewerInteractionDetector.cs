@@ -170,7 +170,7 @@ namespace DorraBex.Tools
 		/// </summary>
 		private void ScrollBar_Scroll(object sender, ScrollEventArgs e)
 		{
-			string text = (sender as FrameworkElement)?.Name ?? string.Empty;
+			string scrollBarName = (sender as FrameworkElement)?.Name ?? string.Empty;
 			// Discrete events set the flag to true, and the code below then sets it back to false
 			// because the type is not ThumbTrack. Listeners therefore see two notifications, true
 			// then false, for one click. Only ThumbTrack leaves the bar marked as interacting.
@@ -183,7 +183,7 @@ namespace DorraBex.Tools
 			case ScrollEventType.ThumbPosition:
 			case ScrollEventType.First:
 			case ScrollEventType.Last:
-				if (text == "HorizontalScrollBar")
+				if (scrollBarName == "HorizontalScrollBar")
 				{
 					UpdateInteractionStatus(_interactingWithScrollViewer, interactingWithHorizontalScrollBar: true, _interactingWithVerticalScrollBar);
 				}
@@ -193,7 +193,7 @@ namespace DorraBex.Tools
 				}
 				break;
 			}
-			if (text == "HorizontalScrollBar")
+			if (scrollBarName == "HorizontalScrollBar")
 			{
 				UpdateInteractionStatus(_interactingWithScrollViewer, e.ScrollEventType == ScrollEventType.ThumbTrack, _interactingWithVerticalScrollBar);
 				return;
@@ -300,10 +300,10 @@ namespace DorraBex.Tools
 			}
 			// A positive delta means up or zoom in. With Ctrl held the wheel zooms.
 			int mouseWheelDelta = e.GetCurrentPoint(null).Properties.MouseWheelDelta;
-			bool flag = Microsoft.UI.Input.InputKeyboardSource.GetKeyStateForCurrentThread(VirtualKey.Control).HasFlag(CoreVirtualKeyStates.Down);
+			bool isCtrlDown = Microsoft.UI.Input.InputKeyboardSource.GetKeyStateForCurrentThread(VirtualKey.Control).HasFlag(CoreVirtualKeyStates.Down);
 			// Counts only when the view can actually move. For example, a positive delta at
 			// VerticalOffset 0, or Ctrl with a positive delta at MaxZoomFactor, is ignored.
-			if ((!flag && mouseWheelDelta > 0 && _scrollViewer.VerticalOffset > 0.0 && _scrollViewer.VerticalScrollMode != ScrollMode.Disabled) || (!flag && mouseWheelDelta < 0 && _scrollViewer.VerticalOffset < _scrollViewer.ScrollableHeight && _scrollViewer.VerticalScrollMode != ScrollMode.Disabled) || (flag && mouseWheelDelta > 0 && _scrollViewer.ZoomFactor < _scrollViewer.MaxZoomFactor && _scrollViewer.ZoomMode == ZoomMode.Enabled) || (flag && mouseWheelDelta < 0 && _scrollViewer.ZoomFactor > _scrollViewer.MinZoomFactor && _scrollViewer.ZoomMode == ZoomMode.Enabled))
+			if ((!isCtrlDown && mouseWheelDelta > 0 && _scrollViewer.VerticalOffset > 0.0 && _scrollViewer.VerticalScrollMode != ScrollMode.Disabled) || (!isCtrlDown && mouseWheelDelta < 0 && _scrollViewer.VerticalOffset < _scrollViewer.ScrollableHeight && _scrollViewer.VerticalScrollMode != ScrollMode.Disabled) || (isCtrlDown && mouseWheelDelta > 0 && _scrollViewer.ZoomFactor < _scrollViewer.MaxZoomFactor && _scrollViewer.ZoomMode == ZoomMode.Enabled) || (isCtrlDown && mouseWheelDelta < 0 && _scrollViewer.ZoomFactor > _scrollViewer.MinZoomFactor && _scrollViewer.ZoomMode == ZoomMode.Enabled))
 			{
 				AssumeScrollViewerInteraction(waitForViewChange: true);
 			}
