@@ -23,8 +23,8 @@ namespace DorraBex
 		{
 			get
 			{
-				int? num = keyLength;
-				return (!num.HasValue) ? (keyLength = Instance.GetKeyLength()).Value : num.Value;
+				int? cached = keyLength;
+				return (!cached.HasValue) ? (keyLength = Instance.GetKeyLength()).Value : cached.Value;
 			}
 		}
 
@@ -32,8 +32,8 @@ namespace DorraBex
 		{
 			get
 			{
-				int? num = signLength;
-				return (!num.HasValue) ? (signLength = Instance.GetSignLength()).Value : num.Value;
+				int? cached = signLength;
+				return (!cached.HasValue) ? (signLength = Instance.GetSignLength()).Value : cached.Value;
 			}
 		}
 

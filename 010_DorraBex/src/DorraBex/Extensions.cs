@@ -34,10 +34,9 @@ namespace DorraBex
 			StringBuilder stringBuilder = new StringBuilder();
 			if (str != null)
 			{
-				string text = str;
-				for (int i = 0; i < text.Length; i++)
+				for (int i = 0; i < str.Length; i++)
 				{
-					char c = text[i];
+					char c = str[i];
 					if (c >= '0' && c <= '9')
 					{
 						stringBuilder.Append(c);
@@ -74,12 +73,12 @@ namespace DorraBex
 			return source.Where(delegate (T item)
 			{
 				TU arg = makeKey(item);
-				bool num = dict.ContainsKey(arg);
-				if (!num)
+				bool seen = dict.ContainsKey(arg);
+				if (!seen)
 				{
 					dict.Add(arg, value: true);
 				}
-				return !num;
+				return !seen;
 			});
 		}
 

@@ -29,8 +29,7 @@ public class HttpUtils
 		HttpResponseMessage result;
 		try
 		{
-			HttpResponseMessage response = await client.SendAsync(request);
-			result = response;
+			result = await client.SendAsync(request);
 		}
 		catch (Exception ex) when (ex is OutOfMemoryException)
 		{
@@ -151,8 +150,7 @@ public class HttpUtils
 	/// </summary>
 	public static async Task<Either<WebErrorStatus, HttpResponseResult>> EmptyPostTask(string url, string hostName, string ua, Options flags = Options.PinCertificate)
 	{
-		HttpClient httpClient = CreateHttpClient(url, hostName, ua ?? AppState.GetUserAgent());
-		using HttpClient client = httpClient;
+		using HttpClient client = CreateHttpClient(url, hostName, ua ?? AppState.GetUserAgent());
 		Either<WebErrorStatus, HttpResponseResult> result;
 		try
 		{
@@ -224,9 +222,9 @@ public class HttpUtils
 		{
 			return PrewarmError.DnsError;
 		}
-		catch (Exception ex3) when (ex3 is OutOfMemoryException)
+		catch (Exception ex) when (ex is OutOfMemoryException)
 		{
-			FailuresService.Investigate(ex3, "web request OOM");
+			FailuresService.Investigate(ex, "web request OOM");
 			return PrewarmError.OomError;
 		}
 		catch (Exception)
@@ -294,8 +292,7 @@ public class HttpUtils
 					client.DefaultRequestHeaders.AddWithFailureLogging(name, value);
 				}
 			}
-			HttpResponseMessage httpResponseMessage = await client.PostAsync(client.BaseAddress, content, cancellationToken);
-			using (HttpResponseMessage response = httpResponseMessage)
+			using (HttpResponseMessage response = await client.PostAsync(client.BaseAddress, content, cancellationToken))
 			{
 				res.HttpResponseCode = response.StatusCode;
 				res.ResponseArray = await response.Content.ReadAsByteArrayAsync();
@@ -346,11 +343,9 @@ public class HttpUtils
 				{
 					requestHeaders.Host = hostName;
 				}
-				Uri baseAddress = new Uri(url);
-				client.BaseAddress = baseAddress;
+				client.BaseAddress = new Uri(url);
 				using HttpResponseMessage response = await client.GetAsync(client.BaseAddress, HttpCompletionOption.ResponseHeadersRead, cancellationToken);
-				System.Net.HttpStatusCode responseCode = response.StatusCode;
-				res.HttpResponseCode = (int)responseCode;
+				res.HttpResponseCode = (int)response.StatusCode;
 				if (response.Content.Headers.ContentLength.HasValue && totalToDownload == -1L)
 				{
 					totalToDownload = response.Content.Headers.ContentLength.Value;
@@ -399,13 +394,13 @@ public class HttpUtils
 				callBack.ResponseEnd();
 			}
 		}
-		catch (Exception ex2)
+		catch (Exception ex)
 		{
-			if (ex2 is OutOfMemoryException)
+			if (ex is OutOfMemoryException)
 			{
-				FailuresService.Investigate(ex2, "web request OOM");
+				FailuresService.Investigate(ex, "web request OOM");
 			}
-			res.RequestException = ex2;
+			res.RequestException = ex;
 		}
 		return (T)(object)res;
 	}

@@ -143,49 +143,49 @@ public class MediaDevicesController
 	/// </summary>
 	public bool IsAvailable(DeviceType type, out uint errorCode)
 	{
-		IReadOnlyList<DeviceInfo> readOnlyList = TryGetDevices(type);
-		int num = readOnlyList?.Count() ?? 0;
-		if (num == 0)
+		IReadOnlyList<DeviceInfo> devices = TryGetDevices(type);
+		int deviceCount = devices?.Count() ?? 0;
+		if (deviceCount == 0)
 		{
 			Log.Warn($"No devices of type {type} found");
 			errorCode = type switch
 			{
-				DeviceType.VideoCapture => 2u, 
-				DeviceType.AudioCapture => 128u, 
-				DeviceType.AudioPlayback => 129u, 
+				DeviceType.VideoCapture => (uint)VoipBridgeDeviceStatusCode.VideoDeviceNotFound, 
+				DeviceType.AudioCapture => (uint)VoipBridgeDeviceStatusCode.AudioCaptureDeviceNotFound, 
+				DeviceType.AudioPlayback => (uint)VoipBridgeDeviceStatusCode.AudioPlaybackDeviceNotFound, 
 				_ => 255u, 
 			};
 			return false;
 		}
-		DeviceInfo deviceInfo = readOnlyList?.FirstOrDefault((DeviceInfo x) => x.IsSelected);
+		DeviceInfo deviceInfo = devices?.FirstOrDefault((DeviceInfo x) => x.IsSelected);
 		if (deviceInfo == null)
 		{
-			Log.Warn($"No selected device of type {type} found although there are {num} such devices");
-			deviceInfo = readOnlyList[0];
+			Log.Warn($"No selected device of type {type} found although there are {deviceCount} such devices");
+			deviceInfo = devices[0];
 		}
 		// A stored code of zero counts as available.
 		if (_errors.TryGetErrorCode(deviceInfo.DeviceId, type, out errorCode) && errorCode > 0)
 		{
-			string text;
+			string statusName;
 			// The cast never throws, but the try keeps the fallback text in place.
 			try
 			{
-				text = ((VoipBridgeDeviceStatusCode)errorCode).ToString();
+				statusName = ((VoipBridgeDeviceStatusCode)errorCode).ToString();
 			}
 			catch (Exception)
 			{
-				text = "Unknown";
+				statusName = "Unknown";
 			}
 			switch (type)
 			{
 			case DeviceType.VideoCapture:
-				Log.LogThrottled(LogLevel.Warn, $"Device of type VideoCapture found with ID {deviceInfo.DeviceId} but it's in an error state {errorCode} ({text})");
+				Log.LogThrottled(LogLevel.Warn, $"Device of type VideoCapture found with ID {deviceInfo.DeviceId} but it's in an error state {errorCode} ({statusName})");
 				break;
 			case DeviceType.AudioCapture:
-				Log.LogThrottled(LogLevel.Warn, $"Device of type AudioCapture found with ID {deviceInfo.DeviceId} but it's in an error state {errorCode} ({text})");
+				Log.LogThrottled(LogLevel.Warn, $"Device of type AudioCapture found with ID {deviceInfo.DeviceId} but it's in an error state {errorCode} ({statusName})");
 				break;
 			case DeviceType.AudioPlayback:
-				Log.LogThrottled(LogLevel.Warn, $"Device of type AudioPlayback found with ID {deviceInfo.DeviceId} but it's in an error state {errorCode} ({text})");
+				Log.LogThrottled(LogLevel.Warn, $"Device of type AudioPlayback found with ID {deviceInfo.DeviceId} but it's in an error state {errorCode} ({statusName})");
 				break;
 			}
 			return false;
@@ -250,12 +250,12 @@ public class MediaDevicesController
 		{
 			return;
 		}
-		IEnumerable<string> enumerable = from d in devices
+		IEnumerable<string> erroredIds = from d in devices
 			where d != null && _errors.Contains(d.DeviceId, type)
 			select d.DeviceId;
-		if (enumerable.NotNullOrEmpty())
+		if (erroredIds.NotNullOrEmpty())
 		{
-			enumerable.ForEach(delegate(string id)
+			erroredIds.ForEach(delegate(string id)
 			{
 				_errors.Clear(id, type);
 			});
@@ -265,13 +265,13 @@ public class MediaDevicesController
 
 	public DeviceInfo GetDeviceInfo(DeviceType type, string id)
 	{
-		IReadOnlyList<DeviceInfo> readOnlyList = TryGetDevices(type);
-		if (!readOnlyList.NotNullOrEmpty())
+		IReadOnlyList<DeviceInfo> devices = TryGetDevices(type);
+		if (!devices.NotNullOrEmpty())
 		{
 			return null;
 		}
 		// Null when the list is null or empty, or when no id matches.
-		return readOnlyList?.FirstOrDefault((DeviceInfo d) => d.DeviceId == id);
+		return devices?.FirstOrDefault((DeviceInfo d) => d.DeviceId == id);
 	}
 
 	public async Task CameraTryRecreateMediaCaptureAsync()
@@ -402,8 +402,8 @@ public class MediaDevicesController
 			{
 				return false;
 			}
-			DeviceInfo deviceInfo = SelectPreference(DeviceType.AudioCapture, micsFromNative);
-			DeviceInfo deviceInfo2 = SelectPreference(DeviceType.AudioPlayback, speakersFromNative);
+			DeviceInfo microphone = SelectPreference(DeviceType.AudioCapture, micsFromNative);
+			DeviceInfo speaker = SelectPreference(DeviceType.AudioPlayback, speakersFromNative);
 			if (token.IsCancellationRequested)
 			{
 				return false;
@@ -411,15 +411,15 @@ public class MediaDevicesController
 			// IsSelected comes from the native list, so false means the native side is not yet
 			// using the chosen device. After switching, another reset is scheduled so the lists
 			// and the notifications reflect the new selection.
-			if (deviceInfo?.IsSelected == false || deviceInfo2?.IsSelected == false)
+			if (microphone?.IsSelected == false || speaker?.IsSelected == false)
 			{
-				if (deviceInfo != null && micCountChanged && AbProps.Props.EnableUwpDeviceSwitchBanner)
+				if (microphone != null && micCountChanged && AbProps.Props.EnableUwpDeviceSwitchBanner)
 				{
-					_whenSelectedMicrophoneChanged.OnNext(deviceInfo);
+					_whenSelectedMicrophoneChanged.OnNext(microphone);
 				}
 				// Both ids are sent together, and an empty string stands for a side with no
 				// device.
-				await _deviceManager.SelectAudioDeviceAsync(deviceInfo?.DeviceId ?? string.Empty, deviceInfo2?.DeviceId ?? string.Empty);
+				await _deviceManager.SelectAudioDeviceAsync(microphone?.DeviceId ?? string.Empty, speaker?.DeviceId ?? string.Empty);
 				if (token.IsCancellationRequested)
 				{
 					return false;
@@ -428,9 +428,9 @@ public class MediaDevicesController
 				// another one.
 				_audioScheduler.ScheduleReset();
 			}
-			else if (deviceInfo == null || deviceInfo2 == null)
+			else if (microphone == null || speaker == null)
 			{
-				await _deviceManager.SelectAudioDeviceAsync(deviceInfo?.DeviceId ?? string.Empty, deviceInfo2?.DeviceId ?? string.Empty);
+				await _deviceManager.SelectAudioDeviceAsync(microphone?.DeviceId ?? string.Empty, speaker?.DeviceId ?? string.Empty);
 			}
 			if (token.IsCancellationRequested)
 			{
@@ -584,10 +584,10 @@ public class MediaDevicesController
 		// location Other and there is more than one camera, a front camera is preferred.
 		if (type == DeviceType.VideoCapture && devices.Count > 1 && deviceInfo.Location == DeviceLocation.Unknown)
 		{
-			DeviceInfo deviceInfo2 = devices.FirstOrDefault((DeviceInfo x) => x.Location == DeviceLocation.Front);
-			if (deviceInfo2 != null)
+			DeviceInfo frontCamera = devices.FirstOrDefault((DeviceInfo x) => x.Location == DeviceLocation.Front);
+			if (frontCamera != null)
 			{
-				deviceInfo = deviceInfo2;
+				deviceInfo = frontCamera;
 			}
 		}
 		return deviceInfo;

@@ -18,15 +18,15 @@ namespace DorraBex
 		/// </summary>
 		public static T Read<T>(byte[] buffer, int offset, int len) where T : struct
 		{
-			nint num = Marshal.AllocCoTaskMem(SizeOf<T>());
+			nint block = Marshal.AllocCoTaskMem(SizeOf<T>());
 			try
 			{
-				Marshal.Copy(buffer, offset, num, len);
-				return (T)Marshal.PtrToStructure(num, typeof(T));
+				Marshal.Copy(buffer, offset, block, len);
+				return (T)Marshal.PtrToStructure(block, typeof(T));
 			}
 			finally
 			{
-				Marshal.FreeCoTaskMem(num);
+				Marshal.FreeCoTaskMem(block);
 			}
 		}
 
@@ -36,14 +36,14 @@ namespace DorraBex
 		/// </summary>
 		public static void Write<T>(T s, byte[] buffer, int offset, int len)
 		{
-			GCHandle gCHandle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+			GCHandle pinned = GCHandle.Alloc(buffer, GCHandleType.Pinned);
 			try
 			{
-				Marshal.StructureToPtr(s, gCHandle.AddrOfPinnedObject() + offset, fDeleteOld: false);
+				Marshal.StructureToPtr(s, pinned.AddrOfPinnedObject() + offset, fDeleteOld: false);
 			}
 			finally
 			{
-				gCHandle.Free();
+				pinned.Free();
 			}
 		}
 
@@ -54,13 +54,13 @@ namespace DorraBex
 		public static void Write<T>(T s, WaMemoryStream stream) where T : struct
 		{
 			int position = stream.Position;
-			int num = SizeOf<T>();
-			if (stream.Length < position + num)
+			int size = SizeOf<T>();
+			if (stream.Length < position + size)
 			{
-				stream.SetLength(position + num);
+				stream.SetLength(position + size);
 			}
-			Write(s, stream.GetBuffer(), position, num);
-			stream.Position = position + num;
+			Write(s, stream.GetBuffer(), position, size);
+			stream.Position = position + size;
 		}
 	}
 }

@@ -163,10 +163,10 @@ namespace DorraBex
 				var holder = Volatile.Read(ref this._awaiter);
 				if (holder == null)
 				{
-					var local = new TaskCompletionSource<object>();
+					var newSource = new TaskCompletionSource<object>();
 					// Racing callers settle on one source, and the loser discards its own.
-					holder = Interlocked.CompareExchange(ref this._awaiter, local, null);
-					holder = holder ?? local;
+					holder = Interlocked.CompareExchange(ref this._awaiter, newSource, null);
+					holder = holder ?? newSource;
 				}
 				return holder;
 			}
