@@ -60,14 +60,14 @@ namespace DorraBex
 
     public string GetTestURI()
     {
-      return "https://web.dorrabex.com/bt_validation_result/" + this._binaryTransparencyValidationResponseNonce + "/TEST";
+      return ResultRequestPrefix + this._binaryTransparencyValidationResponseNonce + "/TEST";
     }
 
     public async Task AddBrowserExtensionToWV()
     {
       // Without the experiment flag the extension is never added, even after the folder has been
       // bootstrapped.
-      if (!BuildDetails.Experiments.HasFlag((Enum) Experiment.BinaryTransparencyCheck))
+      if (!BuildDetails.Experiments.HasFlag(Experiment.BinaryTransparencyCheck))
         return;
       // The path is set only by BootstrapBinaryTransparencyExtensionFolder, so that must run
       // first.
@@ -88,7 +88,7 @@ namespace DorraBex
         return false;
       try
       {
-        CoreWebView2BrowserExtension webView2BrowserExtension = installedExtensions.FirstOrDefault<CoreWebView2BrowserExtension>((Func<CoreWebView2BrowserExtension, bool>) (extension => string.Equals(extension.Name, "Code Verify", StringComparison.Ordinal)));
+        CoreWebView2BrowserExtension webView2BrowserExtension = installedExtensions.FirstOrDefault(extension => string.Equals(extension.Name, ExtensionName, StringComparison.Ordinal));
         // Nothing to remove counts as success.
         if (webView2BrowserExtension == null)
           return true;
@@ -99,7 +99,7 @@ namespace DorraBex
         {
           // The abandoned task may still fault later; this continuation observes the fault so it
           // does not go unobserved.
-          removeTask.ContinueWith((Action<Task>) (task => { }), CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.Default);
+          removeTask.ContinueWith(task => { }, CancellationToken.None, TaskContinuationOptions.OnlyOnFaulted, TaskScheduler.Default);
           FailuresService.Investigate("Timed out removing the CodeVerify extension", filePath: "D:\\full-dalrinia\\dorrabex\\windows\\main\\src\\DorraBex.Root\\BinaryTransparency.cs", memberName: nameof (TryRemoveInstalledExtensionAsync));
           return false;
         }
@@ -143,7 +143,7 @@ namespace DorraBex
       this._binaryTransparencyValidationResponseNonce = Convert.ToBase64String(data).Replace('+', '-').Replace('/', '_');
       // The content script gets this run's nonce in place of the placeholder, so only this install
       // can produce URIs the handler accepts.
-      this._extensionFolders.WriteTransformedFile(BinaryTransparency.Extension, BinaryTransparency.ExtensionJsName, (Func<string, string>) (contentScriptJs => contentScriptJs.Replace("__VALIDATION__RESULT__FILTER__NONCE__", this._binaryTransparencyValidationResponseNonce)));
+      this._extensionFolders.WriteTransformedFile(BinaryTransparency.Extension, BinaryTransparency.ExtensionJsName, contentScriptJs => contentScriptJs.Replace("__VALIDATION__RESULT__FILTER__NONCE__", this._binaryTransparencyValidationResponseNonce));
       // Set last, so AddBrowserExtensionToWV sees a path only after the files are complete.
       this._extensionDestinationPath = this._extensionFolders.GetInstalledPath(BinaryTransparency.Extension);
     }
@@ -160,7 +160,7 @@ namespace DorraBex
         bool webEnvForBT = this.IsProductionWebEnv();
         // Result requests without the current nonce get an empty 204 so they never reach the
         // network.
-        if (args.Request.Uri.StartsWith("https://web.dorrabex.com/bt_validation_result/", StringComparison.Ordinal) && (string.IsNullOrEmpty(this._binaryTransparencyValidationResponseNonce) || !args.Request.Uri.Contains(this._binaryTransparencyValidationResponseNonce, StringComparison.Ordinal)))
+        if (args.Request.Uri.StartsWith(ResultRequestPrefix, StringComparison.Ordinal) && (string.IsNullOrEmpty(this._binaryTransparencyValidationResponseNonce) || !args.Request.Uri.Contains(this._binaryTransparencyValidationResponseNonce, StringComparison.Ordinal)))
           args.Response = this._webView.CoreWebView2.Environment.CreateWebResourceResponse((IRandomAccessStream) null, 204, "No Content", "Content-Length: 0");
         if (!string.IsNullOrEmpty(this._binaryTransparencyValidationResponseNonce) && args.Request.Uri.Contains(this._binaryTransparencyValidationResponseNonce, StringComparison.Ordinal))
         {

@@ -17,7 +17,7 @@ namespace DorraBex
                 return 0;
             }
 
-            return list.Count((Func<CallParticipantDetailInfo, bool>)(p => p != null && p.State == ObdaVia.Voip.CallParticipantState.Connected));
+            return list.Count(p => p != null && p.State == ObdaVia.Voip.CallParticipantState.Connected);
         }
         /// <summary>
         /// An invalid Jid is reported and gives false with jid set to null; a null participant

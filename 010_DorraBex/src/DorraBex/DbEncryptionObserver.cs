@@ -57,7 +57,7 @@ namespace DorraBex
 		public void ToggleEncryption()
 		{
 			bool isEncryptionEnabled = !IsEncryptionEnabled;
-			_storage.SetValue("db_encryption_enabled", $"{isEncryptionEnabled}");
+			_storage.SetValue(EncryptionEnabledKey, $"{isEncryptionEnabled}");
 			((SubjectBase<bool>)_whenEncryptionChanged).OnNext(isEncryptionEnabled);
 		}
 	}

@@ -12,22 +12,22 @@ public static class NameFormatter
 
 	public static UIEncodedString FormatAsPushName(this UIEncodedString pushName)
 	{
-		return FormatWithPrefix("~", pushName);
+		return FormatWithPrefix(PushNamePrefix, pushName);
 	}
 
 	public static UIEncodedString FormatAsPushName(string pushName)
 	{
-		return FormatWithPrefix("~", pushName);
+		return FormatWithPrefix(PushNamePrefix, pushName);
 	}
 
 	public static UIEncodedString FormatAsUserName(UIEncodedString userName)
 	{
-		return FormatWithPrefix("", userName);
+		return FormatWithPrefix(UserNamePrefix, userName);
 	}
 
 	public static UIEncodedString FormatAsUserName(string userName)
 	{
-		return FormatWithPrefix("", userName);
+		return FormatWithPrefix(UserNamePrefix, userName);
 	}
 
 	public static string FormatAsGuestName(string name, Func<bool> isGuestRepresentationEnabled, string guestLabel)

@@ -6,7 +6,7 @@ public static class CustomTones
 {
 	private const string DefaultTonePath = "Sounds/dorrabex_windows_pn_02.m4a";
 
-	private static readonly Tone DefaultTone = new Tone(1, "Sounds/dorrabex_windows_pn_02.m4a");
+	private static readonly Tone DefaultTone = new Tone(1, DefaultTonePath);
 
 	/// <summary>
 	/// Index i holds the tone with Id i + 1: the default tone is Id 1, Alert-01 to Alert-10 are Ids

@@ -14,9 +14,9 @@ namespace DorraBex.Tools
             // Only absolute https URIs pass, on the exact host or a subdomain of it. The leading
             // dot keeps hosts that merely end in the same letters from matching. The path compares
             // case-insensitively, and the query is ignored here.
-            if (!string.IsNullOrWhiteSpace(uri) && Uri.TryCreate(uri, UriKind.Absolute, out Uri uri2) && string.Equals(uri2.Scheme, Uri.UriSchemeHttps, StringComparison.OrdinalIgnoreCase) && (string.Equals(uri2.Host, "dorrabex.com", StringComparison.OrdinalIgnoreCase) || uri2.Host.EndsWith(".dorrabex.com", StringComparison.OrdinalIgnoreCase)))
+            if (!string.IsNullOrWhiteSpace(uri) && Uri.TryCreate(uri, UriKind.Absolute, out Uri parsed) && string.Equals(parsed.Scheme, Uri.UriSchemeHttps, StringComparison.OrdinalIgnoreCase) && (string.Equals(parsed.Host, DorraBexHost, StringComparison.OrdinalIgnoreCase) || parsed.Host.EndsWith("." + DorraBexHost, StringComparison.OrdinalIgnoreCase)))
             {
-                return string.Equals(uri2.AbsolutePath, "/call/popout", StringComparison.OrdinalIgnoreCase);
+                return string.Equals(parsed.AbsolutePath, CallPopoutPath, StringComparison.OrdinalIgnoreCase);
             }
 
             return false;
@@ -24,21 +24,21 @@ namespace DorraBex.Tools
 
         public static bool IsIncomingRingPopout(string uri)
         {
-            Uri uri2;
+            Uri parsed;
             // The string is parsed a second time because IsCallPopoutUri does not hand out its
             // Uri.
-            return IsCallPopoutUri(uri) && Uri.TryCreate(uri, UriKind.Absolute, out uri2) && HasIncomingRingQueryParam(uri2);
+            return IsCallPopoutUri(uri) && Uri.TryCreate(uri, UriKind.Absolute, out parsed) && HasIncomingRingQueryParam(parsed);
         }
 
         public static bool IsCenteredPopout(string uri)
         {
-            Uri uri2;
-            return IsCallPopoutUri(uri) && Uri.TryCreate(uri, UriKind.Absolute, out uri2) && HasQueryParam(uri2, "center", "1");
+            Uri parsed;
+            return IsCallPopoutUri(uri) && Uri.TryCreate(uri, UriKind.Absolute, out parsed) && HasQueryParam(parsed, CenteredQueryKey, CenteredQueryValue);
         }
 
         private static bool HasIncomingRingQueryParam(Uri uri)
         {
-            return HasQueryParam(uri, "incoming_ring", "1");
+            return HasQueryParam(uri, IncomingRingQueryKey, IncomingRingQueryValue);
         }
 
         private static bool HasQueryParam(Uri uri, string key, string value)
