@@ -67,9 +67,9 @@ namespace DorraBex
 			// A quarter or three-quarter turn swaps width and height.
 			if (times % 2 == 1)
 			{
-				double width2 = height;
+				double rotatedWidth = height;
 				height = width;
-				width = width2;
+				width = rotatedWidth;
 			}
 			return new WindowsRectangle(x, y, width, height);
 		}
@@ -105,9 +105,9 @@ namespace DorraBex
 			double height = rectangle.Height;
 			if (times % 2 == 1)
 			{
-				double width2 = height;
+				double rotatedWidth = height;
 				height = width;
-				width = width2;
+				width = rotatedWidth;
 			}
 			return new WindowsRectangle(x, y, width, height);
 		}

@@ -50,10 +50,10 @@ namespace DorraBex
                 SizeInt32? savedSize = TryGetSavedMainWindowSize();
                 if (savedSize.HasValue)
                 {
-                    SizeInt32 value = savedSize.GetValueOrDefault();
-                    _window.AppWindow.Resize(value);
-                    rect.Width = value.Width;
-                    rect.Height = value.Height;
+                    SizeInt32 size = savedSize.GetValueOrDefault();
+                    _window.AppWindow.Resize(size);
+                    rect.Width = size.Width;
+                    rect.Height = size.Height;
                 }
 
                 // Size is applied before position; a saved position without a saved size keeps the
@@ -61,10 +61,10 @@ namespace DorraBex
                 PointInt32? savedPosition = TryGetSavedMainWindowPosition();
                 if (savedPosition.HasValue)
                 {
-                    PointInt32 value2 = savedPosition.GetValueOrDefault();
-                    _window.AppWindow.Move(value2);
-                    rect.X = value2.X;
-                    rect.Y = value2.Y;
+                    PointInt32 position = savedPosition.GetValueOrDefault();
+                    _window.AppWindow.Move(position);
+                    rect.X = position.X;
+                    rect.Y = position.Y;
                 }
                 // Runs before the saved state is applied, so a restored maximized window is only
                 // maximized after its normal bounds are on screen.
@@ -73,8 +73,8 @@ namespace DorraBex
                 WindowState? savedState = TryGetSavedMainWindowState();
                 if (savedState.HasValue)
                 {
-                    WindowState value3 = savedState.GetValueOrDefault();
-                    _window.WindowState = value3;
+                    WindowState state = savedState.GetValueOrDefault();
+                    _window.WindowState = state;
                 }
             }
             catch (Exception ex)
@@ -109,8 +109,7 @@ namespace DorraBex
                     .Throttle(TimeSpan.FromSeconds(1.0))
                     .Subscribe(delegate ((WindowState state, PointInt32 position, SizeInt32 size) tuple)
                     {
-                        (WindowState, PointInt32, SizeInt32) tuple2 = tuple;
-                        var (state, position, size) = tuple2;
+                        var (state, position, size) = tuple;
                         SaveWindowStateForRestoration(state, position, size);
                     });
             }
@@ -168,24 +167,24 @@ namespace DorraBex
         {
             // Both coordinates must be stored and parse as ints; if either is missing, nothing is
             // restored rather than half a point.
-            if (!_settings.Values.TryGetIntValue(PositionXKey, out var value) ||
-                !_settings.Values.TryGetIntValue(PositionYKey, out var value2))
+            if (!_settings.Values.TryGetIntValue(PositionXKey, out var x) ||
+                !_settings.Values.TryGetIntValue(PositionYKey, out var y))
             {
                 return null;
             }
 
-            return new PointInt32(value, value2);
+            return new PointInt32(x, y);
         }
 
         private SizeInt32? TryGetSavedMainWindowSize()
         {
-            if (!_settings.Values.TryGetIntValue(SizeWidthKey, out var value) ||
-                !_settings.Values.TryGetIntValue(SizeHeightKey, out var value2))
+            if (!_settings.Values.TryGetIntValue(SizeWidthKey, out var width) ||
+                !_settings.Values.TryGetIntValue(SizeHeightKey, out var height))
             {
                 return null;
             }
 
-            return new SizeInt32(value, value2);
+            return new SizeInt32(width, height);
         }
         private WindowState? TryGetSavedMainWindowState()
         {

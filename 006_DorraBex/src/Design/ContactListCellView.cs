@@ -61,8 +61,7 @@ namespace DorraBex.Design
 			RichTextSource richTextSource;
 			if (isEnabled)
 			{
-				RichTextSource? richTextSource2 = subtitle;
-				richTextSource = ((!richTextSource2.HasValue) ? RichTextSource.Empty : richTextSource2.GetValueOrDefault());
+				richTextSource = ((!subtitle.HasValue) ? RichTextSource.Empty : subtitle.GetValueOrDefault());
 			}
 			else if (ViewModel?.IsJidInCall == true)
 			{

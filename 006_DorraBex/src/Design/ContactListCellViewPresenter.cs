@@ -42,15 +42,15 @@ namespace DorraBex.Design
 			}
 
 			// One state name may match either enum, so both parses are tried independently.
-			if (Enum.TryParse<EnableState>(state.Name, out var result))
+			if (Enum.TryParse<EnableState>(state.Name, out var enableState))
 			{
-				base.IsEnabled = result == EnableState.Enabled;
+				base.IsEnabled = enableState == EnableState.Enabled;
 			}
-			if (Enum.TryParse<MultiSelectState>(state.Name, out var result2))
+			if (Enum.TryParse<MultiSelectState>(state.Name, out var multiSelectState))
 			{
 				// Any MultiSelectState whose value is not zero gets 20-unit margins on both sides;
 				// the zero value widens the right margin to 58.
-				base.Margin = ((result2 != 0) ? ZeroThickness : MultiSelectMargin);
+				base.Margin = ((multiSelectState != 0) ? ZeroThickness : MultiSelectMargin);
 			}
 		}
 

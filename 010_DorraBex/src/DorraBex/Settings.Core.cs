@@ -343,12 +343,12 @@ namespace DorraBex
 
         T Lookup<T>(Key name, T defValue)
         {
-            T object1 = default(T);
+            T value = default(T);
             lock (SettingsLock)
             {
-                object1 = this._settingsStorage.Get(name, defValue);
+                value = this._settingsStorage.Get(name, defValue);
             }
-            return object1;
+            return value;
         }
 
         /// <summary>

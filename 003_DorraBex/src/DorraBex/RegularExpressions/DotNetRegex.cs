@@ -26,8 +26,7 @@ public class DotNetRegex : DorraBex.RegularExpressions.Regex
                 var newg = new Group(input, g.Index, g.Length);
                 groups.Add(newg);
             }
-            var wam = new Match(input, m.Index, m.Length, groups);
-            return wam;
+            return new Match(input, m.Index, m.Length, groups);
         }
         else
         {

@@ -62,17 +62,15 @@ public class NativePcreRegex : DorraBex.RegularExpressions.Regex
             {
                 for (var i = 0; i < gc; i++)
                 {
-                    var range2 = m.GetGroup(i);
-                    var start2 = range2[0];
-                    var end2 = range2[1];
-                    var g = new Group(input, start2, end2);
+                    var groupRange = m.GetGroup(i);
+                    var groupStart = groupRange[0];
+                    var groupEnd = groupRange[1];
+                    var g = new Group(input, groupStart, groupEnd);
                     groups.Add(g);
                 }
             }
 
-            var wam = new Match(input, start, end, groups);
-
-            return wam;
+            return new Match(input, start, end, groups);
         }
         finally
         {
