@@ -21,11 +21,11 @@ namespace DorraBex
         reader.WaitToReadAsync().AsTask(),
         Task.Delay(interval)
       });
-      List<T> oneSecCallInfoEvents = new List<T>();
-      T obj;
-      while (reader.TryRead(out obj))
-        oneSecCallInfoEvents.Add(obj);
-      return oneSecCallInfoEvents;
+      List<T> buffered = new List<T>();
+      T item;
+      while (reader.TryRead(out item))
+        buffered.Add(item);
+      return buffered;
     }
 
     /// <summary>
@@ -33,11 +33,11 @@ namespace DorraBex
     /// </summary>
     public static List<T> ReadEverythingBuffered<T>(this ChannelReader<T> reader)
     {
-      List<T> objList = new List<T>();
-      T obj;
-      while (reader.TryRead(out obj))
-        objList.Add(obj);
-      return objList;
+      List<T> buffered = new List<T>();
+      T item;
+      while (reader.TryRead(out item))
+        buffered.Add(item);
+      return buffered;
     }
   }
 }

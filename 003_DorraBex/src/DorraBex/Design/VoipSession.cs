@@ -233,17 +233,17 @@ namespace DorraBex.Design
     {
       // Duplicate failures are merged before counting, so each distinct failure is reported once
       // per call.
-      IEnumerable<HresultFailure> enumerable = Model?.Operations?.GetMediaManager().GetHresultFailures()?.MakeUnique();
-      if (enumerable == null)
+      IEnumerable<HresultFailure> failures = Model?.Operations?.GetMediaManager().GetHresultFailures()?.MakeUnique();
+      if (failures == null)
       {
         return;
       }
-      foreach (HresultFailure item in enumerable)
+      foreach (HresultFailure failure in failures)
       {
         // Lower-cases the caller name and replaces spaces with hyphens to build the failure key.
         // For example, "Open Camera" becomes "open-camera".
-        string failureKey = item.CallerName.ToLower().Replace(' ', '-');
-        FailuresService.Count($"windows-api-failure-{failureKey}: {item.CallerName}(), hresult: {item.Hresult}, ErrorMsg: {item.ErrorMsg}");
+        string failureKey = failure.CallerName.ToLower().Replace(' ', '-');
+        FailuresService.Count($"windows-api-failure-{failureKey}: {failure.CallerName}(), hresult: {failure.Hresult}, ErrorMsg: {failure.ErrorMsg}");
       }
       if (Model?.CameraPermissionsFailure ?? false)
       {
