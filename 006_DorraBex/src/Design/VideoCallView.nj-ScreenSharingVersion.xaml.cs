@@ -10,7 +10,7 @@ namespace DorraBex.Design;
 
 public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
 {
-    private sealed partial class nj
+    private sealed partial class LayoutStateChange
     {
         /// <summary>
         /// Assigns stream view models and participant list sources for the current layout state;
@@ -19,7 +19,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
         /// </summary>
         internal void UpdateStreamViewModels()
         {
-            if (bpj.ViewModel == null)
+            if (view.ViewModel == null)
             {
                 return;
             }
@@ -28,98 +28,98 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
                 case "AvLayout":
                 case "CompactAvLayout":
                 case "CompactInitiatingLayout":
-                    bpj.MainStreamView.ViewModel = bpj.ViewModel.SelfStream;
+                    view.MainStreamView.ViewModel = view.ViewModel.SelfStream;
                     break;
                 case "InitiatingLayout":
                 case "LobbyLayout":
                 case "CallLinkLayout":
                 case "GroupInitiatingLayout":
-                    bpj.CallingStreamView.ViewModel = bpj.ViewModel.SelfStream;
+                    view.CallingStreamView.ViewModel = view.ViewModel.SelfStream;
                     break;
                 case "CallLayout":
                 case "CompactCallLayout":
                     // The swap flag exchanges which stream fills the main view and which goes to
                     // the picture-in-picture view, so the two assignments below must always use
                     // opposite branches.
-                    bpj.PipStreamView.ViewModel = (bpj.ViewModel.IsSelfStreamSwapped ? bpj.ViewModel.PeerStream : bpj.ViewModel.SelfStream);
-                    bpj.MainStreamView.ViewModel = (bpj.ViewModel.IsSelfStreamSwapped ? bpj.ViewModel.SelfStream : bpj.ViewModel.PeerStream);
+                    view.PipStreamView.ViewModel = (view.ViewModel.IsSelfStreamSwapped ? view.ViewModel.PeerStream : view.ViewModel.SelfStream);
+                    view.MainStreamView.ViewModel = (view.ViewModel.IsSelfStreamSwapped ? view.ViewModel.SelfStream : view.ViewModel.PeerStream);
                     // The state overlay only tracks the first connected peer in a group call while
                     // that peer fills the main view; when swapped, the main view shows self and
                     // the overlay is cleared.
-                    bpj.MainStreamStateView.ViewModel = (bpj.ViewModel.IsGroupCall && !bpj.ViewModel.IsSelfStreamSwapped ? ReadOnlyListExtensions.FirstOrDefault<IVideoParticipantVm>(bpj.ViewModel.ConnectedPeers, null) : null);
+                    view.MainStreamStateView.ViewModel = (view.ViewModel.IsGroupCall && !view.ViewModel.IsSelfStreamSwapped ? ReadOnlyListExtensions.FirstOrDefault<IVideoParticipantVm>(view.ViewModel.ConnectedPeers, null) : null);
                     // Screen share and dominant speaker elements may not be realized yet, so they
                     // are cleared only when they exist.
-                    if (bpj.ScreenShareMainStream != null)
+                    if (view.ScreenShareMainStream != null)
                     {
-                        bpj.ScreenShareMainStream.ViewModel = null;
+                        view.ScreenShareMainStream.ViewModel = null;
                     }
-                    if (bpj.DominantSpeakerParticipantList != null)
+                    if (view.DominantSpeakerParticipantList != null)
                     {
-                        bpj.DominantSpeakerParticipantList.ItemsSource = null;
+                        view.DominantSpeakerParticipantList.ItemsSource = null;
                     }
-                    bpj.MainStreamView?.OnLayoutUpdatedToScreenShareReceiver?.Invoke(bpj, null);
-                    bpj.PipStreamView?.OnLayoutUpdatedToScreenShareReceiver?.Invoke(bpj, null);
+                    view.MainStreamView?.OnLayoutUpdatedToScreenShareReceiver?.Invoke(view, null);
+                    view.PipStreamView?.OnLayoutUpdatedToScreenShareReceiver?.Invoke(view, null);
                     break;
                 case "SSGroupCallLayoutPageLeft":
                 case "SSGroupCallLayoutPageCenter":
                 case "SSGroupCallLayoutPageRight":
                     // The page source must be filled before the list is bound to its view.
                     SetCurrentGroupPage();
-                    if (bpj.ScreenShareMainStream != null)
+                    if (view.ScreenShareMainStream != null)
                     {
-                        bpj.ScreenShareMainStream.ViewModel = null;
+                        view.ScreenShareMainStream.ViewModel = null;
                     }
-                    if (bpj.ScreenShareParticipantList != null)
+                    if (view.ScreenShareParticipantList != null)
                     {
-                        bpj.ScreenShareParticipantList.ItemsSource = null;
+                        view.ScreenShareParticipantList.ItemsSource = null;
                     }
-                    if (bpj.DominantSpeakerParticipantList != null)
+                    if (view.DominantSpeakerParticipantList != null)
                     {
-                        bpj.DominantSpeakerParticipantList.ItemsSource = null;
+                        view.DominantSpeakerParticipantList.ItemsSource = null;
                     }
                     // Realizes the deferred ParticipantList element; without this the next line
                     // would dereference null on first entry.
-                    bpj.FindName("ParticipantList");
+                    view.FindName("ParticipantList");
                     // Pages are 1-based while the sources are 0-based, so page 1 uses index 0.
-                    bpj.ParticipantList.ItemsSource = VideoCallView.GroupListViewSource[bpj._currentPage - 1].View;
+                    view.ParticipantList.ItemsSource = VideoCallView.GroupListViewSource[view._currentPage - 1].View;
                     break;
                 case "GroupCallLayoutPageLeft":
                 case "GroupCallLayoutPageCenter":
                 case "GroupCallLayoutPageRight":
                     SetCurrentGroupPage();
-                    if (bpj.ScreenShareParticipantList != null)
+                    if (view.ScreenShareParticipantList != null)
                     {
-                        bpj.ScreenShareParticipantList.ItemsSource = null;
+                        view.ScreenShareParticipantList.ItemsSource = null;
                     }
-                    if (bpj.DominantSpeakerParticipantList != null)
+                    if (view.DominantSpeakerParticipantList != null)
                     {
-                        bpj.DominantSpeakerParticipantList.ItemsSource = null;
+                        view.DominantSpeakerParticipantList.ItemsSource = null;
                     }
-                    if (bpj.ScreenShareMainStream != null)
+                    if (view.ScreenShareMainStream != null)
                     {
-                        bpj.ScreenShareMainStream.ViewModel = null;
+                        view.ScreenShareMainStream.ViewModel = null;
                     }
-                    bpj.FindName("ParticipantList");
-                    bpj.ParticipantList.ItemsSource = VideoCallView.GroupListViewSource[bpj._currentPage - 1].View;
+                    view.FindName("ParticipantList");
+                    view.ParticipantList.ItemsSource = VideoCallView.GroupListViewSource[view._currentPage - 1].View;
                     break;
                 case "CompactGroupCallLayout":
-                    if (bpj.ParticipantList != null)
+                    if (view.ParticipantList != null)
                     {
-                        bpj.ParticipantList.ItemsSource = null;
+                        view.ParticipantList.ItemsSource = null;
                     }
-                    if (bpj.DominantSpeakerParticipantList != null)
+                    if (view.DominantSpeakerParticipantList != null)
                     {
-                        bpj.DominantSpeakerParticipantList.ItemsSource = null;
+                        view.DominantSpeakerParticipantList.ItemsSource = null;
                     }
-                    if (bpj.ScreenShareMainStream != null)
+                    if (view.ScreenShareMainStream != null)
                     {
-                        bpj.ScreenShareMainStream.ViewModel = null;
+                        view.ScreenShareMainStream.ViewModel = null;
                     }
                     // The compact grid shows only dominant speakers plus self, and the media
                     // subscription is narrowed to match.
-                    VideoCallView.ListViewSource.Set(bpj.ViewModel.DominantSpeakerPeers, bpj.ViewModel.Self);
-                    bpj.ViewModel.UpdateRxSubscriptionAsync(bpj.ViewModel.DominantSpeakerPeers, null);
-                    bpj.CompactParticipantList.ItemsSource = VideoCallView.ListViewSource.View;
+                    VideoCallView.ListViewSource.Set(view.ViewModel.DominantSpeakerPeers, view.ViewModel.Self);
+                    view.ViewModel.UpdateRxSubscriptionAsync(view.ViewModel.DominantSpeakerPeers, null);
+                    view.CompactParticipantList.ItemsSource = VideoCallView.ListViewSource.View;
                     // Views for peers that dropped out of the dominant set are removed from the
                     // shared swap chain so they stop rendering.
                     RemoveNonDominantPeerViews();
@@ -127,31 +127,31 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
                 case "ScreenShareLayoutPageLeft":
                 case "ScreenShareLayoutPageCenter":
                 case "ScreenShareLayoutPageRight":
-                    bpj.SetScreenShareVms(bpj.ViewModel.IsScreenSharing, false);
+                    view.SetScreenShareVms(view.ViewModel.IsScreenSharing, false);
                     break;
                 case "SpeakerLayoutPageLeft":
                 case "SpeakerLayoutPageCenter":
                 case "SpeakerLayoutPageRight":
-                    bpj.SpeakerViewUpdateVms();
+                    view.SpeakerViewUpdateVms();
                     break;
                 case "CompactScreenShareSelfLayout":
-                    bpj.SetScreenShareVms(true, true);
+                    view.SetScreenShareVms(true, true);
                     break;
                 case "CompactScreenShareGroupSelfLayout":
                     // Unlike the other compact branches, these three elements are dereferenced
                     // without null checks, so they must already be realized in this state.
-                    bpj.PipStreamView.ViewModel = null;
-                    bpj.MainStreamView.ViewModel = null;
-                    bpj.ScreenShareParticipantList.ItemsSource = null;
-                    VideoCallView.ListViewSource.Set(bpj.ViewModel.DominantSpeakerPeers, bpj.ViewModel.Self);
-                    bpj.ViewModel.UpdateRxSubscriptionAsync(bpj.ViewModel.DominantSpeakerPeers, null);
-                    bpj.CompactParticipantList.ItemsSource = VideoCallView.ListViewSource.View;
+                    view.PipStreamView.ViewModel = null;
+                    view.MainStreamView.ViewModel = null;
+                    view.ScreenShareParticipantList.ItemsSource = null;
+                    VideoCallView.ListViewSource.Set(view.ViewModel.DominantSpeakerPeers, view.ViewModel.Self);
+                    view.ViewModel.UpdateRxSubscriptionAsync(view.ViewModel.DominantSpeakerPeers, null);
+                    view.CompactParticipantList.ItemsSource = VideoCallView.ListViewSource.View;
                     break;
                 case "CompactScreenSharePeerLayout":
-                    bpj.SetScreenShareVms(false, true);
+                    view.SetScreenShareVms(false, true);
                     break;
                 case "CompactSpeakerLayout":
-                    bpj.SetCompactSpeakerVms();
+                    view.SetCompactSpeakerVms();
                     break;
             }
         }
@@ -161,15 +161,15 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
         /// </summary>
         private void SetCurrentGroupPage()
         {
-            if (bpj._currentPage == 1)
+            if (view._currentPage == 1)
             {
-                VideoCallView.GroupListViewSource[bpj._currentPage - 1].Set(bpj.ViewModel.GroupPages[bpj._currentPage - 1], bpj.ViewModel.Self);
+                VideoCallView.GroupListViewSource[view._currentPage - 1].Set(view.ViewModel.GroupPages[view._currentPage - 1], view.ViewModel.Self);
             }
             else
             {
-                VideoCallView.GroupListViewSource[bpj._currentPage - 1].Set(bpj.ViewModel.GroupPages[bpj._currentPage - 1]);
+                VideoCallView.GroupListViewSource[view._currentPage - 1].Set(view.ViewModel.GroupPages[view._currentPage - 1]);
             }
-            bpj.ViewModel.UpdateRxSubscriptionAsync(bpj.ViewModel.GroupPages[bpj._currentPage - 1], null);
+            view.ViewModel.UpdateRxSubscriptionAsync(view.ViewModel.GroupPages[view._currentPage - 1], null);
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
         /// </summary>
         internal void UpdateRendererTypeForState()
         {
-            if (bpj.ViewModel == null)
+            if (view.ViewModel == null)
             {
                 return;
             }
@@ -186,40 +186,40 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
             {
                 // The compact panel is deferred-loaded and must be realized before its reference
                 // is stored.
-                bpj.FindName("CompactGroupCallContainerSwapChainPanel");
-                VideoCallView.CurrentSwapChainPanel = bpj.CompactGroupCallContainerSwapChainPanel;
+                view.FindName("CompactGroupCallContainerSwapChainPanel");
+                VideoCallView.CurrentSwapChainPanel = view.CompactGroupCallContainerSwapChainPanel;
                 // Compact tiles use a 2 margin, full group pages use 4.
                 VideoCallView.GetCurrentParticipantViewMargin = 2.0;
-                bpj.ViewModel.SetCurrentRendererType(RendererType.SwapChain);
+                view.ViewModel.SetCurrentRendererType(RendererType.SwapChain);
                 return;
             }
             string text = state;
             bool flag = text == "GroupCallLayoutPageLeft" || text == "GroupCallLayoutPageRight" || text == "GroupCallLayoutPageCenter";
             if (flag)
             {
-                VideoCallView.CurrentSwapChainPanel = bpj.GroupCallContainerSwapChainPanel;
+                VideoCallView.CurrentSwapChainPanel = view.GroupCallContainerSwapChainPanel;
                 VideoCallView.GetCurrentParticipantViewMargin = 4.0;
-                bpj.ViewModel.SetCurrentRendererType(RendererType.SwapChain);
+                view.ViewModel.SetCurrentRendererType(RendererType.SwapChain);
                 return;
             }
             text = state;
             flag = text == "CallLayout" || text == "CompactCallLayout";
             if (flag)
             {
-                bpj.ViewModel.SetCurrentRendererType(RendererType.CallBridge);
+                view.ViewModel.SetCurrentRendererType(RendererType.CallBridge);
                 return;
             }
             text = state;
             flag = text == "ScreenShareLayoutPageLeft" || text == "ScreenShareLayoutPageCenter" || text == "ScreenShareLayoutPageRight" || text == "CompactScreenShareGroupSelfLayout" || text == "CompactScreenSharePeerLayout" || text == "CompactScreenShareSelfLayout" || text == "SpeakerLayoutPageLeft" || text == "SpeakerLayoutPageCenter" || text == "SpeakerLayoutPageRight" || text == "CompactSpeakerLayout";
             if (flag)
             {
-                bpj.ViewModel.SetCurrentRendererType(RendererType.CallBridge);
+                view.ViewModel.SetCurrentRendererType(RendererType.CallBridge);
             }
             else
             {
                 if (state == "LobbyLayout")
                 {
-                    bpj.ViewModel.SetCurrentRendererType(RendererType.CallBridge);
+                    view.ViewModel.SetCurrentRendererType(RendererType.CallBridge);
                 }
             }
         }
@@ -230,11 +230,11 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
         /// </summary>
         internal void RemoveNonDominantPeerViews()
         {
-            if (bpj.ViewModel.SingleSwapChainRendererAvailable)
+            if (view.ViewModel.SingleSwapChainRendererAvailable)
             {
                 // Copied to a list before iterating, since removing views may change the connected
                 // peer collection.
-                foreach (IVideoParticipantVm item in bpj.ViewModel.ConnectedPeers.Where(IsNotDominantSpeaker).ToList())
+                foreach (IVideoParticipantVm item in view.ViewModel.ConnectedPeers.Where(IsNotDominantSpeaker).ToList())
                 {
                     if (item == null || item.ParticipantJid == null)
                     {
@@ -246,7 +246,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
                     VoipBridgeJid voipBridgeJid = participantJid == null ? null : VoipBridgeJidFactory.ToVoipBridgeJid(participantJid);
                     if (voipBridgeJid != null)
                     {
-                        bpj.ViewModel.SingleSwapChain_RemoveParticipantView(voipBridgeJid);
+                        view.ViewModel.SingleSwapChain_RemoveParticipantView(voipBridgeJid);
                     }
                     else
                     {
@@ -262,7 +262,7 @@ public sealed partial class VideoCallView : UserControl, IView<IVideoCallVm>
         /// </summary>
         internal bool IsNotDominantSpeaker(IVideoParticipantVm p)
         {
-            return bpj.ViewModel.DominantSpeakerPeers.All((IVideoParticipantVm l) => l.ParticipantJid != p.ParticipantJid);
+            return view.ViewModel.DominantSpeakerPeers.All((IVideoParticipantVm l) => l.ParticipantJid != p.ParticipantJid);
         }
     }
 
