@@ -13,6 +13,12 @@ namespace DorraBex
 	{
 	    public static readonly TaskCompletionSource<object> CompletedTaskSource = new TaskCompletionSource<object>();
 
+		static TaskExtensions()
+		{
+			// Completed before any caller can read it, whichever class is used first.
+			CompletedTaskSource.SetResult(null);
+		}
+
 		public static Task SkipExceptions(this Task task)
 		{
 			// The continuation runs whatever the outcome, so the returned task completes

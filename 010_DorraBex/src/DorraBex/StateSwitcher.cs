@@ -149,11 +149,10 @@ namespace DorraBex
 				}
 				else
 				{
-					// If no awaiter exists yet, an already completed source is stored. Otherwise
-					// the existing source receives its result.
-					var done = new TaskCompletionSource<object>();
-					done.SetResult(null);
-					Interlocked.CompareExchange(ref this._awaiter, done, null)?.SetResult(null);
+					// If no awaiter exists yet, the shared TaskExtensions.CompletedTaskSource is
+					// stored instead of a new source. Otherwise the existing source receives its
+					// result.
+					Interlocked.CompareExchange(ref this._awaiter, TaskExtensions.CompletedTaskSource, null)?.SetResult(null);
 				}
 			}
 

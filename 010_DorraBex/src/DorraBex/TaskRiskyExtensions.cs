@@ -17,8 +17,8 @@ public static class TaskRiskyExtensions
     static TaskRiskyExtensions()
     {
         RiskySynchronousThreadPool = new SynchronizationContext();
-        // Completes the shared completed-task source once, before any caller can await it.
-        TaskExtensions.CompletedTaskSource.SetResult(null);
+        // The shared completed-task source is already completed by TaskExtensions itself.
+        TaskExtensions.CompletedTaskSource.TrySetResult(null);
 
         RiskySynchronousTaskDispatcher = Dispatchers.CreateSerial(Log.DispatcherId.TaskRiskyExtensions);
         RiskySynchronousTaskDispatcherSyncContext = RiskySynchronousTaskDispatcher as SynchronizationContext;
