@@ -25,5 +25,23 @@ namespace DorraBex.Tests.Projection
             Assert.Null(global::ABI.ObdaVia.Voip.CallMissedEvent.FromAbi(IntPtr.Zero));
             Assert.Null(global::ObdaVia.Sqlite.FromAbi(IntPtr.Zero));
         }
+
+        /// <summary>
+        /// A value struct fresh from default has null strings; it must still serve as a key.
+        /// </summary>
+        [Fact]
+        public void DefaultValueStructsWithNullStringsServeAsKeys()
+        {
+            var keys = new System.Collections.Generic.HashSet<object>
+            {
+                default(global::ObdaVia.Voip.ManagedCallProperties),
+                default(global::ObdaVia.Voip.CallApplicationSettings),
+                default(global::ObdaVia.Voip.AckError),
+                default(global::ObdaVia.Voip.CallAutoConnectEvent),
+                default(global::ObdaVia.Voip.HresultFailure),
+            };
+
+            Assert.Contains(default(global::ObdaVia.Voip.CallApplicationSettings), keys);
+        }
     }
 }

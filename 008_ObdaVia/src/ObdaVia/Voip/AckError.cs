@@ -31,6 +31,6 @@ namespace ObdaVia.Voip
         /// The enum contributes its underlying int to the XOR. Values that are equal always hash
         /// alike, as Equals requires.
         /// </summary>
-        public override int GetHashCode() => UserRawJid.GetHashCode() ^ ErrorCode.GetHashCode();
+        public override int GetHashCode() => (UserRawJid == null ? 0 : UserRawJid.GetHashCode()) ^ ErrorCode.GetHashCode();
     }
 }

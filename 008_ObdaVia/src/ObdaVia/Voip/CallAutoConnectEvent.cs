@@ -35,6 +35,6 @@ namespace ObdaVia.Voip
         /// XOR does not depend on order, so (a, b) and (b, a) share a hash even though Equals says
         /// they differ. If both ids are the same string, the hash is 0.
         /// </summary>
-        public override int GetHashCode() => OldCallId.GetHashCode() ^ CurrentCallId.GetHashCode();
+        public override int GetHashCode() => (OldCallId == null ? 0 : OldCallId.GetHashCode()) ^ (CurrentCallId == null ? 0 : CurrentCallId.GetHashCode());
     }
 }

@@ -60,7 +60,7 @@ namespace ObdaVia.Voip
             // the same hash. Equal values still always produce equal hashes.
             return UserRating.GetHashCode() ^ 
                 UserProblems.GetHashCode() ^ 
-                UserDescription.GetHashCode();
+                (UserDescription == null ? 0 : UserDescription.GetHashCode());
         }
     }
 
@@ -106,8 +106,8 @@ namespace ObdaVia.Voip
         }
         public override int GetHashCode()
         {
-            return PHash.GetHashCode() ^ 
-                UserRawJid.GetHashCode();
+            return (PHash == null ? 0 : PHash.GetHashCode()) ^ 
+                (UserRawJid == null ? 0 : UserRawJid.GetHashCode());
         }
     }
 
@@ -160,9 +160,9 @@ namespace ObdaVia.Voip
         }
         public override int GetHashCode()
         {
-            return CallerName.GetHashCode() ^ 
+            return (CallerName == null ? 0 : CallerName.GetHashCode()) ^ 
                 Hresult.GetHashCode() ^ 
-                ErrorMsg.GetHashCode();
+                (ErrorMsg == null ? 0 : ErrorMsg.GetHashCode());
         }
     }
 
@@ -436,11 +436,11 @@ namespace ObdaVia.Voip
                 TotalCameraDevices.GetHashCode() ^ 
                 TotalMicErrors.GetHashCode() ^ 
                 TotalCameraErrors.GetHashCode() ^ 
-                LastMicErrorDeviceName.GetHashCode() ^ 
-                LastCameraErrorDeviceName.GetHashCode() ^ 
-                UnifiedSessionId.GetHashCode() ^ 
-                PreviousNativeCrash.GetHashCode() ^ 
-                PreviousAppCrash.GetHashCode() ^ 
+                (LastMicErrorDeviceName == null ? 0 : LastMicErrorDeviceName.GetHashCode()) ^ 
+                (LastCameraErrorDeviceName == null ? 0 : LastCameraErrorDeviceName.GetHashCode()) ^ 
+                (UnifiedSessionId == null ? 0 : UnifiedSessionId.GetHashCode()) ^ 
+                (PreviousNativeCrash == null ? 0 : PreviousNativeCrash.GetHashCode()) ^ 
+                (PreviousAppCrash == null ? 0 : PreviousAppCrash.GetHashCode()) ^ 
                 NumCriticalEvents.GetHashCode() ^ 
                 NumUnhandledExceptions.GetHashCode() ^ 
                 NumAnrs.GetHashCode() ^ 
