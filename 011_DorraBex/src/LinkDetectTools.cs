@@ -391,7 +391,7 @@ namespace DorraBex {
           }
         }
 
-        string bunnyUrl = MakeUrl(prefix + text.Substring(start, end - start), BUNNY_SCHEMES);
+        string bunnyUrl = MakeUrl(prefix + Uri.EscapeDataString(text.Substring(start, end - start)), BUNNY_SCHEMES);
         yield return new TextParserResult(start, end - start, RichTextFormat.WebLink, text, bunnyUrl);
       } while (currentBeginning < beginning + length);
     }

@@ -106,16 +106,16 @@ namespace DorraBex.Tests.RichText
             Assert.Equal(group, parsed);
         }
 
-        [Fact]
-        public void InternalReferencesAreLinksOnlyWithLinkWithoutSchema()
+        [Theory]
+        [InlineData("fixed in D12345", "D12345", "?q=D12345")]
+        [InlineData("#12345 is fixed", "#12345", "?q=%2312345")]
+        public void InternalReferencesAreLinksOnlyWithLinkWithoutSchema(string text, string reference, string query)
         {
-            const string text = "fixed in D12345";
-
             Assert.DoesNotContain(TextParser.SplitIntoChunks(text), chunk => chunk.Type == RichTextFormat.Link);
-            var link = TextParser.SplitIntoChunks(text, RichTextFormat.Basic | RichTextFormat.LinkWithoutSchema).Last();
-            Assert.Equal(("D12345", RichTextFormat.Link), ((string)link.Value, link.Type));
+            var link = TextParser.SplitIntoChunks(text, RichTextFormat.Basic | RichTextFormat.LinkWithoutSchema).Single(chunk => chunk.Type == RichTextFormat.Link);
+            Assert.Equal(reference, (string)link.Value);
             Assert.True(link.TryGetUri(out var uri));
-            Assert.EndsWith("?q=D12345", uri);
+            Assert.EndsWith(query, uri);
         }
 
         [Fact]
