@@ -95,5 +95,33 @@ namespace DorraBex.Tests.Root
             Assert.Equal(1700000000_000, record.GetProperty("startTime").GetInt64());
             Assert.Equal(1700000060_000, record.GetProperty("endTime").GetInt64());
         }
+
+        /// <summary>
+        /// A missed call's record, as VoipCallbacks hands it to the handler, goes on to the web's
+        /// call log, framed by the time of the offer the web passed.
+        /// </summary>
+        [Fact]
+        public void AMissedCallsRecordGoesToTheWebFramedByItsOffer()
+        {
+            var bridge = new VoipWinRTWebBridge();
+            var offer = new ProtocolTreeNode("offer",
+                new[] { new ProtocolKeyValue("call-id", "missed-16"), new ProtocolKeyValue("call-creator", "34612345678@s.dorrabex.net") },
+                new[] { new ProtocolTreeNode("audio", new[] { new ProtocolKeyValue("enc", "opus") }) });
+            bridge.HandleIncomingSignalingOffer(Encode(offer), "web", "1", 0, 1700000100, false, false,
+                "34612345678@s.dorrabex.net", "", "ringtone-2");
+            var records = new List<string>();
+            VoipSignaling.HandleCallEvent = (eventType, _, json) =>
+            {
+                if (eventType == (int)ObdaVia.Voip.VoipEvent.CallEnding && json.Contains("missed-16"))
+                    records.Add(json);
+            };
+
+            new VoipHandler().AddMissedCallRecord(new VoipHandler.MissedCallRecord("missed-16", false,
+                (UserJid)JidFactory.CreateNewUserJid("34612345678@s.dorrabex.net"), new(), null, null, null, null, CallSilenced: false));
+
+            var record = JsonDocument.Parse(Assert.Single(records)).RootElement;
+            Assert.Equal(1700000100_000, record.GetProperty("startTime").GetInt64());
+            Assert.False(record.GetProperty("fromMe").GetBoolean());
+        }
     }
 }

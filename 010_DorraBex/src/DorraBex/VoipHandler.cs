@@ -108,6 +108,8 @@ public class VoipHandler
                 callRecord.InitialGroupTransactionId = missedCall.InitialGroupTransactionId;
             }
         }
+
+        VoipSignaling.HandleCallEvent?.Invoke((int)VoipEvent.CallEnding, string.Empty, callRecord.ToString());
     }
 
     public void TryReportMissedCall(CallMissedEvent callMissed, bool lidBased = false)
