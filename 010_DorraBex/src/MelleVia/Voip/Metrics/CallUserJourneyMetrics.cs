@@ -381,15 +381,14 @@ namespace MelleVia.Voip.Metrics
         }
         
         /// <summary>
-        /// Records counts from the favourites table, always on the recent sub-surface of the calls
-        /// list.
+        /// Records counts from the favourites table, on the favourites picker or on the calls list.
         /// </summary>
         public static void ReportFavoriteTableMetrics(bool isFavoritesPicker, int contactFavoritesCount, int groupFavoritesCount, int latestFavoritesCount)
         {
             var callUserJourney = new Favorites()
             {
                 UISurface = TsSurface.CallsHomeTab,
-                SubSurface = SubSurface.Calls,
+                SubSurface = isFavoritesPicker ? SubSurface.FavoritesPicker : SubSurface.Calls,
                 ContactFavoritesCount = contactFavoritesCount,
                 GroupFavoritesCount = groupFavoritesCount,
                 LatestFavoritesCount = latestFavoritesCount,
