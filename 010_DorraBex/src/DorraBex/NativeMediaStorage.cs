@@ -430,9 +430,12 @@ namespace DorraBex
                 {
                     try
                     {
-                        // The bool result is dropped, and that overload swallows its own errors,
-                        // so a failed move here comes back silent.
-                        await MoveFileAsync(sourceFileId.Root.FolderId, sourceFileId.RelativeFilename, destFileId.Root.FolderId, destFileId.RelativeFilename);
+                        // That overload swallows its own errors and reports them as false, which
+                        // is thrown here as a failed move.
+                        if (!await MoveFileAsync(sourceFileId.Root.FolderId, sourceFileId.RelativeFilename, destFileId.Root.FolderId, destFileId.RelativeFilename))
+                        {
+                            throw new IOException("MoveFile could not rename " + sourcePath);
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -480,7 +483,10 @@ namespace DorraBex
                 Exception moveException = null;
                 try
                 {
-                    await MoveFileAsync(sourceFileId.Root.FolderId, sourceFileId.RelativeFilename, destFileId.Root.FolderId, destFileId.RelativeFilename);
+                    if (!await MoveFileAsync(sourceFileId.Root.FolderId, sourceFileId.RelativeFilename, destFileId.Root.FolderId, destFileId.RelativeFilename))
+                    {
+                        throw new IOException("MoveFileAsync could not rename " + src);
+                    }
                 }
                 catch (Exception ex)
                 {
