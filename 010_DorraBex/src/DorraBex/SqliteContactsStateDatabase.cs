@@ -13,8 +13,8 @@ public class SqliteContactsStateDatabase : SqliteData, IGenericSettingsDatabase<
     private const string ContactIdColumn = "ContactId";
 
     /// <summary>
-    /// Prepared once on first use and reused for the life of the object; each use is reset before
-    /// the next binding.
+    /// Prepared once on first use and reused for the life of the connection; each use is reset
+    /// before the next binding.
     /// </summary>
     private Sqlite.PreparedStatement _insertStmt;
     private Sqlite.PreparedStatement _removeStmt;
@@ -27,6 +27,13 @@ public class SqliteContactsStateDatabase : SqliteData, IGenericSettingsDatabase<
     }
 
     public IGenericSettingsDatabase<ContactsManagerStateSetting> Settings => this;
+
+    protected override void OnDatabaseOpened(Sqlite db)
+    {
+        // Statements prepared on an earlier connection were disposed with it.
+        _insertStmt = null;
+        _removeStmt = null;
+    }
 
     public string this[ContactsManagerStateSetting key]
     {

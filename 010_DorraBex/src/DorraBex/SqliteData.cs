@@ -54,20 +54,18 @@ namespace DorraBex
         {
             get
             {
-                // Double-checked so the common path after opening takes no lock; the second check
-                // stops two threads from both opening the file.
-                if (_db == null)
+                // Always under the lock: the handle is set before its schema is built, so another
+                // thread must wait until the open has finished. The lock is re-entrant, so the
+                // open's own reads of Db pass.
+                lock (_databaseLock)
                 {
-                    lock (_databaseLock)
+                    if (_db == null)
                     {
-                        if (_db == null)
-                        {
-                            OpenDatabase();
-                        }
+                        OpenDatabase();
                     }
-                }
 
-                return _db;
+                    return _db;
+                }
             }
         }
 
