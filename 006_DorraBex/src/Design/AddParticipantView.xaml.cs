@@ -150,7 +150,7 @@ namespace DorraBex.Design
                 return;
             }
 
-            var users = new List<UserStatus>();
+            var users = await UserCache.Instance.ByJidOnlyExisting.AsCache().GetAsync(GetSelectedJids());
             var conversationName = viewModel.ConversationName;
 
             bool confirmed;
