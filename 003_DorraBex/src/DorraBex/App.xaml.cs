@@ -337,9 +337,9 @@ namespace DorraBex
 
         public async Task EnsureMainWindowInitialized()
         {
-            if (MainWindow != null) return;
-
             await _dispatcher.ContinueIn();
+
+            if (MainWindow != null) return;
 
             AppActivationArguments activatedArgs = AppInstance.GetCurrent().GetActivatedEventArgs();
             _appLaunchMetrics.LaunchContext = activatedArgs.GetLaunchContext();

@@ -227,21 +227,29 @@ public sealed partial class MainWindow
     {
         var core = WebView.CoreWebView2!;
 
-        if (_skipExtensionReinstall)
+        try
         {
-            IReadOnlyList<CoreWebView2BrowserExtension>? installedBrowserExtensions = await TryGetInstalledBrowserExtensionsAsync(core);
-
-            if (await _binaryTransparency.TryRemoveInstalledExtensionAsync(installedBrowserExtensions))
+            if (_skipExtensionReinstall)
             {
-                _binaryTransparency.DeleteInstalledFolderAsync().StartAwaitingException();
-            }
+                IReadOnlyList<CoreWebView2BrowserExtension>? installedBrowserExtensions = await TryGetInstalledBrowserExtensionsAsync(core);
 
-            await _zoomBrowserExtension.AddOrReuseBrowserExtensionAsync(installedBrowserExtensions ?? []);
+                if (await _binaryTransparency.TryRemoveInstalledExtensionAsync(installedBrowserExtensions))
+                {
+                    _binaryTransparency.DeleteInstalledFolderAsync().StartAwaitingException();
+                }
+
+                await _zoomBrowserExtension.AddOrReuseBrowserExtensionAsync(installedBrowserExtensions ?? []);
+            }
+            else
+            {
+                await _binaryTransparency.AddBrowserExtensionToWV();
+                await _zoomBrowserExtension.AddBrowserExtensionToWV();
+            }
         }
-        else
+        catch (Exception ex) when (ex is not (OutOfMemoryException or StackOverflowException))
         {
-            await _binaryTransparency.AddBrowserExtensionToWV();
-            await _zoomBrowserExtension.AddBrowserExtensionToWV();
+            // The page still loads without its extensions, so initialization goes on.
+            FailuresService.Investigate(ex, "Failed to set up the browser extensions");
         }
         core.ApplyDefaultSettings(WebView);
 

@@ -68,12 +68,12 @@ namespace DorraBex
             {
                 // A call counts as a group call when it has a group JID, call-link parameters, or
                 // more than two participants. Otherwise, including when the participant list is
-                // null, the result depends only on whether the call state is Connected.
+                // null, it is one only in the lonely state, which one-to-one calls never reach.
                 if (!(_model.GetGroupJid() != null) && !(_model.CallLinkInfo.CallLinkParams != null))
                 {
                     if (!(_model.Participants?.Count > 2))
                     {
-                        return _model.State == ObdaVia.Voip.CallState.CallActive;
+                        return _model.State == ObdaVia.Voip.CallState.ConnectedLonely;
                     }
                 }
                 return true;
