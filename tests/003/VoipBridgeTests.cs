@@ -121,7 +121,7 @@ namespace DorraBex.Tests.Root
 
             var record = JsonDocument.Parse(Assert.Single(records)).RootElement;
             Assert.Equal(1700000100_000, record.GetProperty("startTime").GetInt64());
-            Assert.False(record.GetProperty("fromMe").GetBoolean());
+            Assert.Equal("Missed", record.GetProperty("result").GetString());
         }
     }
 }

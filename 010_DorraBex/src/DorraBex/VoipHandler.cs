@@ -91,7 +91,7 @@ public class VoipHandler
             FromMe = false,
             StartTime = timeFrame.Item1,
             EndTime = timeFrame.Item2,
-            Result = missedCall.CallSilenced ? CallResult.Silenced : CallResult.Rejected,
+            Result = missedCall.CallSilenced ? CallResult.Silenced : CallResult.Missed,
             VideoCall = missedCall.HasVideo,
             ParticipantEntries = missedCall.Participants ?? [],
             GroupJid = missedCall.GroupJid,
